@@ -1,0 +1,41 @@
+using System.Diagnostics;
+using Antlr4.Runtime;
+using Antlr4.Runtime.Atn;
+using Antlr4.Runtime.Misc;
+using DFA = Antlr4.Runtime.Dfa.DFA;
+using ErrorNodeImpl = Antlr4.Runtime.Tree.ErrorNodeImpl;
+using IToken = Antlr4.Runtime.IToken;
+
+[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
+public partial class MySqlParser : MySqlBaseRecognizer
+{
+    public partial class IdentifierListWithParenthesesContext : Antlr4.Runtime.ParserRuleContext
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        public Antlr4.Runtime.Tree.ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public IdentifierListContext identifierList()
+        {
+            return GetRuleContext<IdentifierListContext>(0);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public Antlr4.Runtime.Tree.ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
+        public IdentifierListWithParenthesesContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
+            : base(parent, invokingState)
+        {
+        }
+        public override int RuleIndex { get { return RULE_identifierListWithParentheses; } }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener)
+        {
+            IMySqlParserListener typedListener = listener as IMySqlParserListener;
+            if (typedListener != null) typedListener.EnterIdentifierListWithParentheses(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public override void ExitRule(Antlr4.Runtime.Tree.IParseTreeListener listener)
+        {
+            IMySqlParserListener typedListener = listener as IMySqlParserListener;
+            if (typedListener != null) typedListener.ExitIdentifierListWithParentheses(this);
+        }
+    }
+}

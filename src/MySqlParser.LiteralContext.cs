@@ -1,0 +1,63 @@
+using System.Diagnostics;
+using Antlr4.Runtime;
+using Antlr4.Runtime.Atn;
+using Antlr4.Runtime.Misc;
+using DFA = Antlr4.Runtime.Dfa.DFA;
+using ErrorNodeImpl = Antlr4.Runtime.Tree.ErrorNodeImpl;
+using IToken = Antlr4.Runtime.IToken;
+
+[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
+public partial class MySqlParser : MySqlBaseRecognizer
+{
+    public partial class LiteralContext : Antlr4.Runtime.ParserRuleContext
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        public TextLiteralContext textLiteral()
+        {
+            return GetRuleContext<TextLiteralContext>(0);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public NumLiteralContext numLiteral()
+        {
+            return GetRuleContext<NumLiteralContext>(0);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public TemporalLiteralContext temporalLiteral()
+        {
+            return GetRuleContext<TemporalLiteralContext>(0);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public NullLiteralContext nullLiteral()
+        {
+            return GetRuleContext<NullLiteralContext>(0);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public BoolLiteralContext boolLiteral()
+        {
+            return GetRuleContext<BoolLiteralContext>(0);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public Antlr4.Runtime.Tree.ITerminalNode HEX_NUMBER() { return GetToken(MySqlParser.HEX_NUMBER, 0); }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public Antlr4.Runtime.Tree.ITerminalNode BIN_NUMBER() { return GetToken(MySqlParser.BIN_NUMBER, 0); }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public Antlr4.Runtime.Tree.ITerminalNode UNDERSCORE_CHARSET() { return GetToken(MySqlParser.UNDERSCORE_CHARSET, 0); }
+        public LiteralContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
+            : base(parent, invokingState)
+        {
+        }
+        public override int RuleIndex { get { return RULE_literal; } }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener)
+        {
+            IMySqlParserListener typedListener = listener as IMySqlParserListener;
+            if (typedListener != null) typedListener.EnterLiteral(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public override void ExitRule(Antlr4.Runtime.Tree.IParseTreeListener listener)
+        {
+            IMySqlParserListener typedListener = listener as IMySqlParserListener;
+            if (typedListener != null) typedListener.ExitLiteral(this);
+        }
+    }
+}

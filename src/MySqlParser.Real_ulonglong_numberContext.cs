@@ -1,0 +1,40 @@
+using System.Diagnostics;
+using Antlr4.Runtime;
+using Antlr4.Runtime.Atn;
+using Antlr4.Runtime.Misc;
+using DFA = Antlr4.Runtime.Dfa.DFA;
+using ErrorNodeImpl = Antlr4.Runtime.Tree.ErrorNodeImpl;
+using IToken = Antlr4.Runtime.IToken;
+
+[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
+public partial class MySqlParser : MySqlBaseRecognizer
+{
+    public partial class Real_ulonglong_numberContext : Antlr4.Runtime.ParserRuleContext
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        public Antlr4.Runtime.Tree.ITerminalNode INT_NUMBER() { return GetToken(MySqlParser.INT_NUMBER, 0); }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public Antlr4.Runtime.Tree.ITerminalNode HEX_NUMBER() { return GetToken(MySqlParser.HEX_NUMBER, 0); }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public Antlr4.Runtime.Tree.ITerminalNode ULONGLONG_NUMBER() { return GetToken(MySqlParser.ULONGLONG_NUMBER, 0); }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public Antlr4.Runtime.Tree.ITerminalNode LONG_NUMBER() { return GetToken(MySqlParser.LONG_NUMBER, 0); }
+        public Real_ulonglong_numberContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
+            : base(parent, invokingState)
+        {
+        }
+        public override int RuleIndex { get { return RULE_real_ulonglong_number; } }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener)
+        {
+            IMySqlParserListener typedListener = listener as IMySqlParserListener;
+            if (typedListener != null) typedListener.EnterReal_ulonglong_number(this);
+        }
+        [System.Diagnostics.DebuggerNonUserCode]
+        public override void ExitRule(Antlr4.Runtime.Tree.IParseTreeListener listener)
+        {
+            IMySqlParserListener typedListener = listener as IMySqlParserListener;
+            if (typedListener != null) typedListener.ExitReal_ulonglong_number(this);
+        }
+    }
+}
