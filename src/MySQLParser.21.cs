@@ -5,7 +5,6 @@ using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
 using DFA = Antlr4.Runtime.Dfa.DFA;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
 public partial class MySqlParser : MySqlBaseRecognizer
 {
     public partial class SetSystemVariableContext : ParserRuleContext {

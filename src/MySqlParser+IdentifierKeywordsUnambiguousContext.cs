@@ -196,7 +196,7 @@ public partial class MySqlParser {
 		/// MySqlParser. Renaming one without the other breaks the build.
 		/// </summary>
 		[System.Diagnostics.DebuggerNonUserCode]
-		public Antlr4.Runtime.Tree.ITerminalNode MySql_ERRNO_SYMBOL() { return GetToken(MySqlParser.MySql_ERRNO_SYMBOL, 0); }
+		public Antlr4.Runtime.Tree.ITerminalNode MySql_ERRNO_SYMBOL() { return GetToken(MySqlParser.MYSQL_ERRNO_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public Antlr4.Runtime.Tree.ITerminalNode NAMES_SYMBOL() { return GetToken(MySqlParser.NAMES_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]

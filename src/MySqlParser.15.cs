@@ -7,9 +7,8 @@ using System.CodeDom.Compiler;
 using Antlr4.Runtime.Tree;
 
 
-using ExpectedTokens = Antlr4.Runtime.IntervalSet;
+using ExpectedTokens = Antlr4.Runtime.Misc.IntervalSet;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
 public partial class MySqlParser : MySqlBaseRecognizer {
 	public partial class AlterTablespaceContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]

@@ -12,7 +12,6 @@ using ITokenStream = Antlr4.Runtime.ITokenStream;
 using System.CodeDom.Compiler;
 
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
 public partial class MySqlParser : MySqlBaseRecognizer
 {
 	public partial class CreateIndexTargetContext : Antlr4.Runtime.ParserRuleContext {

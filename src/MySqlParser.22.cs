@@ -6,7 +6,6 @@ using DFA = Antlr4.Runtime.Dfa.DFA;
 using Antlr4.Runtime.Tree;
 using ErrorNode = Antlr4.Runtime.Tree.ErrorNodeImpl;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
 public partial class MySqlParser : MySqlBaseRecognizer {
 	public partial class ProfileTypeContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]

@@ -4,9 +4,7 @@ using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
 using DFA = Antlr4.Runtime.Dfa.DFA;
-using ANTLR;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
 public partial class MySqlParser : MySqlBaseRecognizer {
 	public class SimpleExprDefaultContext : SimpleExprContext {
 		[System.Diagnostics.DebuggerNonUserCode]

@@ -494,6 +494,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// alternative sets it. Otherwise it is null.
 		/// </summary>
 		public IToken name;
+		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+		public new RecognitionException exception;
 		[System.Diagnostics.DebuggerNonUserCode]
 		public Antlr4.Runtime.Tree.ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
 		/// <summary>
@@ -517,6 +519,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		public Antlr4.Runtime.Tree.ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public Antlr4.Runtime.Tree.ITerminalNode CONTAINS_SYMBOL() { return GetToken(MySqlParser.CONTAINS_SYMBOL, 0); }
+		public Antlr4.Runtime.Tree.ITerminalNode CURVE_SYMBOL() { return GetToken(MySqlParser.CURVE_SYMBOL, 0); }
+		public Antlr4.Runtime.Tree.ITerminalNode GEOMCOLLECTION_SYMBOL() { return GetToken(MySqlParser.GEOMCOLLECTION_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public Antlr4.Runtime.Tree.ITerminalNode GEOMETRYCOLLECTION_SYMBOL() { return GetToken(MySqlParser.GEOMETRYCOLLECTION_SYMBOL, 0); }
 		/// <summary>
@@ -546,6 +550,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		public Antlr4.Runtime.Tree.ITerminalNode POINT_SYMBOL() { return GetToken(MySqlParser.POINT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public Antlr4.Runtime.Tree.ITerminalNode POLYGON_SYMBOL() { return GetToken(MySqlParser.POLYGON_SYMBOL, 0); }
+		public Antlr4.Runtime.Tree.ITerminalNode SURFACE_SYMBOL() { return GetToken(MySqlParser.SURFACE_SYMBOL, 0); }
 		public GeometryFunctionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{

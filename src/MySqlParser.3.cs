@@ -135,7 +135,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					// falls through without error, so any other token is left for the caller to
 					// report.
 					switch (TokenStream.LA(1)) {
-					case EOF:
+					case Eof:
 					case ACCOUNT_SYMBOL:
 					case PASSWORD_SYMBOL:
 					case SEMICOLON_SYMBOL:

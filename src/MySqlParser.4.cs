@@ -3,7 +3,6 @@ using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
 using DFA = Antlr4.Runtime.Dfa.DFA;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
 public partial class MySqlParser : MySqlBaseRecognizer {
 	public const int
 		UPDATE_SYMBOL=614, UPGRADE_SYMBOL=615, USE_FRM_SYMBOL=619, VIEW_SYMBOL=636, 

@@ -4,45 +4,8 @@ using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
 using DFA = Antlr4.Runtime.Dfa.DFA;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
 public partial class MySqlParser : MySqlBaseRecognizer
 {
-	public partial class GeometryFunctionContext: ParserRuleContext {
-		public IToken name;
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ExprContext[] expr() {
-			return GetRuleContexts<ExprContext>();
-		}
-		public ExprContext expr(int i) {
-			return GetRuleContext<ExprContext>(i);
-		}
-		public ITerminalNode COMMA_SYMBOL() { return GetToken(MySqlParser.COMMA_SYMBOL, 0); }
-		public ExprListWithParenthesesContext exprListWithParentheses() {
-			return GetRuleContext<ExprListWithParenthesesContext>(0);
-		}
-		public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
-		public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
-		public ExprListContext exprList() {
-			return GetRuleContext<ExprListContext>(0);
-		}
-		public ITerminalNode POINT_SYMBOL() { return GetToken(MySqlParser.POINT_SYMBOL, 0); }
-		public ITerminalNode CURVE_SYMBOL() { return GetToken(MySqlParser.CURVE_SYMBOL, 0); }
-		public ITerminalNode LINESTRING_SYMBOL() { return GetToken(MySqlParser.LINESTRING_SYMBOL, 0); }
-		public ITerminalNode SURFACE_SYMBOL() { return GetToken(MySqlParser.SURFACE_SYMBOL, 0); }
-		public ITerminalNode POLYGON_SYMBOL() { return GetToken(MySqlParser.POLYGON_SYMBOL, 0); }
-		public ITerminalNode GEOMCOLLECTION_SYMBOL() { return GetToken(MySqlParser.GEOMCOLLECTION_SYMBOL, 0); }
-		public ITerminalNode GEOMETRYCOLLECTION_SYMBOL() { return GetToken(MySqlParser.GEOMETRYCOLLECTION_SYMBOL, 0); }
-		public ITerminalNode MULTIPOINT_SYMBOL() { return GetToken(MySqlParser.MULTIPOINT_SYMBOL, 0); }
-		public ITerminalNode MULTILINESTRING_SYMBOL() { return GetToken(MySqlParser.MULTILINESTRING_SYMBOL, 0); }
-		public ITerminalNode MULTIPOLYGON_SYMBOL() { return GetToken(MySqlParser.MULTIPOLYGON_SYMBOL, 0); }
-		public GeometryFunctionContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_geometryFunction; } }
-	}
-
 	[RuleVersion(0)]
 	public GeometryFunctionContext geometryFunction() {
 		GeometryFunctionContext _localctx = new GeometryFunctionContext(Context, State);
@@ -173,21 +136,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class TimeFunctionParametersContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public FractionalPrecisionContext fractionalPrecision() {
-			return GetRuleContext<FractionalPrecisionContext>(0);
-		}
-		public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
-		public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
-		public TimeFunctionParametersContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_timeFunctionParameters; } }
-	}
-
 	[RuleVersion(0)]
 	public TimeFunctionParametersContext timeFunctionParameters() {
 		TimeFunctionParametersContext _localctx = new TimeFunctionParametersContext(Context, State);
@@ -222,17 +170,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class FractionalPrecisionContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ITerminalNode INT_NUMBER() { return GetToken(MySqlParser.INT_NUMBER, 0); }
-		public FractionalPrecisionContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_fractionalPrecision; } }
-	}
-
 	[RuleVersion(0)]
 	public FractionalPrecisionContext fractionalPrecision() {
 		FractionalPrecisionContext _localctx = new FractionalPrecisionContext(Context, State);
@@ -255,33 +192,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			ExitRule();
 		}
 		return _localctx;
-	}
-
-	public partial class WeightStringLevelsContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public Real_ulong_numberContext[] real_ulong_number() {
-			return GetRuleContexts<Real_ulong_numberContext>();
-		}
-		public Real_ulong_numberContext real_ulong_number(int i) {
-			return GetRuleContext<Real_ulong_numberContext>(i);
-		}
-		public ITerminalNode MINUS_OPERATOR() { return GetToken(MySqlParser.MINUS_OPERATOR, 0); }
-		public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
-		public ITerminalNode COMMA_SYMBOL(int i) {
-			return GetToken(MySqlParser.COMMA_SYMBOL, i);
-		}
-		public WeightStringLevelListItemContext[] weightStringLevelListItem() {
-			return GetRuleContexts<WeightStringLevelListItemContext>();
-		}
-		public WeightStringLevelListItemContext weightStringLevelListItem(int i) {
-			return GetRuleContext<WeightStringLevelListItemContext>(i);
-		}
-		public WeightStringLevelsContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_weightStringLevels; } }
 	}
 
 	[RuleVersion(0)]
@@ -342,22 +252,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			ExitRule();
 		}
 		return _localctx;
-	}
-
-	public partial class WeightStringLevelListItemContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public Real_ulong_numberContext real_ulong_number() {
-			return GetRuleContext<Real_ulong_numberContext>(0);
-		}
-		public ITerminalNode ASC_SYMBOL() { return GetToken(MySqlParser.ASC_SYMBOL, 0); }
-		public ITerminalNode DESC_SYMBOL() { return GetToken(MySqlParser.DESC_SYMBOL, 0); }
-		public ITerminalNode REVERSE_SYMBOL() { return GetToken(MySqlParser.REVERSE_SYMBOL, 0); }
-		public WeightStringLevelListItemContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_weightStringLevelListItem; } }
 	}
 
 	[RuleVersion(0)]
@@ -422,20 +316,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class DateTimeTtypeContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ITerminalNode DATE_SYMBOL() { return GetToken(MySqlParser.DATE_SYMBOL, 0); }
-		public ITerminalNode TIME_SYMBOL() { return GetToken(MySqlParser.TIME_SYMBOL, 0); }
-		public ITerminalNode DATETIME_SYMBOL() { return GetToken(MySqlParser.DATETIME_SYMBOL, 0); }
-		public ITerminalNode TIMESTAMP_SYMBOL() { return GetToken(MySqlParser.TIMESTAMP_SYMBOL, 0); }
-		public DateTimeTtypeContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_dateTimeTtype; } }
-	}
-
 	[RuleVersion(0)]
 	public DateTimeTtypeContext dateTimeTtype() {
 		DateTimeTtypeContext _localctx = new DateTimeTtypeContext(Context, State);
@@ -464,29 +344,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			ExitRule();
 		}
 		return _localctx;
-	}
-
-	public partial class TrimFunctionContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ITerminalNode TRIM_SYMBOL() { return GetToken(MySqlParser.TRIM_SYMBOL, 0); }
-		public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
-		public ExprContext[] expr() {
-			return GetRuleContexts<ExprContext>();
-		}
-		public ExprContext expr(int i) {
-			return GetRuleContext<ExprContext>(i);
-		}
-		public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
-		public ITerminalNode FROM_SYMBOL() { return GetToken(MySqlParser.FROM_SYMBOL, 0); }
-		public ITerminalNode LEADING_SYMBOL() { return GetToken(MySqlParser.LEADING_SYMBOL, 0); }
-		public ITerminalNode TRAILING_SYMBOL() { return GetToken(MySqlParser.TRAILING_SYMBOL, 0); }
-		public ITerminalNode BOTH_SYMBOL() { return GetToken(MySqlParser.BOTH_SYMBOL, 0); }
-		public TrimFunctionContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_trimFunction; } }
 	}
 
 	[RuleVersion(0)]
@@ -601,30 +458,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class SubstringFunctionContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
-		public ExprContext[] expr() {
-			return GetRuleContexts<ExprContext>();
-		}
-		public ExprContext expr(int i) {
-			return GetRuleContext<ExprContext>(i);
-		}
-		public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
-		public ITerminalNode FROM_SYMBOL() { return GetToken(MySqlParser.FROM_SYMBOL, 0); }
-		public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
-		public ITerminalNode COMMA_SYMBOL(int i) {
-			return GetToken(MySqlParser.COMMA_SYMBOL, i);
-		}
-		public ITerminalNode FOR_SYMBOL() { return GetToken(MySqlParser.FOR_SYMBOL, 0); }
-		public SubstringFunctionContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_substringFunction; } }
-	}
-
 	[RuleVersion(0)]
 	public SubstringFunctionContext substringFunction() {
 		SubstringFunctionContext _localctx = new SubstringFunctionContext(Context, State);
@@ -698,30 +531,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class FunctionCallContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public PureIdentifierContext pureIdentifier() {
-			return GetRuleContext<PureIdentifierContext>(0);
-		}
-		public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
-		public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
-		public UdfExprListContext udfExprList() {
-			return GetRuleContext<UdfExprListContext>(0);
-		}
-		public QualifiedIdentifierContext qualifiedIdentifier() {
-			return GetRuleContext<QualifiedIdentifierContext>(0);
-		}
-		public ExprListContext exprList() {
-			return GetRuleContext<ExprListContext>(0);
-		}
-		public FunctionCallContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_functionCall; } }
-	}
-
 	[RuleVersion(0)]
 	public FunctionCallContext functionCall() {
 		FunctionCallContext _localctx = new FunctionCallContext(Context, State);
@@ -786,26 +595,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class UdfExprListContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public UdfExprContext[] udfExpr() {
-			return GetRuleContexts<UdfExprContext>();
-		}
-		public UdfExprContext udfExpr(int i) {
-			return GetRuleContext<UdfExprContext>(i);
-		}
-		public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
-		public ITerminalNode COMMA_SYMBOL(int i) {
-			return GetToken(MySqlParser.COMMA_SYMBOL, i);
-		}
-		public UdfExprListContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_udfExprList; } }
-	}
-
 	[RuleVersion(0)]
 	public UdfExprListContext udfExprList() {
 		UdfExprListContext _localctx = new UdfExprListContext(Context, State);
@@ -845,22 +634,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class UdfExprContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ExprContext expr() {
-			return GetRuleContext<ExprContext>(0);
-		}
-		public SelectAliasContext selectAlias() {
-			return GetRuleContext<SelectAliasContext>(0);
-		}
-		public UdfExprContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_udfExpr; } }
-	}
-
 	[RuleVersion(0)]
 	public UdfExprContext udfExpr() {
 		UdfExprContext _localctx = new UdfExprContext(Context, State);
@@ -891,22 +664,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			ExitRule();
 		}
 		return _localctx;
-	}
-
-	public partial class VariableContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public UserVariableContext userVariable() {
-			return GetRuleContext<UserVariableContext>(0);
-		}
-		public SystemVariableContext systemVariable() {
-			return GetRuleContext<SystemVariableContext>(0);
-		}
-		public VariableContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_variable; } }
 	}
 
 	[RuleVersion(0)]
@@ -947,21 +704,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class UserVariableContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ITerminalNode AT_SIGN_SYMBOL() { return GetToken(MySqlParser.AT_SIGN_SYMBOL, 0); }
-		public TextOrIdentifierContext textOrIdentifier() {
-			return GetRuleContext<TextOrIdentifierContext>(0);
-		}
-		public ITerminalNode AT_TEXT_SUFFIX() { return GetToken(MySqlParser.AT_TEXT_SUFFIX, 0); }
-		public UserVariableContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_userVariable; } }
-	}
-
 	[RuleVersion(0)]
 	public UserVariableContext userVariable() {
 		UserVariableContext _localctx = new UserVariableContext(Context, State);
@@ -999,26 +741,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			ExitRule();
 		}
 		return _localctx;
-	}
-
-	public partial class SystemVariableContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ITerminalNode AT_AT_SIGN_SYMBOL() { return GetToken(MySqlParser.AT_AT_SIGN_SYMBOL, 0); }
-		public TextOrIdentifierContext textOrIdentifier() {
-			return GetRuleContext<TextOrIdentifierContext>(0);
-		}
-		public VarIdentTypeContext varIdentType() {
-			return GetRuleContext<VarIdentTypeContext>(0);
-		}
-		public DotIdentifierContext dotIdentifier() {
-			return GetRuleContext<DotIdentifierContext>(0);
-		}
-		public SystemVariableContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_systemVariable; } }
 	}
 
 	[RuleVersion(0)]
@@ -1063,26 +785,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			ExitRule();
 		}
 		return _localctx;
-	}
-
-	public partial class InternalVariableNameContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public IdentifierContext identifier() {
-			return GetRuleContext<IdentifierContext>(0);
-		}
-		public DotIdentifierContext dotIdentifier() {
-			return GetRuleContext<DotIdentifierContext>(0);
-		}
-		public LValueIdentifierContext lValueIdentifier() {
-			return GetRuleContext<LValueIdentifierContext>(0);
-		}
-		public ITerminalNode DEFAULT_SYMBOL() { return GetToken(MySqlParser.DEFAULT_SYMBOL, 0); }
-		public InternalVariableNameContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_internalVariableName; } }
 	}
 
 	[RuleVersion(0)]
@@ -1161,20 +863,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class WhenExpressionContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ITerminalNode WHEN_SYMBOL() { return GetToken(MySqlParser.WHEN_SYMBOL, 0); }
-		public ExprContext expr() {
-			return GetRuleContext<ExprContext>(0);
-		}
-		public WhenExpressionContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_whenExpression; } }
-	}
-
 	[RuleVersion(0)]
 	public WhenExpressionContext whenExpression() {
 		WhenExpressionContext _localctx = new WhenExpressionContext(Context, State);
@@ -1199,20 +887,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		return _localctx;
 	}
 
-	public partial class ThenExpressionContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ITerminalNode THEN_SYMBOL() { return GetToken(MySqlParser.THEN_SYMBOL, 0); }
-		public ExprContext expr() {
-			return GetRuleContext<ExprContext>(0);
-		}
-		public ThenExpressionContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_thenExpression; } }
-	}
-
 	[RuleVersion(0)]
 	public ThenExpressionContext thenExpression() {
 		ThenExpressionContext _localctx = new ThenExpressionContext(Context, State);
@@ -1235,20 +909,6 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			ExitRule();
 		}
 		return _localctx;
-	}
-
-	public partial class ElseExpressionContext: ParserRuleContext {
-		// @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
-		public new RecognitionException exception;
-		public ITerminalNode ELSE_SYMBOL() { return GetToken(MySqlParser.ELSE_SYMBOL, 0); }
-		public ExprContext expr() {
-			return GetRuleContext<ExprContext>(0);
-		}
-		public ElseExpressionContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_elseExpression; } }
 	}
 
 	[RuleVersion(0)]

@@ -6,7 +6,6 @@ using DFA = Antlr4.Runtime.Dfa.DFA;
 using ErrorNodeImpl = Antlr4.Runtime.Tree.ErrorNodeImpl;
 using IToken = Antlr4.Runtime.IToken;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.10.1")]
 public partial class MySqlParser : MySqlBaseRecognizer
 {
     public partial class TextStringLiteralListContext : Antlr4.Runtime.ParserRuleContext

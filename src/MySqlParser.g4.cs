@@ -15,7 +15,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 2255;
-			Match(INITIAL_SIZE);
+			Match(INITIAL_SIZE_SYMBOL);
 			State = 2257;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,161,Context) ) {
@@ -52,7 +52,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 2261;
 			_la = TokenStream.LA(1);
-			if ( !(_la==UNDO_BUFFER_SIZE || _la==UNDO_SYMBOL) ) {
+			if ( !(_la==UNDO_BUFFER_SIZE_SYMBOL || _la==UNDO_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {
@@ -93,7 +93,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 2267;
-			Match(AUTOEXTEND_SIZE);
+			Match(AUTOEXTEND_SIZE_SYMBOL);
 			State = 2269;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,163,Context) ) {
@@ -128,7 +128,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 2273;
-			Match(MAX_SIZE);
+			Match(MAX_SIZE_SYMBOL);
 			State = 2275;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,164,Context) ) {
@@ -163,7 +163,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 2279;
-			Match(EXTENT_SIZE);
+			Match(EXTENT_SIZE_SYMBOL);
 			State = 2281;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,165,Context) ) {
@@ -199,7 +199,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 2285;
-			Match(NODEGROUP);
+			Match(NODEGROUP_SYMBOL);
 			State = 2287;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
@@ -236,10 +236,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 2292;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==STORAGE) {
+			if (_la==STORAGE_SYMBOL) {
 				{
 				State = 2291;
-				Match(STORAGE);
+				Match(STORAGE_SYMBOL);
 				}
 			}
 
@@ -281,7 +281,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 2300;
 			_la = TokenStream.LA(1);
-			if ( !(_la==NOWAIT || _la==WAIT) ) {
+			if ( !(_la==NOWAIT_SYMBOL || _la==WAIT_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {
@@ -344,7 +344,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 2308;
-			Match(FILE_BLOCK_SIZE);
+			Match(FILE_BLOCK_SIZE_SYMBOL);
 			State = 2310;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,170,Context) ) {
@@ -379,7 +379,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 2314;
-			Match(ENCRYPTION);
+			Match(ENCRYPTION_SYMBOL);
 			State = 2316;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,171,Context) ) {
@@ -417,7 +417,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 2321;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==ALGORITHM || _la==OR_SYMBOL) {
+			if (_la==ALGORITHM_SYMBOL || _la==OR_SYMBOL) {
 				{
 				State = 2320;
 				viewReplaceOrAlgorithm();
@@ -478,11 +478,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 2333;
 				Match(OR_SYMBOL);
 				State = 2334;
-				Match(REPLACE);
+				Match(REPLACE_SYMBOL);
 				State = 2336;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==ALGORITHM) {
+				if (_la==ALGORITHM_SYMBOL) {
 					{
 					State = 2335;
 					viewAlgorithm();
@@ -491,7 +491,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 				}
 				break;
-			case ALGORITHM:
+			case ALGORITHM_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 2338;
@@ -522,13 +522,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 2341;
-			Match(ALGORITHM);
+			Match(ALGORITHM_SYMBOL);
 			State = 2342;
 			Match(EQUAL_OPERATOR);
 			State = 2343;
 			_localctx.algorithm = TokenStream.LT(1);
 			_la = TokenStream.LA(1);
-			if ( !(_la==MERGE_SYMBOL || _la==TEMPTABLE || _la==UNDEFINED) ) {
+			if ( !(_la==MERGE_SYMBOL || _la==TEMPTABLE_SYMBOL || _la==UNDEFINED_SYMBOL) ) {
 				_localctx.algorithm = (IToken)ErrorHandler.RecoverInline(this);
 			}
 			else {
@@ -559,7 +559,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 2345;
 			Match(SQL_SYMBOL);
 			State = 2346;
-			Match(SECURITY);
+			Match(SECURITY_SYMBOL);
 			State = 2347;
 			_la = TokenStream.LA(1);
 			if ( !(_la==DEFINER_SYMBOL || _la==INVOKER_SYMBOL) ) {
@@ -625,15 +625,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			    Consume();
 			}
 			State = 2356;
-			Match(ON);
+			Match(ON_SYMBOL);
 			State = 2357;
 			tableRef();
 			State = 2358;
 			Match(FOR_SYMBOL);
 			State = 2359;
-			Match(EACH);
+			Match(EACH_SYMBOL);
 			State = 2360;
-			Match(ROW);
+			Match(ROW_SYMBOL);
 			State = 2362;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,178,Context) ) {
@@ -714,7 +714,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			}
 
 			State = 2373;
-			Match(EVENT);
+			Match(EVENT_SYMBOL);
 			State = 2375;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,180,Context) ) {
@@ -728,57 +728,57 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 2377;
 			eventName();
 			State = 2378;
-			Match(ON);
+			Match(ON_SYMBOL);
 			State = 2379;
-			Match(SCHEDULE);
+			Match(SCHEDULE_SYMBOL);
 			State = 2380;
 			schedule();
 			State = 2387;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==ON) {
+			if (_la==ON_SYMBOL) {
 				{
 				State = 2381;
-				Match(ON);
+				Match(ON_SYMBOL);
 				State = 2382;
-				Match(COMPLETION);
+				Match(COMPLETION_SYMBOL);
 				State = 2384;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==NOT) {
+				if (_la==NOT_SYMBOL) {
 					{
 					State = 2383;
-					Match(NOT);
+					Match(NOT_SYMBOL);
 					}
 				}
 
 				State = 2386;
-				Match(PRESERVE);
+				Match(PRESERVE_SYMBOL);
 				}
 			}
 
 			State = 2395;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case ENABLE:
+			case ENABLE_SYMBOL:
 				{
 				State = 2389;
-				Match(ENABLE);
+				Match(ENABLE_SYMBOL);
 				}
 				break;
-			case DISABLE:
+			case DISABLE_SYMBOL:
 				{
 				State = 2390;
-				Match(DISABLE);
+				Match(DISABLE_SYMBOL);
 				State = 2393;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==ON) {
+				if (_la==ON_SYMBOL) {
 					{
 					State = 2391;
-					Match(ON);
+					Match(ON_SYMBOL);
 					State = 2392;
-					Match(SLAVE);
+					Match(SLAVE_SYMBOL);
 					}
 				}
 
@@ -868,7 +868,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 2410;
 				Match(OR_SYMBOL);
 				State = 2411;
-				Match(REPLACE);
+				Match(REPLACE_SYMBOL);
 				State = 2412;
 				Match(SPATIAL_SYMBOL);
 				State = 2413;
@@ -880,7 +880,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 2419;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==NAME || (((_la - DEFINITION_SYMBOL) & ~0x3f) == 0 && ((1L << (_la - DEFINITION_SYMBOL)) & 7L) != 0L)) {
+				while (_la==NAME_SYMBOL || (((_la - DEFINITION_SYMBOL) & ~0x3f) == 0 && ((1L << (_la - DEFINITION_SYMBOL)) & 7L) != 0L)) {
 					{
 					{
 					State = 2416;
@@ -917,7 +917,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 2432;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==NAME || (((_la - DEFINITION_SYMBOL) & ~0x3f) == 0 && ((1L << (_la - DEFINITION_SYMBOL)) & 7L) != 0L)) {
+				while (_la==NAME_SYMBOL || (((_la - DEFINITION_SYMBOL) & ~0x3f) == 0 && ((1L << (_la - DEFINITION_SYMBOL)) & 7L) != 0L)) {
 					{
 					{
 					State = 2429;

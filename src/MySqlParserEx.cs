@@ -7,6 +7,8 @@ public partial class MySqlParser
 {
     public partial class TimeFunctionParametersContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode OPEN_PAR_SYMBOL()
         {
@@ -62,6 +64,8 @@ public partial class MySqlParser
 
     public partial class FractionalPrecisionContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode INT_NUMBER()
         {
@@ -94,6 +98,8 @@ public partial class MySqlParser
 
     public partial class WeightStringLevelsContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode LEVEL_SYMBOL()
         {
@@ -169,6 +175,8 @@ public partial class MySqlParser
 
     public partial class WeightStringLevelListItemContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public Real_ulong_numberContext real_ulong_number()
         {
@@ -216,6 +224,8 @@ public partial class MySqlParser
 
     public partial class DateTimeTtypeContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode DATE_SYMBOL()
         {
@@ -263,6 +273,8 @@ public partial class MySqlParser
 
     public partial class TrimFunctionContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode TRIM_SYMBOL()
         {
@@ -338,6 +350,8 @@ public partial class MySqlParser
 
     public partial class SubstringFunctionContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode SUBSTRING_SYMBOL()
         {
@@ -411,6 +425,8 @@ public partial class MySqlParser
 
     public partial class FunctionCallContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public PureIdentifierContext pureIdentifier()
         {
@@ -470,6 +486,8 @@ public partial class MySqlParser
 
     public partial class UdfExprListContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public UdfExprContext[] udfExpr()
         {
@@ -517,6 +535,8 @@ public partial class MySqlParser
 
     public partial class UdfExprContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ExprContext expr()
         {
@@ -552,6 +572,8 @@ public partial class MySqlParser
     }
     public partial class VariableContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public UserVariableContext userVariable()
         {
@@ -589,6 +611,8 @@ public partial class MySqlParser
 
     public partial class UserVariableContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode AT_SIGN_SYMBOL()
         {
@@ -631,6 +655,8 @@ public partial class MySqlParser
 
     public partial class SystemVariableContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode AT_AT_SIGN_SYMBOL()
         {
@@ -678,6 +704,8 @@ public partial class MySqlParser
 
     public partial class InternalVariableNameContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public IdentifierContext identifier()
         {
@@ -725,6 +753,8 @@ public partial class MySqlParser
 
     public partial class WhenExpressionContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode WHEN_SYMBOL()
         {
@@ -762,6 +792,8 @@ public partial class MySqlParser
 
     public partial class ThenExpressionContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode THEN_SYMBOL()
         {
@@ -797,6 +829,8 @@ public partial class MySqlParser
 
     public partial class ElseExpressionContext : ParserRuleContext
     {
+        // @return The exception which forced this rule to return, or {@code null} if the rule succeeded.
+        public new RecognitionException exception;
         [DebuggerNonUserCode]
         public ITerminalNode ELSE_SYMBOL()
         {

@@ -1,5 +1,3 @@
-namespace AntlrParser
-{
     using System.Diagnostics;
     using Antlr4.Runtime;
     using Antlr4.Runtime.Atn;
@@ -7,9 +5,8 @@ namespace AntlrParser
     using DFA = Antlr4.Runtime.Dfa.DFA;
 using IToken = Antlr4.Runtime.IToken;
     using Antlr4.Runtime.Tree;
-using SqlParserSharp;
 
-        using IntStream = Antlr4.Runtime.IntStream;
+        using IntStream = Antlr4.Runtime.IIntStream;
 
 	public partial class MySqlParser : MySqlBaseRecognizer {
 		public partial class IdentifierKeywordsUnambiguousContext : Antlr4.Runtime.ParserRuleContext {
@@ -422,4 +419,3 @@ using SqlParserSharp;
 			public Antlr4.Runtime.Tree.ITerminalNode ASCII_SYMBOL() { return GetToken(MySqlParser.ASCII_SYMBOL, 0); }
 		}
 	}
-}

@@ -1,4 +1,3 @@
-namespace SqlParserSharp {
 	using Antlr4.Runtime;
 	using Antlr4.Runtime.Atn;
 	using Antlr4.Runtime.Misc;
@@ -1034,4 +1033,3 @@ namespace SqlParserSharp {
 			return _localctx;
 		}
 	}
-} // namespace SqlParserSharp

@@ -1,5 +1,3 @@
-namespace SqlParserSharp
-{
 	using System.Diagnostics;
 	using Antlr4.Runtime;
 	using Antlr4.Runtime.Atn;
@@ -614,4 +612,3 @@ namespace SqlParserSharp
 			public ITerminalNode FROM_SYMBOL() { return GetToken(MySqlParser.FROM_SYMBOL, 0); }
 		}
 	}
-} // namespace SqlParserSharp

@@ -1,4 +1,3 @@
-namespace Antlr;
 
 using System.Diagnostics;
 using Antlr4.Runtime;
@@ -487,7 +486,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// The member name is used exactly as it stands, to match the token constant it reads.
 		/// </summary>
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode MySql_ERRNO_SYMBOL() { return GetToken(MySqlParser.MySql_ERRNO_SYMBOL, 0); }
+		public ITerminalNode MySql_ERRNO_SYMBOL() { return GetToken(MySqlParser.MYSQL_ERRNO_SYMBOL, 0); }
 		public SignalInformationItemNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{

@@ -1,5 +1,3 @@
-namespace antlr
-{
     using System.Diagnostics;
 
     using Antlr4.Runtime;
@@ -764,4 +762,3 @@ namespace antlr
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace Antlr4.Parse {
     using Antlr4.Runtime;
     using Antlr4.Runtime.Atn;
     using Antlr4.Runtime.Misc;
@@ -711,4 +710,3 @@ namespace Antlr4.Parse {
             return simpleExpr(0);
         }
     }
-} // namespace Antlr4.Parse

@@ -1,5 +1,3 @@
-namespace MySql.Parser
-{
 	using System.Diagnostics;
 	using Antlr4.Runtime;
 	using Antlr4.Runtime.Atn;
@@ -717,4 +715,3 @@ namespace MySql.Parser
     	    public ITerminalNode HAVING_SYMBOL() { return GetToken(MySqlParser.HAVING_SYMBOL, 0); }
     	}
 	}
-}

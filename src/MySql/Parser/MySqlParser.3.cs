@@ -1,4 +1,3 @@
-namespace  MySql.Parser {
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Antlr4.Runtime;
@@ -414,5 +413,4 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode HISTOGRAM_SYMBOL() { return GetToken(MySqlParser.HISTOGRAM_SYMBOL, 0); }
 	}
-}
 }

@@ -1,7 +1,5 @@
 #pragma warning disable CS0162
 
-namespace MySql.Parser
-{
     using System.CodeDom.Compiler;
     using Antlr4.Runtime;
     using Antlr4.Runtime.Atn;
@@ -993,4 +991,3 @@ namespace MySql.Parser
 			return _localctx;
 		}
     }
-}

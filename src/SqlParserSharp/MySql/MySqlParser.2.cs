@@ -1,4 +1,3 @@
-namespace SqlParserSharp.MySql;
 
 using Antlr4.Runtime;
 using Antlr4.Runtime.Atn;

@@ -1,8 +1,7 @@
-namespace SqlParserSharp.MySql
-{
     using Antlr4.Runtime;
     using Antlr4.Runtime.Atn;
     using Antlr4.Runtime.Misc;
+    using Antlr4.Runtime.Tree;
     using DFA = Antlr4.Runtime.Dfa.DFA;
 
 public partial class MySqlParser : MySqlBaseRecognizer {
@@ -979,9 +978,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<TextStringContext>(0);
 		}
 		public ITerminalNode EQUAL_OPERATOR() { return GetToken(MySqlParser.EQUAL_OPERATOR, 0); }
-		public ITerminalNode SQL_BEFORE_GTIDS() { return GetToken(MySqlParser.SQL_BEFORE_GTIDS, 0); }
-		public ITerminalNode SQL_AFTER_GTIDS() { return GetToken(MySqlParser.SQL_AFTER_GTIDS, 0); }
-		public ITerminalNode SQL_AFTER_MTS_GAPS() { return GetToken(MySqlParser.SQL_AFTER_MTS_GAPS, 0); }
+		public ITerminalNode SQL_BEFORE_GTIDS_SYMBOL() { return GetToken(MySqlParser.SQL_BEFORE_GTIDS_SYMBOL, 0); }
+		public ITerminalNode SQL_AFTER_GTIDS_SYMBOL() { return GetToken(MySqlParser.SQL_AFTER_GTIDS_SYMBOL, 0); }
+		public ITerminalNode SQL_AFTER_MTS_GAPS_SYMBOL() { return GetToken(MySqlParser.SQL_AFTER_MTS_GAPS_SYMBOL, 0); }
 		public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
 		public ITerminalNode COMMA_SYMBOL(int i) {
 			return GetToken(MySqlParser.COMMA_SYMBOL, i);
@@ -1022,7 +1021,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 4104;
 				_la = TokenStream.LA(1);
 				// Either GTID keyword may be used; both take "= textString" after it.
-				if ( !(_la==SQL_AFTER_GTIDS || _la==SQL_BEFORE_GTIDS) ) {
+				if ( !(_la==SQL_AFTER_GTIDS_SYMBOL || _la==SQL_BEFORE_GTIDS_SYMBOL) ) {
 					ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -1041,7 +1040,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 4107;
 				if (!(serverVersion >= 50606)) throw new FailedPredicateException(this, "serverVersion >= 50606");
 				State = 4108;
-				Match(SQL_AFTER_MTS_GAPS);
+				Match(SQL_AFTER_MTS_GAPS_SYMBOL);
 				}
 				break;
 			}
@@ -1195,24 +1194,6 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class SlaveThreadOptionsContext : Antlr4.Runtime.ParserRuleContext {
-		public SlaveThreadOptionContext[] slaveThreadOption() {
-			return GetRuleContexts<SlaveThreadOptionContext>();
-		}
-		public SlaveThreadOptionContext slaveThreadOption(int i) {
-			return GetRuleContext<SlaveThreadOptionContext>(i);
-		}
-		public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
-		public ITerminalNode COMMA_SYMBOL(int i) {
-			return GetToken(MySqlParser.COMMA_SYMBOL, i);
-		}
-        public SlaveThreadOptionsContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_slaveThreadOptions; } }
-	}
-
 	[Antlr4.Runtime.RuleVersion(0)]
 	public SlaveThreadOptionsContext slaveThreadOptions() {
 		SlaveThreadOptionsContext _localctx = new SlaveThreadOptionsContext(Context, State);
@@ -1256,16 +1237,6 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class SlaveThreadOptionContext : Antlr4.Runtime.ParserRuleContext {
-		public ITerminalNode RELAY_THREAD_SYMBOL() { return GetToken(MySqlParser.RELAY_THREAD_SYMBOL, 0); }
-		public ITerminalNode SQL_THREAD_SYMBOL() { return GetToken(MySqlParser.SQL_THREAD_SYMBOL, 0); }
-        public SlaveThreadOptionContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_slaveThreadOption; } }
-	}
-
 	[Antlr4.Runtime.RuleVersion(0)]
 	public SlaveThreadOptionContext slaveThreadOption() {
 		SlaveThreadOptionContext _localctx = new SlaveThreadOptionContext(Context, State);
@@ -1298,4 +1269,3 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 }
-} // namespace SqlParserSharp.MySql

@@ -1,5 +1,3 @@
-namespace SqlParserSharp.MySql
-{
     using System.Diagnostics.CodeAnalysis;
     using Antlr4.Runtime;
     using Antlr4.Runtime.Atn;
@@ -512,4 +510,3 @@ namespace SqlParserSharp.MySql
             }
         }
     }
-}

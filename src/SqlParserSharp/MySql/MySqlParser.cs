@@ -1,5 +1,3 @@
-namespace SqlParserSharp.MySql
-{
 using Antlr4.Runtime;
 using Antlr4.Runtime.Atn;
 using Antlr4.Runtime.Misc;
@@ -827,7 +825,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			// Loop continues while prediction picks alternative 1 (another UNION arm); alternative
 			// 2 means the union chain has ended, and an invalid alt also stops it rather than
 			// looping forever on unparseable input.
-			while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
+			while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
 				if (_alt == 1) {
 					{
 					{
@@ -1005,7 +1003,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			this.State = 3002;
 			this.ErrorHandler.Sync(this);
 			_alt = this.Interpreter.AdaptivePredict(TokenStream,298,Context);
-			while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
+			while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
 				if (_alt == 1) {
 					{
 					{
@@ -1125,5 +1123,4 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		}
 		return _localctx;
 	}
-}
 }
