@@ -941,7 +941,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				{
 				State = 4757;
 				_la = TokenStream.LA(1);
-				if ( !(_la==56 || ((((_la - 180)) & ~0x3f) == 0 && ((1L << (_la - 180)) & 1048593L) != 0) || _la==333 || _la==431) ) {
+				if ( !(_la==56 || ((((_la - 180)) & ~0x3f) == 0 && ((1L << (_la - 180)) & 17L) != 0) || _la==333 || _la==431) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {

@@ -52,7 +52,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 2261;
 			_la = TokenStream.LA(1);
-			if ( !(_la==UNDO_BUFFER_SIZE_SYMBOL || _la==UNDO_SYMBOL) ) {
+			if ( !(_la==UNDO_BUFFER_SIZE_SYMBOL || _la==REDO_BUFFER_SIZE_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {
@@ -281,7 +281,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 2300;
 			_la = TokenStream.LA(1);
-			if ( !(_la==NOWAIT_SYMBOL || _la==WAIT_SYMBOL) ) {
+			if ( !(_la==NO_WAIT_SYMBOL || _la==WAIT_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {
