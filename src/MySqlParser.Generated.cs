@@ -264,9 +264,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		RULE_dropServer = 97, RULE_dropTable = 98, RULE_dropTableSpace = 99, RULE_dropTrigger = 100, 
 		RULE_dropView = 101, RULE_dropRole = 102, RULE_dropSpatialReference = 103, 
 		RULE_dropUndoTablespace = 104, RULE_renameTableStatement = 105, RULE_renamePair = 106, 
-		RULE_truncateTableStatement = 107, RULE_importStatement = 108, RULE_unnamedRule109 = 109, 
-		RULE_deleteStatement = 110, RULE_unnamedRule111 = 111, RULE_unnamedRule112 = 112, 
-		RULE_unnamedRule113 = 113, RULE_unnamedRule114 = 114, RULE_unnamedRule115 = 115, 
+		RULE_truncateTableStatement = 107, RULE_importStatement = 108, RULE_callStatement = 109, 
+		RULE_deleteStatement = 110, RULE_partitionDelete = 111, RULE_deleteStatementOption = 112, 
+		RULE_doStatement = 113, RULE_handlerStatement = 114, RULE_handlerReadOrScan = 115, 
 		RULE_insertStatement = 116, RULE_insertLockOption = 117, RULE_insertFromConstructor = 118, 
 		RULE_fields = 119, RULE_insertValues = 120, RULE_insertQueryExpression = 121, 
 		RULE_valueList = 122, RULE_values = 123, RULE_valuesReference = 124, RULE_insertUpdateList = 125, 
@@ -284,11 +284,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		RULE_windowFrameExclusion = 159, RULE_withClause = 160, RULE_commonTableExpression = 161, 
 		RULE_groupByClause = 162, RULE_olapOption = 163, RULE_orderClause = 164, 
 		RULE_direction = 165, RULE_fromClause = 166, RULE_tableReferenceList = 167, 
-		RULE_tableValueConstructor = 168, RULE_explicitTable = 169, RULE_selectOption = 170, 
-		RULE_lockingClauseList = 171, RULE_selectItemList = 172, RULE_selectAlias = 173, 
-		RULE_whereClause = 174, RULE_unnamedRule175 = 175, RULE_unnamedRule176 = 176, 
-		RULE_unnamedRule177 = 177, RULE_unnamedRule178 = 178, RULE_unnamedRule179 = 179, 
-		RULE_unnamedRule180 = 180, RULE_unnamedRule181 = 181, RULE_unnamedRule182 = 182, 
+		RULE_tableValueConstructor = 168, RULE_explicitTable = 169, RULE_rowValueExplicit = 170, 
+		RULE_selectOption = 171, RULE_lockingClauseList = 172, RULE_lockingClause = 173, 
+		RULE_lockStrength = 174, RULE_lockedRowAction = 175, RULE_selectItemList = 176, 
+		RULE_selectItem = 177, RULE_selectAlias = 178, RULE_whereClause = 179, 
+		RULE_tableReference = 180, RULE_escapedTableReference = 181, RULE_joinedTable = 182, 
 		RULE_naturalJoinType = 183, RULE_innerJoinType = 184, RULE_outerJoinType = 185, 
 		RULE_tableFactor = 186, RULE_singleTable = 187, RULE_singleTableParens = 188, 
 		RULE_derivedTable = 189, RULE_tableReferenceListParens = 190, RULE_tableFunction = 191, 
@@ -321,10 +321,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		RULE_roleOrPrivilegesList = 273, RULE_roleOrPrivilege = 274, RULE_grantIdentifier = 275, 
 		RULE_requireList = 276, RULE_requireListElement = 277, RULE_grantOption = 278, 
 		RULE_setRole = 279, RULE_roleList = 280, RULE_role = 281, RULE_tableAdministrationStatement = 282, 
-		RULE_histogram = 283, RULE_checkOption = 284, RULE_repairType = 285, RULE_unnamedRule286 = 286, 
-		RULE_unnamedRule287 = 287, RULE_unnamedRule288 = 288, RULE_unnamedRule289 = 289, 
-		RULE_transactionCharacteristics = 290, RULE_unnamedRule291 = 291, RULE_unnamedRule292 = 292, 
-		RULE_optionValueListContinued = 293, RULE_unnamedRule294 = 294, RULE_setSystemVariable = 295, 
+		RULE_histogram = 283, RULE_checkOption = 284, RULE_repairType = 285, RULE_installUninstallStatement = 286, 
+		RULE_setStatement = 287, RULE_startOptionValueList = 288, RULE_transactionCharacteristics = 289, 
+		RULE_transactionAccessMode = 290, RULE_isolationLevel = 291, RULE_optionValueListContinued = 292, 
+		RULE_optionValueNoOptionType = 293, RULE_optionValue = 294, RULE_setSystemVariable = 295, 
 		RULE_startOptionValueListFollowingOptionType = 296, RULE_optionValueFollowingOptionType = 297, 
 		RULE_setExprOrDefault = 298, RULE_showStatement = 299, RULE_showCommandType = 300, 
 		RULE_nonBlocking = 301, RULE_fromOrIn = 302, RULE_inDb = 303, RULE_profileType = 304, 
@@ -333,7 +333,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		RULE_cacheKeyList = 310, RULE_keyUsageElement = 311, RULE_keyUsageList = 312, 
 		RULE_flushOption = 313, RULE_logType = 314, RULE_flushTables = 315, RULE_flushTablesOptions = 316, 
 		RULE_preloadTail = 317, RULE_preloadList = 318, RULE_preloadKeys = 319, 
-		RULE_adminPartition = 320, RULE_unnamedRule321 = 321, RULE_createResourceGroup = 322, 
+		RULE_adminPartition = 320, RULE_resourceGroupManagement = 321, RULE_createResourceGroup = 322, 
 		RULE_resourceGroupVcpuList = 323, RULE_vcpuNumOrRange = 324, RULE_resourceGroupPriority = 325, 
 		RULE_resourceGroupEnableDisable = 326, RULE_alterResourceGroup = 327, 
 		RULE_setResourceGroup = 328, RULE_threadIdList = 329, RULE_dropResourceGroup = 330, 
@@ -378,17 +378,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		RULE_keyListWithExpression = 447, RULE_keyPartOrExpression = 448, RULE_keyListVariants = 449, 
 		RULE_indexType = 450, RULE_indexOption = 451, RULE_commonIndexOption = 452, 
 		RULE_visibility = 453, RULE_indexTypeClause = 454, RULE_fulltextIndexOption = 455, 
-		RULE_spatialIndexOption = 456, RULE_dataType = 457, RULE_nchar = 458, 
-		RULE_realType = 459, RULE_fieldLength = 460, RULE_floatOptions = 461, 
-		RULE_fieldOptions = 462, RULE_charsetWithOptBinary = 463, RULE_ascii = 464, 
-		RULE_unicode = 465, RULE_wsNumCodepoints = 466, RULE_typeDatetimePrecision = 467, 
-		RULE_charsetName = 468, RULE_collationName = 469, RULE_createTableOptions = 470, 
-		RULE_createTableOptionsSpaceSeparated = 471, RULE_createTableOption = 472, 
-		RULE_ternaryOption = 473, RULE_defaultCollation = 474, RULE_defaultEncryption = 475, 
-		RULE_defaultCharset = 476, RULE_partitionClause = 477, RULE_partitionTypeDef = 478, 
-		RULE_subPartitions = 479, RULE_partitionKeyAlgorithm = 480, RULE_partitionDefinitions = 481, 
-		RULE_partitionDefinition = 482, RULE_partitionValuesIn = 483, RULE_partitionOption = 484, 
-		RULE_subpartitionDefinition = 485, RULE_partitionValueItemListParen = 486, 
+		RULE_spatialIndexOption = 456, RULE_dataTypeDefinition = 457, RULE_dataType = 458, 
+		RULE_nchar = 459, RULE_realType = 460, RULE_fieldLength = 461, RULE_fieldOptions = 462, 
+		RULE_charsetWithOptBinary = 463, RULE_ascii = 464, RULE_unicode = 465, 
+		RULE_wsNumCodepoints = 466, RULE_typeDatetimePrecision = 467, RULE_charsetName = 468, 
+		RULE_collationName = 469, RULE_createTableOptions = 470, RULE_createTableOptionsSpaceSeparated = 471, 
+		RULE_createTableOption = 472, RULE_ternaryOption = 473, RULE_defaultCollation = 474, 
+		RULE_defaultEncryption = 475, RULE_defaultCharset = 476, RULE_partitionClause = 477, 
+		RULE_partitionTypeDef = 478, RULE_subPartitions = 479, RULE_partitionKeyAlgorithm = 480, 
+		RULE_partitionDefinitions = 481, RULE_partitionDefinition = 482, RULE_partitionValuesIn = 483, 
+		RULE_partitionOption = 484, RULE_subpartitionDefinition = 485, RULE_partitionValueItemListParen = 486, 
 		RULE_partitionValueItem = 487, RULE_definerClause = 488, RULE_ifExists = 489, 
 		RULE_ifNotExists = 490, RULE_procedureParameter = 491, RULE_functionParameter = 492, 
 		RULE_collate = 493, RULE_typeWithOptCollate = 494, RULE_schemaIdentifierPair = 495, 
@@ -399,30 +398,30 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		RULE_retainCurrentPassword = 509, RULE_discardOldPassword = 510, RULE_replacePassword = 511, 
 		RULE_userIdentifierOrText = 512, RULE_user = 513, RULE_likeClause = 514, 
 		RULE_likeOrWhere = 515, RULE_onlineOption = 516, RULE_noWriteToBinLog = 517, 
-		RULE_usePartition = 518, RULE_columnName = 519, RULE_columnInternalRef = 520, 
-		RULE_columnInternalRefList = 521, RULE_columnRef = 522, RULE_insertIdentifier = 523, 
-		RULE_indexName = 524, RULE_indexRef = 525, RULE_schemaName = 526, RULE_schemaRef = 527, 
-		RULE_procedureName = 528, RULE_procedureRef = 529, RULE_functionName = 530, 
-		RULE_functionRef = 531, RULE_triggerName = 532, RULE_triggerRef = 533, 
-		RULE_viewName = 534, RULE_viewRef = 535, RULE_tablespaceName = 536, RULE_tablespaceRef = 537, 
-		RULE_logfileGroupName = 538, RULE_logfileGroupRef = 539, RULE_eventName = 540, 
-		RULE_eventRef = 541, RULE_udfName = 542, RULE_serverName = 543, RULE_serverRef = 544, 
-		RULE_engineRef = 545, RULE_tableName = 546, RULE_filterTableRef = 547, 
-		RULE_tableRefWithWildcard = 548, RULE_tableRef = 549, RULE_tableRefList = 550, 
-		RULE_tableAliasRefList = 551, RULE_parameterName = 552, RULE_labelIdentifier = 553, 
-		RULE_labelRef = 554, RULE_roleIdentifier = 555, RULE_roleRef = 556, RULE_pluginRef = 557, 
-		RULE_componentRef = 558, RULE_resourceGroupRef = 559, RULE_windowName = 560, 
-		RULE_pureIdentifier = 561, RULE_identifier = 562, RULE_identifierList = 563, 
-		RULE_identifierListWithParentheses = 564, RULE_qualifiedIdentifier = 565, 
-		RULE_simpleIdentifier = 566, RULE_dotIdentifier = 567, RULE_ulong_number = 568, 
-		RULE_real_ulong_number = 569, RULE_ulonglong_number = 570, RULE_real_ulonglong_number = 571, 
-		RULE_literal = 572, RULE_signedLiteral = 573, RULE_stringList = 574, RULE_textStringLiteral = 575, 
-		RULE_textString = 576, RULE_textStringHash = 577, RULE_textLiteral = 578, 
-		RULE_textStringNoLinebreak = 579, RULE_textStringLiteralList = 580, RULE_numLiteral = 581, 
-		RULE_boolLiteral = 582, RULE_nullLiteral = 583, RULE_temporalLiteral = 584, 
-		RULE_standardFloatOptions = 585, RULE_textOrIdentifier = 586, RULE_lValueIdentifier = 587, 
-		RULE_unnamedRule588 = 588, RULE_unnamedRule589 = 589, RULE_unnamedRule590 = 590, 
-		RULE_unnamedRule591 = 591, RULE_roleIdentifierOrText = 592, RULE_sizeNumber = 593, 
+		RULE_usePartition = 518, RULE_fieldIdentifier = 519, RULE_columnName = 520, 
+		RULE_columnInternalRef = 521, RULE_columnInternalRefList = 522, RULE_columnRef = 523, 
+		RULE_insertIdentifier = 524, RULE_indexName = 525, RULE_indexRef = 526, 
+		RULE_tableWild = 527, RULE_schemaName = 528, RULE_schemaRef = 529, RULE_procedureName = 530, 
+		RULE_procedureRef = 531, RULE_functionName = 532, RULE_functionRef = 533, 
+		RULE_triggerName = 534, RULE_triggerRef = 535, RULE_viewName = 536, RULE_viewRef = 537, 
+		RULE_tablespaceName = 538, RULE_tablespaceRef = 539, RULE_logfileGroupName = 540, 
+		RULE_logfileGroupRef = 541, RULE_eventName = 542, RULE_eventRef = 543, 
+		RULE_udfName = 544, RULE_serverName = 545, RULE_serverRef = 546, RULE_engineRef = 547, 
+		RULE_tableName = 548, RULE_filterTableRef = 549, RULE_tableRefWithWildcard = 550, 
+		RULE_tableRef = 551, RULE_tableRefList = 552, RULE_tableAliasRefList = 553, 
+		RULE_parameterName = 554, RULE_labelIdentifier = 555, RULE_labelRef = 556, 
+		RULE_roleIdentifier = 557, RULE_roleRef = 558, RULE_pluginRef = 559, RULE_componentRef = 560, 
+		RULE_resourceGroupRef = 561, RULE_windowName = 562, RULE_pureIdentifier = 563, 
+		RULE_identifier = 564, RULE_identifierList = 565, RULE_identifierListWithParentheses = 566, 
+		RULE_qualifiedIdentifier = 567, RULE_simpleIdentifier = 568, RULE_dotIdentifier = 569, 
+		RULE_ulong_number = 570, RULE_real_ulong_number = 571, RULE_ulonglong_number = 572, 
+		RULE_real_ulonglong_number = 573, RULE_literal = 574, RULE_signedLiteral = 575, 
+		RULE_stringList = 576, RULE_textStringLiteral = 577, RULE_textString = 578, 
+		RULE_textStringHash = 579, RULE_textLiteral = 580, RULE_textStringNoLinebreak = 581, 
+		RULE_textStringLiteralList = 582, RULE_numLiteral = 583, RULE_boolLiteral = 584, 
+		RULE_nullLiteral = 585, RULE_temporalLiteral = 586, RULE_floatOptions = 587, 
+		RULE_standardFloatOptions = 588, RULE_precision = 589, RULE_textOrIdentifier = 590, 
+		RULE_lValueIdentifier = 591, RULE_roleIdentifierOrText = 592, RULE_sizeNumber = 593, 
 		RULE_parentheses = 594, RULE_equal = 595, RULE_optionType = 596, RULE_varIdentType = 597, 
 		RULE_setVarIdentType = 598, RULE_identifierKeyword = 599, RULE_identifierKeywordsAmbiguous1RolesAndLabels = 600, 
 		RULE_identifierKeywordsAmbiguous2Labels = 601, RULE_labelKeyword = 602, 
@@ -456,9 +455,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		"dropProcedure", "dropIndex", "dropLogfileGroup", "dropLogfileGroupOption", 
 		"dropServer", "dropTable", "dropTableSpace", "dropTrigger", "dropView", 
 		"dropRole", "dropSpatialReference", "dropUndoTablespace", "renameTableStatement", 
-		"renamePair", "truncateTableStatement", "importStatement", "unnamedRule109", 
-		"deleteStatement", "unnamedRule111", "unnamedRule112", "unnamedRule113", 
-		"unnamedRule114", "unnamedRule115", "insertStatement", "insertLockOption", 
+		"renamePair", "truncateTableStatement", "importStatement", "callStatement", 
+		"deleteStatement", "partitionDelete", "deleteStatementOption", "doStatement", 
+		"handlerStatement", "handlerReadOrScan", "insertStatement", "insertLockOption", 
 		"insertFromConstructor", "fields", "insertValues", "insertQueryExpression", 
 		"valueList", "values", "valuesReference", "insertUpdateList", "loadStatement", 
 		"dataOrXml", "xmlRowsIdentifiedBy", "loadDataFileTail", "loadDataFileTargetList", 
@@ -471,11 +470,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		"windowFrameBetween", "windowFrameBound", "windowFrameExclusion", "withClause", 
 		"commonTableExpression", "groupByClause", "olapOption", "orderClause", 
 		"direction", "fromClause", "tableReferenceList", "tableValueConstructor", 
-		"explicitTable", "selectOption", "lockingClauseList", "selectItemList", 
-		"selectAlias", "whereClause", "unnamedRule175", "unnamedRule176", "unnamedRule177", 
-		"unnamedRule178", "unnamedRule179", "unnamedRule180", "unnamedRule181", 
-		"unnamedRule182", "naturalJoinType", "innerJoinType", "outerJoinType", 
-		"tableFactor", "singleTable", "singleTableParens", "derivedTable", "tableReferenceListParens", 
+		"explicitTable", "rowValueExplicit", "selectOption", "lockingClauseList", 
+		"lockingClause", "lockStrength", "lockedRowAction", "selectItemList", 
+		"selectItem", "selectAlias", "whereClause", "tableReference", "escapedTableReference", 
+		"joinedTable", "naturalJoinType", "innerJoinType", "outerJoinType", "tableFactor", 
+		"singleTable", "singleTableParens", "derivedTable", "tableReferenceListParens", 
 		"tableFunction", "columnsClause", "jtColumn", "onEmptyOrError", "onEmpty", 
 		"onError", "jtOnResponse", "unionOption", "tableAlias", "indexHintList", 
 		"indexHint", "indexHintType", "keyOrIndex", "constraintKeyType", "indexHintClause", 
@@ -497,15 +496,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		"onTypeTo", "aclType", "roleOrPrivilegesList", "roleOrPrivilege", "grantIdentifier", 
 		"requireList", "requireListElement", "grantOption", "setRole", "roleList", 
 		"role", "tableAdministrationStatement", "histogram", "checkOption", "repairType", 
-		"unnamedRule286", "unnamedRule287", "unnamedRule288", "unnamedRule289", 
-		"transactionCharacteristics", "unnamedRule291", "unnamedRule292", "optionValueListContinued", 
-		"unnamedRule294", "setSystemVariable", "startOptionValueListFollowingOptionType", 
+		"installUninstallStatement", "setStatement", "startOptionValueList", "transactionCharacteristics", 
+		"transactionAccessMode", "isolationLevel", "optionValueListContinued", 
+		"optionValueNoOptionType", "optionValue", "setSystemVariable", "startOptionValueListFollowingOptionType", 
 		"optionValueFollowingOptionType", "setExprOrDefault", "showStatement", 
 		"showCommandType", "nonBlocking", "fromOrIn", "inDb", "profileType", "otherAdministrativeStatement", 
 		"keyCacheListOrParts", "keyCacheList", "assignToKeycache", "assignToKeycachePartition", 
 		"cacheKeyList", "keyUsageElement", "keyUsageList", "flushOption", "logType", 
 		"flushTables", "flushTablesOptions", "preloadTail", "preloadList", "preloadKeys", 
-		"adminPartition", "unnamedRule321", "createResourceGroup", "resourceGroupVcpuList", 
+		"adminPartition", "resourceGroupManagement", "createResourceGroup", "resourceGroupVcpuList", 
 		"vcpuNumOrRange", "resourceGroupPriority", "resourceGroupEnableDisable", 
 		"alterResourceGroup", "setResourceGroup", "threadIdList", "dropResourceGroup", 
 		"utilityStatement", "describeStatement", "explainStatement", "explainableStatement", 
@@ -536,8 +535,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		"gcolAttribute", "references", "deleteOption", "keyList", "keyPart", "keyListWithExpression", 
 		"keyPartOrExpression", "keyListVariants", "indexType", "indexOption", 
 		"commonIndexOption", "visibility", "indexTypeClause", "fulltextIndexOption", 
-		"spatialIndexOption", "dataType", "nchar", "realType", "fieldLength", 
-		"floatOptions", "fieldOptions", "charsetWithOptBinary", "ascii", "unicode", 
+		"spatialIndexOption", "dataTypeDefinition", "dataType", "nchar", "realType", 
+		"fieldLength", "fieldOptions", "charsetWithOptBinary", "ascii", "unicode", 
 		"wsNumCodepoints", "typeDatetimePrecision", "charsetName", "collationName", 
 		"createTableOptions", "createTableOptionsSpaceSeparated", "createTableOption", 
 		"ternaryOption", "defaultCollation", "defaultEncryption", "defaultCharset", 
@@ -550,24 +549,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		"linesClause", "lineTerm", "userList", "createUserList", "alterUserList", 
 		"createUserEntry", "alterUserEntry", "retainCurrentPassword", "discardOldPassword", 
 		"replacePassword", "userIdentifierOrText", "user", "likeClause", "likeOrWhere", 
-		"onlineOption", "noWriteToBinLog", "usePartition", "columnName", "columnInternalRef", 
-		"columnInternalRefList", "columnRef", "insertIdentifier", "indexName", 
-		"indexRef", "schemaName", "schemaRef", "procedureName", "procedureRef", 
-		"functionName", "functionRef", "triggerName", "triggerRef", "viewName", 
-		"viewRef", "tablespaceName", "tablespaceRef", "logfileGroupName", "logfileGroupRef", 
-		"eventName", "eventRef", "udfName", "serverName", "serverRef", "engineRef", 
-		"tableName", "filterTableRef", "tableRefWithWildcard", "tableRef", "tableRefList", 
-		"tableAliasRefList", "parameterName", "labelIdentifier", "labelRef", "roleIdentifier", 
-		"roleRef", "pluginRef", "componentRef", "resourceGroupRef", "windowName", 
-		"pureIdentifier", "identifier", "identifierList", "identifierListWithParentheses", 
-		"qualifiedIdentifier", "simpleIdentifier", "dotIdentifier", "ulong_number", 
-		"real_ulong_number", "ulonglong_number", "real_ulonglong_number", "literal", 
-		"signedLiteral", "stringList", "textStringLiteral", "textString", "textStringHash", 
-		"textLiteral", "textStringNoLinebreak", "textStringLiteralList", "numLiteral", 
-		"boolLiteral", "nullLiteral", "temporalLiteral", "standardFloatOptions", 
-		"textOrIdentifier", "lValueIdentifier", "unnamedRule588", "unnamedRule589", 
-		"unnamedRule590", "unnamedRule591", "roleIdentifierOrText", "sizeNumber", 
-		"parentheses", "equal", "optionType", "varIdentType", "setVarIdentType", 
+		"onlineOption", "noWriteToBinLog", "usePartition", "fieldIdentifier", 
+		"columnName", "columnInternalRef", "columnInternalRefList", "columnRef", 
+		"insertIdentifier", "indexName", "indexRef", "tableWild", "schemaName", 
+		"schemaRef", "procedureName", "procedureRef", "functionName", "functionRef", 
+		"triggerName", "triggerRef", "viewName", "viewRef", "tablespaceName", 
+		"tablespaceRef", "logfileGroupName", "logfileGroupRef", "eventName", "eventRef", 
+		"udfName", "serverName", "serverRef", "engineRef", "tableName", "filterTableRef", 
+		"tableRefWithWildcard", "tableRef", "tableRefList", "tableAliasRefList", 
+		"parameterName", "labelIdentifier", "labelRef", "roleIdentifier", "roleRef", 
+		"pluginRef", "componentRef", "resourceGroupRef", "windowName", "pureIdentifier", 
+		"identifier", "identifierList", "identifierListWithParentheses", "qualifiedIdentifier", 
+		"simpleIdentifier", "dotIdentifier", "ulong_number", "real_ulong_number", 
+		"ulonglong_number", "real_ulonglong_number", "literal", "signedLiteral", 
+		"stringList", "textStringLiteral", "textString", "textStringHash", "textLiteral", 
+		"textStringNoLinebreak", "textStringLiteralList", "numLiteral", "boolLiteral", 
+		"nullLiteral", "temporalLiteral", "floatOptions", "standardFloatOptions", 
+		"precision", "textOrIdentifier", "lValueIdentifier", "roleIdentifierOrText", 
+		"sizeNumber", "parentheses", "equal", "optionType", "varIdentType", "setVarIdentType", 
 		"identifierKeyword", "identifierKeywordsAmbiguous1RolesAndLabels", "identifierKeywordsAmbiguous2Labels", 
 		"labelKeyword", "identifierKeywordsAmbiguous3Roles", "identifierKeywordsUnambiguous", 
 		"roleKeyword", "lValueKeyword", "identifierKeywordsAmbiguous4SystemVariables", 
@@ -802,7 +801,17 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class QueryContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode Eof() { return GetToken(MySqlParser.Eof, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public SimpleStatementContext simpleStatement() {
+			return GetRuleContext<SimpleStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public BeginWorkContext beginWork() {
+			return GetRuleContext<BeginWorkContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SEMICOLON_SYMBOL() { return GetToken(MySqlParser.SEMICOLON_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public CreateRoutineContext createRoutine() {
+			return GetRuleContext<CreateRoutineContext>(0);
+		}
 		public QueryContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -824,11 +833,51 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public QueryContext query() {
 		QueryContext _localctx = new QueryContext(Context, State);
 		EnterRule(_localctx, 0, RULE_query);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1220;
-			Match(IDENTIFIER);
+			State = 1230;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,2,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1222;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,0,Context) ) {
+				case 1:
+					{
+					State = 1220;
+					simpleStatement();
+					}
+					break;
+				case 2:
+					{
+					State = 1221;
+					beginWork();
+					}
+					break;
+				}
+				State = 1225;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==SEMICOLON_SYMBOL) {
+					{
+					State = 1224;
+					Match(SEMICOLON_SYMBOL);
+					}
+				}
+
+				State = 1227;
+				Match(Eof);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 1229;
+				createRoutine();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -843,7 +892,96 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class SimpleStatementContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public AlterStatementContext alterStatement() {
+			return GetRuleContext<AlterStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public CreateStatementContext createStatement() {
+			return GetRuleContext<CreateStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DropStatementContext dropStatement() {
+			return GetRuleContext<DropStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public RenameTableStatementContext renameTableStatement() {
+			return GetRuleContext<RenameTableStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TruncateTableStatementContext truncateTableStatement() {
+			return GetRuleContext<TruncateTableStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ImportStatementContext importStatement() {
+			return GetRuleContext<ImportStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public CallStatementContext callStatement() {
+			return GetRuleContext<CallStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DeleteStatementContext deleteStatement() {
+			return GetRuleContext<DeleteStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DoStatementContext doStatement() {
+			return GetRuleContext<DoStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public HandlerStatementContext handlerStatement() {
+			return GetRuleContext<HandlerStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public InsertStatementContext insertStatement() {
+			return GetRuleContext<InsertStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public LoadStatementContext loadStatement() {
+			return GetRuleContext<LoadStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ReplaceStatementContext replaceStatement() {
+			return GetRuleContext<ReplaceStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SelectStatementContext selectStatement() {
+			return GetRuleContext<SelectStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public UpdateStatementContext updateStatement() {
+			return GetRuleContext<UpdateStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TransactionOrLockingStatementContext transactionOrLockingStatement() {
+			return GetRuleContext<TransactionOrLockingStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ReplicationStatementContext replicationStatement() {
+			return GetRuleContext<ReplicationStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public PreparedStatementContext preparedStatement() {
+			return GetRuleContext<PreparedStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public CloneStatementContext cloneStatement() {
+			return GetRuleContext<CloneStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public AccountManagementStatementContext accountManagementStatement() {
+			return GetRuleContext<AccountManagementStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TableAdministrationStatementContext tableAdministrationStatement() {
+			return GetRuleContext<TableAdministrationStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public InstallUninstallStatementContext installUninstallStatement() {
+			return GetRuleContext<InstallUninstallStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SetStatementContext setStatement() {
+			return GetRuleContext<SetStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ShowStatementContext showStatement() {
+			return GetRuleContext<ShowStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ResourceGroupManagementContext resourceGroupManagement() {
+			return GetRuleContext<ResourceGroupManagementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public OtherAdministrativeStatementContext otherAdministrativeStatement() {
+			return GetRuleContext<OtherAdministrativeStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public UtilityStatementContext utilityStatement() {
+			return GetRuleContext<UtilityStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public GetDiagnosticsContext getDiagnostics() {
+			return GetRuleContext<GetDiagnosticsContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SignalStatementContext signalStatement() {
+			return GetRuleContext<SignalStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ResignalStatementContext resignalStatement() {
+			return GetRuleContext<ResignalStatementContext>(0);
+		}
 		public SimpleStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -866,10 +1004,227 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		SimpleStatementContext _localctx = new SimpleStatementContext(Context, State);
 		EnterRule(_localctx, 2, RULE_simpleStatement);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1222;
-			Match(IDENTIFIER);
+			State = 1266;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,3,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1232;
+				alterStatement();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 1233;
+				createStatement();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 1234;
+				dropStatement();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 1235;
+				renameTableStatement();
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 1236;
+				truncateTableStatement();
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 1237;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 1238;
+				importStatement();
+				}
+				break;
+			case 7:
+				EnterOuterAlt(_localctx, 7);
+				{
+				State = 1239;
+				callStatement();
+				}
+				break;
+			case 8:
+				EnterOuterAlt(_localctx, 8);
+				{
+				State = 1240;
+				deleteStatement();
+				}
+				break;
+			case 9:
+				EnterOuterAlt(_localctx, 9);
+				{
+				State = 1241;
+				doStatement();
+				}
+				break;
+			case 10:
+				EnterOuterAlt(_localctx, 10);
+				{
+				State = 1242;
+				handlerStatement();
+				}
+				break;
+			case 11:
+				EnterOuterAlt(_localctx, 11);
+				{
+				State = 1243;
+				insertStatement();
+				}
+				break;
+			case 12:
+				EnterOuterAlt(_localctx, 12);
+				{
+				State = 1244;
+				loadStatement();
+				}
+				break;
+			case 13:
+				EnterOuterAlt(_localctx, 13);
+				{
+				State = 1245;
+				replaceStatement();
+				}
+				break;
+			case 14:
+				EnterOuterAlt(_localctx, 14);
+				{
+				State = 1246;
+				selectStatement();
+				}
+				break;
+			case 15:
+				EnterOuterAlt(_localctx, 15);
+				{
+				State = 1247;
+				updateStatement();
+				}
+				break;
+			case 16:
+				EnterOuterAlt(_localctx, 16);
+				{
+				State = 1248;
+				transactionOrLockingStatement();
+				}
+				break;
+			case 17:
+				EnterOuterAlt(_localctx, 17);
+				{
+				State = 1249;
+				replicationStatement();
+				}
+				break;
+			case 18:
+				EnterOuterAlt(_localctx, 18);
+				{
+				State = 1250;
+				preparedStatement();
+				}
+				break;
+			case 19:
+				EnterOuterAlt(_localctx, 19);
+				{
+				State = 1251;
+				if (!(serverVersion >= 80017)) throw new FailedPredicateException(this, "serverVersion >= 80017");
+				State = 1252;
+				cloneStatement();
+				}
+				break;
+			case 20:
+				EnterOuterAlt(_localctx, 20);
+				{
+				State = 1253;
+				accountManagementStatement();
+				}
+				break;
+			case 21:
+				EnterOuterAlt(_localctx, 21);
+				{
+				State = 1254;
+				tableAdministrationStatement();
+				}
+				break;
+			case 22:
+				EnterOuterAlt(_localctx, 22);
+				{
+				State = 1255;
+				installUninstallStatement();
+				}
+				break;
+			case 23:
+				EnterOuterAlt(_localctx, 23);
+				{
+				State = 1256;
+				setStatement();
+				}
+				break;
+			case 24:
+				EnterOuterAlt(_localctx, 24);
+				{
+				State = 1257;
+				showStatement();
+				}
+				break;
+			case 25:
+				EnterOuterAlt(_localctx, 25);
+				{
+				State = 1258;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 1259;
+				resourceGroupManagement();
+				}
+				break;
+			case 26:
+				EnterOuterAlt(_localctx, 26);
+				{
+				State = 1260;
+				otherAdministrativeStatement();
+				}
+				break;
+			case 27:
+				EnterOuterAlt(_localctx, 27);
+				{
+				State = 1261;
+				utilityStatement();
+				}
+				break;
+			case 28:
+				EnterOuterAlt(_localctx, 28);
+				{
+				State = 1262;
+				if (!(serverVersion >= 50604)) throw new FailedPredicateException(this, "serverVersion >= 50604");
+				State = 1263;
+				getDiagnostics();
+				}
+				break;
+			case 29:
+				EnterOuterAlt(_localctx, 29);
+				{
+				State = 1264;
+				signalStatement();
+				}
+				break;
+			case 30:
+				EnterOuterAlt(_localctx, 30);
+				{
+				State = 1265;
+				resignalStatement();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -884,7 +1239,49 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class AlterStatementContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ALTER_SYMBOL() { return GetToken(MySqlParser.ALTER_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public AlterTableContext alterTable() {
+			return GetRuleContext<AlterTableContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public AlterDatabaseContext alterDatabase() {
+			return GetRuleContext<AlterDatabaseContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode PROCEDURE_SYMBOL() { return GetToken(MySqlParser.PROCEDURE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ProcedureRefContext procedureRef() {
+			return GetRuleContext<ProcedureRefContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode FUNCTION_SYMBOL() { return GetToken(MySqlParser.FUNCTION_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public FunctionRefContext functionRef() {
+			return GetRuleContext<FunctionRefContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public AlterViewContext alterView() {
+			return GetRuleContext<AlterViewContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public AlterEventContext alterEvent() {
+			return GetRuleContext<AlterEventContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public AlterTablespaceContext alterTablespace() {
+			return GetRuleContext<AlterTablespaceContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public AlterUndoTablespaceContext alterUndoTablespace() {
+			return GetRuleContext<AlterUndoTablespaceContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public AlterLogfileGroupContext alterLogfileGroup() {
+			return GetRuleContext<AlterLogfileGroupContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public AlterServerContext alterServer() {
+			return GetRuleContext<AlterServerContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode INSTANCE_SYMBOL() { return GetToken(MySqlParser.INSTANCE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ROTATE_SYMBOL() { return GetToken(MySqlParser.ROTATE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TextOrIdentifierContext textOrIdentifier() {
+			return GetRuleContext<TextOrIdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MASTER_SYMBOL() { return GetToken(MySqlParser.MASTER_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode KEY_SYMBOL() { return GetToken(MySqlParser.KEY_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public RoutineAlterOptionsContext routineAlterOptions() {
+			return GetRuleContext<RoutineAlterOptionsContext>(0);
+		}
 		public AlterStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -906,11 +1303,118 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public AlterStatementContext alterStatement() {
 		AlterStatementContext _localctx = new AlterStatementContext(Context, State);
 		EnterRule(_localctx, 4, RULE_alterStatement);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1224;
-			Match(IDENTIFIER);
+			State = 1268;
+			Match(ALTER_SYMBOL);
+			State = 1295;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,6,Context) ) {
+			case 1:
+				{
+				State = 1269;
+				alterTable();
+				}
+				break;
+			case 2:
+				{
+				State = 1270;
+				alterDatabase();
+				}
+				break;
+			case 3:
+				{
+				State = 1271;
+				Match(PROCEDURE_SYMBOL);
+				State = 1272;
+				procedureRef();
+				State = 1274;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (((((_la - 75)) & ~0x3f) == 0 && ((1L << (_la - 75)) & 4611686018427420673L) != 0) || _la==LANGUAGE_SYMBOL || ((((_la - 347)) & ~0x3f) == 0 && ((1L << (_la - 347)) & 83886081L) != 0) || _la==READS_SYMBOL || _la==SQL_SYMBOL) {
+					{
+					State = 1273;
+					routineAlterOptions();
+					}
+				}
+
+				}
+				break;
+			case 4:
+				{
+				State = 1276;
+				Match(FUNCTION_SYMBOL);
+				State = 1277;
+				functionRef();
+				State = 1279;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (((((_la - 75)) & ~0x3f) == 0 && ((1L << (_la - 75)) & 4611686018427420673L) != 0) || _la==LANGUAGE_SYMBOL || ((((_la - 347)) & ~0x3f) == 0 && ((1L << (_la - 347)) & 83886081L) != 0) || _la==READS_SYMBOL || _la==SQL_SYMBOL) {
+					{
+					State = 1278;
+					routineAlterOptions();
+					}
+				}
+
+				}
+				break;
+			case 5:
+				{
+				State = 1281;
+				alterView();
+				}
+				break;
+			case 6:
+				{
+				State = 1282;
+				alterEvent();
+				}
+				break;
+			case 7:
+				{
+				State = 1283;
+				alterTablespace();
+				}
+				break;
+			case 8:
+				{
+				State = 1284;
+				if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+				State = 1285;
+				alterUndoTablespace();
+				}
+				break;
+			case 9:
+				{
+				State = 1286;
+				alterLogfileGroup();
+				}
+				break;
+			case 10:
+				{
+				State = 1287;
+				alterServer();
+				}
+				break;
+			case 11:
+				{
+				State = 1288;
+				if (!(serverVersion >= 50711)) throw new FailedPredicateException(this, "serverVersion >= 50711");
+				State = 1289;
+				Match(INSTANCE_SYMBOL);
+				State = 1290;
+				Match(ROTATE_SYMBOL);
+				State = 1291;
+				textOrIdentifier();
+				State = 1292;
+				Match(MASTER_SYMBOL);
+				State = 1293;
+				Match(KEY_SYMBOL);
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -929,10 +1433,55 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		AlterDatabaseContext _localctx = new AlterDatabaseContext(Context, State);
 		EnterRule(_localctx, 6, RULE_alterDatabase);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1226;
-			Match(IDENTIFIER);
+			State = 1297;
+			Match(DATABASE_SYMBOL);
+			State = 1298;
+			schemaRef();
+			State = 1309;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,8,Context) ) {
+			case 1:
+				{
+				State = 1300;
+				ErrorHandler.Sync(this);
+				_alt = 1;
+				do {
+					switch (_alt) {
+					case 1:
+						{
+						{
+						State = 1299;
+						createDatabaseOption();
+						}
+						}
+						break;
+					default:
+						throw new NoViableAltException(this);
+					}
+					State = 1302;
+					ErrorHandler.Sync(this);
+					_alt = Interpreter.AdaptivePredict(TokenStream,7,Context);
+				} while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER );
+				}
+				break;
+			case 2:
+				{
+				State = 1304;
+				if (!(serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion < 80000");
+				State = 1305;
+				Match(UPGRADE_SYMBOL);
+				State = 1306;
+				Match(DATA_SYMBOL);
+				State = 1307;
+				Match(DIRECTORY_SYMBOL);
+				State = 1308;
+				Match(NAME_SYMBOL);
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -950,11 +1499,135 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public AlterEventContext alterEvent() {
 		AlterEventContext _localctx = new AlterEventContext(Context, State);
 		EnterRule(_localctx, 8, RULE_alterEvent);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1228;
-			Match(IDENTIFIER);
+			State = 1312;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==DEFINER_SYMBOL) {
+				{
+				State = 1311;
+				definerClause();
+				}
+			}
+
+			State = 1314;
+			Match(EVENT_SYMBOL);
+			State = 1315;
+			eventRef();
+			State = 1319;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,10,Context) ) {
+			case 1:
+				{
+				State = 1316;
+				Match(ON_SYMBOL);
+				State = 1317;
+				Match(SCHEDULE_SYMBOL);
+				State = 1318;
+				schedule();
+				}
+				break;
+			}
+			State = 1327;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==ON_SYMBOL) {
+				{
+				State = 1321;
+				Match(ON_SYMBOL);
+				State = 1322;
+				Match(COMPLETION_SYMBOL);
+				State = 1324;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==NOT_SYMBOL) {
+					{
+					State = 1323;
+					Match(NOT_SYMBOL);
+					}
+				}
+
+				State = 1326;
+				Match(PRESERVE_SYMBOL);
+				}
+			}
+
+			State = 1332;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==RENAME_SYMBOL) {
+				{
+				State = 1329;
+				Match(RENAME_SYMBOL);
+				State = 1330;
+				Match(TO_SYMBOL);
+				State = 1331;
+				identifier();
+				}
+			}
+
+			State = 1340;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case ENABLE_SYMBOL:
+				{
+				State = 1334;
+				Match(ENABLE_SYMBOL);
+				}
+				break;
+			case DISABLE_SYMBOL:
+				{
+				State = 1335;
+				Match(DISABLE_SYMBOL);
+				State = 1338;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==ON_SYMBOL) {
+					{
+					State = 1336;
+					Match(ON_SYMBOL);
+					State = 1337;
+					Match(SLAVE_SYMBOL);
+					}
+				}
+
+				}
+				break;
+			case Eof:
+			case COMMENT_SYMBOL:
+			case DO_SYMBOL:
+			case SEMICOLON_SYMBOL:
+				break;
+			default:
+				break;
+			}
+			State = 1344;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==COMMENT_SYMBOL) {
+				{
+				State = 1342;
+				Match(COMMENT_SYMBOL);
+				State = 1343;
+				textLiteral();
+				}
+			}
+
+			State = 1348;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==DO_SYMBOL) {
+				{
+				State = 1346;
+				Match(DO_SYMBOL);
+				State = 1347;
+				compoundStatement();
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -972,11 +1645,32 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public AlterLogfileGroupContext alterLogfileGroup() {
 		AlterLogfileGroupContext _localctx = new AlterLogfileGroupContext(Context, State);
 		EnterRule(_localctx, 10, RULE_alterLogfileGroup);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1230;
-			Match(IDENTIFIER);
+			State = 1350;
+			Match(LOGFILE_SYMBOL);
+			State = 1351;
+			Match(GROUP_SYMBOL);
+			State = 1352;
+			logfileGroupRef();
+			State = 1353;
+			Match(ADD_SYMBOL);
+			State = 1354;
+			Match(UNDOFILE_SYMBOL);
+			State = 1355;
+			textLiteral();
+			State = 1357;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==ENGINE_SYMBOL || _la==INITIAL_SIZE_SYMBOL || _la==NO_WAIT_SYMBOL || _la==STORAGE_SYMBOL || _la==WAIT_SYMBOL) {
+				{
+				State = 1356;
+				alterLogfileGroupOptions();
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -994,11 +1688,36 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public AlterLogfileGroupOptionsContext alterLogfileGroupOptions() {
 		AlterLogfileGroupOptionsContext _localctx = new AlterLogfileGroupOptionsContext(Context, State);
 		EnterRule(_localctx, 12, RULE_alterLogfileGroupOptions);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1232;
-			Match(IDENTIFIER);
+			State = 1359;
+			alterLogfileGroupOption();
+			State = 1366;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==ENGINE_SYMBOL || _la==INITIAL_SIZE_SYMBOL || _la==NO_WAIT_SYMBOL || _la==STORAGE_SYMBOL || _la==WAIT_SYMBOL || _la==COMMA_SYMBOL) {
+				{
+				{
+				State = 1361;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==COMMA_SYMBOL) {
+					{
+					State = 1360;
+					Match(COMMA_SYMBOL);
+					}
+				}
+
+				State = 1363;
+				alterLogfileGroupOption();
+				}
+				}
+				State = 1368;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -1017,10 +1736,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		AlterLogfileGroupOptionContext _localctx = new AlterLogfileGroupOptionContext(Context, State);
 		EnterRule(_localctx, 14, RULE_alterLogfileGroupOption);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1234;
-			Match(IDENTIFIER);
+			State = 1372;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case INITIAL_SIZE_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1369;
+				tsOptionInitialSize();
+				}
+				break;
+			case ENGINE_SYMBOL:
+			case STORAGE_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 1370;
+				tsOptionEngine();
+				}
+				break;
+			case NO_WAIT_SYMBOL:
+			case WAIT_SYMBOL:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 1371;
+				tsOptionWait();
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -1041,8 +1784,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1236;
-			Match(IDENTIFIER);
+			State = 1374;
+			Match(SERVER_SYMBOL);
+			State = 1375;
+			serverRef();
+			State = 1376;
+			serverOptions();
 			}
 		}
 		catch (RecognitionException re) {
@@ -1063,8 +1810,42 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1238;
-			Match(IDENTIFIER);
+			State = 1379;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,22,Context) ) {
+			case 1:
+				{
+				State = 1378;
+				onlineOption();
+				}
+				break;
+			}
+			State = 1383;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,23,Context) ) {
+			case 1:
+				{
+				State = 1381;
+				if (!(serverVersion < 50704)) throw new FailedPredicateException(this, "serverVersion < 50704");
+				State = 1382;
+				Match(IGNORE_SYMBOL);
+				}
+				break;
+			}
+			State = 1385;
+			Match(TABLE_SYMBOL);
+			State = 1386;
+			tableRef();
+			State = 1388;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,24,Context) ) {
+			case 1:
+				{
+				State = 1387;
+				alterTableActions();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -1083,10 +1864,70 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		AlterTableActionsContext _localctx = new AlterTableActionsContext(Context, State);
 		EnterRule(_localctx, 20, RULE_alterTableActions);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1240;
-			Match(IDENTIFIER);
+			State = 1403;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,27,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1390;
+				alterCommandList();
+				State = 1393;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case PARTITION_SYMBOL:
+					{
+					State = 1391;
+					partitionClause();
+					}
+					break;
+				case REMOVE_SYMBOL:
+					{
+					State = 1392;
+					removePartitioning();
+					}
+					break;
+				case Eof:
+				case SEMICOLON_SYMBOL:
+					break;
+				default:
+					break;
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 1395;
+				partitionClause();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 1396;
+				removePartitioning();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 1400;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,26,Context) ) {
+				case 1:
+					{
+					State = 1397;
+					alterCommandsModifierList();
+					State = 1398;
+					Match(COMMA_SYMBOL);
+					}
+					break;
+				}
+				State = 1402;
+				standaloneAlterCommands();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -1105,10 +1946,35 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		AlterCommandListContext _localctx = new AlterCommandListContext(Context, State);
 		EnterRule(_localctx, 22, RULE_alterCommandList);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1242;
-			Match(IDENTIFIER);
+			State = 1412;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,29,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1405;
+				alterCommandsModifierList();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 1409;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,28,Context) ) {
+				case 1:
+					{
+					State = 1406;
+					alterCommandsModifierList();
+					State = 1407;
+					Match(COMMA_SYMBOL);
+					}
+					break;
+				}
+				State = 1411;
+				alterList();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -1511,11 +2377,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ViewSelectContext viewSelect() {
 		ViewSelectContext _localctx = new ViewSelectContext(Context, State);
 		EnterRule(_localctx, 72, RULE_viewSelect);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1244;
-			Match(IDENTIFIER);
+			State = 1414;
+			queryExpressionOrParens();
+			State = 1863;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==WITH_SYMBOL) {
+				{
+				State = 1415;
+				viewCheckOption();
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -1533,11 +2410,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ViewCheckOptionContext viewCheckOption() {
 		ViewCheckOptionContext _localctx = new ViewCheckOptionContext(Context, State);
 		EnterRule(_localctx, 74, RULE_viewCheckOption);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1246;
-			Match(IDENTIFIER);
+			State = 1865;
+			Match(WITH_SYMBOL);
+			State = 1867;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==CASCADED_SYMBOL || _la==LOCAL_SYMBOL) {
+				{
+				State = 1866;
+				_la = TokenStream.LA(1);
+				if ( !(_la==CASCADED_SYMBOL || _la==LOCAL_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+			}
+
+			State = 1869;
+			Match(CHECK_SYMBOL);
+			State = 1870;
+			Match(OPTION_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -1558,8 +2457,108 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1248;
-			Match(IDENTIFIER);
+			State = 1872;
+			Match(CREATE_SYMBOL);
+			State = 1891;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,103,Context) ) {
+			case 1:
+				{
+				State = 1873;
+				createDatabase();
+				}
+				break;
+			case 2:
+				{
+				State = 1874;
+				createTable();
+				}
+				break;
+			case 3:
+				{
+				State = 1875;
+				createFunction();
+				}
+				break;
+			case 4:
+				{
+				State = 1876;
+				createProcedure();
+				}
+				break;
+			case 5:
+				{
+				State = 1877;
+				createUdf();
+				}
+				break;
+			case 6:
+				{
+				State = 1878;
+				createLogfileGroup();
+				}
+				break;
+			case 7:
+				{
+				State = 1879;
+				createView();
+				}
+				break;
+			case 8:
+				{
+				State = 1880;
+				createTrigger();
+				}
+				break;
+			case 9:
+				{
+				State = 1881;
+				createIndex();
+				}
+				break;
+			case 10:
+				{
+				State = 1882;
+				createServer();
+				}
+				break;
+			case 11:
+				{
+				State = 1883;
+				createTablespace();
+				}
+				break;
+			case 12:
+				{
+				State = 1884;
+				createEvent();
+				}
+				break;
+			case 13:
+				{
+				State = 1885;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 1886;
+				createRole();
+				}
+				break;
+			case 14:
+				{
+				State = 1887;
+				if (!(serverVersion >= 80011)) throw new FailedPredicateException(this, "serverVersion >= 80011");
+				State = 1888;
+				createSpatialReference();
+				}
+				break;
+			case 15:
+				{
+				State = 1889;
+				if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+				State = 1890;
+				createUndoTablespace();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -1578,10 +2577,39 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		CreateDatabaseContext _localctx = new CreateDatabaseContext(Context, State);
 		EnterRule(_localctx, 78, RULE_createDatabase);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1250;
-			Match(IDENTIFIER);
+			State = 1893;
+			Match(DATABASE_SYMBOL);
+			State = 1895;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,104,Context) ) {
+			case 1:
+				{
+				State = 1894;
+				ifNotExists();
+				}
+				break;
+			}
+			State = 1897;
+			schemaName();
+			State = 1901;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,105,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 1898;
+					createDatabaseOption();
+					}
+					} 
+				}
+				State = 1903;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,105,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -1600,10 +2628,32 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		CreateDatabaseOptionContext _localctx = new CreateDatabaseOptionContext(Context, State);
 		EnterRule(_localctx, 80, RULE_createDatabaseOption);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1252;
-			Match(IDENTIFIER);
+			State = 1908;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,106,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1904;
+				defaultCharset();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 1905;
+				defaultCollation();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 1906;
+				if (!(serverVersion >= 80016)) throw new FailedPredicateException(this, "serverVersion >= 80016");
+				State = 1907;
+				defaultEncryption();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -1621,11 +2671,106 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public CreateTableContext createTable() {
 		CreateTableContext _localctx = new CreateTableContext(Context, State);
 		EnterRule(_localctx, 82, RULE_createTable);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1254;
-			Match(IDENTIFIER);
+			State = 1911;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==TEMPORARY_SYMBOL) {
+				{
+				State = 1910;
+				Match(TEMPORARY_SYMBOL);
+				}
+			}
+
+			State = 1913;
+			Match(TABLE_SYMBOL);
+			State = 1915;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,108,Context) ) {
+			case 1:
+				{
+				State = 1914;
+				ifNotExists();
+				}
+				break;
+			}
+			State = 1917;
+			tableName();
+			State = 1940;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,113,Context) ) {
+			case 1:
+				{
+				State = 1922;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,109,Context) ) {
+				case 1:
+					{
+					State = 1918;
+					Match(OPEN_PAR_SYMBOL);
+					State = 1919;
+					tableElementList();
+					State = 1920;
+					Match(CLOSE_PAR_SYMBOL);
+					}
+					break;
+				}
+				State = 1925;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,110,Context) ) {
+				case 1:
+					{
+					State = 1924;
+					createTableOptions();
+					}
+					break;
+				}
+				State = 1928;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,111,Context) ) {
+				case 1:
+					{
+					State = 1927;
+					partitionClause();
+					}
+					break;
+				}
+				State = 1931;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,112,Context) ) {
+				case 1:
+					{
+					State = 1930;
+					duplicateAsQueryExpression();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				{
+				State = 1933;
+				Match(LIKE_SYMBOL);
+				State = 1934;
+				tableRef();
+				}
+				break;
+			case 3:
+				{
+				State = 1935;
+				Match(OPEN_PAR_SYMBOL);
+				State = 1936;
+				Match(LIKE_SYMBOL);
+				State = 1937;
+				tableRef();
+				State = 1938;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -1643,11 +2788,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public TableElementListContext tableElementList() {
 		TableElementListContext _localctx = new TableElementListContext(Context, State);
 		EnterRule(_localctx, 84, RULE_tableElementList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1256;
-			Match(IDENTIFIER);
+			State = 1942;
+			tableElement();
+			State = 1947;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 1943;
+				Match(COMMA_SYMBOL);
+				State = 1944;
+				tableElement();
+				}
+				}
+				State = 1949;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -1666,10 +2828,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TableElementContext _localctx = new TableElementContext(Context, State);
 		EnterRule(_localctx, 86, RULE_tableElement);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1258;
-			Match(IDENTIFIER);
+			State = 1952;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,115,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1950;
+				columnDefinition();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 1951;
+				tableConstraintDef();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -1687,11 +2862,39 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public DuplicateAsQueryExpressionContext duplicateAsQueryExpression() {
 		DuplicateAsQueryExpressionContext _localctx = new DuplicateAsQueryExpressionContext(Context, State);
 		EnterRule(_localctx, 88, RULE_duplicateAsQueryExpression);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1260;
-			Match(IDENTIFIER);
+			State = 1955;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,116,Context) ) {
+			case 1:
+				{
+				State = 1954;
+				_la = TokenStream.LA(1);
+				if ( !(_la==IGNORE_SYMBOL || _la==REPLACE_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			}
+			State = 1958;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,117,Context) ) {
+			case 1:
+				{
+				State = 1957;
+				Match(AS_SYMBOL);
+				}
+				break;
+			}
+			State = 1960;
+			queryExpressionOrParens();
 			}
 		}
 		catch (RecognitionException re) {
@@ -1710,10 +2913,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		QueryExpressionOrParensContext _localctx = new QueryExpressionOrParensContext(Context, State);
 		EnterRule(_localctx, 90, RULE_queryExpressionOrParens);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1262;
-			Match(IDENTIFIER);
+			State = 1964;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,118,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 1962;
+				queryExpression();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 1963;
+				queryExpressionParens();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -1731,11 +2947,46 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public CreateRoutineContext createRoutine() {
 		CreateRoutineContext _localctx = new CreateRoutineContext(Context, State);
 		EnterRule(_localctx, 92, RULE_createRoutine);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1264;
-			Match(IDENTIFIER);
+			State = 1966;
+			Match(CREATE_SYMBOL);
+			State = 1970;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,119,Context) ) {
+			case 1:
+				{
+				State = 1967;
+				createProcedure();
+				}
+				break;
+			case 2:
+				{
+				State = 1968;
+				createFunction();
+				}
+				break;
+			case 3:
+				{
+				State = 1969;
+				createUdf();
+				}
+				break;
+			}
+			State = 1973;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==SEMICOLON_SYMBOL) {
+				{
+				State = 1972;
+				Match(SEMICOLON_SYMBOL);
+				}
+			}
+
+			State = 1975;
+			Match(Eof);
 			}
 		}
 		catch (RecognitionException re) {
@@ -1753,11 +3004,73 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public CreateProcedureContext createProcedure() {
 		CreateProcedureContext _localctx = new CreateProcedureContext(Context, State);
 		EnterRule(_localctx, 94, RULE_createProcedure);
+		int _la;
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1266;
-			Match(IDENTIFIER);
+			State = 1978;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==DEFINER_SYMBOL) {
+				{
+				State = 1977;
+				definerClause();
+				}
+			}
+
+			State = 1980;
+			Match(PROCEDURE_SYMBOL);
+			State = 1981;
+			procedureName();
+			State = 1982;
+			Match(OPEN_PAR_SYMBOL);
+			State = 1991;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,123,Context) ) {
+			case 1:
+				{
+				State = 1983;
+				procedureParameter();
+				State = 1988;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (_la==COMMA_SYMBOL) {
+					{
+					{
+					State = 1984;
+					Match(COMMA_SYMBOL);
+					State = 1985;
+					procedureParameter();
+					}
+					}
+					State = 1990;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				}
+				break;
+			}
+			State = 1993;
+			Match(CLOSE_PAR_SYMBOL);
+			State = 1997;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,124,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 1994;
+					routineCreateOption();
+					}
+					} 
+				}
+				State = 1999;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,124,Context);
+			}
+			State = 2000;
+			compoundStatement();
 			}
 		}
 		catch (RecognitionException re) {
@@ -1775,11 +3088,77 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public CreateFunctionContext createFunction() {
 		CreateFunctionContext _localctx = new CreateFunctionContext(Context, State);
 		EnterRule(_localctx, 96, RULE_createFunction);
+		int _la;
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1268;
-			Match(IDENTIFIER);
+			State = 2003;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==DEFINER_SYMBOL) {
+				{
+				State = 2002;
+				definerClause();
+				}
+			}
+
+			State = 2005;
+			Match(FUNCTION_SYMBOL);
+			State = 2006;
+			functionName();
+			State = 2007;
+			Match(OPEN_PAR_SYMBOL);
+			State = 2016;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,127,Context) ) {
+			case 1:
+				{
+				State = 2008;
+				functionParameter();
+				State = 2013;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (_la==COMMA_SYMBOL) {
+					{
+					{
+					State = 2009;
+					Match(COMMA_SYMBOL);
+					State = 2010;
+					functionParameter();
+					}
+					}
+					State = 2015;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				}
+				break;
+			}
+			State = 2018;
+			Match(CLOSE_PAR_SYMBOL);
+			State = 2019;
+			Match(RETURNS_SYMBOL);
+			State = 2020;
+			typeWithOptCollate();
+			State = 2024;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,128,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 2021;
+					routineCreateOption();
+					}
+					} 
+				}
+				State = 2026;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,128,Context);
+			}
+			State = 2027;
+			compoundStatement();
 			}
 		}
 		catch (RecognitionException re) {
@@ -1797,11 +3176,40 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public CreateUdfContext createUdf() {
 		CreateUdfContext _localctx = new CreateUdfContext(Context, State);
 		EnterRule(_localctx, 98, RULE_createUdf);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1270;
-			Match(IDENTIFIER);
+			State = 2030;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==AGGREGATE_SYMBOL) {
+				{
+				State = 2029;
+				Match(AGGREGATE_SYMBOL);
+				}
+			}
+
+			State = 2032;
+			Match(FUNCTION_SYMBOL);
+			State = 2033;
+			udfName();
+			State = 2034;
+			Match(RETURNS_SYMBOL);
+			State = 2035;
+			_localctx.type = TokenStream.LT(1);
+			_la = TokenStream.LA(1);
+			if ( !(_la==DECIMAL_SYMBOL || _la==INT_SYMBOL || _la==REAL_SYMBOL || _la==STRING_SYMBOL) ) {
+				_localctx.type = ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
+			State = 2036;
+			Match(SONAME_SYMBOL);
+			State = 2037;
+			textLiteral();
 			}
 		}
 		catch (RecognitionException re) {
@@ -1819,11 +3227,44 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public RoutineCreateOptionContext routineCreateOption() {
 		RoutineCreateOptionContext _localctx = new RoutineCreateOptionContext(Context, State);
 		EnterRule(_localctx, 100, RULE_routineCreateOption);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1272;
-			Match(IDENTIFIER);
+			State = 2044;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case COMMENT_SYMBOL:
+			case CONTAINS_SYMBOL:
+			case LANGUAGE_SYMBOL:
+			case MODIFIES_SYMBOL:
+			case NO_SYMBOL:
+			case READS_SYMBOL:
+			case SQL_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 2039;
+				routineOption();
+				}
+				break;
+			case DETERMINISTIC_SYMBOL:
+			case NOT_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 2041;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==NOT_SYMBOL) {
+					{
+					State = 2040;
+					Match(NOT_SYMBOL);
+					}
+				}
+
+				State = 2043;
+				Match(DETERMINISTIC_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -1841,11 +3282,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public RoutineAlterOptionsContext routineAlterOptions() {
 		RoutineAlterOptionsContext _localctx = new RoutineAlterOptionsContext(Context, State);
 		EnterRule(_localctx, 102, RULE_routineAlterOptions);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1274;
-			Match(IDENTIFIER);
+			State = 2047;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			do {
+				{
+				{
+				State = 2046;
+				routineCreateOption();
+				}
+				}
+				State = 2049;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			} while ( ((((_la - 75)) & ~0x3f) == 0 && ((1L << (_la - 75)) & 4611686018427420673L) != 0) || _la==LANGUAGE_SYMBOL || ((((_la - 347)) & ~0x3f) == 0 && ((1L << (_la - 347)) & 83886081L) != 0) || _la==READS_SYMBOL || _la==SQL_SYMBOL );
 			}
 		}
 		catch (RecognitionException re) {
@@ -2436,34 +3890,67 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		}
 	}
 
-	public partial class UnnamedRule109Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule109Context(ParserRuleContext parent, int invokingState)
+	public partial class CallStatementContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CALL_SYMBOL() { return GetToken(MySqlParser.CALL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ProcedureRefContext procedureRef() {
+			return GetRuleContext<ProcedureRefContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ExprListContext exprList() {
+			return GetRuleContext<ExprListContext>(0);
+		}
+		public CallStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule109; } }
+		public override int RuleIndex { get { return RULE_callStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule109(this);
+			if (typedListener != null) typedListener.EnterCallStatement(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule109(this);
+			if (typedListener != null) typedListener.ExitCallStatement(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule109Context unnamedRule109() {
-		UnnamedRule109Context _localctx = new UnnamedRule109Context(Context, State);
-		EnterRule(_localctx, 218, RULE_unnamedRule109);
+	public CallStatementContext callStatement() {
+		CallStatementContext _localctx = new CallStatementContext(Context, State);
+		EnterRule(_localctx, 218, RULE_callStatement);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1276;
-			Match(IDENTIFIER);
+			State = 2051;
+			Match(CALL_SYMBOL);
+			State = 2052;
+			procedureRef();
+			State = 2622;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==OPEN_PAR_SYMBOL) {
+				{
+				State = 2617;
+				Match(OPEN_PAR_SYMBOL);
+				State = 2619;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,216,Context) ) {
+				case 1:
+					{
+					State = 2618;
+					exprList();
+					}
+					break;
+				}
+				State = 2621;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -2478,7 +3965,42 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class DeleteStatementContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DELETE_SYMBOL() { return GetToken(MySqlParser.DELETE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode FROM_SYMBOL() { return GetToken(MySqlParser.FROM_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TableAliasRefListContext tableAliasRefList() {
+			return GetRuleContext<TableAliasRefListContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TableReferenceListContext tableReferenceList() {
+			return GetRuleContext<TableReferenceListContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public WithClauseContext withClause() {
+			return GetRuleContext<WithClauseContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DeleteStatementOptionContext[] deleteStatementOption() {
+			return GetRuleContexts<DeleteStatementOptionContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DeleteStatementOptionContext deleteStatementOption(int i) {
+			return GetRuleContext<DeleteStatementOptionContext>(i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode USING_SYMBOL() { return GetToken(MySqlParser.USING_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TableRefContext tableRef() {
+			return GetRuleContext<TableRefContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public WhereClauseContext whereClause() {
+			return GetRuleContext<WhereClauseContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TableAliasContext tableAlias() {
+			return GetRuleContext<TableAliasContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public PartitionDeleteContext partitionDelete() {
+			return GetRuleContext<PartitionDeleteContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public OrderClauseContext orderClause() {
+			return GetRuleContext<OrderClauseContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SimpleLimitClauseContext simpleLimitClause() {
+			return GetRuleContext<SimpleLimitClauseContext>(0);
+		}
 		public DeleteStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -2500,11 +4022,153 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public DeleteStatementContext deleteStatement() {
 		DeleteStatementContext _localctx = new DeleteStatementContext(Context, State);
 		EnterRule(_localctx, 220, RULE_deleteStatement);
+		int _la;
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1278;
-			Match(IDENTIFIER);
+			State = 2626;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,219,Context) ) {
+			case 1:
+				{
+				State = 2624;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 2625;
+				withClause();
+				}
+				break;
+			}
+			State = 2628;
+			Match(DELETE_SYMBOL);
+			State = 2632;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,220,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 2629;
+					deleteStatementOption();
+					}
+					} 
+				}
+				State = 2634;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,220,Context);
+			}
+			State = 2667;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,229,Context) ) {
+			case 1:
+				{
+				State = 2635;
+				Match(FROM_SYMBOL);
+				State = 2659;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,227,Context) ) {
+				case 1:
+					{
+					State = 2636;
+					tableAliasRefList();
+					State = 2637;
+					Match(USING_SYMBOL);
+					State = 2638;
+					tableReferenceList();
+					State = 2640;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==WHERE_SYMBOL) {
+						{
+						State = 2639;
+						whereClause();
+						}
+					}
+
+					}
+					break;
+				case 2:
+					{
+					State = 2642;
+					tableRef();
+					State = 2645;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,222,Context) ) {
+					case 1:
+						{
+						State = 2643;
+						if (!(serverVersion >= 80016)) throw new FailedPredicateException(this, "serverVersion >= 80016");
+						State = 2644;
+						tableAlias();
+						}
+						break;
+					}
+					State = 2648;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==PARTITION_SYMBOL) {
+						{
+						State = 2647;
+						partitionDelete();
+						}
+					}
+
+					State = 2651;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==WHERE_SYMBOL) {
+						{
+						State = 2650;
+						whereClause();
+						}
+					}
+
+					State = 2654;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==ORDER_SYMBOL) {
+						{
+						State = 2653;
+						orderClause();
+						}
+					}
+
+					State = 2657;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==LIMIT_SYMBOL) {
+						{
+						State = 2656;
+						simpleLimitClause();
+						}
+					}
+
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				{
+				State = 2661;
+				tableAliasRefList();
+				State = 2662;
+				Match(FROM_SYMBOL);
+				State = 2663;
+				tableReferenceList();
+				State = 2665;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==WHERE_SYMBOL) {
+					{
+					State = 2664;
+					whereClause();
+					}
+				}
+
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -2518,34 +4182,45 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule111Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule111Context(ParserRuleContext parent, int invokingState)
+	public partial class PartitionDeleteContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode PARTITION_SYMBOL() { return GetToken(MySqlParser.PARTITION_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierListContext identifierList() {
+			return GetRuleContext<IdentifierListContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
+		public PartitionDeleteContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule111; } }
+		public override int RuleIndex { get { return RULE_partitionDelete; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule111(this);
+			if (typedListener != null) typedListener.EnterPartitionDelete(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule111(this);
+			if (typedListener != null) typedListener.ExitPartitionDelete(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule111Context unnamedRule111() {
-		UnnamedRule111Context _localctx = new UnnamedRule111Context(Context, State);
-		EnterRule(_localctx, 222, RULE_unnamedRule111);
+	public PartitionDeleteContext partitionDelete() {
+		PartitionDeleteContext _localctx = new PartitionDeleteContext(Context, State);
+		EnterRule(_localctx, 222, RULE_partitionDelete);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1280;
-			Match(IDENTIFIER);
+			State = 2669;
+			Match(PARTITION_SYMBOL);
+			State = 2670;
+			Match(OPEN_PAR_SYMBOL);
+			State = 2671;
+			identifierList();
+			State = 2672;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -2559,34 +4234,44 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule112Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule112Context(ParserRuleContext parent, int invokingState)
+	public partial class DeleteStatementOptionContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LOW_PRIORITY_SYMBOL() { return GetToken(MySqlParser.LOW_PRIORITY_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode QUICK_SYMBOL() { return GetToken(MySqlParser.QUICK_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IGNORE_SYMBOL() { return GetToken(MySqlParser.IGNORE_SYMBOL, 0); }
+		public DeleteStatementOptionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule112; } }
+		public override int RuleIndex { get { return RULE_deleteStatementOption; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule112(this);
+			if (typedListener != null) typedListener.EnterDeleteStatementOption(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule112(this);
+			if (typedListener != null) typedListener.ExitDeleteStatementOption(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule112Context unnamedRule112() {
-		UnnamedRule112Context _localctx = new UnnamedRule112Context(Context, State);
-		EnterRule(_localctx, 224, RULE_unnamedRule112);
+	public DeleteStatementOptionContext deleteStatementOption() {
+		DeleteStatementOptionContext _localctx = new DeleteStatementOptionContext(Context, State);
+		EnterRule(_localctx, 224, RULE_deleteStatementOption);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1282;
-			Match(IDENTIFIER);
+			State = 2674;
+			_la = TokenStream.LA(1);
+			if ( !(_la==IGNORE_SYMBOL || _la==LOW_PRIORITY_SYMBOL || _la==QUICK_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -2600,34 +4285,39 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule113Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule113Context(ParserRuleContext parent, int invokingState)
+	public partial class DoStatementContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DO_SYMBOL() { return GetToken(MySqlParser.DO_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ExprListContext exprList() {
+			return GetRuleContext<ExprListContext>(0);
+		}
+		public DoStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule113; } }
+		public override int RuleIndex { get { return RULE_doStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule113(this);
+			if (typedListener != null) typedListener.EnterDoStatement(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule113(this);
+			if (typedListener != null) typedListener.ExitDoStatement(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule113Context unnamedRule113() {
-		UnnamedRule113Context _localctx = new UnnamedRule113Context(Context, State);
-		EnterRule(_localctx, 226, RULE_unnamedRule113);
+	public DoStatementContext doStatement() {
+		DoStatementContext _localctx = new DoStatementContext(Context, State);
+		EnterRule(_localctx, 226, RULE_doStatement);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1284;
-			Match(IDENTIFIER);
+			State = 2676;
+			Match(DO_SYMBOL);
+			State = 2677;
+			exprList();
 			}
 		}
 		catch (RecognitionException re) {
@@ -2641,34 +4331,124 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule114Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule114Context(ParserRuleContext parent, int invokingState)
+	public partial class HandlerStatementContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode HANDLER_SYMBOL() { return GetToken(MySqlParser.HANDLER_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TableRefContext tableRef() {
+			return GetRuleContext<TableRefContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_SYMBOL() { return GetToken(MySqlParser.OPEN_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_SYMBOL() { return GetToken(MySqlParser.CLOSE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode READ_SYMBOL() { return GetToken(MySqlParser.READ_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public HandlerReadOrScanContext handlerReadOrScan() {
+			return GetRuleContext<HandlerReadOrScanContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TableAliasContext tableAlias() {
+			return GetRuleContext<TableAliasContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public WhereClauseContext whereClause() {
+			return GetRuleContext<WhereClauseContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public LimitClauseContext limitClause() {
+			return GetRuleContext<LimitClauseContext>(0);
+		}
+		public HandlerStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule114; } }
+		public override int RuleIndex { get { return RULE_handlerStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule114(this);
+			if (typedListener != null) typedListener.EnterHandlerStatement(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule114(this);
+			if (typedListener != null) typedListener.ExitHandlerStatement(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule114Context unnamedRule114() {
-		UnnamedRule114Context _localctx = new UnnamedRule114Context(Context, State);
-		EnterRule(_localctx, 228, RULE_unnamedRule114);
+	public HandlerStatementContext handlerStatement() {
+		HandlerStatementContext _localctx = new HandlerStatementContext(Context, State);
+		EnterRule(_localctx, 228, RULE_handlerStatement);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1286;
-			Match(IDENTIFIER);
+			State = 2679;
+			Match(HANDLER_SYMBOL);
+			State = 2697;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,234,Context) ) {
+			case 1:
+				{
+				State = 2680;
+				tableRef();
+				State = 2681;
+				Match(OPEN_SYMBOL);
+				State = 2683;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,230,Context) ) {
+				case 1:
+					{
+					State = 2682;
+					tableAlias();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				{
+				State = 2685;
+				identifier();
+				State = 2695;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case CLOSE_SYMBOL:
+					{
+					State = 2686;
+					Match(CLOSE_SYMBOL);
+					}
+					break;
+				case READ_SYMBOL:
+					{
+					State = 2687;
+					Match(READ_SYMBOL);
+					State = 2688;
+					handlerReadOrScan();
+					State = 2690;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==WHERE_SYMBOL) {
+						{
+						State = 2689;
+						whereClause();
+						}
+					}
+
+					State = 2693;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==LIMIT_SYMBOL) {
+						{
+						State = 2692;
+						limitClause();
+						}
+					}
+
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -2682,34 +4462,116 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule115Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule115Context(ParserRuleContext parent, int invokingState)
+	public partial class HandlerReadOrScanContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode FIRST_SYMBOL() { return GetToken(MySqlParser.FIRST_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NEXT_SYMBOL() { return GetToken(MySqlParser.NEXT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ValuesContext @values() {
+			return GetRuleContext<ValuesContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode PREV_SYMBOL() { return GetToken(MySqlParser.PREV_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LAST_SYMBOL() { return GetToken(MySqlParser.LAST_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode EQUAL_OPERATOR() { return GetToken(MySqlParser.EQUAL_OPERATOR, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LESS_THAN_OPERATOR() { return GetToken(MySqlParser.LESS_THAN_OPERATOR, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode GREATER_THAN_OPERATOR() { return GetToken(MySqlParser.GREATER_THAN_OPERATOR, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LESS_OR_EQUAL_OPERATOR() { return GetToken(MySqlParser.LESS_OR_EQUAL_OPERATOR, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode GREATER_OR_EQUAL_OPERATOR() { return GetToken(MySqlParser.GREATER_OR_EQUAL_OPERATOR, 0); }
+		public HandlerReadOrScanContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule115; } }
+		public override int RuleIndex { get { return RULE_handlerReadOrScan; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule115(this);
+			if (typedListener != null) typedListener.EnterHandlerReadOrScan(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule115(this);
+			if (typedListener != null) typedListener.ExitHandlerReadOrScan(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule115Context unnamedRule115() {
-		UnnamedRule115Context _localctx = new UnnamedRule115Context(Context, State);
-		EnterRule(_localctx, 230, RULE_unnamedRule115);
+	public HandlerReadOrScanContext handlerReadOrScan() {
+		HandlerReadOrScanContext _localctx = new HandlerReadOrScanContext(Context, State);
+		EnterRule(_localctx, 230, RULE_handlerReadOrScan);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1288;
-			Match(IDENTIFIER);
+			State = 2709;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,236,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 2699;
+				_la = TokenStream.LA(1);
+				if ( !(_la==FIRST_SYMBOL || _la==NEXT_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 2700;
+				identifier();
+				State = 2707;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case FIRST_SYMBOL:
+				case LAST_SYMBOL:
+				case NEXT_SYMBOL:
+				case PREV_SYMBOL:
+					{
+					State = 2701;
+					_la = TokenStream.LA(1);
+					if ( !(_la==FIRST_SYMBOL || _la==LAST_SYMBOL || _la==NEXT_SYMBOL || _la==PREV_SYMBOL) ) {
+					ErrorHandler.RecoverInline(this);
+					}
+					else {
+						ErrorHandler.ReportMatch(this);
+					    Consume();
+					}
+					}
+					break;
+				case EQUAL_OPERATOR:
+				case GREATER_OR_EQUAL_OPERATOR:
+				case GREATER_THAN_OPERATOR:
+				case LESS_OR_EQUAL_OPERATOR:
+				case LESS_THAN_OPERATOR:
+					{
+					State = 2702;
+					_la = TokenStream.LA(1);
+					if ( !(((((_la - 750)) & ~0x3f) == 0 && ((1L << (_la - 750)) & 121L) != 0)) ) {
+					ErrorHandler.RecoverInline(this);
+					}
+					else {
+						ErrorHandler.ReportMatch(this);
+					    Consume();
+					}
+					State = 2703;
+					Match(OPEN_PAR_SYMBOL);
+					State = 2704;
+					@values();
+					State = 2705;
+					Match(CLOSE_PAR_SYMBOL);
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -2724,7 +4586,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class InsertStatementContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode INSERT_SYMBOL() { return GetToken(MySqlParser.INSERT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TableRefContext tableRef() {
+			return GetRuleContext<TableRefContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public InsertFromConstructorContext insertFromConstructor() {
+			return GetRuleContext<InsertFromConstructorContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SET_SYMBOL() { return GetToken(MySqlParser.SET_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public UpdateListContext updateList() {
+			return GetRuleContext<UpdateListContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public InsertQueryExpressionContext insertQueryExpression() {
+			return GetRuleContext<InsertQueryExpressionContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public InsertLockOptionContext insertLockOption() {
+			return GetRuleContext<InsertLockOptionContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IGNORE_SYMBOL() { return GetToken(MySqlParser.IGNORE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode INTO_SYMBOL() { return GetToken(MySqlParser.INTO_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public UsePartitionContext usePartition() {
+			return GetRuleContext<UsePartitionContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public InsertUpdateListContext insertUpdateList() {
+			return GetRuleContext<InsertUpdateListContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ValuesReferenceContext valuesReference() {
+			return GetRuleContext<ValuesReferenceContext>(0);
+		}
 		public InsertStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -2746,11 +4635,112 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public InsertStatementContext insertStatement() {
 		InsertStatementContext _localctx = new InsertStatementContext(Context, State);
 		EnterRule(_localctx, 232, RULE_insertStatement);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1290;
-			Match(IDENTIFIER);
+			State = 2711;
+			Match(INSERT_SYMBOL);
+			State = 2713;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,237,Context) ) {
+			case 1:
+				{
+				State = 2712;
+				insertLockOption();
+				}
+				break;
+			}
+			State = 2716;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,238,Context) ) {
+			case 1:
+				{
+				State = 2715;
+				Match(IGNORE_SYMBOL);
+				}
+				break;
+			}
+			State = 2719;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,239,Context) ) {
+			case 1:
+				{
+				State = 2718;
+				Match(INTO_SYMBOL);
+				}
+				break;
+			}
+			State = 2721;
+			tableRef();
+			State = 2723;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,240,Context) ) {
+			case 1:
+				{
+				State = 2722;
+				usePartition();
+				}
+				break;
+			}
+			State = 2737;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,243,Context) ) {
+			case 1:
+				{
+				State = 2725;
+				insertFromConstructor();
+				State = 2728;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,241,Context) ) {
+				case 1:
+					{
+					State = 2726;
+					if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
+					State = 2727;
+					valuesReference();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				{
+				State = 2730;
+				Match(SET_SYMBOL);
+				State = 2731;
+				updateList();
+				State = 2734;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,242,Context) ) {
+				case 1:
+					{
+					State = 2732;
+					if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
+					State = 2733;
+					valuesReference();
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				{
+				State = 2736;
+				insertQueryExpression();
+				}
+				break;
+			}
+			State = 2740;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==ON_SYMBOL) {
+				{
+				State = 2739;
+				insertUpdateList();
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -2777,11 +4767,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public InsertLockOptionContext insertLockOption() {
 		InsertLockOptionContext _localctx = new InsertLockOptionContext(Context, State);
 		EnterRule(_localctx, 234, RULE_insertLockOption);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1292;
-			Match(IDENTIFIER);
+			State = 2742;
+			_la = TokenStream.LA(1);
+			if ( !(_la==DELAYED_SYMBOL || _la==HIGH_PRIORITY_SYMBOL || _la==LOW_PRIORITY_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -2799,11 +4797,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public InsertFromConstructorContext insertFromConstructor() {
 		InsertFromConstructorContext _localctx = new InsertFromConstructorContext(Context, State);
 		EnterRule(_localctx, 236, RULE_insertFromConstructor);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1294;
-			Match(IDENTIFIER);
+			State = 2749;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==OPEN_PAR_SYMBOL) {
+				{
+				State = 2744;
+				Match(OPEN_PAR_SYMBOL);
+				State = 2746;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,245,Context) ) {
+				case 1:
+					{
+					State = 2745;
+					fields();
+					}
+					break;
+				}
+				State = 2748;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+			}
+
+			State = 2751;
+			insertValues();
 			}
 		}
 		catch (RecognitionException re) {
@@ -2821,11 +4842,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public FieldsContext fields() {
 		FieldsContext _localctx = new FieldsContext(Context, State);
 		EnterRule(_localctx, 238, RULE_fields);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1296;
-			Match(IDENTIFIER);
+			State = 2753;
+			insertIdentifier();
+			State = 2758;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 2754;
+				Match(COMMA_SYMBOL);
+				State = 2755;
+				insertIdentifier();
+				}
+				}
+				State = 2760;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -2843,11 +4881,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public InsertValuesContext insertValues() {
 		InsertValuesContext _localctx = new InsertValuesContext(Context, State);
 		EnterRule(_localctx, 240, RULE_insertValues);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1298;
-			Match(IDENTIFIER);
+			State = 2761;
+			_la = TokenStream.LA(1);
+			if ( !(_la==VALUES_SYMBOL || _la==VALUE_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
+			State = 2762;
+			valueList();
 			}
 		}
 		catch (RecognitionException re) {
@@ -2868,8 +4916,30 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1300;
-			Match(IDENTIFIER);
+			State = 2769;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,249,Context) ) {
+			case 1:
+				{
+				State = 2764;
+				Match(OPEN_PAR_SYMBOL);
+				State = 2766;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,248,Context) ) {
+				case 1:
+					{
+					State = 2765;
+					fields();
+					}
+					break;
+				}
+				State = 2768;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			}
+			State = 2771;
+			queryExpressionOrParens();
 			}
 		}
 		catch (RecognitionException re) {
@@ -2888,10 +4958,53 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		ValueListContext _localctx = new ValueListContext(Context, State);
 		EnterRule(_localctx, 244, RULE_valueList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1302;
-			Match(IDENTIFIER);
+			State = 2773;
+			Match(OPEN_PAR_SYMBOL);
+			State = 2775;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,250,Context) ) {
+			case 1:
+				{
+				State = 2774;
+				@values();
+				}
+				break;
+			}
+			State = 2777;
+			Match(CLOSE_PAR_SYMBOL);
+			State = 2786;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,252,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 2778;
+					Match(COMMA_SYMBOL);
+					State = 2779;
+					Match(OPEN_PAR_SYMBOL);
+					State = 2781;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,251,Context) ) {
+					case 1:
+						{
+						State = 2780;
+						@values();
+						}
+						break;
+					}
+					State = 2783;
+					Match(CLOSE_PAR_SYMBOL);
+					}
+					} 
+				}
+				State = 2788;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,252,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -2909,11 +5022,56 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ValuesContext @values() {
 		ValuesContext _localctx = new ValuesContext(Context, State);
 		EnterRule(_localctx, 246, RULE_values);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1304;
-			Match(IDENTIFIER);
+			State = 2791;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,253,Context) ) {
+			case 1:
+				{
+				State = 2789;
+				expr(0);
+				}
+				break;
+			case 2:
+				{
+				State = 2790;
+				Match(DEFAULT_SYMBOL);
+				}
+				break;
+			}
+			State = 2800;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 2793;
+				Match(COMMA_SYMBOL);
+				State = 2796;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,254,Context) ) {
+				case 1:
+					{
+					State = 2794;
+					expr(0);
+					}
+					break;
+				case 2:
+					{
+					State = 2795;
+					Match(DEFAULT_SYMBOL);
+					}
+					break;
+				}
+				}
+				}
+				State = 2802;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -2931,11 +5089,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ValuesReferenceContext valuesReference() {
 		ValuesReferenceContext _localctx = new ValuesReferenceContext(Context, State);
 		EnterRule(_localctx, 248, RULE_valuesReference);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1306;
-			Match(IDENTIFIER);
+			State = 2803;
+			Match(AS_SYMBOL);
+			State = 2804;
+			identifier();
+			State = 2806;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==OPEN_PAR_SYMBOL) {
+				{
+				State = 2805;
+				columnInternalRefList();
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -2956,8 +5127,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1308;
-			Match(IDENTIFIER);
+			State = 2808;
+			Match(GROUP_SYMBOL);
+			State = 2809;
+			Match(BY_SYMBOL);
+			State = 2810;
+			orderList();
+			State = 2812;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,325,Context) ) {
+			case 1:
+				{
+				State = 2811;
+				olapOption();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -2976,10 +5161,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		OlapOptionContext _localctx = new OlapOptionContext(Context, State);
 		EnterRule(_localctx, 326, RULE_olapOption);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1310;
-			Match(IDENTIFIER);
+			State = 3198;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,328,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 2814;
+				Match(WITH_SYMBOL);
+				State = 3195;
+				Match(ROLLUP_SYMBOL);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3196;
+				Match(WITH_SYMBOL);
+				State = 3197;
+				Match(CUBE_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -3000,8 +5202,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1312;
-			Match(IDENTIFIER);
+			State = 3200;
+			Match(ORDER_SYMBOL);
+			State = 3201;
+			Match(BY_SYMBOL);
+			State = 3202;
+			orderList();
 			}
 		}
 		catch (RecognitionException re) {
@@ -3019,11 +5225,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public DirectionContext direction() {
 		DirectionContext _localctx = new DirectionContext(Context, State);
 		EnterRule(_localctx, 330, RULE_direction);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1314;
-			Match(IDENTIFIER);
+			State = 3204;
+			_la = TokenStream.LA(1);
+			if ( !(_la==ASC_SYMBOL || _la==DESC_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -3038,7 +5252,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class FromClauseContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode FROM_SYMBOL() { return GetToken(MySqlParser.FROM_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DUAL_SYMBOL() { return GetToken(MySqlParser.DUAL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TableReferenceListContext tableReferenceList() {
+			return GetRuleContext<TableReferenceListContext>(0);
+		}
 		public FromClauseContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -3063,8 +5281,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1316;
-			Match(IDENTIFIER);
+			State = 3206;
+			Match(FROM_SYMBOL);
+			State = 3209;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,329,Context) ) {
+			case 1:
+				{
+				State = 3207;
+				Match(DUAL_SYMBOL);
+				}
+				break;
+			case 2:
+				{
+				State = 3208;
+				tableReferenceList();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -3079,7 +5313,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TableReferenceListContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TableReferenceContext[] tableReference() {
+			return GetRuleContexts<TableReferenceContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TableReferenceContext tableReference(int i) {
+			return GetRuleContext<TableReferenceContext>(i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL(int i) {
+			return GetToken(MySqlParser.COMMA_SYMBOL, i);
+		}
 		public TableReferenceListContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -3102,10 +5345,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TableReferenceListContext _localctx = new TableReferenceListContext(Context, State);
 		EnterRule(_localctx, 334, RULE_tableReferenceList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1318;
-			Match(IDENTIFIER);
+			State = 3211;
+			tableReference();
+			State = 3216;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,330,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 3212;
+					Match(COMMA_SYMBOL);
+					State = 3213;
+					tableReference();
+					}
+					} 
+				}
+				State = 3218;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,330,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -3120,7 +5382,17 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TableValueConstructorContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode VALUES_SYMBOL() { return GetToken(MySqlParser.VALUES_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public RowValueExplicitContext[] rowValueExplicit() {
+			return GetRuleContexts<RowValueExplicitContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public RowValueExplicitContext rowValueExplicit(int i) {
+			return GetRuleContext<RowValueExplicitContext>(i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL(int i) {
+			return GetToken(MySqlParser.COMMA_SYMBOL, i);
+		}
 		public TableValueConstructorContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -3143,10 +5415,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TableValueConstructorContext _localctx = new TableValueConstructorContext(Context, State);
 		EnterRule(_localctx, 336, RULE_tableValueConstructor);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1320;
-			Match(IDENTIFIER);
+			State = 3219;
+			Match(VALUES_SYMBOL);
+			State = 3220;
+			rowValueExplicit();
+			State = 3225;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,331,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 3221;
+					Match(COMMA_SYMBOL);
+					State = 3222;
+					rowValueExplicit();
+					}
+					} 
+				}
+				State = 3227;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,331,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -3161,7 +5454,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ExplicitTableContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TABLE_SYMBOL() { return GetToken(MySqlParser.TABLE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TableRefContext tableRef() {
+			return GetRuleContext<TableRefContext>(0);
+		}
 		public ExplicitTableContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -3186,8 +5482,70 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1322;
-			Match(IDENTIFIER);
+			State = 3228;
+			Match(TABLE_SYMBOL);
+			State = 3229;
+			tableRef();
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class RowValueExplicitContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ROW_SYMBOL() { return GetToken(MySqlParser.ROW_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ValuesContext @values() {
+			return GetRuleContext<ValuesContext>(0);
+		}
+		public RowValueExplicitContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_rowValueExplicit; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterRowValueExplicit(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitRowValueExplicit(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public RowValueExplicitContext rowValueExplicit() {
+		RowValueExplicitContext _localctx = new RowValueExplicitContext(Context, State);
+		EnterRule(_localctx, 340, RULE_rowValueExplicit);
+		try {
+			EnterOuterAlt(_localctx, 1);
+			{
+			State = 3231;
+			Match(ROW_SYMBOL);
+			State = 3232;
+			Match(OPEN_PAR_SYMBOL);
+			State = 3234;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,332,Context) ) {
+			case 1:
+				{
+				State = 3233;
+				@values();
+				}
+				break;
+			}
+			State = 3236;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -3202,7 +5560,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class SelectOptionContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public QuerySpecOptionContext querySpecOption() {
+			return GetRuleContext<QuerySpecOptionContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SQL_NO_CACHE_SYMBOL() { return GetToken(MySqlParser.SQL_NO_CACHE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SQL_CACHE_SYMBOL() { return GetToken(MySqlParser.SQL_CACHE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MAX_STATEMENT_TIME_SYMBOL() { return GetToken(MySqlParser.MAX_STATEMENT_TIME_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode EQUAL_OPERATOR() { return GetToken(MySqlParser.EQUAL_OPERATOR, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public Real_ulong_numberContext real_ulong_number() {
+			return GetRuleContext<Real_ulong_numberContext>(0);
+		}
 		public SelectOptionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -3223,12 +5590,47 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SelectOptionContext selectOption() {
 		SelectOptionContext _localctx = new SelectOptionContext(Context, State);
-		EnterRule(_localctx, 340, RULE_selectOption);
+		EnterRule(_localctx, 342, RULE_selectOption);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1324;
-			Match(IDENTIFIER);
+			State = 3246;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,333,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3238;
+				querySpecOption();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3239;
+				Match(SQL_NO_CACHE_SYMBOL);
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 3240;
+				if (!(serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion < 80000");
+				State = 3241;
+				Match(SQL_CACHE_SYMBOL);
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 3242;
+				if (!(serverVersion >= 50704 && serverVersion < 50708)) throw new FailedPredicateException(this, "serverVersion >= 50704 && serverVersion < 50708");
+				State = 3243;
+				Match(MAX_STATEMENT_TIME_SYMBOL);
+				State = 3244;
+				Match(EQUAL_OPERATOR);
+				State = 3245;
+				real_ulong_number();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -3243,7 +5645,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class LockingClauseListContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public LockingClauseContext[] lockingClause() {
+			return GetRuleContexts<LockingClauseContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public LockingClauseContext lockingClause(int i) {
+			return GetRuleContext<LockingClauseContext>(i);
+		}
 		public LockingClauseListContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -3264,12 +5671,246 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LockingClauseListContext lockingClauseList() {
 		LockingClauseListContext _localctx = new LockingClauseListContext(Context, State);
-		EnterRule(_localctx, 342, RULE_lockingClauseList);
+		EnterRule(_localctx, 344, RULE_lockingClauseList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1326;
-			Match(IDENTIFIER);
+			State = 3249;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			do {
+				{
+				{
+				State = 3248;
+				lockingClause();
+				}
+				}
+				State = 3251;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			} while ( _la==FOR_SYMBOL || _la==LOCK_SYMBOL );
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class LockingClauseContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode FOR_SYMBOL() { return GetToken(MySqlParser.FOR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public LockStrengthContext lockStrength() {
+			return GetRuleContext<LockStrengthContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OF_SYMBOL() { return GetToken(MySqlParser.OF_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TableAliasRefListContext tableAliasRefList() {
+			return GetRuleContext<TableAliasRefListContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public LockedRowActionContext lockedRowAction() {
+			return GetRuleContext<LockedRowActionContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LOCK_SYMBOL() { return GetToken(MySqlParser.LOCK_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IN_SYMBOL() { return GetToken(MySqlParser.IN_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SHARE_SYMBOL() { return GetToken(MySqlParser.SHARE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MODE_SYMBOL() { return GetToken(MySqlParser.MODE_SYMBOL, 0); }
+		public LockingClauseContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_lockingClause; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterLockingClause(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitLockingClause(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public LockingClauseContext lockingClause() {
+		LockingClauseContext _localctx = new LockingClauseContext(Context, State);
+		EnterRule(_localctx, 346, RULE_lockingClause);
+		try {
+			State = 3268;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case FOR_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3253;
+				Match(FOR_SYMBOL);
+				State = 3254;
+				lockStrength();
+				State = 3258;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,335,Context) ) {
+				case 1:
+					{
+					State = 3255;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 3256;
+					Match(OF_SYMBOL);
+					State = 3257;
+					tableAliasRefList();
+					}
+					break;
+				}
+				State = 3262;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,336,Context) ) {
+				case 1:
+					{
+					State = 3260;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 3261;
+					lockedRowAction();
+					}
+					break;
+				}
+				}
+				break;
+			case LOCK_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3264;
+				Match(LOCK_SYMBOL);
+				State = 3265;
+				Match(IN_SYMBOL);
+				State = 3266;
+				Match(SHARE_SYMBOL);
+				State = 3267;
+				Match(MODE_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class LockStrengthContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode UPDATE_SYMBOL() { return GetToken(MySqlParser.UPDATE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SHARE_SYMBOL() { return GetToken(MySqlParser.SHARE_SYMBOL, 0); }
+		public LockStrengthContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_lockStrength; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterLockStrength(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitLockStrength(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public LockStrengthContext lockStrength() {
+		LockStrengthContext _localctx = new LockStrengthContext(Context, State);
+		EnterRule(_localctx, 348, RULE_lockStrength);
+		try {
+			State = 3273;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,338,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3270;
+				Match(UPDATE_SYMBOL);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3271;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 3272;
+				Match(SHARE_SYMBOL);
+				}
+				break;
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class LockedRowActionContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SKIP_SYMBOL() { return GetToken(MySqlParser.SKIP_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LOCKED_SYMBOL() { return GetToken(MySqlParser.LOCKED_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NOWAIT_SYMBOL() { return GetToken(MySqlParser.NOWAIT_SYMBOL, 0); }
+		public LockedRowActionContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_lockedRowAction; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterLockedRowAction(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitLockedRowAction(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public LockedRowActionContext lockedRowAction() {
+		LockedRowActionContext _localctx = new LockedRowActionContext(Context, State);
+		EnterRule(_localctx, 350, RULE_lockedRowAction);
+		try {
+			State = 3278;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case SKIP_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3275;
+				Match(SKIP_SYMBOL);
+				State = 3276;
+				Match(LOCKED_SYMBOL);
+				}
+				break;
+			case NOWAIT_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3277;
+				Match(NOWAIT_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -3284,7 +5925,17 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class SelectItemListContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public SelectItemContext[] selectItem() {
+			return GetRuleContexts<SelectItemContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SelectItemContext selectItem(int i) {
+			return GetRuleContext<SelectItemContext>(i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MULT_OPERATOR() { return GetToken(MySqlParser.MULT_OPERATOR, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL(int i) {
+			return GetToken(MySqlParser.COMMA_SYMBOL, i);
+		}
 		public SelectItemListContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -3305,12 +5956,123 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SelectItemListContext selectItemList() {
 		SelectItemListContext _localctx = new SelectItemListContext(Context, State);
-		EnterRule(_localctx, 344, RULE_selectItemList);
+		EnterRule(_localctx, 352, RULE_selectItemList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1328;
-			Match(IDENTIFIER);
+			State = 3282;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,340,Context) ) {
+			case 1:
+				{
+				State = 3280;
+				selectItem();
+				}
+				break;
+			case 2:
+				{
+				State = 3281;
+				Match(MULT_OPERATOR);
+				}
+				break;
+			}
+			State = 3288;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,341,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 3284;
+					Match(COMMA_SYMBOL);
+					State = 3285;
+					selectItem();
+					}
+					} 
+				}
+				State = 3290;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,341,Context);
+			}
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class SelectItemContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DOT_SYMBOL() { return GetToken(MySqlParser.DOT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MULT_OPERATOR() { return GetToken(MySqlParser.MULT_OPERATOR, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ExprContext expr() {
+			return GetRuleContext<ExprContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SelectAliasContext selectAlias() {
+			return GetRuleContext<SelectAliasContext>(0);
+		}
+		public SelectItemContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_selectItem; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterSelectItem(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitSelectItem(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public SelectItemContext selectItem() {
+		SelectItemContext _localctx = new SelectItemContext(Context, State);
+		EnterRule(_localctx, 354, RULE_selectItem);
+		try {
+			State = 3299;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,343,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3291;
+				qualifiedIdentifier();
+				State = 3292;
+				Match(DOT_SYMBOL);
+				State = 3293;
+				Match(MULT_OPERATOR);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3295;
+				expr(0);
+				State = 3297;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,342,Context) ) {
+				case 1:
+					{
+					State = 3296;
+					selectAlias();
+					}
+					break;
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -3325,7 +6087,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class SelectAliasContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TextStringLiteralContext textStringLiteral() {
+			return GetRuleContext<TextStringLiteralContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode AS_SYMBOL() { return GetToken(MySqlParser.AS_SYMBOL, 0); }
 		public SelectAliasContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -3346,12 +6114,36 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SelectAliasContext selectAlias() {
 		SelectAliasContext _localctx = new SelectAliasContext(Context, State);
-		EnterRule(_localctx, 346, RULE_selectAlias);
+		EnterRule(_localctx, 356, RULE_selectAlias);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1330;
-			Match(IDENTIFIER);
+			State = 3302;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,344,Context) ) {
+			case 1:
+				{
+				State = 3301;
+				Match(AS_SYMBOL);
+				}
+				break;
+			}
+			State = 3306;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,345,Context) ) {
+			case 1:
+				{
+				State = 3304;
+				identifier();
+				}
+				break;
+			case 2:
+				{
+				State = 3305;
+				textStringLiteral();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -3366,7 +6158,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class WhereClauseContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode WHERE_SYMBOL() { return GetToken(MySqlParser.WHERE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ExprContext expr() {
+			return GetRuleContext<ExprContext>(0);
+		}
 		public WhereClauseContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -3387,12 +6182,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public WhereClauseContext whereClause() {
 		WhereClauseContext _localctx = new WhereClauseContext(Context, State);
-		EnterRule(_localctx, 348, RULE_whereClause);
+		EnterRule(_localctx, 358, RULE_whereClause);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1332;
-			Match(IDENTIFIER);
+			State = 3308;
+			Match(WHERE_SYMBOL);
+			State = 3309;
+			expr(0);
 			}
 		}
 		catch (RecognitionException re) {
@@ -3406,34 +6203,85 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule175Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule175Context(ParserRuleContext parent, int invokingState)
+	public partial class TableReferenceContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public TableFactorContext tableFactor() {
+			return GetRuleContext<TableFactorContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_CURLY_SYMBOL() { return GetToken(MySqlParser.OPEN_CURLY_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OJ_SYMBOL() { return GetToken(MySqlParser.OJ_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public EscapedTableReferenceContext escapedTableReference() {
+			return GetRuleContext<EscapedTableReferenceContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_CURLY_SYMBOL() { return GetToken(MySqlParser.CLOSE_CURLY_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public JoinedTableContext[] joinedTable() {
+			return GetRuleContexts<JoinedTableContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public JoinedTableContext joinedTable(int i) {
+			return GetRuleContext<JoinedTableContext>(i);
+		}
+		public TableReferenceContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule175; } }
+		public override int RuleIndex { get { return RULE_tableReference; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule175(this);
+			if (typedListener != null) typedListener.EnterTableReference(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule175(this);
+			if (typedListener != null) typedListener.ExitTableReference(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule175Context unnamedRule175() {
-		UnnamedRule175Context _localctx = new UnnamedRule175Context(Context, State);
-		EnterRule(_localctx, 350, RULE_unnamedRule175);
+	public TableReferenceContext tableReference() {
+		TableReferenceContext _localctx = new TableReferenceContext(Context, State);
+		EnterRule(_localctx, 360, RULE_tableReference);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1334;
-			Match(IDENTIFIER);
+			State = 3317;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,346,Context) ) {
+			case 1:
+				{
+				State = 3311;
+				tableFactor();
+				}
+				break;
+			case 2:
+				{
+				State = 3312;
+				Match(OPEN_CURLY_SYMBOL);
+				State = 3313;
+				Match(OJ_SYMBOL);
+				State = 3314;
+				escapedTableReference();
+				State = 3315;
+				Match(CLOSE_CURLY_SYMBOL);
+				}
+				break;
+			}
+			State = 3322;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,347,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 3319;
+					joinedTable();
+					}
+					} 
+				}
+				State = 3324;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,347,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -3447,34 +6295,57 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule176Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule176Context(ParserRuleContext parent, int invokingState)
+	public partial class EscapedTableReferenceContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public TableFactorContext tableFactor() {
+			return GetRuleContext<TableFactorContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public JoinedTableContext[] joinedTable() {
+			return GetRuleContexts<JoinedTableContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public JoinedTableContext joinedTable(int i) {
+			return GetRuleContext<JoinedTableContext>(i);
+		}
+		public EscapedTableReferenceContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule176; } }
+		public override int RuleIndex { get { return RULE_escapedTableReference; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule176(this);
+			if (typedListener != null) typedListener.EnterEscapedTableReference(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule176(this);
+			if (typedListener != null) typedListener.ExitEscapedTableReference(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule176Context unnamedRule176() {
-		UnnamedRule176Context _localctx = new UnnamedRule176Context(Context, State);
-		EnterRule(_localctx, 352, RULE_unnamedRule176);
+	public EscapedTableReferenceContext escapedTableReference() {
+		EscapedTableReferenceContext _localctx = new EscapedTableReferenceContext(Context, State);
+		EnterRule(_localctx, 362, RULE_escapedTableReference);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1336;
-			Match(IDENTIFIER);
+			State = 3325;
+			tableFactor();
+			State = 3329;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==CROSS_SYMBOL || ((((_la - 239)) & ~0x3f) == 0 && ((1L << (_la - 239)) & 8594128897L) != 0) || _la==NATURAL_SYMBOL || _la==RIGHT_SYMBOL || _la==STRAIGHT_JOIN_SYMBOL) {
+				{
+				{
+				State = 3326;
+				joinedTable();
+				}
+				}
+				State = 3331;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -3488,239 +6359,130 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule177Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule177Context(ParserRuleContext parent, int invokingState)
+	public partial class JoinedTableContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public InnerJoinTypeContext innerJoinType() {
+			return GetRuleContext<InnerJoinTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TableFactorContext tableFactor() {
+			return GetRuleContext<TableFactorContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ON_SYMBOL() { return GetToken(MySqlParser.ON_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ExprContext expr() {
+			return GetRuleContext<ExprContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode USING_SYMBOL() { return GetToken(MySqlParser.USING_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierListWithParenthesesContext identifierListWithParentheses() {
+			return GetRuleContext<IdentifierListWithParenthesesContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public OuterJoinTypeContext outerJoinType() {
+			return GetRuleContext<OuterJoinTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TableReferenceContext tableReference() {
+			return GetRuleContext<TableReferenceContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public NaturalJoinTypeContext naturalJoinType() {
+			return GetRuleContext<NaturalJoinTypeContext>(0);
+		}
+		public JoinedTableContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule177; } }
+		public override int RuleIndex { get { return RULE_joinedTable; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule177(this);
+			if (typedListener != null) typedListener.EnterJoinedTable(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule177(this);
+			if (typedListener != null) typedListener.ExitJoinedTable(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule177Context unnamedRule177() {
-		UnnamedRule177Context _localctx = new UnnamedRule177Context(Context, State);
-		EnterRule(_localctx, 354, RULE_unnamedRule177);
+	public JoinedTableContext joinedTable() {
+		JoinedTableContext _localctx = new JoinedTableContext(Context, State);
+		EnterRule(_localctx, 364, RULE_joinedTable);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1338;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class UnnamedRule178Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule178Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule178; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule178(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule178(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public UnnamedRule178Context unnamedRule178() {
-		UnnamedRule178Context _localctx = new UnnamedRule178Context(Context, State);
-		EnterRule(_localctx, 356, RULE_unnamedRule178);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1340;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class UnnamedRule179Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule179Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule179; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule179(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule179(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public UnnamedRule179Context unnamedRule179() {
-		UnnamedRule179Context _localctx = new UnnamedRule179Context(Context, State);
-		EnterRule(_localctx, 358, RULE_unnamedRule179);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1342;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class UnnamedRule180Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule180Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule180; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule180(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule180(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public UnnamedRule180Context unnamedRule180() {
-		UnnamedRule180Context _localctx = new UnnamedRule180Context(Context, State);
-		EnterRule(_localctx, 360, RULE_unnamedRule180);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1344;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class UnnamedRule181Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule181Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule181; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule181(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule181(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public UnnamedRule181Context unnamedRule181() {
-		UnnamedRule181Context _localctx = new UnnamedRule181Context(Context, State);
-		EnterRule(_localctx, 362, RULE_unnamedRule181);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1346;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class UnnamedRule182Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule182Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule182; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule182(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule182(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public UnnamedRule182Context unnamedRule182() {
-		UnnamedRule182Context _localctx = new UnnamedRule182Context(Context, State);
-		EnterRule(_localctx, 364, RULE_unnamedRule182);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1348;
-			Match(IDENTIFIER);
+			State = 3351;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case CROSS_SYMBOL:
+			case INNER_SYMBOL:
+			case JOIN_SYMBOL:
+			case STRAIGHT_JOIN_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3332;
+				innerJoinType();
+				State = 3333;
+				tableFactor();
+				State = 3338;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,349,Context) ) {
+				case 1:
+					{
+					State = 3334;
+					Match(ON_SYMBOL);
+					State = 3335;
+					expr(0);
+					}
+					break;
+				case 2:
+					{
+					State = 3336;
+					Match(USING_SYMBOL);
+					State = 3337;
+					identifierListWithParentheses();
+					}
+					break;
+				}
+				}
+				break;
+			case LEFT_SYMBOL:
+			case RIGHT_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3340;
+				outerJoinType();
+				State = 3341;
+				tableReference();
+				State = 3346;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case ON_SYMBOL:
+					{
+					State = 3342;
+					Match(ON_SYMBOL);
+					State = 3343;
+					expr(0);
+					}
+					break;
+				case USING_SYMBOL:
+					{
+					State = 3344;
+					Match(USING_SYMBOL);
+					State = 3345;
+					identifierListWithParentheses();
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+				}
+				break;
+			case NATURAL_SYMBOL:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 3348;
+				naturalJoinType();
+				State = 3349;
+				tableFactor();
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -3747,11 +6509,58 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public NaturalJoinTypeContext naturalJoinType() {
 		NaturalJoinTypeContext _localctx = new NaturalJoinTypeContext(Context, State);
 		EnterRule(_localctx, 366, RULE_naturalJoinType);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1350;
-			Match(IDENTIFIER);
+			State = 3364;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,354,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3353;
+				Match(NATURAL_SYMBOL);
+				State = 3355;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==INNER_SYMBOL) {
+					{
+					State = 3354;
+					Match(INNER_SYMBOL);
+					}
+				}
+
+				State = 3357;
+				Match(JOIN_SYMBOL);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3358;
+				Match(NATURAL_SYMBOL);
+				State = 3359;
+				_la = TokenStream.LA(1);
+				if ( !(_la==LEFT_SYMBOL || _la==RIGHT_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 3361;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==OUTER_SYMBOL) {
+					{
+					State = 3360;
+					Match(OUTER_SYMBOL);
+					}
+				}
+
+				State = 3363;
+				Match(JOIN_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -3769,11 +6578,47 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public InnerJoinTypeContext innerJoinType() {
 		InnerJoinTypeContext _localctx = new InnerJoinTypeContext(Context, State);
 		EnterRule(_localctx, 368, RULE_innerJoinType);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1352;
-			Match(IDENTIFIER);
+			State = 3371;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case CROSS_SYMBOL:
+			case INNER_SYMBOL:
+			case JOIN_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3367;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==CROSS_SYMBOL || _la==INNER_SYMBOL) {
+					{
+					State = 3366;
+					_localctx.type = TokenStream.LT(1);
+					_la = TokenStream.LA(1);
+					if ( !(_la==CROSS_SYMBOL || _la==INNER_SYMBOL) ) {
+						_localctx.type = ErrorHandler.RecoverInline(this);
+					}
+					else {
+						ErrorHandler.ReportMatch(this);
+					    Consume();
+					}
+					}
+				}
+
+				State = 3369;
+				Match(JOIN_SYMBOL);
+				}
+				break;
+			case STRAIGHT_JOIN_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3370;
+				_localctx.type = Match(STRAIGHT_JOIN_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -3791,11 +6636,32 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public OuterJoinTypeContext outerJoinType() {
 		OuterJoinTypeContext _localctx = new OuterJoinTypeContext(Context, State);
 		EnterRule(_localctx, 370, RULE_outerJoinType);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1354;
-			Match(IDENTIFIER);
+			State = 3373;
+			_localctx.type = TokenStream.LT(1);
+			_la = TokenStream.LA(1);
+			if ( !(_la==LEFT_SYMBOL || _la==RIGHT_SYMBOL) ) {
+				_localctx.type = ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
+			State = 3375;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==OUTER_SYMBOL) {
+				{
+				State = 3374;
+				Match(OUTER_SYMBOL);
+				}
+			}
+
+			State = 3377;
+			Match(JOIN_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -3814,10 +6680,46 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TableFactorContext _localctx = new TableFactorContext(Context, State);
 		EnterRule(_localctx, 372, RULE_tableFactor);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1356;
-			Match(IDENTIFIER);
+			State = 3385;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,358,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3379;
+				singleTable();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3380;
+				singleTableParens();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 3381;
+				derivedTable();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 3382;
+				tableReferenceListParens();
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 3383;
+				if (!(serverVersion >= 80004)) throw new FailedPredicateException(this, "serverVersion >= 80004");
+				State = 3384;
+				tableFunction();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -3838,8 +6740,38 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1358;
-			Match(IDENTIFIER);
+			State = 3387;
+			tableRef();
+			State = 3389;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,359,Context) ) {
+			case 1:
+				{
+				State = 3388;
+				usePartition();
+				}
+				break;
+			}
+			State = 3392;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,360,Context) ) {
+			case 1:
+				{
+				State = 3391;
+				tableAlias();
+				}
+				break;
+			}
+			State = 3395;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,361,Context) ) {
+			case 1:
+				{
+				State = 3394;
+				indexHintList();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -3860,8 +6792,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1360;
-			Match(IDENTIFIER);
+			State = 3397;
+			Match(OPEN_PAR_SYMBOL);
+			State = 3400;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,362,Context) ) {
+			case 1:
+				{
+				State = 3398;
+				singleTable();
+				}
+				break;
+			case 2:
+				{
+				State = 3399;
+				singleTableParens();
+				}
+				break;
+			}
+			State = 3402;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -3880,10 +6830,69 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		DerivedTableContext _localctx = new DerivedTableContext(Context, State);
 		EnterRule(_localctx, 378, RULE_derivedTable);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1362;
-			Match(IDENTIFIER);
+			State = 3421;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,367,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3404;
+				subquery();
+				State = 3406;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,363,Context) ) {
+				case 1:
+					{
+					State = 3405;
+					tableAlias();
+					}
+					break;
+				}
+				State = 3410;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,364,Context) ) {
+				case 1:
+					{
+					State = 3408;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 3409;
+					columnInternalRefList();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3412;
+				if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+				State = 3413;
+				Match(LATERAL_SYMBOL);
+				State = 3414;
+				subquery();
+				State = 3416;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,365,Context) ) {
+				case 1:
+					{
+					State = 3415;
+					tableAlias();
+					}
+					break;
+				}
+				State = 3419;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,366,Context) ) {
+				case 1:
+					{
+					State = 3418;
+					columnInternalRefList();
+					}
+					break;
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -3904,8 +6913,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1364;
-			Match(IDENTIFIER);
+			State = 3423;
+			Match(OPEN_PAR_SYMBOL);
+			State = 3426;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,368,Context) ) {
+			case 1:
+				{
+				State = 3424;
+				tableReferenceList();
+				}
+				break;
+			case 2:
+				{
+				State = 3425;
+				tableReferenceListParens();
+				}
+				break;
+			}
+			State = 3428;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -3926,8 +6953,30 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1366;
-			Match(IDENTIFIER);
+			State = 3430;
+			Match(JSON_TABLE_SYMBOL);
+			State = 3431;
+			Match(OPEN_PAR_SYMBOL);
+			State = 3432;
+			expr(0);
+			State = 3433;
+			Match(COMMA_SYMBOL);
+			State = 3434;
+			textStringLiteral();
+			State = 3435;
+			columnsClause();
+			State = 3436;
+			Match(CLOSE_PAR_SYMBOL);
+			State = 3438;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,369,Context) ) {
+			case 1:
+				{
+				State = 3437;
+				tableAlias();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -3945,11 +6994,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ColumnsClauseContext columnsClause() {
 		ColumnsClauseContext _localctx = new ColumnsClauseContext(Context, State);
 		EnterRule(_localctx, 384, RULE_columnsClause);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1368;
-			Match(IDENTIFIER);
+			State = 3440;
+			Match(COLUMNS_SYMBOL);
+			State = 3441;
+			Match(OPEN_PAR_SYMBOL);
+			State = 3442;
+			jtColumn();
+			State = 3447;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 3443;
+				Match(COMMA_SYMBOL);
+				State = 3444;
+				jtColumn();
+				}
+				}
+				State = 3449;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
+			State = 3450;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -3967,11 +7039,88 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public JtColumnContext jtColumn() {
 		JtColumnContext _localctx = new JtColumnContext(Context, State);
 		EnterRule(_localctx, 386, RULE_jtColumn);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1370;
-			Match(IDENTIFIER);
+			State = 3477;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,375,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3452;
+				identifier();
+				State = 3453;
+				Match(FOR_SYMBOL);
+				State = 3454;
+				Match(ORDINALITY_SYMBOL);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3456;
+				identifier();
+				State = 3457;
+				dataType();
+				State = 3460;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,371,Context) ) {
+				case 1:
+					{
+					State = 3458;
+					if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+					State = 3459;
+					collate();
+					}
+					break;
+				}
+				State = 3463;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==EXISTS_SYMBOL) {
+					{
+					State = 3462;
+					Match(EXISTS_SYMBOL);
+					}
+				}
+
+				State = 3465;
+				Match(PATH_SYMBOL);
+				State = 3466;
+				textStringLiteral();
+				State = 3468;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==DEFAULT_SYMBOL || _la==ERROR_SYMBOL || _la==NULL_SYMBOL) {
+					{
+					State = 3467;
+					onEmptyOrError();
+					}
+				}
+
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 3470;
+				Match(NESTED_SYMBOL);
+				State = 3472;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,374,Context) ) {
+				case 1:
+					{
+					State = 3471;
+					Match(PATH_SYMBOL);
+					}
+					break;
+				}
+				State = 3474;
+				textStringLiteral();
+				State = 3475;
+				columnsClause();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -3989,11 +7138,45 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public OnEmptyOrErrorContext onEmptyOrError() {
 		OnEmptyOrErrorContext _localctx = new OnEmptyOrErrorContext(Context, State);
 		EnterRule(_localctx, 388, RULE_onEmptyOrError);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1372;
-			Match(IDENTIFIER);
+			State = 3487;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,378,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3479;
+				onEmpty();
+				State = 3481;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==DEFAULT_SYMBOL || _la==ERROR_SYMBOL || _la==NULL_SYMBOL) {
+					{
+					State = 3480;
+					onError();
+					}
+				}
+
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3483;
+				onError();
+				State = 3485;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==DEFAULT_SYMBOL || _la==ERROR_SYMBOL || _la==NULL_SYMBOL) {
+					{
+					State = 3484;
+					onEmpty();
+					}
+				}
+
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -4014,8 +7197,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1374;
-			Match(IDENTIFIER);
+			State = 3489;
+			jtOnResponse();
+			State = 3490;
+			Match(ON_SYMBOL);
+			State = 3491;
+			Match(EMPTY_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -4036,8 +7223,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1376;
-			Match(IDENTIFIER);
+			State = 3493;
+			jtOnResponse();
+			State = 3494;
+			Match(ON_SYMBOL);
+			State = 3495;
+			Match(ERROR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -4056,10 +7247,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		JtOnResponseContext _localctx = new JtOnResponseContext(Context, State);
 		EnterRule(_localctx, 394, RULE_jtOnResponse);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1378;
-			Match(IDENTIFIER);
+			State = 3501;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case ERROR_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3497;
+				Match(ERROR_SYMBOL);
+				}
+				break;
+			case NULL_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3498;
+				Match(NULL_SYMBOL);
+				}
+				break;
+			case DEFAULT_SYMBOL:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 3499;
+				Match(DEFAULT_SYMBOL);
+				State = 3500;
+				textStringLiteral();
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -4077,11 +7292,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public UnionOptionContext unionOption() {
 		UnionOptionContext _localctx = new UnionOptionContext(Context, State);
 		EnterRule(_localctx, 396, RULE_unionOption);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1380;
-			Match(IDENTIFIER);
+			State = 3503;
+			_la = TokenStream.LA(1);
+			if ( !(_la==ALL_SYMBOL || _la==DISTINCT_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -4102,8 +7325,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1382;
-			Match(IDENTIFIER);
+			State = 3508;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,380,Context) ) {
+			case 1:
+				{
+				State = 3505;
+				Match(AS_SYMBOL);
+				}
+				break;
+			case 2:
+				{
+				State = 3506;
+				if (!(serverVersion < 80017)) throw new FailedPredicateException(this, "serverVersion < 80017");
+				State = 3507;
+				Match(EQUAL_OPERATOR);
+				}
+				break;
+			}
+			State = 3510;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -4122,10 +7363,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		IndexHintListContext _localctx = new IndexHintListContext(Context, State);
 		EnterRule(_localctx, 400, RULE_indexHintList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1384;
-			Match(IDENTIFIER);
+			State = 3512;
+			indexHint();
+			State = 3517;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,381,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 3513;
+					Match(COMMA_SYMBOL);
+					State = 3514;
+					indexHint();
+					}
+					} 
+				}
+				State = 3519;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,381,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -4143,11 +7403,72 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public IndexHintContext indexHint() {
 		IndexHintContext _localctx = new IndexHintContext(Context, State);
 		EnterRule(_localctx, 402, RULE_indexHint);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1386;
-			Match(IDENTIFIER);
+			State = 3540;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case FORCE_SYMBOL:
+			case IGNORE_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3520;
+				indexHintType();
+				State = 3521;
+				keyOrIndex();
+				State = 3523;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==FOR_SYMBOL) {
+					{
+					State = 3522;
+					indexHintClause();
+					}
+				}
+
+				State = 3525;
+				Match(OPEN_PAR_SYMBOL);
+				State = 3526;
+				indexList();
+				State = 3527;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case USE_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3529;
+				Match(USE_SYMBOL);
+				State = 3530;
+				keyOrIndex();
+				State = 3532;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==FOR_SYMBOL) {
+					{
+					State = 3531;
+					indexHintClause();
+					}
+				}
+
+				State = 3534;
+				Match(OPEN_PAR_SYMBOL);
+				State = 3536;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,384,Context) ) {
+				case 1:
+					{
+					State = 3535;
+					indexList();
+					}
+					break;
+				}
+				State = 3538;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -4165,11 +7486,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public IndexHintTypeContext indexHintType() {
 		IndexHintTypeContext _localctx = new IndexHintTypeContext(Context, State);
 		EnterRule(_localctx, 404, RULE_indexHintType);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1388;
-			Match(IDENTIFIER);
+			State = 3542;
+			_la = TokenStream.LA(1);
+			if ( !(_la==FORCE_SYMBOL || _la==IGNORE_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -4187,11 +7516,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public KeyOrIndexContext keyOrIndex() {
 		KeyOrIndexContext _localctx = new KeyOrIndexContext(Context, State);
 		EnterRule(_localctx, 406, RULE_keyOrIndex);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1390;
-			Match(IDENTIFIER);
+			State = 3544;
+			_la = TokenStream.LA(1);
+			if ( !(_la==INDEX_SYMBOL || _la==KEY_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -4209,11 +7546,39 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ConstraintKeyTypeContext constraintKeyType() {
 		ConstraintKeyTypeContext _localctx = new ConstraintKeyTypeContext(Context, State);
 		EnterRule(_localctx, 408, RULE_constraintKeyType);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1392;
-			Match(IDENTIFIER);
+			State = 3552;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case PRIMARY_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3546;
+				Match(PRIMARY_SYMBOL);
+				State = 3547;
+				Match(KEY_SYMBOL);
+				}
+				break;
+			case UNIQUE_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3548;
+				Match(UNIQUE_SYMBOL);
+				State = 3550;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
+					{
+					State = 3549;
+					keyOrIndex();
+					}
+				}
+
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -4234,8 +7599,36 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1394;
-			Match(IDENTIFIER);
+			State = 3554;
+			Match(FOR_SYMBOL);
+			State = 3560;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case JOIN_SYMBOL:
+				{
+				State = 3555;
+				Match(JOIN_SYMBOL);
+				}
+				break;
+			case ORDER_SYMBOL:
+				{
+				State = 3556;
+				Match(ORDER_SYMBOL);
+				State = 3557;
+				Match(BY_SYMBOL);
+				}
+				break;
+			case GROUP_SYMBOL:
+				{
+				State = 3558;
+				Match(GROUP_SYMBOL);
+				State = 3559;
+				Match(BY_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -4253,11 +7646,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public IndexListContext indexList() {
 		IndexListContext _localctx = new IndexListContext(Context, State);
 		EnterRule(_localctx, 412, RULE_indexList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1396;
-			Match(IDENTIFIER);
+			State = 3562;
+			indexListElement();
+			State = 3567;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 3563;
+				Match(COMMA_SYMBOL);
+				State = 3564;
+				indexListElement();
+				}
+				}
+				State = 3569;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -4276,10 +7686,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		IndexListElementContext _localctx = new IndexListElementContext(Context, State);
 		EnterRule(_localctx, 414, RULE_indexListElement);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1398;
-			Match(IDENTIFIER);
+			State = 3572;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,390,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3570;
+				identifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3571;
+				Match(PRIMARY_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -4297,11 +7720,80 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public UpdateStatementContext updateStatement() {
 		UpdateStatementContext _localctx = new UpdateStatementContext(Context, State);
 		EnterRule(_localctx, 416, RULE_updateStatement);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1400;
-			Match(IDENTIFIER);
+			State = 3576;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,391,Context) ) {
+			case 1:
+				{
+				State = 3574;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 3575;
+				withClause();
+				}
+				break;
+			}
+			State = 3578;
+			Match(UPDATE_SYMBOL);
+			State = 3580;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,392,Context) ) {
+			case 1:
+				{
+				State = 3579;
+				Match(LOW_PRIORITY_SYMBOL);
+				}
+				break;
+			}
+			State = 3583;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,393,Context) ) {
+			case 1:
+				{
+				State = 3582;
+				Match(IGNORE_SYMBOL);
+				}
+				break;
+			}
+			State = 3585;
+			tableReferenceList();
+			State = 3586;
+			Match(SET_SYMBOL);
+			State = 3587;
+			updateList();
+			State = 3589;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==WHERE_SYMBOL) {
+				{
+				State = 3588;
+				whereClause();
+				}
+			}
+
+			State = 3592;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==ORDER_SYMBOL) {
+				{
+				State = 3591;
+				orderClause();
+				}
+			}
+
+			State = 3595;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==LIMIT_SYMBOL) {
+				{
+				State = 3594;
+				simpleLimitClause();
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -4320,10 +7812,37 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TransactionOrLockingStatementContext _localctx = new TransactionOrLockingStatementContext(Context, State);
 		EnterRule(_localctx, 418, RULE_transactionOrLockingStatement);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1402;
-			Match(IDENTIFIER);
+			State = 3601;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,397,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3597;
+				transactionStatement();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3598;
+				savepointStatement();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 3599;
+				lockStatement();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 3600;
+				xaStatement();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -4341,11 +7860,98 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public TransactionStatementContext transactionStatement() {
 		TransactionStatementContext _localctx = new TransactionStatementContext(Context, State);
 		EnterRule(_localctx, 420, RULE_transactionStatement);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1404;
-			Match(IDENTIFIER);
+			int _alt;
+			State = 3628;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case START_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3603;
+				Match(START_SYMBOL);
+				State = 3604;
+				Match(TRANSACTION_SYMBOL);
+				State = 3608;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,398,Context);
+				while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+					if ( _alt==1 ) {
+						{
+						{
+						State = 3605;
+						transactionCharacteristic();
+						}
+						} 
+					}
+					State = 3610;
+					ErrorHandler.Sync(this);
+					_alt = Interpreter.AdaptivePredict(TokenStream,398,Context);
+				}
+				}
+				break;
+			case COMMIT_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3611;
+				Match(COMMIT_SYMBOL);
+				State = 3613;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==WORK_SYMBOL) {
+					{
+					State = 3612;
+					Match(WORK_SYMBOL);
+					}
+				}
+
+				State = 3620;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==AND_SYMBOL) {
+					{
+					State = 3615;
+					Match(AND_SYMBOL);
+					State = 3617;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==NO_SYMBOL) {
+						{
+						State = 3616;
+						Match(NO_SYMBOL);
+						}
+					}
+
+					State = 3619;
+					Match(CHAIN_SYMBOL);
+					}
+				}
+
+				State = 3626;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==NO_SYMBOL || _la==RELEASE_SYMBOL) {
+					{
+					State = 3623;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==NO_SYMBOL) {
+						{
+						State = 3622;
+						Match(NO_SYMBOL);
+						}
+					}
+
+					State = 3625;
+					Match(RELEASE_SYMBOL);
+					}
+				}
+
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -4363,11 +7969,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public BeginWorkContext beginWork() {
 		BeginWorkContext _localctx = new BeginWorkContext(Context, State);
 		EnterRule(_localctx, 422, RULE_beginWork);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1406;
-			Match(IDENTIFIER);
+			State = 3630;
+			Match(BEGIN_SYMBOL);
+			State = 3632;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==WORK_SYMBOL) {
+				{
+				State = 3631;
+				Match(WORK_SYMBOL);
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -4385,11 +8002,40 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public TransactionCharacteristicContext transactionCharacteristic() {
 		TransactionCharacteristicContext _localctx = new TransactionCharacteristicContext(Context, State);
 		EnterRule(_localctx, 424, RULE_transactionCharacteristic);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1408;
-			Match(IDENTIFIER);
+			State = 3640;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,406,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3634;
+				Match(WITH_SYMBOL);
+				State = 3635;
+				Match(CONSISTENT_SYMBOL);
+				State = 3636;
+				Match(SNAPSHOT_SYMBOL);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3637;
+				if (!(serverVersion >= 50605)) throw new FailedPredicateException(this, "serverVersion >= 50605");
+				State = 3638;
+				Match(READ_SYMBOL);
+				State = 3639;
+				_la = TokenStream.LA(1);
+				if ( !(_la==ONLY_SYMBOL || _la==WRITE_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -4407,11 +8053,124 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public SavepointStatementContext savepointStatement() {
 		SavepointStatementContext _localctx = new SavepointStatementContext(Context, State);
 		EnterRule(_localctx, 426, RULE_savepointStatement);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1410;
-			Match(IDENTIFIER);
+			State = 3671;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case SAVEPOINT_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3642;
+				Match(SAVEPOINT_SYMBOL);
+				State = 3643;
+				identifier();
+				}
+				break;
+			case ROLLBACK_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3644;
+				Match(ROLLBACK_SYMBOL);
+				State = 3646;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==WORK_SYMBOL) {
+					{
+					State = 3645;
+					Match(WORK_SYMBOL);
+					}
+				}
+
+				State = 3666;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case TO_SYMBOL:
+					{
+					State = 3648;
+					Match(TO_SYMBOL);
+					State = 3650;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,408,Context) ) {
+					case 1:
+						{
+						State = 3649;
+						Match(SAVEPOINT_SYMBOL);
+						}
+						break;
+					}
+					State = 3652;
+					identifier();
+					}
+					break;
+				case Eof:
+				case AND_SYMBOL:
+				case NO_SYMBOL:
+				case RELEASE_SYMBOL:
+				case SEMICOLON_SYMBOL:
+					{
+					State = 3658;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==AND_SYMBOL) {
+						{
+						State = 3653;
+						Match(AND_SYMBOL);
+						State = 3655;
+						ErrorHandler.Sync(this);
+						_la = TokenStream.LA(1);
+						if (_la==NO_SYMBOL) {
+							{
+							State = 3654;
+							Match(NO_SYMBOL);
+							}
+						}
+
+						State = 3657;
+						Match(CHAIN_SYMBOL);
+						}
+					}
+
+					State = 3664;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==NO_SYMBOL || _la==RELEASE_SYMBOL) {
+						{
+						State = 3661;
+						ErrorHandler.Sync(this);
+						_la = TokenStream.LA(1);
+						if (_la==NO_SYMBOL) {
+							{
+							State = 3660;
+							Match(NO_SYMBOL);
+							}
+						}
+
+						State = 3663;
+						Match(RELEASE_SYMBOL);
+						}
+					}
+
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+				}
+				break;
+			case RELEASE_SYMBOL:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 3668;
+				Match(RELEASE_SYMBOL);
+				State = 3669;
+				Match(SAVEPOINT_SYMBOL);
+				State = 3670;
+				identifier();
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -4429,11 +8188,91 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public LockStatementContext lockStatement() {
 		LockStatementContext _localctx = new LockStatementContext(Context, State);
 		EnterRule(_localctx, 428, RULE_lockStatement);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1412;
-			Match(IDENTIFIER);
+			State = 3695;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,417,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3673;
+				Match(LOCK_SYMBOL);
+				State = 3674;
+				_la = TokenStream.LA(1);
+				if ( !(_la==TABLES_SYMBOL || _la==TABLE_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 3675;
+				lockItem();
+				State = 3680;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (_la==COMMA_SYMBOL) {
+					{
+					{
+					State = 3676;
+					Match(COMMA_SYMBOL);
+					State = 3677;
+					lockItem();
+					}
+					}
+					State = 3682;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3683;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 3684;
+				Match(LOCK_SYMBOL);
+				State = 3685;
+				Match(INSTANCE_SYMBOL);
+				State = 3686;
+				Match(FOR_SYMBOL);
+				State = 3687;
+				Match(BACKUP_SYMBOL);
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 3688;
+				Match(UNLOCK_SYMBOL);
+				State = 3693;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,416,Context) ) {
+				case 1:
+					{
+					State = 3689;
+					Match(TABLES_SYMBOL);
+					}
+					break;
+				case 2:
+					{
+					State = 3690;
+					Match(TABLE_SYMBOL);
+					}
+					break;
+				case 3:
+					{
+					State = 3691;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 3692;
+					Match(INSTANCE_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -4454,8 +8293,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1414;
-			Match(IDENTIFIER);
+			State = 3697;
+			tableRef();
+			State = 3699;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,418,Context) ) {
+			case 1:
+				{
+				State = 3698;
+				tableAlias();
+				}
+				break;
+			}
+			State = 3701;
+			lockOption();
 			}
 		}
 		catch (RecognitionException re) {
@@ -4473,11 +8324,48 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public LockOptionContext lockOption() {
 		LockOptionContext _localctx = new LockOptionContext(Context, State);
 		EnterRule(_localctx, 432, RULE_lockOption);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1863;
-			Match(IDENTIFIER);
+			State = 3711;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case READ_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3703;
+				Match(READ_SYMBOL);
+				State = 3705;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==LOCAL_SYMBOL) {
+					{
+					State = 3704;
+					Match(LOCAL_SYMBOL);
+					}
+				}
+
+				}
+				break;
+			case LOW_PRIORITY_SYMBOL:
+			case WRITE_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 3708;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==LOW_PRIORITY_SYMBOL) {
+					{
+					State = 3707;
+					Match(LOW_PRIORITY_SYMBOL);
+					}
+				}
+
+				State = 3710;
+				Match(WRITE_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -5064,11 +8952,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public GroupReplicationContext groupReplication() {
 		GroupReplicationContext _localctx = new GroupReplicationContext(Context, State);
 		EnterRule(_localctx, 488, RULE_groupReplication);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1865;
-			Match(IDENTIFIER);
+			State = 3713;
+			_la = TokenStream.LA(1);
+			if ( !(_la==START_SYMBOL || _la==STOP_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
+			State = 3714;
+			Match(GROUP_REPLICATION_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -5086,11 +8984,67 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public PreparedStatementContext preparedStatement() {
 		PreparedStatementContext _localctx = new PreparedStatementContext(Context, State);
 		EnterRule(_localctx, 490, RULE_preparedStatement);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1867;
-			Match(IDENTIFIER);
+			State = 4159;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case PREPARE_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 3716;
+				_localctx.type = Match(PREPARE_SYMBOL);
+				State = 3717;
+				identifier();
+				State = 3718;
+				Match(FROM_SYMBOL);
+				State = 4153;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,463,Context) ) {
+				case 1:
+					{
+					State = 3719;
+					textLiteral();
+					}
+					break;
+				case 2:
+					{
+					State = 4152;
+					userVariable();
+					}
+					break;
+				}
+				}
+				break;
+			case EXECUTE_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4155;
+				executeStatement();
+				}
+				break;
+			case DEALLOCATE_SYMBOL:
+			case DROP_SYMBOL:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 4156;
+				_localctx.type = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==DEALLOCATE_SYMBOL || _la==DROP_SYMBOL) ) {
+					_localctx.type = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 4157;
+				Match(PREPARE_SYMBOL);
+				State = 4158;
+				identifier();
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -5108,11 +9062,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ExecuteStatementContext executeStatement() {
 		ExecuteStatementContext _localctx = new ExecuteStatementContext(Context, State);
 		EnterRule(_localctx, 492, RULE_executeStatement);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1869;
-			Match(IDENTIFIER);
+			State = 4161;
+			Match(EXECUTE_SYMBOL);
+			State = 4162;
+			identifier();
+			State = 4165;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==USING_SYMBOL) {
+				{
+				State = 4163;
+				Match(USING_SYMBOL);
+				State = 4164;
+				executeVarList();
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -5130,11 +9099,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ExecuteVarListContext executeVarList() {
 		ExecuteVarListContext _localctx = new ExecuteVarListContext(Context, State);
 		EnterRule(_localctx, 494, RULE_executeVarList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1871;
-			Match(IDENTIFIER);
+			State = 4167;
+			userVariable();
+			State = 4172;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 4168;
+				Match(COMMA_SYMBOL);
+				State = 4169;
+				userVariable();
+				}
+				}
+				State = 4174;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -5152,11 +9138,88 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public CloneStatementContext cloneStatement() {
 		CloneStatementContext _localctx = new CloneStatementContext(Context, State);
 		EnterRule(_localctx, 496, RULE_cloneStatement);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1873;
-			Match(IDENTIFIER);
+			State = 4175;
+			Match(CLONE_SYMBOL);
+			State = 4199;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case LOCAL_SYMBOL:
+				{
+				State = 4176;
+				Match(LOCAL_SYMBOL);
+				State = 4177;
+				Match(DATA_SYMBOL);
+				State = 4178;
+				Match(DIRECTORY_SYMBOL);
+				State = 4180;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,481,Context) ) {
+				case 1:
+					{
+					State = 4179;
+					equal();
+					}
+					break;
+				}
+				State = 4182;
+				textStringLiteral();
+				}
+				break;
+			case REMOTE_SYMBOL:
+				{
+				State = 4183;
+				Match(REMOTE_SYMBOL);
+				State = 4186;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==FOR_SYMBOL) {
+					{
+					State = 4184;
+					Match(FOR_SYMBOL);
+					State = 4185;
+					Match(REPLICATION_SYMBOL);
+					}
+				}
+
+				}
+				break;
+			case INSTANCE_SYMBOL:
+				{
+				State = 4188;
+				Match(INSTANCE_SYMBOL);
+				State = 4189;
+				Match(FROM_SYMBOL);
+				State = 4190;
+				user();
+				State = 4191;
+				Match(COLON_SYMBOL);
+				State = 4192;
+				ulong_number();
+				State = 4193;
+				Match(IDENTIFIED_SYMBOL);
+				State = 4194;
+				Match(BY_SYMBOL);
+				State = 4195;
+				textStringLiteral();
+				State = 4197;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==DATA_SYMBOL || _la==REQUIRE_SYMBOL) {
+					{
+					State = 4196;
+					dataDirSSL();
+					}
+				}
+
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -5174,11 +9237,51 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public DataDirSSLContext dataDirSSL() {
 		DataDirSSLContext _localctx = new DataDirSSLContext(Context, State);
 		EnterRule(_localctx, 498, RULE_dataDirSSL);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1875;
-			Match(IDENTIFIER);
+			State = 4211;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case REQUIRE_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4201;
+				ssl();
+				}
+				break;
+			case DATA_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4202;
+				Match(DATA_SYMBOL);
+				State = 4203;
+				Match(DIRECTORY_SYMBOL);
+				State = 4205;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,485,Context) ) {
+				case 1:
+					{
+					State = 4204;
+					equal();
+					}
+					break;
+				}
+				State = 4207;
+				textStringLiteral();
+				State = 4209;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==REQUIRE_SYMBOL) {
+					{
+					State = 4208;
+					ssl();
+					}
+				}
+
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -5196,11 +9299,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public SslContext ssl() {
 		SslContext _localctx = new SslContext(Context, State);
 		EnterRule(_localctx, 500, RULE_ssl);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1877;
-			Match(IDENTIFIER);
+			State = 4213;
+			Match(REQUIRE_SYMBOL);
+			State = 4215;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==NO_SYMBOL) {
+				{
+				State = 4214;
+				Match(NO_SYMBOL);
+				}
+			}
+
+			State = 4217;
+			Match(SSL_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -5219,10 +9335,60 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		AccountManagementStatementContext _localctx = new AccountManagementStatementContext(Context, State);
 		EnterRule(_localctx, 502, RULE_accountManagementStatement);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1879;
-			Match(IDENTIFIER);
+			State = 4227;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,489,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4219;
+				alterUser();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4220;
+				createUser();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 4221;
+				dropUser();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 4222;
+				grant();
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 4223;
+				renameUser();
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 4224;
+				revoke();
+				}
+				break;
+			case 7:
+				EnterOuterAlt(_localctx, 7);
+				{
+				State = 4225;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 4226;
+				setRole();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -5243,8 +9409,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1881;
-			Match(IDENTIFIER);
+			State = 4229;
+			Match(ALTER_SYMBOL);
+			State = 4230;
+			Match(USER_SYMBOL);
+			State = 4233;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,490,Context) ) {
+			case 1:
+				{
+				State = 4231;
+				if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
+				State = 4232;
+				ifExists();
+				}
+				break;
+			}
+			State = 4235;
+			alterUserTail();
 			}
 		}
 		catch (RecognitionException re) {
@@ -5262,11 +9444,203 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public AlterUserTailContext alterUserTail() {
 		AlterUserTailContext _localctx = new AlterUserTailContext(Context, State);
 		EnterRule(_localctx, 506, RULE_alterUserTail);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1883;
-			Match(IDENTIFIER);
+			State = 4294;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,498,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4241;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,491,Context) ) {
+				case 1:
+					{
+					State = 4237;
+					if (!(serverVersion < 80014)) throw new FailedPredicateException(this, "serverVersion < 80014");
+					State = 4238;
+					createUserList();
+					}
+					break;
+				case 2:
+					{
+					State = 4239;
+					if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+					State = 4240;
+					alterUserList();
+					}
+					break;
+				}
+				State = 4243;
+				createUserTail();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4245;
+				if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+				State = 4246;
+				user();
+				State = 4247;
+				Match(IDENTIFIED_SYMBOL);
+				State = 4248;
+				Match(BY_SYMBOL);
+				State = 4249;
+				textString();
+				State = 4251;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,492,Context) ) {
+				case 1:
+					{
+					State = 4250;
+					replacePassword();
+					}
+					break;
+				}
+				State = 4254;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,493,Context) ) {
+				case 1:
+					{
+					State = 4253;
+					retainCurrentPassword();
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 4256;
+				if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+				State = 4257;
+				user();
+				State = 4258;
+				discardOldPassword();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 4260;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 4261;
+				user();
+				State = 4262;
+				Match(DEFAULT_SYMBOL);
+				State = 4263;
+				Match(ROLE_SYMBOL);
+				State = 4267;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,494,Context) ) {
+				case 1:
+					{
+					State = 4264;
+					Match(ALL_SYMBOL);
+					}
+					break;
+				case 2:
+					{
+					State = 4265;
+					Match(NONE_SYMBOL);
+					}
+					break;
+				case 3:
+					{
+					State = 4266;
+					roleList();
+					}
+					break;
+				}
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 4269;
+				if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
+				State = 4270;
+				user();
+				State = 4271;
+				Match(IDENTIFIED_SYMBOL);
+				State = 4274;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==WITH_SYMBOL) {
+					{
+					State = 4272;
+					Match(WITH_SYMBOL);
+					State = 4273;
+					textOrIdentifier();
+					}
+				}
+
+				State = 4276;
+				Match(BY_SYMBOL);
+				State = 4277;
+				Match(RANDOM_SYMBOL);
+				State = 4278;
+				Match(PASSWORD_SYMBOL);
+				State = 4280;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,496,Context) ) {
+				case 1:
+					{
+					State = 4279;
+					retainCurrentPassword();
+					}
+					break;
+				}
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 4282;
+				if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
+				State = 4283;
+				user();
+				State = 4284;
+				Match(FAILED_LOGIN_ATTEMPTS_SYMBOL);
+				State = 4285;
+				real_ulong_number();
+				}
+				break;
+			case 7:
+				EnterOuterAlt(_localctx, 7);
+				{
+				State = 4287;
+				if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
+				State = 4288;
+				user();
+				State = 4289;
+				Match(PASSWORD_LOCK_TIME_SYMBOL);
+				State = 4292;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case INT_NUMBER:
+				case LONG_NUMBER:
+				case ULONGLONG_NUMBER:
+				case HEX_NUMBER:
+					{
+					State = 4290;
+					real_ulong_number();
+					}
+					break;
+				case UNBOUNDED_SYMBOL:
+					{
+					State = 4291;
+					Match(UNBOUNDED_SYMBOL);
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -5287,8 +9661,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1885;
-			Match(IDENTIFIER);
+			State = 4296;
+			Match(USER_SYMBOL);
+			State = 4297;
+			parentheses();
 			}
 		}
 		catch (RecognitionException re) {
@@ -5309,8 +9685,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1887;
-			Match(IDENTIFIER);
+			State = 4299;
+			Match(CREATE_SYMBOL);
+			State = 4300;
+			Match(USER_SYMBOL);
+			State = 4303;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,499,Context) ) {
+			case 1:
+				{
+				State = 4301;
+				if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
+				State = 4302;
+				ifNotExists();
+				}
+				break;
+			}
+			State = 4305;
+			createUserList();
+			State = 4306;
+			defaultRoleClause();
+			State = 4307;
+			createUserTail();
 			}
 		}
 		catch (RecognitionException re) {
@@ -5328,11 +9724,57 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public CreateUserTailContext createUserTail() {
 		CreateUserTailContext _localctx = new CreateUserTailContext(Context, State);
 		EnterRule(_localctx, 512, RULE_createUserTail);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1889;
-			Match(IDENTIFIER);
+			State = 4323;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,503,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4309;
+				if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
+				State = 4311;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==REQUIRE_SYMBOL) {
+					{
+					State = 4310;
+					requireClause();
+					}
+				}
+
+				State = 4314;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==WITH_SYMBOL) {
+					{
+					State = 4313;
+					connectOptions();
+					}
+				}
+
+				State = 4319;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (_la==ACCOUNT_SYMBOL || _la==PASSWORD_SYMBOL) {
+					{
+					{
+					State = 4316;
+					accountLockPasswordExpireOptions();
+					}
+					}
+					State = 4321;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -5351,10 +9793,35 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		DefaultRoleClauseContext _localctx = new DefaultRoleClauseContext(Context, State);
 		EnterRule(_localctx, 514, RULE_defaultRoleClause);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1891;
-			Match(IDENTIFIER);
+			State = 4332;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,505,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4325;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 4329;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,504,Context) ) {
+				case 1:
+					{
+					State = 4326;
+					Match(DEFAULT_SYMBOL);
+					State = 4327;
+					Match(ROLE_SYMBOL);
+					State = 4328;
+					roleList();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -5372,11 +9839,42 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public RequireClauseContext requireClause() {
 		RequireClauseContext _localctx = new RequireClauseContext(Context, State);
 		EnterRule(_localctx, 516, RULE_requireClause);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1893;
-			Match(IDENTIFIER);
+			State = 4334;
+			Match(REQUIRE_SYMBOL);
+			State = 4337;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case CIPHER_SYMBOL:
+			case ISSUER_SYMBOL:
+			case SUBJECT_SYMBOL:
+				{
+				State = 4335;
+				requireList();
+				}
+				break;
+			case NONE_SYMBOL:
+			case SSL_SYMBOL:
+			case X509_SYMBOL:
+				{
+				State = 4336;
+				_localctx.option = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==NONE_SYMBOL || _la==SSL_SYMBOL || _la==X509_SYMBOL) ) {
+					_localctx.option = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -5864,34 +10362,128 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		}
 	}
 
-	public partial class UnnamedRule286Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule286Context(ParserRuleContext parent, int invokingState)
+	public partial class InstallUninstallStatementContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode INSTALL_SYMBOL() { return GetToken(MySqlParser.INSTALL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode PLUGIN_SYMBOL() { return GetToken(MySqlParser.PLUGIN_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SONAME_SYMBOL() { return GetToken(MySqlParser.SONAME_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TextStringLiteralContext textStringLiteral() {
+			return GetRuleContext<TextStringLiteralContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMPONENT_SYMBOL() { return GetToken(MySqlParser.COMPONENT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TextStringLiteralListContext textStringLiteralList() {
+			return GetRuleContext<TextStringLiteralListContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode UNINSTALL_SYMBOL() { return GetToken(MySqlParser.UNINSTALL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public PluginRefContext pluginRef() {
+			return GetRuleContext<PluginRefContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ComponentRefContext[] componentRef() {
+			return GetRuleContexts<ComponentRefContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ComponentRefContext componentRef(int i) {
+			return GetRuleContext<ComponentRefContext>(i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL(int i) {
+			return GetToken(MySqlParser.COMMA_SYMBOL, i);
+		}
+		public InstallUninstallStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule286; } }
+		public override int RuleIndex { get { return RULE_installUninstallStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule286(this);
+			if (typedListener != null) typedListener.EnterInstallUninstallStatement(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule286(this);
+			if (typedListener != null) typedListener.ExitInstallUninstallStatement(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule286Context unnamedRule286() {
-		UnnamedRule286Context _localctx = new UnnamedRule286Context(Context, State);
-		EnterRule(_localctx, 572, RULE_unnamedRule286);
+	public InstallUninstallStatementContext installUninstallStatement() {
+		InstallUninstallStatementContext _localctx = new InstallUninstallStatementContext(Context, State);
+		EnterRule(_localctx, 572, RULE_installUninstallStatement);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1895;
-			Match(IDENTIFIER);
+			State = 4779;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,572,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4339;
+				Match(INSTALL_SYMBOL);
+				State = 4340;
+				Match(PLUGIN_SYMBOL);
+				State = 4341;
+				identifier();
+				State = 4342;
+				Match(SONAME_SYMBOL);
+				State = 4343;
+				textStringLiteral();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4345;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 4762;
+				Match(INSTALL_SYMBOL);
+				State = 4763;
+				Match(COMPONENT_SYMBOL);
+				State = 4764;
+				textStringLiteralList();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 4765;
+				Match(UNINSTALL_SYMBOL);
+				State = 4766;
+				Match(PLUGIN_SYMBOL);
+				State = 4767;
+				pluginRef();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 4768;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 4769;
+				Match(UNINSTALL_SYMBOL);
+				State = 4770;
+				Match(COMPONENT_SYMBOL);
+				State = 4771;
+				componentRef();
+				State = 4776;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				while (_la==COMMA_SYMBOL) {
+					{
+					{
+					State = 4772;
+					Match(COMMA_SYMBOL);
+					State = 4773;
+					componentRef();
+					}
+					}
+					State = 4778;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -5905,34 +10497,39 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule287Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule287Context(ParserRuleContext parent, int invokingState)
+	public partial class SetStatementContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SET_SYMBOL() { return GetToken(MySqlParser.SET_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public StartOptionValueListContext startOptionValueList() {
+			return GetRuleContext<StartOptionValueListContext>(0);
+		}
+		public SetStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule287; } }
+		public override int RuleIndex { get { return RULE_setStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule287(this);
+			if (typedListener != null) typedListener.EnterSetStatement(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule287(this);
+			if (typedListener != null) typedListener.ExitSetStatement(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule287Context unnamedRule287() {
-		UnnamedRule287Context _localctx = new UnnamedRule287Context(Context, State);
-		EnterRule(_localctx, 574, RULE_unnamedRule287);
+	public SetStatementContext setStatement() {
+		SetStatementContext _localctx = new SetStatementContext(Context, State);
+		EnterRule(_localctx, 574, RULE_setStatement);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1897;
-			Match(IDENTIFIER);
+			State = 4781;
+			Match(SET_SYMBOL);
+			State = 4782;
+			startOptionValueList();
 			}
 		}
 		catch (RecognitionException re) {
@@ -5946,75 +10543,225 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule288Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule288Context(ParserRuleContext parent, int invokingState)
+	public partial class StartOptionValueListContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] PASSWORD_SYMBOL() { return GetTokens(MySqlParser.PASSWORD_SYMBOL); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode PASSWORD_SYMBOL(int i) {
+			return GetToken(MySqlParser.PASSWORD_SYMBOL, i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public EqualContext equal() {
+			return GetRuleContext<EqualContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TextStringContext textString() {
+			return GetRuleContext<TextStringContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OLD_PASSWORD_SYMBOL() { return GetToken(MySqlParser.OLD_PASSWORD_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode FOR_SYMBOL() { return GetToken(MySqlParser.FOR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public UserContext user() {
+			return GetRuleContext<UserContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ReplacePasswordContext replacePassword() {
+			return GetRuleContext<ReplacePasswordContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public RetainCurrentPasswordContext retainCurrentPassword() {
+			return GetRuleContext<RetainCurrentPasswordContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TO_SYMBOL() { return GetToken(MySqlParser.TO_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode RANDOM_SYMBOL() { return GetToken(MySqlParser.RANDOM_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TRANSACTION_SYMBOL() { return GetToken(MySqlParser.TRANSACTION_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TransactionCharacteristicsContext transactionCharacteristics() {
+			return GetRuleContext<TransactionCharacteristicsContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public OptionTypeContext optionType() {
+			return GetRuleContext<OptionTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public StartOptionValueListFollowingOptionTypeContext startOptionValueListFollowingOptionType() {
+			return GetRuleContext<StartOptionValueListFollowingOptionTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public OptionValueNoOptionTypeContext optionValueNoOptionType() {
+			return GetRuleContext<OptionValueNoOptionTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public OptionValueListContinuedContext optionValueListContinued() {
+			return GetRuleContext<OptionValueListContinuedContext>(0);
+		}
+		public StartOptionValueListContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule288; } }
+		public override int RuleIndex { get { return RULE_startOptionValueList; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule288(this);
+			if (typedListener != null) typedListener.EnterStartOptionValueList(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule288(this);
+			if (typedListener != null) typedListener.ExitStartOptionValueList(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule288Context unnamedRule288() {
-		UnnamedRule288Context _localctx = new UnnamedRule288Context(Context, State);
-		EnterRule(_localctx, 576, RULE_unnamedRule288);
+	public StartOptionValueListContext startOptionValueList() {
+		StartOptionValueListContext _localctx = new StartOptionValueListContext(Context, State);
+		EnterRule(_localctx, 576, RULE_startOptionValueList);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1899;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
+			State = 4833;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,580,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4784;
+				Match(PASSWORD_SYMBOL);
+				State = 4787;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==FOR_SYMBOL) {
+					{
+					State = 4785;
+					Match(FOR_SYMBOL);
+					State = 4786;
+					user();
+					}
+				}
 
-	public partial class UnnamedRule289Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule289Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule289; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule289(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule289(this);
-		}
-	}
+				State = 4789;
+				equal();
+				State = 4809;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,576,Context) ) {
+				case 1:
+					{
+					State = 4790;
+					textString();
+					State = 4792;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,574,Context) ) {
+					case 1:
+						{
+						State = 4791;
+						replacePassword();
+						}
+						break;
+					}
+					State = 4795;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,575,Context) ) {
+					case 1:
+						{
+						State = 4794;
+						retainCurrentPassword();
+						}
+						break;
+					}
+					}
+					break;
+				case 2:
+					{
+					State = 4797;
+					if (!(serverVersion < 80011)) throw new FailedPredicateException(this, "serverVersion < 80011");
+					State = 4798;
+					Match(PASSWORD_SYMBOL);
+					State = 4799;
+					Match(OPEN_PAR_SYMBOL);
+					State = 4800;
+					textString();
+					State = 4801;
+					Match(CLOSE_PAR_SYMBOL);
+					}
+					break;
+				case 3:
+					{
+					State = 4803;
+					if (!(serverVersion < 50705)) throw new FailedPredicateException(this, "serverVersion < 50705");
+					State = 4804;
+					Match(OLD_PASSWORD_SYMBOL);
+					State = 4805;
+					Match(OPEN_PAR_SYMBOL);
+					State = 4806;
+					textString();
+					State = 4807;
+					Match(CLOSE_PAR_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4811;
+				if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
+				State = 4812;
+				Match(PASSWORD_SYMBOL);
+				State = 4815;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==FOR_SYMBOL) {
+					{
+					State = 4813;
+					Match(FOR_SYMBOL);
+					State = 4814;
+					user();
+					}
+				}
 
-	[RuleVersion(0)]
-	public UnnamedRule289Context unnamedRule289() {
-		UnnamedRule289Context _localctx = new UnnamedRule289Context(Context, State);
-		EnterRule(_localctx, 578, RULE_unnamedRule289);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1901;
-			Match(IDENTIFIER);
+				State = 4817;
+				Match(TO_SYMBOL);
+				State = 4818;
+				Match(RANDOM_SYMBOL);
+				State = 4820;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,578,Context) ) {
+				case 1:
+					{
+					State = 4819;
+					replacePassword();
+					}
+					break;
+				}
+				State = 4823;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,579,Context) ) {
+				case 1:
+					{
+					State = 4822;
+					retainCurrentPassword();
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 4825;
+				Match(TRANSACTION_SYMBOL);
+				State = 4826;
+				transactionCharacteristics();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 4827;
+				optionType();
+				State = 4828;
+				startOptionValueListFollowingOptionType();
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 4830;
+				optionValueNoOptionType();
+				State = 4831;
+				optionValueListContinued();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6029,7 +10776,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TransactionCharacteristicsContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TransactionAccessModeContext transactionAccessMode() {
+			return GetRuleContext<TransactionAccessModeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL() { return GetToken(MySqlParser.COMMA_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IsolationLevelContext isolationLevel() {
+			return GetRuleContext<IsolationLevelContext>(0);
+		}
 		public TransactionCharacteristicsContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -6050,12 +10803,52 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TransactionCharacteristicsContext transactionCharacteristics() {
 		TransactionCharacteristicsContext _localctx = new TransactionCharacteristicsContext(Context, State);
-		EnterRule(_localctx, 580, RULE_transactionCharacteristics);
+		EnterRule(_localctx, 578, RULE_transactionCharacteristics);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1903;
-			Match(IDENTIFIER);
+			State = 4845;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case READ_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4835;
+				transactionAccessMode();
+				State = 4838;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==COMMA_SYMBOL) {
+					{
+					State = 4836;
+					Match(COMMA_SYMBOL);
+					State = 4837;
+					isolationLevel();
+					}
+				}
+
+				}
+				break;
+			case ISOLATION_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4840;
+				isolationLevel();
+				State = 4843;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==COMMA_SYMBOL) {
+					{
+					State = 4841;
+					Match(COMMA_SYMBOL);
+					State = 4842;
+					transactionAccessMode();
+					}
+				}
+
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -6069,34 +10862,46 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule291Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule291Context(ParserRuleContext parent, int invokingState)
+	public partial class TransactionAccessModeContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode READ_SYMBOL() { return GetToken(MySqlParser.READ_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode WRITE_SYMBOL() { return GetToken(MySqlParser.WRITE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ONLY_SYMBOL() { return GetToken(MySqlParser.ONLY_SYMBOL, 0); }
+		public TransactionAccessModeContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule291; } }
+		public override int RuleIndex { get { return RULE_transactionAccessMode; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule291(this);
+			if (typedListener != null) typedListener.EnterTransactionAccessMode(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule291(this);
+			if (typedListener != null) typedListener.ExitTransactionAccessMode(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule291Context unnamedRule291() {
-		UnnamedRule291Context _localctx = new UnnamedRule291Context(Context, State);
-		EnterRule(_localctx, 582, RULE_unnamedRule291);
+	public TransactionAccessModeContext transactionAccessMode() {
+		TransactionAccessModeContext _localctx = new TransactionAccessModeContext(Context, State);
+		EnterRule(_localctx, 580, RULE_transactionAccessMode);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1905;
-			Match(IDENTIFIER);
+			State = 4847;
+			Match(READ_SYMBOL);
+			State = 4848;
+			_la = TokenStream.LA(1);
+			if ( !(_la==ONLY_SYMBOL || _la==WRITE_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -6110,34 +10915,78 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule292Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule292Context(ParserRuleContext parent, int invokingState)
+	public partial class IsolationLevelContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ISOLATION_SYMBOL() { return GetToken(MySqlParser.ISOLATION_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LEVEL_SYMBOL() { return GetToken(MySqlParser.LEVEL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode REPEATABLE_SYMBOL() { return GetToken(MySqlParser.REPEATABLE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode READ_SYMBOL() { return GetToken(MySqlParser.READ_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SERIALIZABLE_SYMBOL() { return GetToken(MySqlParser.SERIALIZABLE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMITTED_SYMBOL() { return GetToken(MySqlParser.COMMITTED_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode UNCOMMITTED_SYMBOL() { return GetToken(MySqlParser.UNCOMMITTED_SYMBOL, 0); }
+		public IsolationLevelContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule292; } }
+		public override int RuleIndex { get { return RULE_isolationLevel; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule292(this);
+			if (typedListener != null) typedListener.EnterIsolationLevel(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule292(this);
+			if (typedListener != null) typedListener.ExitIsolationLevel(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule292Context unnamedRule292() {
-		UnnamedRule292Context _localctx = new UnnamedRule292Context(Context, State);
-		EnterRule(_localctx, 584, RULE_unnamedRule292);
+	public IsolationLevelContext isolationLevel() {
+		IsolationLevelContext _localctx = new IsolationLevelContext(Context, State);
+		EnterRule(_localctx, 582, RULE_isolationLevel);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1907;
-			Match(IDENTIFIER);
+			State = 4850;
+			Match(ISOLATION_SYMBOL);
+			State = 4851;
+			Match(LEVEL_SYMBOL);
+			State = 4857;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case REPEATABLE_SYMBOL:
+				{
+				State = 4852;
+				Match(REPEATABLE_SYMBOL);
+				State = 4853;
+				Match(READ_SYMBOL);
+				}
+				break;
+			case READ_SYMBOL:
+				{
+				State = 4854;
+				Match(READ_SYMBOL);
+				State = 4855;
+				_la = TokenStream.LA(1);
+				if ( !(_la==COMMITTED_SYMBOL || _la==UNCOMMITTED_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			case SERIALIZABLE_SYMBOL:
+				{
+				State = 4856;
+				Match(SERIALIZABLE_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -6152,7 +11001,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class OptionValueListContinuedContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL(int i) {
+			return GetToken(MySqlParser.COMMA_SYMBOL, i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public OptionValueContext[] optionValue() {
+			return GetRuleContexts<OptionValueContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public OptionValueContext optionValue(int i) {
+			return GetRuleContext<OptionValueContext>(i);
+		}
 		public OptionValueListContinuedContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -6173,12 +11031,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public OptionValueListContinuedContext optionValueListContinued() {
 		OptionValueListContinuedContext _localctx = new OptionValueListContinuedContext(Context, State);
-		EnterRule(_localctx, 586, RULE_optionValueListContinued);
+		EnterRule(_localctx, 584, RULE_optionValueListContinued);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1909;
-			Match(IDENTIFIER);
+			State = 4863;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 4859;
+				Match(COMMA_SYMBOL);
+				State = 4860;
+				optionValue();
+				}
+				}
+				State = 4865;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -6192,34 +11065,229 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule294Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule294Context(ParserRuleContext parent, int invokingState)
+	public partial class OptionValueNoOptionTypeContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public InternalVariableNameContext internalVariableName() {
+			return GetRuleContext<InternalVariableNameContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public EqualContext equal() {
+			return GetRuleContext<EqualContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SetExprOrDefaultContext setExprOrDefault() {
+			return GetRuleContext<SetExprOrDefaultContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public CharsetContext charset() {
+			return GetRuleContext<CharsetContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public CharsetNameContext charsetName() {
+			return GetRuleContext<CharsetNameContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DEFAULT_SYMBOL() { return GetToken(MySqlParser.DEFAULT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public UserVariableContext userVariable() {
+			return GetRuleContext<UserVariableContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ExprContext expr() {
+			return GetRuleContext<ExprContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SetSystemVariableContext setSystemVariable() {
+			return GetRuleContext<SetSystemVariableContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NAMES_SYMBOL() { return GetToken(MySqlParser.NAMES_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public CollateContext collate() {
+			return GetRuleContext<CollateContext>(0);
+		}
+		public OptionValueNoOptionTypeContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule294; } }
+		public override int RuleIndex { get { return RULE_optionValueNoOptionType; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule294(this);
+			if (typedListener != null) typedListener.EnterOptionValueNoOptionType(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule294(this);
+			if (typedListener != null) typedListener.ExitOptionValueNoOptionType(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule294Context unnamedRule294() {
-		UnnamedRule294Context _localctx = new UnnamedRule294Context(Context, State);
-		EnterRule(_localctx, 588, RULE_unnamedRule294);
+	public OptionValueNoOptionTypeContext optionValueNoOptionType() {
+		OptionValueNoOptionTypeContext _localctx = new OptionValueNoOptionTypeContext(Context, State);
+		EnterRule(_localctx, 586, RULE_optionValueNoOptionType);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1911;
-			Match(IDENTIFIER);
+			State = 4893;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,589,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4866;
+				internalVariableName();
+				State = 4867;
+				equal();
+				State = 4868;
+				setExprOrDefault();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4870;
+				charset();
+				State = 4874;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,586,Context) ) {
+				case 1:
+					{
+					State = 4871;
+					charsetName();
+					}
+					break;
+				case 2:
+					{
+					State = 4872;
+					if (!(serverVersion >= 80011)) throw new FailedPredicateException(this, "serverVersion >= 80011");
+					State = 4873;
+					Match(DEFAULT_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 4876;
+				userVariable();
+				State = 4877;
+				equal();
+				State = 4878;
+				expr(0);
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 4880;
+				setSystemVariable();
+				State = 4881;
+				equal();
+				State = 4882;
+				setExprOrDefault();
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 4884;
+				Match(NAMES_SYMBOL);
+				State = 4891;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,588,Context) ) {
+				case 1:
+					{
+					State = 4885;
+					charsetName();
+					State = 4887;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==COLLATE_SYMBOL) {
+						{
+						State = 4886;
+						collate();
+						}
+					}
+
+					}
+					break;
+				case 2:
+					{
+					State = 4889;
+					if (!(serverVersion >= 80011)) throw new FailedPredicateException(this, "serverVersion >= 80011");
+					State = 4890;
+					Match(DEFAULT_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class OptionValueContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public OptionTypeContext optionType() {
+			return GetRuleContext<OptionTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public InternalVariableNameContext internalVariableName() {
+			return GetRuleContext<InternalVariableNameContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public EqualContext equal() {
+			return GetRuleContext<EqualContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SetExprOrDefaultContext setExprOrDefault() {
+			return GetRuleContext<SetExprOrDefaultContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public OptionValueNoOptionTypeContext optionValueNoOptionType() {
+			return GetRuleContext<OptionValueNoOptionTypeContext>(0);
+		}
+		public OptionValueContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_optionValue; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterOptionValue(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitOptionValue(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public OptionValueContext optionValue() {
+		OptionValueContext _localctx = new OptionValueContext(Context, State);
+		EnterRule(_localctx, 588, RULE_optionValue);
+		try {
+			State = 4901;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,590,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4895;
+				optionType();
+				State = 4896;
+				internalVariableName();
+				State = 4897;
+				equal();
+				State = 4898;
+				setExprOrDefault();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4900;
+				optionValueNoOptionType();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6240,8 +11308,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1913;
-			Match(IDENTIFIER);
+			State = 4903;
+			Match(AT_AT_SIGN_SYMBOL);
+			State = 4905;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,591,Context) ) {
+			case 1:
+				{
+				State = 4904;
+				setVarIdentType();
+				}
+				break;
+			}
+			State = 4907;
+			internalVariableName();
 			}
 		}
 		catch (RecognitionException re) {
@@ -6260,10 +11340,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		StartOptionValueListFollowingOptionTypeContext _localctx = new StartOptionValueListFollowingOptionTypeContext(Context, State);
 		EnterRule(_localctx, 592, RULE_startOptionValueListFollowingOptionType);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1915;
-			Match(IDENTIFIER);
+			State = 4914;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,592,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4909;
+				optionValueFollowingOptionType();
+				State = 4910;
+				optionValueListContinued();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4912;
+				Match(TRANSACTION_SYMBOL);
+				State = 4913;
+				transactionCharacteristics();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6284,8 +11381,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1917;
-			Match(IDENTIFIER);
+			State = 4916;
+			internalVariableName();
+			State = 4917;
+			equal();
+			State = 4918;
+			setExprOrDefault();
 			}
 		}
 		catch (RecognitionException re) {
@@ -6304,10 +11405,58 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		SetExprOrDefaultContext _localctx = new SetExprOrDefaultContext(Context, State);
 		EnterRule(_localctx, 596, RULE_setExprOrDefault);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1919;
-			Match(IDENTIFIER);
+			State = 4927;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,593,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4920;
+				expr(0);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4921;
+				Match(DEFAULT_SYMBOL);
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 4922;
+				Match(ON_SYMBOL);
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 4923;
+				Match(ALL_SYMBOL);
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 4924;
+				Match(BINARY_SYMBOL);
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 4925;
+				Match(ROW_SYMBOL);
+				}
+				break;
+			case 7:
+				EnterOuterAlt(_localctx, 7);
+				{
+				State = 4926;
+				Match(SYSTEM_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6325,11 +11474,148 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public OtherAdministrativeStatementContext otherAdministrativeStatement() {
 		OtherAdministrativeStatementContext _localctx = new OtherAdministrativeStatementContext(Context, State);
 		EnterRule(_localctx, 610, RULE_otherAdministrativeStatement);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1921;
-			Match(IDENTIFIER);
+			State = 5217;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,648,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 4929;
+				_localctx.type = Match(BINLOG_SYMBOL);
+				State = 4930;
+				textLiteral();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 4931;
+				_localctx.type = Match(CACHE_SYMBOL);
+				State = 4932;
+				Match(INDEX_SYMBOL);
+				State = 4933;
+				keyCacheListOrParts();
+				State = 4934;
+				Match(IN_SYMBOL);
+				State = 5188;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,595,Context) ) {
+				case 1:
+					{
+					State = 5186;
+					identifier();
+					}
+					break;
+				case 2:
+					{
+					State = 5187;
+					Match(DEFAULT_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 5190;
+				_localctx.type = Match(FLUSH_SYMBOL);
+				State = 5192;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,596,Context) ) {
+				case 1:
+					{
+					State = 5191;
+					noWriteToBinLog();
+					}
+					break;
+				}
+				State = 5203;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,646,Context) ) {
+				case 1:
+					{
+					State = 5194;
+					flushTables();
+					}
+					break;
+				case 2:
+					{
+					State = 5195;
+					flushOption();
+					State = 5200;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					while (_la==COMMA_SYMBOL) {
+						{
+						{
+						State = 5196;
+						Match(COMMA_SYMBOL);
+						State = 5197;
+						flushOption();
+						}
+						}
+						State = 5202;
+						ErrorHandler.Sync(this);
+						_la = TokenStream.LA(1);
+					}
+					}
+					break;
+				}
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 5205;
+				_localctx.type = Match(KILL_SYMBOL);
+				State = 5207;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,647,Context) ) {
+				case 1:
+					{
+					State = 5206;
+					_la = TokenStream.LA(1);
+					if ( !(_la==CONNECTION_SYMBOL || _la==QUERY_SYMBOL) ) {
+					ErrorHandler.RecoverInline(this);
+					}
+					else {
+						ErrorHandler.ReportMatch(this);
+					    Consume();
+					}
+					}
+					break;
+				}
+				State = 5209;
+				expr(0);
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 5210;
+				_localctx.type = Match(LOAD_SYMBOL);
+				State = 5211;
+				Match(INDEX_SYMBOL);
+				State = 5212;
+				Match(INTO_SYMBOL);
+				State = 5213;
+				Match(CACHE_SYMBOL);
+				State = 5214;
+				preloadTail();
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 5215;
+				if (!(serverVersion >= 50709)) throw new FailedPredicateException(this, "serverVersion >= 50709");
+				State = 5216;
+				_localctx.type = Match(SHUTDOWN_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6348,10 +11634,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		KeyCacheListOrPartsContext _localctx = new KeyCacheListOrPartsContext(Context, State);
 		EnterRule(_localctx, 612, RULE_keyCacheListOrParts);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1923;
-			Match(IDENTIFIER);
+			State = 5221;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,649,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5219;
+				keyCacheList();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5220;
+				assignToKeycachePartition();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6369,11 +11668,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public KeyCacheListContext keyCacheList() {
 		KeyCacheListContext _localctx = new KeyCacheListContext(Context, State);
 		EnterRule(_localctx, 614, RULE_keyCacheList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1925;
-			Match(IDENTIFIER);
+			State = 5223;
+			assignToKeycache();
+			State = 5228;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 5224;
+				Match(COMMA_SYMBOL);
+				State = 5225;
+				assignToKeycache();
+				}
+				}
+				State = 5230;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -6391,11 +11707,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public AssignToKeycacheContext assignToKeycache() {
 		AssignToKeycacheContext _localctx = new AssignToKeycacheContext(Context, State);
 		EnterRule(_localctx, 616, RULE_assignToKeycache);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1927;
-			Match(IDENTIFIER);
+			State = 5231;
+			tableRef();
+			State = 5233;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
+				{
+				State = 5232;
+				cacheKeyList();
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -6413,11 +11740,30 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public AssignToKeycachePartitionContext assignToKeycachePartition() {
 		AssignToKeycachePartitionContext _localctx = new AssignToKeycachePartitionContext(Context, State);
 		EnterRule(_localctx, 618, RULE_assignToKeycachePartition);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1929;
-			Match(IDENTIFIER);
+			State = 5235;
+			tableRef();
+			State = 5236;
+			Match(PARTITION_SYMBOL);
+			State = 5237;
+			Match(OPEN_PAR_SYMBOL);
+			State = 5238;
+			allOrPartitionNameList();
+			State = 5239;
+			Match(CLOSE_PAR_SYMBOL);
+			State = 5241;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
+				{
+				State = 5240;
+				cacheKeyList();
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -6438,8 +11784,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1931;
-			Match(IDENTIFIER);
+			State = 5243;
+			keyOrIndex();
+			State = 5244;
+			Match(OPEN_PAR_SYMBOL);
+			State = 5246;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,653,Context) ) {
+			case 1:
+				{
+				State = 5245;
+				keyUsageList();
+				}
+				break;
+			}
+			State = 5248;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -6458,10 +11818,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		KeyUsageElementContext _localctx = new KeyUsageElementContext(Context, State);
 		EnterRule(_localctx, 622, RULE_keyUsageElement);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1933;
-			Match(IDENTIFIER);
+			State = 5252;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,654,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5250;
+				identifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5251;
+				Match(PRIMARY_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6479,11 +11852,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public KeyUsageListContext keyUsageList() {
 		KeyUsageListContext _localctx = new KeyUsageListContext(Context, State);
 		EnterRule(_localctx, 624, RULE_keyUsageList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1935;
-			Match(IDENTIFIER);
+			State = 5254;
+			keyUsageElement();
+			State = 5259;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 5255;
+				Match(COMMA_SYMBOL);
+				State = 5256;
+				keyUsageElement();
+				}
+				}
+				State = 5261;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -6501,11 +11891,82 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public FlushOptionContext flushOption() {
 		FlushOptionContext _localctx = new FlushOptionContext(Context, State);
 		EnterRule(_localctx, 626, RULE_flushOption);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1937;
-			Match(IDENTIFIER);
+			State = 5277;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,658,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5262;
+				_localctx.option = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==DES_KEY_FILE_SYMBOL || _la==HOSTS_SYMBOL || _la==PRIVILEGES_SYMBOL || _la==STATUS_SYMBOL || _la==USER_RESOURCES_SYMBOL) ) {
+					_localctx.option = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5264;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==BINARY_SYMBOL || ((((_la - 163)) & ~0x3f) == 0 && ((1L << (_la - 163)) & 35184372088837L) != 0) || _la==SLOW_SYMBOL) {
+					{
+					State = 5263;
+					logType();
+					}
+				}
+
+				State = 5266;
+				_localctx.option = Match(LOGS_SYMBOL);
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 5267;
+				_localctx.option = Match(RELAY_SYMBOL);
+				State = 5268;
+				Match(LOGS_SYMBOL);
+				State = 5270;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,657,Context) ) {
+				case 1:
+					{
+					State = 5269;
+					channel();
+					}
+					break;
+				}
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 5272;
+				if (!(serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion < 80000");
+				State = 5273;
+				_localctx.option = Match(QUERY_SYMBOL);
+				State = 5274;
+				Match(CACHE_SYMBOL);
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 5275;
+				if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
+				State = 5276;
+				_localctx.option = Match(OPTIMIZER_COSTS_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6523,11 +11984,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public LogTypeContext logType() {
 		LogTypeContext _localctx = new LogTypeContext(Context, State);
 		EnterRule(_localctx, 628, RULE_logType);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1939;
-			Match(IDENTIFIER);
+			State = 5279;
+			_la = TokenStream.LA(1);
+			if ( !(_la==BINARY_SYMBOL || ((((_la - 163)) & ~0x3f) == 0 && ((1L << (_la - 163)) & 35184372088837L) != 0) || _la==SLOW_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -6545,11 +12014,49 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public FlushTablesContext flushTables() {
 		FlushTablesContext _localctx = new FlushTablesContext(Context, State);
 		EnterRule(_localctx, 630, RULE_flushTables);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1941;
-			Match(IDENTIFIER);
+			State = 5281;
+			_la = TokenStream.LA(1);
+			if ( !(_la==TABLES_SYMBOL || _la==TABLE_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
+			State = 5289;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,660,Context) ) {
+			case 1:
+				{
+				State = 5282;
+				Match(WITH_SYMBOL);
+				State = 5283;
+				Match(READ_SYMBOL);
+				State = 5284;
+				Match(LOCK_SYMBOL);
+				}
+				break;
+			case 2:
+				{
+				State = 5285;
+				identifierList();
+				State = 5287;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,659,Context) ) {
+				case 1:
+					{
+					State = 5286;
+					flushTablesOptions();
+					}
+					break;
+				}
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -6568,10 +12075,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		FlushTablesOptionsContext _localctx = new FlushTablesOptionsContext(Context, State);
 		EnterRule(_localctx, 632, RULE_flushTablesOptions);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1943;
-			Match(IDENTIFIER);
+			State = 5297;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,661,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5291;
+				if (!(serverVersion >= 50606)) throw new FailedPredicateException(this, "serverVersion >= 50606");
+				State = 5292;
+				Match(FOR_SYMBOL);
+				State = 5293;
+				Match(EXPORT_SYMBOL);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5294;
+				Match(WITH_SYMBOL);
+				State = 5295;
+				Match(READ_SYMBOL);
+				State = 5296;
+				Match(LOCK_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6589,11 +12117,49 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public PreloadTailContext preloadTail() {
 		PreloadTailContext _localctx = new PreloadTailContext(Context, State);
 		EnterRule(_localctx, 634, RULE_preloadTail);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1945;
-			Match(IDENTIFIER);
+			State = 5309;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,664,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5299;
+				tableRef();
+				State = 5300;
+				adminPartition();
+				State = 5302;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
+					{
+					State = 5301;
+					cacheKeyList();
+					}
+				}
+
+				State = 5306;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==IGNORE_SYMBOL) {
+					{
+					State = 5304;
+					Match(IGNORE_SYMBOL);
+					State = 5305;
+					Match(LEAVES_SYMBOL);
+					}
+				}
+
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5308;
+				preloadList();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -6611,11 +12177,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public PreloadListContext preloadList() {
 		PreloadListContext _localctx = new PreloadListContext(Context, State);
 		EnterRule(_localctx, 636, RULE_preloadList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1947;
-			Match(IDENTIFIER);
+			State = 5311;
+			preloadKeys();
+			State = 5316;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 5312;
+				Match(COMMA_SYMBOL);
+				State = 5313;
+				preloadKeys();
+				}
+				}
+				State = 5318;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -6647,11 +12230,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public PreloadKeysContext preloadKeys() {
 		PreloadKeysContext _localctx = new PreloadKeysContext(Context, State);
 		EnterRule(_localctx, 638, RULE_preloadKeys);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1949;
-			Match(IDENTIFIER);
+			State = 5319;
+			tableRef();
+			State = 5321;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
+				{
+				State = 5320;
+				cacheKeyList();
+				}
+			}
+
+			State = 5325;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==IGNORE_SYMBOL) {
+				{
+				State = 5323;
+				Match(IGNORE_SYMBOL);
+				State = 5324;
+				Match(LEAVES_SYMBOL);
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -6666,7 +12272,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class AdminPartitionContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode PARTITION_SYMBOL() { return GetToken(MySqlParser.PARTITION_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public AllOrPartitionNameListContext allOrPartitionNameList() {
+			return GetRuleContext<AllOrPartitionNameListContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
 		public AdminPartitionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -6691,8 +12302,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1951;
-			Match(IDENTIFIER);
+			State = 5327;
+			Match(PARTITION_SYMBOL);
+			State = 5328;
+			Match(OPEN_PAR_SYMBOL);
+			State = 5329;
+			allOrPartitionNameList();
+			State = 5330;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -6706,34 +12323,74 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		return _localctx;
 	}
 
-	public partial class UnnamedRule321Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule321Context(ParserRuleContext parent, int invokingState)
+	public partial class ResourceGroupManagementContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public CreateResourceGroupContext createResourceGroup() {
+			return GetRuleContext<CreateResourceGroupContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public AlterResourceGroupContext alterResourceGroup() {
+			return GetRuleContext<AlterResourceGroupContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SetResourceGroupContext setResourceGroup() {
+			return GetRuleContext<SetResourceGroupContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DropResourceGroupContext dropResourceGroup() {
+			return GetRuleContext<DropResourceGroupContext>(0);
+		}
+		public ResourceGroupManagementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return RULE_unnamedRule321; } }
+		public override int RuleIndex { get { return RULE_resourceGroupManagement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule321(this);
+			if (typedListener != null) typedListener.EnterResourceGroupManagement(this);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void ExitRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule321(this);
+			if (typedListener != null) typedListener.ExitResourceGroupManagement(this);
 		}
 	}
 
 	[RuleVersion(0)]
-	public UnnamedRule321Context unnamedRule321() {
-		UnnamedRule321Context _localctx = new UnnamedRule321Context(Context, State);
-		EnterRule(_localctx, 642, RULE_unnamedRule321);
+	public ResourceGroupManagementContext resourceGroupManagement() {
+		ResourceGroupManagementContext _localctx = new ResourceGroupManagementContext(Context, State);
+		EnterRule(_localctx, 642, RULE_resourceGroupManagement);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1953;
-			Match(IDENTIFIER);
+			State = 5336;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case CREATE_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5332;
+				createResourceGroup();
+				}
+				break;
+			case ALTER_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5333;
+				alterResourceGroup();
+				}
+				break;
+			case SET_SYMBOL:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 5334;
+				setResourceGroup();
+				}
+				break;
+			case DROP_SYMBOL:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 5335;
+				dropResourceGroup();
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -7574,11 +13231,312 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public SumExprContext sumExpr() {
 		SumExprContext _localctx = new SumExprContext(Context, State);
 		EnterRule(_localctx, 694, RULE_sumExpr);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1955;
-			Match(IDENTIFIER);
+			State = 5823;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,734,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5338;
+				_localctx.name = Match(AVG_SYMBOL);
+				State = 5339;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5341;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,686,Context) ) {
+				case 1:
+					{
+					State = 5340;
+					Match(DISTINCT_SYMBOL);
+					}
+					break;
+				}
+				State = 5343;
+				inSumExpr();
+				State = 5742;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5745;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,687,Context) ) {
+				case 1:
+					{
+					State = 5743;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 5744;
+					windowingClause();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5747;
+				_localctx.name = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !((((_la) & ~0x3f) == 0 && ((1L << _la) & 377957122048L) != 0)) ) {
+					_localctx.name = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 5748;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5749;
+				inSumExpr();
+				State = 5750;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5753;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,688,Context) ) {
+				case 1:
+					{
+					State = 5751;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 5752;
+					windowingClause();
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 5755;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 5756;
+				jsonFunction();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 5757;
+				_localctx.name = Match(COUNT_SYMBOL);
+				State = 5758;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5760;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==ALL_SYMBOL) {
+					{
+					State = 5759;
+					Match(ALL_SYMBOL);
+					}
+				}
+
+				State = 5762;
+				Match(MULT_OPERATOR);
+				State = 5763;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5766;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,724,Context) ) {
+				case 1:
+					{
+					State = 5764;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 5765;
+					windowingClause();
+					}
+					break;
+				}
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 5768;
+				_localctx.name = Match(COUNT_SYMBOL);
+				State = 5769;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5773;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,725,Context) ) {
+				case 1:
+					{
+					State = 5770;
+					inSumExpr();
+					}
+					break;
+				case 2:
+					{
+					State = 5771;
+					Match(DISTINCT_SYMBOL);
+					State = 5772;
+					exprList();
+					}
+					break;
+				}
+				State = 5775;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5778;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,726,Context) ) {
+				case 1:
+					{
+					State = 5776;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 5777;
+					windowingClause();
+					}
+					break;
+				}
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 5780;
+				_localctx.name = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==MAX_SYMBOL || _la==MIN_SYMBOL) ) {
+					_localctx.name = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 5781;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5783;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,727,Context) ) {
+				case 1:
+					{
+					State = 5782;
+					Match(DISTINCT_SYMBOL);
+					}
+					break;
+				}
+				State = 5785;
+				inSumExpr();
+				State = 5786;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5789;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,728,Context) ) {
+				case 1:
+					{
+					State = 5787;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 5788;
+					windowingClause();
+					}
+					break;
+				}
+				}
+				break;
+			case 7:
+				EnterOuterAlt(_localctx, 7);
+				{
+				State = 5791;
+				_localctx.name = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(((((_la - 548)) & ~0x3f) == 0 && ((1L << (_la - 548)) & 65545L) != 0) || _la==VARIANCE_SYMBOL || _la==VAR_SAMP_SYMBOL) ) {
+					_localctx.name = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 5792;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5793;
+				inSumExpr();
+				State = 5794;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5797;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,729,Context) ) {
+				case 1:
+					{
+					State = 5795;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 5796;
+					windowingClause();
+					}
+					break;
+				}
+				}
+				break;
+			case 8:
+				EnterOuterAlt(_localctx, 8);
+				{
+				State = 5799;
+				_localctx.name = Match(SUM_SYMBOL);
+				State = 5800;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5801;
+				Match(DISTINCT_SYMBOL);
+				State = 5802;
+				inSumExpr();
+				State = 5803;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5806;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,730,Context) ) {
+				case 1:
+					{
+					State = 5804;
+					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+					State = 5805;
+					windowingClause();
+					}
+					break;
+				}
+				}
+				break;
+			case 9:
+				EnterOuterAlt(_localctx, 9);
+				{
+				State = 5808;
+				_localctx.name = Match(GROUP_CONCAT_SYMBOL);
+				State = 5809;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5811;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,731,Context) ) {
+				case 1:
+					{
+					State = 5810;
+					Match(DISTINCT_SYMBOL);
+					}
+					break;
+				}
+				State = 5813;
+				exprList();
+				State = 5815;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==ORDER_SYMBOL) {
+					{
+					State = 5814;
+					orderClause();
+					}
+				}
+
+				State = 5819;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==SEPARATOR_SYMBOL) {
+					{
+					State = 5817;
+					Match(SEPARATOR_SYMBOL);
+					State = 5818;
+					textString();
+					}
+				}
+
+				State = 5821;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -7599,8 +13557,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1957;
-			Match(IDENTIFIER);
+			State = 5825;
+			Match(GROUPING_SYMBOL);
+			State = 5826;
+			Match(OPEN_PAR_SYMBOL);
+			State = 5827;
+			exprList();
+			State = 5828;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -7618,11 +13582,166 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public WindowFunctionCallContext windowFunctionCall() {
 		WindowFunctionCallContext _localctx = new WindowFunctionCallContext(Context, State);
 		EnterRule(_localctx, 698, RULE_windowFunctionCall);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1959;
-			Match(IDENTIFIER);
+			State = 5872;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case CUME_DIST_SYMBOL:
+			case DENSE_RANK_SYMBOL:
+			case PERCENT_RANK_SYMBOL:
+			case RANK_SYMBOL:
+			case ROW_NUMBER_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5830;
+				_la = TokenStream.LA(1);
+				if ( !(((((_la - 678)) & ~0x3f) == 0 && ((1L << (_la - 678)) & 344067L) != 0)) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 5831;
+				parentheses();
+				State = 5832;
+				windowingClause();
+				}
+				break;
+			case NTILE_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5834;
+				Match(NTILE_SYMBOL);
+				State = 5835;
+				simpleExprWithParentheses();
+				State = 5836;
+				windowingClause();
+				}
+				break;
+			case LAG_SYMBOL:
+			case LEAD_SYMBOL:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 5838;
+				_la = TokenStream.LA(1);
+				if ( !(_la==LAG_SYMBOL || _la==LEAD_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 5839;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5840;
+				expr(0);
+				State = 5842;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==COMMA_SYMBOL) {
+					{
+					State = 5841;
+					leadLagInfo();
+					}
+				}
+
+				State = 5844;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5846;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==IGNORE_SYMBOL || _la==RESPECT_SYMBOL) {
+					{
+					State = 5845;
+					nullTreatment();
+					}
+				}
+
+				State = 5848;
+				windowingClause();
+				}
+				break;
+			case FIRST_VALUE_SYMBOL:
+			case LAST_VALUE_SYMBOL:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 5850;
+				_la = TokenStream.LA(1);
+				if ( !(_la==FIRST_VALUE_SYMBOL || _la==LAST_VALUE_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 5851;
+				exprWithParentheses();
+				State = 5853;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==IGNORE_SYMBOL || _la==RESPECT_SYMBOL) {
+					{
+					State = 5852;
+					nullTreatment();
+					}
+				}
+
+				State = 5855;
+				windowingClause();
+				}
+				break;
+			case NTH_VALUE_SYMBOL:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 5857;
+				Match(NTH_VALUE_SYMBOL);
+				State = 5858;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5859;
+				expr(0);
+				State = 5860;
+				Match(COMMA_SYMBOL);
+				State = 5861;
+				simpleExpr(0);
+				State = 5862;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5865;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==FROM_SYMBOL) {
+					{
+					State = 5863;
+					Match(FROM_SYMBOL);
+					State = 5864;
+					_la = TokenStream.LA(1);
+					if ( !(_la==FIRST_SYMBOL || _la==LAST_SYMBOL) ) {
+					ErrorHandler.RecoverInline(this);
+					}
+					else {
+						ErrorHandler.ReportMatch(this);
+					    Consume();
+					}
+					}
+				}
+
+				State = 5868;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==IGNORE_SYMBOL || _la==RESPECT_SYMBOL) {
+					{
+					State = 5867;
+					nullTreatment();
+					}
+				}
+
+				State = 5870;
+				windowingClause();
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -7643,8 +13762,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1961;
-			Match(IDENTIFIER);
+			State = 5874;
+			Match(OVER_SYMBOL);
+			State = 5877;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,741,Context) ) {
+			case 1:
+				{
+				State = 5875;
+				windowName();
+				}
+				break;
+			case 2:
+				{
+				State = 5876;
+				windowSpec();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -7662,11 +13797,46 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public LeadLagInfoContext leadLagInfo() {
 		LeadLagInfoContext _localctx = new LeadLagInfoContext(Context, State);
 		EnterRule(_localctx, 702, RULE_leadLagInfo);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1963;
-			Match(IDENTIFIER);
+			State = 5879;
+			Match(COMMA_SYMBOL);
+			State = 5882;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case INT_NUMBER:
+			case LONG_NUMBER:
+			case ULONGLONG_NUMBER:
+			case DECIMAL_NUMBER:
+			case FLOAT_NUMBER:
+				{
+				State = 5880;
+				ulonglong_number();
+				}
+				break;
+			case PARAM_MARKER:
+				{
+				State = 5881;
+				Match(PARAM_MARKER);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
+			}
+			State = 5886;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==COMMA_SYMBOL) {
+				{
+				State = 5884;
+				Match(COMMA_SYMBOL);
+				State = 5885;
+				expr(0);
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -7684,11 +13854,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public NullTreatmentContext nullTreatment() {
 		NullTreatmentContext _localctx = new NullTreatmentContext(Context, State);
 		EnterRule(_localctx, 704, RULE_nullTreatment);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1965;
-			Match(IDENTIFIER);
+			State = 5888;
+			_la = TokenStream.LA(1);
+			if ( !(_la==IGNORE_SYMBOL || _la==RESPECT_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
+			State = 5889;
+			Match(NULLS_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -7707,10 +13887,61 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		JsonFunctionContext _localctx = new JsonFunctionContext(Context, State);
 		EnterRule(_localctx, 706, RULE_jsonFunction);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1967;
-			Match(IDENTIFIER);
+			State = 5907;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case JSON_ARRAYAGG_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5891;
+				Match(JSON_ARRAYAGG_SYMBOL);
+				State = 5892;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5893;
+				inSumExpr();
+				State = 5894;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5896;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,744,Context) ) {
+				case 1:
+					{
+					State = 5895;
+					windowingClause();
+					}
+					break;
+				}
+				}
+				break;
+			case JSON_OBJECTAGG_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5898;
+				Match(JSON_OBJECTAGG_SYMBOL);
+				State = 5899;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5900;
+				inSumExpr();
+				State = 5901;
+				Match(COMMA_SYMBOL);
+				State = 5902;
+				inSumExpr();
+				State = 5903;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5905;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,745,Context) ) {
+				case 1:
+					{
+					State = 5904;
+					windowingClause();
+					}
+					break;
+				}
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -7731,8 +13962,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1969;
-			Match(IDENTIFIER);
+			State = 5910;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,747,Context) ) {
+			case 1:
+				{
+				State = 5909;
+				Match(ALL_SYMBOL);
+				}
+				break;
+			}
+			State = 5912;
+			expr(0);
 			}
 		}
 		catch (RecognitionException re) {
@@ -7751,10 +13992,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		IdentListArgContext _localctx = new IdentListArgContext(Context, State);
 		EnterRule(_localctx, 710, RULE_identListArg);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1971;
-			Match(IDENTIFIER);
+			State = 5919;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,748,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5914;
+				identList();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5915;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5916;
+				identList();
+				State = 5917;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -7772,11 +14030,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public IdentListContext identList() {
 		IdentListContext _localctx = new IdentListContext(Context, State);
 		EnterRule(_localctx, 712, RULE_identList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1973;
-			Match(IDENTIFIER);
+			State = 5921;
+			simpleIdentifier();
+			State = 5926;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 5922;
+				Match(COMMA_SYMBOL);
+				State = 5923;
+				simpleIdentifier();
+				}
+				}
+				State = 5928;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -7794,11 +14069,60 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public FulltextOptionsContext fulltextOptions() {
 		FulltextOptionsContext _localctx = new FulltextOptionsContext(Context, State);
 		EnterRule(_localctx, 714, RULE_fulltextOptions);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1975;
-			Match(IDENTIFIER);
+			State = 5944;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,751,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5929;
+				Match(IN_SYMBOL);
+				State = 5930;
+				Match(BOOLEAN_SYMBOL);
+				State = 5931;
+				Match(MODE_SYMBOL);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5932;
+				Match(IN_SYMBOL);
+				State = 5933;
+				Match(NATURAL_SYMBOL);
+				State = 5934;
+				Match(LANGUAGE_SYMBOL);
+				State = 5935;
+				Match(MODE_SYMBOL);
+				State = 5939;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==WITH_SYMBOL) {
+					{
+					State = 5936;
+					Match(WITH_SYMBOL);
+					State = 5937;
+					Match(QUERY_SYMBOL);
+					State = 5938;
+					Match(EXPANSION_SYMBOL);
+					}
+				}
+
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 5941;
+				Match(WITH_SYMBOL);
+				State = 5942;
+				Match(QUERY_SYMBOL);
+				State = 5943;
+				Match(EXPANSION_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -7816,11 +14140,875 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public RuntimeFunctionCallContext runtimeFunctionCall() {
 		RuntimeFunctionCallContext _localctx = new RuntimeFunctionCallContext(Context, State);
 		EnterRule(_localctx, 716, RULE_runtimeFunctionCall);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1977;
-			Match(IDENTIFIER);
+			State = 6219;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,769,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 5946;
+				_localctx.name = Match(CHAR_SYMBOL);
+				State = 5947;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5948;
+				exprList();
+				State = 5951;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==USING_SYMBOL) {
+					{
+					State = 5949;
+					Match(USING_SYMBOL);
+					State = 5950;
+					charsetName();
+					}
+				}
+
+				State = 5953;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 5955;
+				_localctx.name = Match(CURRENT_USER_SYMBOL);
+				State = 5957;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,753,Context) ) {
+				case 1:
+					{
+					State = 5956;
+					parentheses();
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 5959;
+				_localctx.name = Match(DATE_SYMBOL);
+				State = 5960;
+				exprWithParentheses();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 5961;
+				_localctx.name = Match(DAY_SYMBOL);
+				State = 5962;
+				exprWithParentheses();
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 5963;
+				_localctx.name = Match(HOUR_SYMBOL);
+				State = 5964;
+				exprWithParentheses();
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 5965;
+				_localctx.name = Match(INSERT_SYMBOL);
+				State = 5966;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5967;
+				expr(0);
+				State = 5968;
+				Match(COMMA_SYMBOL);
+				State = 5969;
+				expr(0);
+				State = 5970;
+				Match(COMMA_SYMBOL);
+				State = 5971;
+				expr(0);
+				State = 5972;
+				Match(COMMA_SYMBOL);
+				State = 5973;
+				expr(0);
+				State = 5974;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 7:
+				EnterOuterAlt(_localctx, 7);
+				{
+				State = 5976;
+				_localctx.name = Match(INTERVAL_SYMBOL);
+				State = 5977;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5978;
+				expr(0);
+				State = 5981;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				do {
+					{
+					{
+					State = 5979;
+					Match(COMMA_SYMBOL);
+					State = 5980;
+					expr(0);
+					}
+					}
+					State = 5983;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+				} while ( _la==COMMA_SYMBOL );
+				State = 5985;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 8:
+				EnterOuterAlt(_localctx, 8);
+				{
+				State = 5987;
+				_localctx.name = Match(LEFT_SYMBOL);
+				State = 5988;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5989;
+				expr(0);
+				State = 5990;
+				Match(COMMA_SYMBOL);
+				State = 5991;
+				expr(0);
+				State = 5992;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 9:
+				EnterOuterAlt(_localctx, 9);
+				{
+				State = 5994;
+				_localctx.name = Match(MINUTE_SYMBOL);
+				State = 5995;
+				exprWithParentheses();
+				}
+				break;
+			case 10:
+				EnterOuterAlt(_localctx, 10);
+				{
+				State = 5996;
+				_localctx.name = Match(MONTH_SYMBOL);
+				State = 5997;
+				exprWithParentheses();
+				}
+				break;
+			case 11:
+				EnterOuterAlt(_localctx, 11);
+				{
+				State = 5998;
+				_localctx.name = Match(RIGHT_SYMBOL);
+				State = 5999;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6000;
+				expr(0);
+				State = 6001;
+				Match(COMMA_SYMBOL);
+				State = 6002;
+				expr(0);
+				State = 6003;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 12:
+				EnterOuterAlt(_localctx, 12);
+				{
+				State = 6005;
+				_localctx.name = Match(SECOND_SYMBOL);
+				State = 6006;
+				exprWithParentheses();
+				}
+				break;
+			case 13:
+				EnterOuterAlt(_localctx, 13);
+				{
+				State = 6007;
+				_localctx.name = Match(TIME_SYMBOL);
+				State = 6008;
+				exprWithParentheses();
+				}
+				break;
+			case 14:
+				EnterOuterAlt(_localctx, 14);
+				{
+				State = 6009;
+				_localctx.name = Match(TIMESTAMP_SYMBOL);
+				State = 6010;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6011;
+				expr(0);
+				State = 6014;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==COMMA_SYMBOL) {
+					{
+					State = 6012;
+					Match(COMMA_SYMBOL);
+					State = 6013;
+					expr(0);
+					}
+				}
+
+				State = 6016;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 15:
+				EnterOuterAlt(_localctx, 15);
+				{
+				State = 6018;
+				trimFunction();
+				}
+				break;
+			case 16:
+				EnterOuterAlt(_localctx, 16);
+				{
+				State = 6019;
+				_localctx.name = Match(USER_SYMBOL);
+				State = 6020;
+				parentheses();
+				}
+				break;
+			case 17:
+				EnterOuterAlt(_localctx, 17);
+				{
+				State = 6021;
+				_localctx.name = Match(VALUES_SYMBOL);
+				State = 6022;
+				exprWithParentheses();
+				}
+				break;
+			case 18:
+				EnterOuterAlt(_localctx, 18);
+				{
+				State = 6023;
+				_localctx.name = Match(YEAR_SYMBOL);
+				State = 6024;
+				exprWithParentheses();
+				}
+				break;
+			case 19:
+				EnterOuterAlt(_localctx, 19);
+				{
+				State = 6025;
+				_localctx.name = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==ADDDATE_SYMBOL || _la==SUBDATE_SYMBOL) ) {
+					_localctx.name = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 6026;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6027;
+				expr(0);
+				State = 6028;
+				Match(COMMA_SYMBOL);
+				State = 6034;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,756,Context) ) {
+				case 1:
+					{
+					State = 6029;
+					expr(0);
+					}
+					break;
+				case 2:
+					{
+					State = 6030;
+					Match(INTERVAL_SYMBOL);
+					State = 6031;
+					expr(0);
+					State = 6032;
+					interval();
+					}
+					break;
+				}
+				State = 6036;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 20:
+				EnterOuterAlt(_localctx, 20);
+				{
+				State = 6038;
+				_localctx.name = Match(CURDATE_SYMBOL);
+				State = 6040;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,757,Context) ) {
+				case 1:
+					{
+					State = 6039;
+					parentheses();
+					}
+					break;
+				}
+				}
+				break;
+			case 21:
+				EnterOuterAlt(_localctx, 21);
+				{
+				State = 6042;
+				_localctx.name = Match(CURTIME_SYMBOL);
+				State = 6044;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,758,Context) ) {
+				case 1:
+					{
+					State = 6043;
+					timeFunctionParameters();
+					}
+					break;
+				}
+				}
+				break;
+			case 22:
+				EnterOuterAlt(_localctx, 22);
+				{
+				State = 6046;
+				_localctx.name = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==DATE_ADD_SYMBOL || _la==DATE_SUB_SYMBOL) ) {
+					_localctx.name = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 6047;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6048;
+				expr(0);
+				State = 6049;
+				Match(COMMA_SYMBOL);
+				State = 6050;
+				Match(INTERVAL_SYMBOL);
+				State = 6051;
+				expr(0);
+				State = 6052;
+				interval();
+				State = 6053;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 23:
+				EnterOuterAlt(_localctx, 23);
+				{
+				State = 6055;
+				_localctx.name = Match(EXTRACT_SYMBOL);
+				State = 6056;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6057;
+				interval();
+				State = 6058;
+				Match(FROM_SYMBOL);
+				State = 6059;
+				expr(0);
+				State = 6060;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 24:
+				EnterOuterAlt(_localctx, 24);
+				{
+				State = 6062;
+				_localctx.name = Match(GET_FORMAT_SYMBOL);
+				State = 6063;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6064;
+				dateTimeTtype();
+				State = 6065;
+				Match(COMMA_SYMBOL);
+				State = 6066;
+				expr(0);
+				State = 6067;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 25:
+				EnterOuterAlt(_localctx, 25);
+				{
+				State = 6069;
+				_localctx.name = Match(NOW_SYMBOL);
+				State = 6071;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,759,Context) ) {
+				case 1:
+					{
+					State = 6070;
+					timeFunctionParameters();
+					}
+					break;
+				}
+				}
+				break;
+			case 26:
+				EnterOuterAlt(_localctx, 26);
+				{
+				State = 6073;
+				_localctx.name = Match(POSITION_SYMBOL);
+				State = 6074;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6075;
+				bitExpr(0);
+				State = 6076;
+				Match(IN_SYMBOL);
+				State = 6077;
+				expr(0);
+				State = 6078;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 27:
+				EnterOuterAlt(_localctx, 27);
+				{
+				State = 6080;
+				substringFunction();
+				}
+				break;
+			case 28:
+				EnterOuterAlt(_localctx, 28);
+				{
+				State = 6081;
+				_localctx.name = Match(SYSDATE_SYMBOL);
+				State = 6083;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,760,Context) ) {
+				case 1:
+					{
+					State = 6082;
+					timeFunctionParameters();
+					}
+					break;
+				}
+				}
+				break;
+			case 29:
+				EnterOuterAlt(_localctx, 29);
+				{
+				State = 6085;
+				_localctx.name = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==TIMESTAMP_ADD_SYMBOL || _la==TIMESTAMP_DIFF_SYMBOL) ) {
+					_localctx.name = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 6086;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6087;
+				intervalTimeStamp();
+				State = 6088;
+				Match(COMMA_SYMBOL);
+				State = 6089;
+				expr(0);
+				State = 6090;
+				Match(COMMA_SYMBOL);
+				State = 6091;
+				expr(0);
+				State = 6092;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 30:
+				EnterOuterAlt(_localctx, 30);
+				{
+				State = 6094;
+				_localctx.name = Match(UTC_DATE_SYMBOL);
+				State = 6096;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,761,Context) ) {
+				case 1:
+					{
+					State = 6095;
+					parentheses();
+					}
+					break;
+				}
+				}
+				break;
+			case 31:
+				EnterOuterAlt(_localctx, 31);
+				{
+				State = 6098;
+				_localctx.name = Match(UTC_TIME_SYMBOL);
+				State = 6100;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,762,Context) ) {
+				case 1:
+					{
+					State = 6099;
+					timeFunctionParameters();
+					}
+					break;
+				}
+				}
+				break;
+			case 32:
+				EnterOuterAlt(_localctx, 32);
+				{
+				State = 6102;
+				_localctx.name = Match(UTC_TIMESTAMP_SYMBOL);
+				State = 6104;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,763,Context) ) {
+				case 1:
+					{
+					State = 6103;
+					timeFunctionParameters();
+					}
+					break;
+				}
+				}
+				break;
+			case 33:
+				EnterOuterAlt(_localctx, 33);
+				{
+				State = 6106;
+				_localctx.name = Match(ASCII_SYMBOL);
+				State = 6107;
+				exprWithParentheses();
+				}
+				break;
+			case 34:
+				EnterOuterAlt(_localctx, 34);
+				{
+				State = 6108;
+				_localctx.name = Match(CHARSET_SYMBOL);
+				State = 6109;
+				exprWithParentheses();
+				}
+				break;
+			case 35:
+				EnterOuterAlt(_localctx, 35);
+				{
+				State = 6110;
+				_localctx.name = Match(COALESCE_SYMBOL);
+				State = 6111;
+				exprListWithParentheses();
+				}
+				break;
+			case 36:
+				EnterOuterAlt(_localctx, 36);
+				{
+				State = 6112;
+				_localctx.name = Match(COLLATION_SYMBOL);
+				State = 6113;
+				exprWithParentheses();
+				}
+				break;
+			case 37:
+				EnterOuterAlt(_localctx, 37);
+				{
+				State = 6114;
+				_localctx.name = Match(DATABASE_SYMBOL);
+				State = 6115;
+				parentheses();
+				}
+				break;
+			case 38:
+				EnterOuterAlt(_localctx, 38);
+				{
+				State = 6116;
+				_localctx.name = Match(IF_SYMBOL);
+				State = 6117;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6118;
+				expr(0);
+				State = 6119;
+				Match(COMMA_SYMBOL);
+				State = 6120;
+				expr(0);
+				State = 6121;
+				Match(COMMA_SYMBOL);
+				State = 6122;
+				expr(0);
+				State = 6123;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 39:
+				EnterOuterAlt(_localctx, 39);
+				{
+				State = 6125;
+				_localctx.name = Match(FORMAT_SYMBOL);
+				State = 6126;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6127;
+				expr(0);
+				State = 6128;
+				Match(COMMA_SYMBOL);
+				State = 6129;
+				expr(0);
+				State = 6132;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==COMMA_SYMBOL) {
+					{
+					State = 6130;
+					Match(COMMA_SYMBOL);
+					State = 6131;
+					expr(0);
+					}
+				}
+
+				State = 6134;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 40:
+				EnterOuterAlt(_localctx, 40);
+				{
+				State = 6136;
+				_localctx.name = Match(MICROSECOND_SYMBOL);
+				State = 6137;
+				exprWithParentheses();
+				}
+				break;
+			case 41:
+				EnterOuterAlt(_localctx, 41);
+				{
+				State = 6138;
+				_localctx.name = Match(MOD_SYMBOL);
+				State = 6139;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6140;
+				expr(0);
+				State = 6141;
+				Match(COMMA_SYMBOL);
+				State = 6142;
+				expr(0);
+				State = 6143;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 42:
+				EnterOuterAlt(_localctx, 42);
+				{
+				State = 6145;
+				if (!(serverVersion < 50705)) throw new FailedPredicateException(this, "serverVersion < 50705");
+				State = 6146;
+				_localctx.name = Match(OLD_PASSWORD_SYMBOL);
+				State = 6147;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6148;
+				textLiteral();
+				State = 6149;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 43:
+				EnterOuterAlt(_localctx, 43);
+				{
+				State = 6151;
+				if (!(serverVersion < 80011)) throw new FailedPredicateException(this, "serverVersion < 80011");
+				State = 6152;
+				_localctx.name = Match(PASSWORD_SYMBOL);
+				State = 6153;
+				exprWithParentheses();
+				}
+				break;
+			case 44:
+				EnterOuterAlt(_localctx, 44);
+				{
+				State = 6154;
+				_localctx.name = Match(QUARTER_SYMBOL);
+				State = 6155;
+				exprWithParentheses();
+				}
+				break;
+			case 45:
+				EnterOuterAlt(_localctx, 45);
+				{
+				State = 6156;
+				_localctx.name = Match(REPEAT_SYMBOL);
+				State = 6157;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6158;
+				expr(0);
+				State = 6159;
+				Match(COMMA_SYMBOL);
+				State = 6160;
+				expr(0);
+				State = 6161;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 46:
+				EnterOuterAlt(_localctx, 46);
+				{
+				State = 6163;
+				_localctx.name = Match(REPLACE_SYMBOL);
+				State = 6164;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6165;
+				expr(0);
+				State = 6166;
+				Match(COMMA_SYMBOL);
+				State = 6167;
+				expr(0);
+				State = 6168;
+				Match(COMMA_SYMBOL);
+				State = 6169;
+				expr(0);
+				State = 6170;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 47:
+				EnterOuterAlt(_localctx, 47);
+				{
+				State = 6172;
+				_localctx.name = Match(REVERSE_SYMBOL);
+				State = 6173;
+				exprWithParentheses();
+				}
+				break;
+			case 48:
+				EnterOuterAlt(_localctx, 48);
+				{
+				State = 6174;
+				_localctx.name = Match(ROW_COUNT_SYMBOL);
+				State = 6175;
+				parentheses();
+				}
+				break;
+			case 49:
+				EnterOuterAlt(_localctx, 49);
+				{
+				State = 6176;
+				_localctx.name = Match(TRUNCATE_SYMBOL);
+				State = 6177;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6178;
+				expr(0);
+				State = 6179;
+				Match(COMMA_SYMBOL);
+				State = 6180;
+				expr(0);
+				State = 6181;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 50:
+				EnterOuterAlt(_localctx, 50);
+				{
+				State = 6183;
+				_localctx.name = Match(WEEK_SYMBOL);
+				State = 6184;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6185;
+				expr(0);
+				State = 6188;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==COMMA_SYMBOL) {
+					{
+					State = 6186;
+					Match(COMMA_SYMBOL);
+					State = 6187;
+					expr(0);
+					}
+				}
+
+				State = 6190;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 51:
+				EnterOuterAlt(_localctx, 51);
+				{
+				State = 6192;
+				_localctx.name = Match(WEIGHT_STRING_SYMBOL);
+				State = 6193;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6194;
+				expr(0);
+				State = 6214;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,768,Context) ) {
+				case 1:
+					{
+					State = 6198;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,766,Context) ) {
+					case 1:
+						{
+						State = 6195;
+						Match(AS_SYMBOL);
+						State = 6196;
+						Match(CHAR_SYMBOL);
+						State = 6197;
+						wsNumCodepoints();
+						}
+						break;
+					}
+					State = 6202;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,767,Context) ) {
+					case 1:
+						{
+						State = 6200;
+						if (!(serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion < 80000");
+						State = 6201;
+						weightStringLevels();
+						}
+						break;
+					}
+					}
+					break;
+				case 2:
+					{
+					State = 6204;
+					Match(AS_SYMBOL);
+					State = 6205;
+					Match(BINARY_SYMBOL);
+					State = 6206;
+					wsNumCodepoints();
+					}
+					break;
+				case 3:
+					{
+					State = 6207;
+					Match(COMMA_SYMBOL);
+					State = 6208;
+					ulong_number();
+					State = 6209;
+					Match(COMMA_SYMBOL);
+					State = 6210;
+					ulong_number();
+					State = 6211;
+					Match(COMMA_SYMBOL);
+					State = 6212;
+					ulong_number();
+					}
+					break;
+				}
+				State = 6216;
+				Match(CLOSE_PAR_SYMBOL);
+				}
+				break;
+			case 52:
+				EnterOuterAlt(_localctx, 52);
+				{
+				State = 6218;
+				geometryFunction();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -7839,10 +15027,199 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		CastTypeContext _localctx = new CastTypeContext(Context, State);
 		EnterRule(_localctx, 754, RULE_castType);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1979;
-			Match(IDENTIFIER);
+			State = 6266;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,802,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 6221;
+				Match(BINARY_SYMBOL);
+				State = 6223;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,778,Context) ) {
+				case 1:
+					{
+					State = 6222;
+					fieldLength();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 6225;
+				Match(CHAR_SYMBOL);
+				State = 6227;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,779,Context) ) {
+				case 1:
+					{
+					State = 6226;
+					fieldLength();
+					}
+					break;
+				}
+				State = 6230;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,780,Context) ) {
+				case 1:
+					{
+					State = 6229;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 6232;
+				nchar();
+				State = 6234;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,786,Context) ) {
+				case 1:
+					{
+					State = 6233;
+					fieldLength();
+					}
+					break;
+				}
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 6236;
+				Match(SIGNED_SYMBOL);
+				State = 6238;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,787,Context) ) {
+				case 1:
+					{
+					State = 6237;
+					Match(INT_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 6240;
+				Match(UNSIGNED_SYMBOL);
+				State = 6242;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,793,Context) ) {
+				case 1:
+					{
+					State = 6241;
+					Match(INT_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 6244;
+				Match(DATE_SYMBOL);
+				}
+				break;
+			case 7:
+				EnterOuterAlt(_localctx, 7);
+				{
+				State = 6245;
+				Match(TIME_SYMBOL);
+				State = 6247;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,794,Context) ) {
+				case 1:
+					{
+					State = 6246;
+					typeDatetimePrecision();
+					}
+					break;
+				}
+				}
+				break;
+			case 8:
+				EnterOuterAlt(_localctx, 8);
+				{
+				State = 6249;
+				Match(DATETIME_SYMBOL);
+				State = 6251;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,795,Context) ) {
+				case 1:
+					{
+					State = 6250;
+					typeDatetimePrecision();
+					}
+					break;
+				}
+				}
+				break;
+			case 9:
+				EnterOuterAlt(_localctx, 9);
+				{
+				State = 6253;
+				Match(DECIMAL_SYMBOL);
+				State = 6255;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,799,Context) ) {
+				case 1:
+					{
+					State = 6254;
+					floatOptions();
+					}
+					break;
+				}
+				}
+				break;
+			case 10:
+				EnterOuterAlt(_localctx, 10);
+				{
+				State = 6257;
+				if (!(serverVersion >= 50708)) throw new FailedPredicateException(this, "serverVersion >= 50708");
+				State = 6258;
+				Match(JSON_SYMBOL);
+				}
+				break;
+			case 11:
+				EnterOuterAlt(_localctx, 11);
+				{
+				State = 6259;
+				if (!(serverVersion >= 80017)) throw new FailedPredicateException(this, "serverVersion >= 80017");
+				State = 6260;
+				realType();
+				}
+				break;
+			case 12:
+				EnterOuterAlt(_localctx, 12);
+				{
+				State = 6261;
+				if (!(serverVersion >= 80017)) throw new FailedPredicateException(this, "serverVersion >= 80017");
+				State = 6262;
+				Match(FLOAT_SYMBOL);
+				State = 6264;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,801,Context) ) {
+				case 1:
+					{
+					State = 6263;
+					standardFloatOptions();
+					}
+					break;
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -7860,11 +15237,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ExprListContext exprList() {
 		ExprListContext _localctx = new ExprListContext(Context, State);
 		EnterRule(_localctx, 756, RULE_exprList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1981;
-			Match(IDENTIFIER);
+			State = 6268;
+			expr(0);
+			State = 6458;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 6269;
+				Match(COMMA_SYMBOL);
+				State = 6270;
+				expr(0);
+				}
+				}
+				State = 6460;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -7883,10 +15277,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		CharsetContext _localctx = new CharsetContext(Context, State);
 		EnterRule(_localctx, 758, RULE_charset);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1983;
-			Match(IDENTIFIER);
+			State = 6464;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case CHAR_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 6461;
+				Match(CHAR_SYMBOL);
+				State = 6462;
+				Match(SET_SYMBOL);
+				}
+				break;
+			case CHARSET_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 6463;
+				Match(CHARSET_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -7904,11 +15315,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public NotRuleContext notRule() {
 		NotRuleContext _localctx = new NotRuleContext(Context, State);
 		EnterRule(_localctx, 760, RULE_notRule);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1985;
-			Match(IDENTIFIER);
+			State = 6466;
+			_la = TokenStream.LA(1);
+			if ( !(_la==NOT_SYMBOL || _la==NOT2_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -7926,11 +15345,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public Not2RuleContext not2Rule() {
 		Not2RuleContext _localctx = new Not2RuleContext(Context, State);
 		EnterRule(_localctx, 762, RULE_not2Rule);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1987;
-			Match(IDENTIFIER);
+			State = 6468;
+			_la = TokenStream.LA(1);
+			if ( !(_la==NOT2_SYMBOL || _la==LOGICAL_NOT_OPERATOR) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -7948,11 +15375,52 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public IntervalContext interval() {
 		IntervalContext _localctx = new IntervalContext(Context, State);
 		EnterRule(_localctx, 764, RULE_interval);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 1989;
-			Match(IDENTIFIER);
+			State = 6472;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case DAY_SYMBOL:
+			case HOUR_SYMBOL:
+			case MICROSECOND_SYMBOL:
+			case MINUTE_SYMBOL:
+			case MONTH_SYMBOL:
+			case QUARTER_SYMBOL:
+			case SECOND_SYMBOL:
+			case WEEK_SYMBOL:
+			case YEAR_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 6470;
+				intervalTimeStamp();
+				}
+				break;
+			case DAY_HOUR_SYMBOL:
+			case DAY_MICROSECOND_SYMBOL:
+			case DAY_MINUTE_SYMBOL:
+			case DAY_SECOND_SYMBOL:
+			case HOUR_MICROSECOND_SYMBOL:
+			case HOUR_MINUTE_SYMBOL:
+			case HOUR_SECOND_SYMBOL:
+			case MINUTE_MICROSECOND_SYMBOL:
+			case MINUTE_SECOND_SYMBOL:
+			case SECOND_MICROSECOND_SYMBOL:
+			case YEAR_MONTH_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 6471;
+				_la = TokenStream.LA(1);
+				if ( !(((((_la - 118)) & ~0x3f) == 0 && ((1L << (_la - 118)) & 15L) != 0) || ((((_la - 226)) & ~0x3f) == 0 && ((1L << (_la - 226)) & 7L) != 0) || _la==MINUTE_MICROSECOND_SYMBOL || _la==MINUTE_SECOND_SYMBOL || _la==SECOND_MICROSECOND_SYMBOL || _la==YEAR_MONTH_SYMBOL) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -7970,11 +15438,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public IntervalTimeStampContext intervalTimeStamp() {
 		IntervalTimeStampContext _localctx = new IntervalTimeStampContext(Context, State);
 		EnterRule(_localctx, 766, RULE_intervalTimeStamp);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1991;
-			Match(IDENTIFIER);
+			State = 6474;
+			_la = TokenStream.LA(1);
+			if ( !(_la==DAY_SYMBOL || _la==HOUR_SYMBOL || ((((_la - 337)) & ~0x3f) == 0 && ((1L << (_la - 337)) & 8257L) != 0) || _la==QUARTER_SYMBOL || _la==SECOND_SYMBOL || _la==WEEK_SYMBOL || _la==YEAR_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -7995,8 +15471,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1993;
-			Match(IDENTIFIER);
+			State = 6476;
+			Match(OPEN_PAR_SYMBOL);
+			State = 6477;
+			exprList();
+			State = 6478;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -8017,8 +15497,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1995;
-			Match(IDENTIFIER);
+			State = 6480;
+			Match(OPEN_PAR_SYMBOL);
+			State = 6481;
+			expr(0);
+			State = 6482;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -8039,8 +15523,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1997;
-			Match(IDENTIFIER);
+			State = 6484;
+			Match(OPEN_PAR_SYMBOL);
+			State = 6485;
+			simpleExpr(0);
+			State = 6486;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -8059,10 +15547,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		OrderListContext _localctx = new OrderListContext(Context, State);
 		EnterRule(_localctx, 774, RULE_orderList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 1999;
-			Match(IDENTIFIER);
+			State = 6488;
+			orderExpression();
+			State = 6493;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,812,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 6489;
+					Match(COMMA_SYMBOL);
+					State = 6490;
+					orderExpression();
+					}
+					} 
+				}
+				State = 6495;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,812,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -8083,8 +15590,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2001;
-			Match(IDENTIFIER);
+			State = 6496;
+			expr(0);
+			State = 6498;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,813,Context) ) {
+			case 1:
+				{
+				State = 6497;
+				direction();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -8102,11 +15619,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public GroupListContext groupList() {
 		GroupListContext _localctx = new GroupListContext(Context, State);
 		EnterRule(_localctx, 778, RULE_groupList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2003;
-			Match(IDENTIFIER);
+			State = 6500;
+			groupingExpression();
+			State = 6505;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 6501;
+				Match(COMMA_SYMBOL);
+				State = 6502;
+				groupingExpression();
+				}
+				}
+				State = 6507;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -8127,8 +15661,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2005;
-			Match(IDENTIFIER);
+			State = 6508;
+			expr(0);
 			}
 		}
 		catch (RecognitionException re) {
@@ -8149,8 +15683,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2007;
-			Match(IDENTIFIER);
+			State = 6510;
+			if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
+			State = 6511;
+			Match(FOR_SYMBOL);
+			State = 6512;
+			Match(CHANNEL_SYMBOL);
+			State = 6513;
+			textStringNoLinebreak();
 			}
 		}
 		catch (RecognitionException re) {
@@ -8169,10 +15709,100 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		CompoundStatementContext _localctx = new CompoundStatementContext(Context, State);
 		EnterRule(_localctx, 784, RULE_compoundStatement);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2009;
-			Match(IDENTIFIER);
+			State = 6528;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,815,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 6515;
+				simpleStatement();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 6516;
+				returnStatement();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 6517;
+				ifStatement();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 6518;
+				caseStatement();
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 6519;
+				labeledBlock();
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 6520;
+				unlabeledBlock();
+				}
+				break;
+			case 7:
+				EnterOuterAlt(_localctx, 7);
+				{
+				State = 6521;
+				labeledControl();
+				}
+				break;
+			case 8:
+				EnterOuterAlt(_localctx, 8);
+				{
+				State = 6522;
+				unlabeledControl();
+				}
+				break;
+			case 9:
+				EnterOuterAlt(_localctx, 9);
+				{
+				State = 6523;
+				leaveStatement();
+				}
+				break;
+			case 10:
+				EnterOuterAlt(_localctx, 10);
+				{
+				State = 6524;
+				iterateStatement();
+				}
+				break;
+			case 11:
+				EnterOuterAlt(_localctx, 11);
+				{
+				State = 6525;
+				cursorOpen();
+				}
+				break;
+			case 12:
+				EnterOuterAlt(_localctx, 12);
+				{
+				State = 6526;
+				cursorFetch();
+				}
+				break;
+			case 13:
+				EnterOuterAlt(_localctx, 13);
+				{
+				State = 6527;
+				cursorClose();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -8193,8 +15823,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2011;
-			Match(IDENTIFIER);
+			State = 6530;
+			Match(RETURN_SYMBOL);
+			State = 6531;
+			expr(0);
 			}
 		}
 		catch (RecognitionException re) {
@@ -8234,8 +15866,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2013;
-			Match(IDENTIFIER);
+			State = 6533;
+			Match(IF_SYMBOL);
+			State = 6534;
+			ifBody();
+			State = 6535;
+			Match(END_SYMBOL);
+			State = 6536;
+			Match(IF_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -8250,7 +15888,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class IfBodyContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ExprContext expr() {
+			return GetRuleContext<ExprContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ThenStatementContext thenStatement() {
+			return GetRuleContext<ThenStatementContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ELSEIF_SYMBOL() { return GetToken(MySqlParser.ELSEIF_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IfBodyContext ifBody() {
+			return GetRuleContext<IfBodyContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ELSE_SYMBOL() { return GetToken(MySqlParser.ELSE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public CompoundStatementListContext compoundStatementList() {
+			return GetRuleContext<CompoundStatementListContext>(0);
+		}
 		public IfBodyContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -8275,8 +15926,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2015;
-			Match(IDENTIFIER);
+			State = 6538;
+			expr(0);
+			State = 6539;
+			thenStatement();
+			State = 6544;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case ELSEIF_SYMBOL:
+				{
+				State = 6540;
+				Match(ELSEIF_SYMBOL);
+				State = 6541;
+				ifBody();
+				}
+				break;
+			case ELSE_SYMBOL:
+				{
+				State = 6542;
+				Match(ELSE_SYMBOL);
+				State = 6543;
+				compoundStatementList();
+				}
+				break;
+			case END_SYMBOL:
+				break;
+			default:
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -8291,7 +15968,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ThenStatementContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode THEN_SYMBOL() { return GetToken(MySqlParser.THEN_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public CompoundStatementListContext compoundStatementList() {
+			return GetRuleContext<CompoundStatementListContext>(0);
+		}
 		public ThenStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -8316,8 +15996,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2017;
-			Match(IDENTIFIER);
+			State = 6546;
+			Match(THEN_SYMBOL);
+			State = 6547;
+			compoundStatementList();
 			}
 		}
 		catch (RecognitionException re) {
@@ -9045,7 +16727,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class CommonIndexOptionContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode KEY_BLOCK_SIZE_SYMBOL() { return GetToken(MySqlParser.KEY_BLOCK_SIZE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public Ulong_numberContext ulong_number() {
+			return GetRuleContext<Ulong_numberContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode EQUAL_OPERATOR() { return GetToken(MySqlParser.EQUAL_OPERATOR, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMENT_SYMBOL() { return GetToken(MySqlParser.COMMENT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TextLiteralContext textLiteral() {
+			return GetRuleContext<TextLiteralContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public VisibilityContext visibility() {
+			return GetRuleContext<VisibilityContext>(0);
+		}
 		public CommonIndexOptionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -9067,11 +16760,48 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public CommonIndexOptionContext commonIndexOption() {
 		CommonIndexOptionContext _localctx = new CommonIndexOptionContext(Context, State);
 		EnterRule(_localctx, 904, RULE_commonIndexOption);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2019;
-			Match(IDENTIFIER);
+			State = 6558;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,841,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 6549;
+				Match(KEY_BLOCK_SIZE_SYMBOL);
+				State = 6551;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==EQUAL_OPERATOR) {
+					{
+					State = 6550;
+					Match(EQUAL_OPERATOR);
+					}
+				}
+
+				State = 6553;
+				ulong_number();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 6554;
+				Match(COMMENT_SYMBOL);
+				State = 6555;
+				textLiteral();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 6556;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 6557;
+				visibility();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -9086,7 +16816,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class VisibilityContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode VISIBLE_SYMBOL() { return GetToken(MySqlParser.VISIBLE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode INVISIBLE_SYMBOL() { return GetToken(MySqlParser.INVISIBLE_SYMBOL, 0); }
 		public VisibilityContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -9108,11 +16839,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public VisibilityContext visibility() {
 		VisibilityContext _localctx = new VisibilityContext(Context, State);
 		EnterRule(_localctx, 906, RULE_visibility);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2021;
-			Match(IDENTIFIER);
+			State = 6560;
+			_la = TokenStream.LA(1);
+			if ( !(_la==INVISIBLE_SYMBOL || _la==VISIBLE_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -9127,7 +16866,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class IndexTypeClauseContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IndexTypeContext indexType() {
+			return GetRuleContext<IndexTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode USING_SYMBOL() { return GetToken(MySqlParser.USING_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TYPE_SYMBOL() { return GetToken(MySqlParser.TYPE_SYMBOL, 0); }
 		public IndexTypeClauseContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -9149,11 +16892,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public IndexTypeClauseContext indexTypeClause() {
 		IndexTypeClauseContext _localctx = new IndexTypeClauseContext(Context, State);
 		EnterRule(_localctx, 908, RULE_indexTypeClause);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2023;
-			Match(IDENTIFIER);
+			State = 6562;
+			_la = TokenStream.LA(1);
+			if ( !(_la==TYPE_SYMBOL || _la==USING_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
+			State = 6563;
+			indexType();
 			}
 		}
 		catch (RecognitionException re) {
@@ -9168,7 +16921,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class FulltextIndexOptionContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public CommonIndexOptionContext commonIndexOption() {
+			return GetRuleContext<CommonIndexOptionContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode WITH_SYMBOL() { return GetToken(MySqlParser.WITH_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode PARSER_SYMBOL() { return GetToken(MySqlParser.PARSER_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
 		public FulltextIndexOptionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -9191,10 +16951,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		FulltextIndexOptionContext _localctx = new FulltextIndexOptionContext(Context, State);
 		EnterRule(_localctx, 910, RULE_fulltextIndexOption);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2025;
-			Match(IDENTIFIER);
+			State = 6569;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,861,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 6565;
+				commonIndexOption();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 6566;
+				Match(WITH_SYMBOL);
+				State = 6567;
+				Match(PARSER_SYMBOL);
+				State = 6568;
+				identifier();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -9209,7 +16986,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class SpatialIndexOptionContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public CommonIndexOptionContext commonIndexOption() {
+			return GetRuleContext<CommonIndexOptionContext>(0);
+		}
 		public SpatialIndexOptionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -9234,8 +17013,54 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2027;
-			Match(IDENTIFIER);
+			State = 6571;
+			commonIndexOption();
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class DataTypeDefinitionContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public DataTypeContext dataType() {
+			return GetRuleContext<DataTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode Eof() { return GetToken(MySqlParser.Eof, 0); }
+		public DataTypeDefinitionContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_dataTypeDefinition; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterDataTypeDefinition(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitDataTypeDefinition(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public DataTypeDefinitionContext dataTypeDefinition() {
+		DataTypeDefinitionContext _localctx = new DataTypeDefinitionContext(Context, State);
+		EnterRule(_localctx, 914, RULE_dataTypeDefinition);
+		try {
+			EnterOuterAlt(_localctx, 1);
+			{
+			State = 6573;
+			dataType();
+			State = 6574;
+			Match(Eof);
 			}
 		}
 		catch (RecognitionException re) {
@@ -9250,7 +17075,80 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class DataTypeContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		public IToken type;
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode INT_SYMBOL() { return GetToken(MySqlParser.INT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TINYINT_SYMBOL() { return GetToken(MySqlParser.TINYINT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SMALLINT_SYMBOL() { return GetToken(MySqlParser.SMALLINT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MEDIUMINT_SYMBOL() { return GetToken(MySqlParser.MEDIUMINT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode BIGINT_SYMBOL() { return GetToken(MySqlParser.BIGINT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public FieldLengthContext fieldLength() {
+			return GetRuleContext<FieldLengthContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public FieldOptionsContext fieldOptions() {
+			return GetRuleContext<FieldOptionsContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public RealTypeContext realType() {
+			return GetRuleContext<RealTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public PrecisionContext precision() {
+			return GetRuleContext<PrecisionContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode FLOAT_SYMBOL() { return GetToken(MySqlParser.FLOAT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DECIMAL_SYMBOL() { return GetToken(MySqlParser.DECIMAL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NUMERIC_SYMBOL() { return GetToken(MySqlParser.NUMERIC_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode FIXED_SYMBOL() { return GetToken(MySqlParser.FIXED_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public FloatOptionsContext floatOptions() {
+			return GetRuleContext<FloatOptionsContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode BIT_SYMBOL() { return GetToken(MySqlParser.BIT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode BOOL_SYMBOL() { return GetToken(MySqlParser.BOOL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode BOOLEAN_SYMBOL() { return GetToken(MySqlParser.BOOLEAN_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CHAR_SYMBOL() { return GetToken(MySqlParser.CHAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public CharsetWithOptBinaryContext charsetWithOptBinary() {
+			return GetRuleContext<CharsetWithOptBinaryContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public NcharContext nchar() {
+			return GetRuleContext<NcharContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode BINARY_SYMBOL() { return GetToken(MySqlParser.BINARY_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode VARYING_SYMBOL() { return GetToken(MySqlParser.VARYING_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode VARCHAR_SYMBOL() { return GetToken(MySqlParser.VARCHAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NATIONAL_SYMBOL() { return GetToken(MySqlParser.NATIONAL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NVARCHAR_SYMBOL() { return GetToken(MySqlParser.NVARCHAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NCHAR_SYMBOL() { return GetToken(MySqlParser.NCHAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode VARBINARY_SYMBOL() { return GetToken(MySqlParser.VARBINARY_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode YEAR_SYMBOL() { return GetToken(MySqlParser.YEAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DATE_SYMBOL() { return GetToken(MySqlParser.DATE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TIME_SYMBOL() { return GetToken(MySqlParser.TIME_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public TypeDatetimePrecisionContext typeDatetimePrecision() {
+			return GetRuleContext<TypeDatetimePrecisionContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TIMESTAMP_SYMBOL() { return GetToken(MySqlParser.TIMESTAMP_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DATETIME_SYMBOL() { return GetToken(MySqlParser.DATETIME_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TINYBLOB_SYMBOL() { return GetToken(MySqlParser.TINYBLOB_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode BLOB_SYMBOL() { return GetToken(MySqlParser.BLOB_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MEDIUMBLOB_SYMBOL() { return GetToken(MySqlParser.MEDIUMBLOB_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LONGBLOB_SYMBOL() { return GetToken(MySqlParser.LONGBLOB_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LONG_SYMBOL() { return GetToken(MySqlParser.LONG_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TINYTEXT_SYMBOL() { return GetToken(MySqlParser.TINYTEXT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TEXT_SYMBOL() { return GetToken(MySqlParser.TEXT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MEDIUMTEXT_SYMBOL() { return GetToken(MySqlParser.MEDIUMTEXT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LONGTEXT_SYMBOL() { return GetToken(MySqlParser.LONGTEXT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public StringListContext stringList() {
+			return GetRuleContext<StringListContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ENUM_SYMBOL() { return GetToken(MySqlParser.ENUM_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SET_SYMBOL() { return GetToken(MySqlParser.SET_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SERIAL_SYMBOL() { return GetToken(MySqlParser.SERIAL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode JSON_SYMBOL() { return GetToken(MySqlParser.JSON_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode GEOMETRY_SYMBOL() { return GetToken(MySqlParser.GEOMETRY_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode GEOMETRYCOLLECTION_SYMBOL() { return GetToken(MySqlParser.GEOMETRYCOLLECTION_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode POINT_SYMBOL() { return GetToken(MySqlParser.POINT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MULTIPOINT_SYMBOL() { return GetToken(MySqlParser.MULTIPOINT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LINESTRING_SYMBOL() { return GetToken(MySqlParser.LINESTRING_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MULTILINESTRING_SYMBOL() { return GetToken(MySqlParser.MULTILINESTRING_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode POLYGON_SYMBOL() { return GetToken(MySqlParser.POLYGON_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MULTIPOLYGON_SYMBOL() { return GetToken(MySqlParser.MULTIPOLYGON_SYMBOL, 0); }
 		public DataTypeContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -9271,12 +17169,634 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public DataTypeContext dataType() {
 		DataTypeContext _localctx = new DataTypeContext(Context, State);
-		EnterRule(_localctx, 914, RULE_dataType);
+		EnterRule(_localctx, 916, RULE_dataType);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2029;
-			Match(IDENTIFIER);
+			State = 7277;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,942,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 6576;
+				_localctx.type = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==BIGINT_SYMBOL || _la==INT_SYMBOL || _la==MEDIUMINT_SYMBOL || _la==SMALLINT_SYMBOL || _la==TINYINT_SYMBOL) ) {
+					_localctx.type = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 6578;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,862,Context) ) {
+				case 1:
+					{
+					State = 6577;
+					fieldLength();
+					}
+					break;
+				}
+				State = 6581;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,863,Context) ) {
+				case 1:
+					{
+					State = 6580;
+					fieldOptions();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 6583;
+				realType();
+				State = 6585;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,866,Context) ) {
+				case 1:
+					{
+					State = 6584;
+					precision();
+					}
+					break;
+				}
+				State = 6588;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,910,Context) ) {
+				case 1:
+					{
+					State = 6587;
+					fieldOptions();
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 6590;
+				_localctx.type = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==DECIMAL_SYMBOL || _la==FIXED_SYMBOL || _la==FLOAT_SYMBOL || _la==NUMERIC_SYMBOL) ) {
+					_localctx.type = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				State = 6592;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,911,Context) ) {
+				case 1:
+					{
+					State = 6591;
+					floatOptions();
+					}
+					break;
+				}
+				State = 6595;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,912,Context) ) {
+				case 1:
+					{
+					State = 6594;
+					fieldOptions();
+					}
+					break;
+				}
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 6597;
+				_localctx.type = Match(BIT_SYMBOL);
+				State = 7159;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,913,Context) ) {
+				case 1:
+					{
+					State = 6598;
+					fieldLength();
+					}
+					break;
+				}
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 7161;
+				_localctx.type = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==BOOLEAN_SYMBOL || _la==BOOL_SYMBOL) ) {
+					_localctx.type = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 7162;
+				_localctx.type = Match(CHAR_SYMBOL);
+				State = 7164;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,914,Context) ) {
+				case 1:
+					{
+					State = 7163;
+					fieldLength();
+					}
+					break;
+				}
+				State = 7167;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,919,Context) ) {
+				case 1:
+					{
+					State = 7166;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 7:
+				EnterOuterAlt(_localctx, 7);
+				{
+				State = 7169;
+				nchar();
+				State = 7171;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,920,Context) ) {
+				case 1:
+					{
+					State = 7170;
+					fieldLength();
+					}
+					break;
+				}
+				State = 7174;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,921,Context) ) {
+				case 1:
+					{
+					State = 7173;
+					Match(BINARY_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			case 8:
+				EnterOuterAlt(_localctx, 8);
+				{
+				State = 7176;
+				_localctx.type = Match(BINARY_SYMBOL);
+				State = 7178;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,922,Context) ) {
+				case 1:
+					{
+					State = 7177;
+					fieldLength();
+					}
+					break;
+				}
+				}
+				break;
+			case 9:
+				EnterOuterAlt(_localctx, 9);
+				{
+				State = 7183;
+				ErrorHandler.Sync(this);
+				switch (TokenStream.LA(1)) {
+				case CHAR_SYMBOL:
+					{
+					State = 7180;
+					_localctx.type = Match(CHAR_SYMBOL);
+					State = 7181;
+					Match(VARYING_SYMBOL);
+					}
+					break;
+				case VARCHAR_SYMBOL:
+					{
+					State = 7182;
+					_localctx.type = Match(VARCHAR_SYMBOL);
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+				State = 7185;
+				fieldLength();
+				State = 7187;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,924,Context) ) {
+				case 1:
+					{
+					State = 7186;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 10:
+				EnterOuterAlt(_localctx, 10);
+				{
+				State = 7199;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,925,Context) ) {
+				case 1:
+					{
+					State = 7189;
+					_localctx.type = Match(NATIONAL_SYMBOL);
+					State = 7190;
+					Match(VARCHAR_SYMBOL);
+					}
+					break;
+				case 2:
+					{
+					State = 7191;
+					_localctx.type = Match(NVARCHAR_SYMBOL);
+					}
+					break;
+				case 3:
+					{
+					State = 7192;
+					_localctx.type = Match(NCHAR_SYMBOL);
+					State = 7193;
+					Match(VARCHAR_SYMBOL);
+					}
+					break;
+				case 4:
+					{
+					State = 7194;
+					_localctx.type = Match(NATIONAL_SYMBOL);
+					State = 7195;
+					Match(CHAR_SYMBOL);
+					State = 7196;
+					Match(VARYING_SYMBOL);
+					}
+					break;
+				case 5:
+					{
+					State = 7197;
+					_localctx.type = Match(NCHAR_SYMBOL);
+					State = 7198;
+					Match(VARYING_SYMBOL);
+					}
+					break;
+				}
+				State = 7201;
+				fieldLength();
+				State = 7203;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,926,Context) ) {
+				case 1:
+					{
+					State = 7202;
+					Match(BINARY_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			case 11:
+				EnterOuterAlt(_localctx, 11);
+				{
+				State = 7205;
+				_localctx.type = Match(VARBINARY_SYMBOL);
+				State = 7206;
+				fieldLength();
+				}
+				break;
+			case 12:
+				EnterOuterAlt(_localctx, 12);
+				{
+				State = 7207;
+				_localctx.type = Match(YEAR_SYMBOL);
+				State = 7209;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,927,Context) ) {
+				case 1:
+					{
+					State = 7208;
+					fieldLength();
+					}
+					break;
+				}
+				State = 7212;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,928,Context) ) {
+				case 1:
+					{
+					State = 7211;
+					fieldOptions();
+					}
+					break;
+				}
+				}
+				break;
+			case 13:
+				EnterOuterAlt(_localctx, 13);
+				{
+				State = 7214;
+				_localctx.type = Match(DATE_SYMBOL);
+				}
+				break;
+			case 14:
+				EnterOuterAlt(_localctx, 14);
+				{
+				State = 7215;
+				_localctx.type = Match(TIME_SYMBOL);
+				State = 7217;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,929,Context) ) {
+				case 1:
+					{
+					State = 7216;
+					typeDatetimePrecision();
+					}
+					break;
+				}
+				}
+				break;
+			case 15:
+				EnterOuterAlt(_localctx, 15);
+				{
+				State = 7219;
+				_localctx.type = Match(TIMESTAMP_SYMBOL);
+				State = 7221;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,930,Context) ) {
+				case 1:
+					{
+					State = 7220;
+					typeDatetimePrecision();
+					}
+					break;
+				}
+				}
+				break;
+			case 16:
+				EnterOuterAlt(_localctx, 16);
+				{
+				State = 7223;
+				_localctx.type = Match(DATETIME_SYMBOL);
+				State = 7225;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,931,Context) ) {
+				case 1:
+					{
+					State = 7224;
+					typeDatetimePrecision();
+					}
+					break;
+				}
+				}
+				break;
+			case 17:
+				EnterOuterAlt(_localctx, 17);
+				{
+				State = 7227;
+				_localctx.type = Match(TINYBLOB_SYMBOL);
+				}
+				break;
+			case 18:
+				EnterOuterAlt(_localctx, 18);
+				{
+				State = 7228;
+				_localctx.type = Match(BLOB_SYMBOL);
+				State = 7230;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,932,Context) ) {
+				case 1:
+					{
+					State = 7229;
+					fieldLength();
+					}
+					break;
+				}
+				}
+				break;
+			case 19:
+				EnterOuterAlt(_localctx, 19);
+				{
+				State = 7232;
+				_localctx.type = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==LONGBLOB_SYMBOL || _la==MEDIUMBLOB_SYMBOL) ) {
+					_localctx.type = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			case 20:
+				EnterOuterAlt(_localctx, 20);
+				{
+				State = 7233;
+				_localctx.type = Match(LONG_SYMBOL);
+				State = 7234;
+				Match(VARBINARY_SYMBOL);
+				}
+				break;
+			case 21:
+				EnterOuterAlt(_localctx, 21);
+				{
+				State = 7235;
+				_localctx.type = Match(LONG_SYMBOL);
+				State = 7239;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,933,Context) ) {
+				case 1:
+					{
+					State = 7236;
+					Match(CHAR_SYMBOL);
+					State = 7237;
+					Match(VARYING_SYMBOL);
+					}
+					break;
+				case 2:
+					{
+					State = 7238;
+					Match(VARCHAR_SYMBOL);
+					}
+					break;
+				}
+				State = 7242;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,934,Context) ) {
+				case 1:
+					{
+					State = 7241;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 22:
+				EnterOuterAlt(_localctx, 22);
+				{
+				State = 7244;
+				_localctx.type = Match(TINYTEXT_SYMBOL);
+				State = 7246;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,935,Context) ) {
+				case 1:
+					{
+					State = 7245;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 23:
+				EnterOuterAlt(_localctx, 23);
+				{
+				State = 7248;
+				_localctx.type = Match(TEXT_SYMBOL);
+				State = 7250;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,936,Context) ) {
+				case 1:
+					{
+					State = 7249;
+					fieldLength();
+					}
+					break;
+				}
+				State = 7253;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,937,Context) ) {
+				case 1:
+					{
+					State = 7252;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 24:
+				EnterOuterAlt(_localctx, 24);
+				{
+				State = 7255;
+				_localctx.type = Match(MEDIUMTEXT_SYMBOL);
+				State = 7257;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,938,Context) ) {
+				case 1:
+					{
+					State = 7256;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 25:
+				EnterOuterAlt(_localctx, 25);
+				{
+				State = 7259;
+				_localctx.type = Match(LONGTEXT_SYMBOL);
+				State = 7261;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,939,Context) ) {
+				case 1:
+					{
+					State = 7260;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 26:
+				EnterOuterAlt(_localctx, 26);
+				{
+				State = 7263;
+				_localctx.type = Match(ENUM_SYMBOL);
+				State = 7264;
+				stringList();
+				State = 7266;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,940,Context) ) {
+				case 1:
+					{
+					State = 7265;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 27:
+				EnterOuterAlt(_localctx, 27);
+				{
+				State = 7268;
+				_localctx.type = Match(SET_SYMBOL);
+				State = 7269;
+				stringList();
+				State = 7271;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,941,Context) ) {
+				case 1:
+					{
+					State = 7270;
+					charsetWithOptBinary();
+					}
+					break;
+				}
+				}
+				break;
+			case 28:
+				EnterOuterAlt(_localctx, 28);
+				{
+				State = 7273;
+				_localctx.type = Match(SERIAL_SYMBOL);
+				}
+				break;
+			case 29:
+				EnterOuterAlt(_localctx, 29);
+				{
+				State = 7274;
+				if (!(serverVersion >= 50708)) throw new FailedPredicateException(this, "serverVersion >= 50708");
+				State = 7275;
+				_localctx.type = Match(JSON_SYMBOL);
+				}
+				break;
+			case 30:
+				EnterOuterAlt(_localctx, 30);
+				{
+				State = 7276;
+				_localctx.type = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==GEOMETRYCOLLECTION_SYMBOL || _la==GEOMETRY_SYMBOL || _la==LINESTRING_SYMBOL || ((((_la - 351)) & ~0x3f) == 0 && ((1L << (_la - 351)) & 3458764513820540935L) != 0)) ) {
+					_localctx.type = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -9291,7 +17811,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class NcharContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		public IToken type;
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NCHAR_SYMBOL() { return GetToken(MySqlParser.NCHAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CHAR_SYMBOL() { return GetToken(MySqlParser.CHAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NATIONAL_SYMBOL() { return GetToken(MySqlParser.NATIONAL_SYMBOL, 0); }
 		public NcharContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -9312,12 +17835,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public NcharContext nchar() {
 		NcharContext _localctx = new NcharContext(Context, State);
-		EnterRule(_localctx, 916, RULE_nchar);
+		EnterRule(_localctx, 918, RULE_nchar);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2031;
-			Match(IDENTIFIER);
+			State = 7282;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case NCHAR_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7279;
+				_localctx.type = Match(NCHAR_SYMBOL);
+				}
+				break;
+			case NATIONAL_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7280;
+				_localctx.type = Match(NATIONAL_SYMBOL);
+				State = 7281;
+				Match(CHAR_SYMBOL);
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -9332,7 +17872,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class RealTypeContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		public IToken type;
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode REAL_SYMBOL() { return GetToken(MySqlParser.REAL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DOUBLE_SYMBOL() { return GetToken(MySqlParser.DOUBLE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode PRECISION_SYMBOL() { return GetToken(MySqlParser.PRECISION_SYMBOL, 0); }
 		public RealTypeContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -9353,12 +17896,37 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public RealTypeContext realType() {
 		RealTypeContext _localctx = new RealTypeContext(Context, State);
-		EnterRule(_localctx, 918, RULE_realType);
+		EnterRule(_localctx, 920, RULE_realType);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2033;
-			Match(IDENTIFIER);
+			State = 7289;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case REAL_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7284;
+				_localctx.type = Match(REAL_SYMBOL);
+				}
+				break;
+			case DOUBLE_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7285;
+				_localctx.type = Match(DOUBLE_SYMBOL);
+				State = 7287;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,944,Context) ) {
+				case 1:
+					{
+					State = 7286;
+					Match(PRECISION_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -9373,7 +17941,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class FieldLengthContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public Real_ulonglong_numberContext real_ulonglong_number() {
+			return GetRuleContext<Real_ulonglong_numberContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
 		public FieldLengthContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -9394,53 +17966,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public FieldLengthContext fieldLength() {
 		FieldLengthContext _localctx = new FieldLengthContext(Context, State);
-		EnterRule(_localctx, 920, RULE_fieldLength);
+		EnterRule(_localctx, 922, RULE_fieldLength);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2035;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class FloatOptionsContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public FloatOptionsContext(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_floatOptions; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterFloatOptions(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitFloatOptions(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public FloatOptionsContext floatOptions() {
-		FloatOptionsContext _localctx = new FloatOptionsContext(Context, State);
-		EnterRule(_localctx, 922, RULE_floatOptions);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2037;
-			Match(IDENTIFIER);
+			State = 7291;
+			Match(OPEN_PAR_SYMBOL);
+			State = 7292;
+			real_ulonglong_number();
+			State = 7293;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -10279,7 +18814,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class PartitionValueItemContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public BitExprContext bitExpr() {
+			return GetRuleContext<BitExprContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MAXVALUE_SYMBOL() { return GetToken(MySqlParser.MAXVALUE_SYMBOL, 0); }
 		public PartitionValueItemContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10302,10 +18840,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		PartitionValueItemContext _localctx = new PartitionValueItemContext(Context, State);
 		EnterRule(_localctx, 974, RULE_partitionValueItem);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2039;
-			Match(IDENTIFIER);
+			State = 7297;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,950,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7295;
+				bitExpr(0);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7296;
+				Match(MAXVALUE_SYMBOL);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -10320,7 +18871,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class DefinerClauseContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DEFINER_SYMBOL() { return GetToken(MySqlParser.DEFINER_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode EQUAL_OPERATOR() { return GetToken(MySqlParser.EQUAL_OPERATOR, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public UserContext user() {
+			return GetRuleContext<UserContext>(0);
+		}
 		public DefinerClauseContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10345,8 +18900,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2041;
-			Match(IDENTIFIER);
+			State = 7299;
+			Match(DEFINER_SYMBOL);
+			State = 7300;
+			Match(EQUAL_OPERATOR);
+			State = 7301;
+			user();
 			}
 		}
 		catch (RecognitionException re) {
@@ -10361,7 +18920,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class IfExistsContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IF_SYMBOL() { return GetToken(MySqlParser.IF_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode EXISTS_SYMBOL() { return GetToken(MySqlParser.EXISTS_SYMBOL, 0); }
 		public IfExistsContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10386,8 +18946,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2043;
-			Match(IDENTIFIER);
+			State = 7303;
+			Match(IF_SYMBOL);
+			State = 7304;
+			Match(EXISTS_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -10402,7 +18964,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class IfNotExistsContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IF_SYMBOL() { return GetToken(MySqlParser.IF_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public NotRuleContext notRule() {
+			return GetRuleContext<NotRuleContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode EXISTS_SYMBOL() { return GetToken(MySqlParser.EXISTS_SYMBOL, 0); }
 		public IfNotExistsContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10427,8 +18993,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2045;
-			Match(IDENTIFIER);
+			State = 7306;
+			Match(IF_SYMBOL);
+			State = 7307;
+			notRule();
+			State = 7308;
+			Match(EXISTS_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -10443,7 +19013,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ProcedureParameterContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		public IToken type;
+		[System.Diagnostics.DebuggerNonUserCode] public FunctionParameterContext functionParameter() {
+			return GetRuleContext<FunctionParameterContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IN_SYMBOL() { return GetToken(MySqlParser.IN_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OUT_SYMBOL() { return GetToken(MySqlParser.OUT_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode INOUT_SYMBOL() { return GetToken(MySqlParser.INOUT_SYMBOL, 0); }
 		public ProcedureParameterContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10465,11 +19041,30 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ProcedureParameterContext procedureParameter() {
 		ProcedureParameterContext _localctx = new ProcedureParameterContext(Context, State);
 		EnterRule(_localctx, 982, RULE_procedureParameter);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2047;
-			Match(IDENTIFIER);
+			State = 7311;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,951,Context) ) {
+			case 1:
+				{
+				State = 7310;
+				_localctx.type = TokenStream.LT(1);
+				_la = TokenStream.LA(1);
+				if ( !(_la==INOUT_SYMBOL || _la==IN_SYMBOL || _la==OUT_SYMBOL) ) {
+					_localctx.type = ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			}
+			State = 7313;
+			functionParameter();
 			}
 		}
 		catch (RecognitionException re) {
@@ -10484,7 +19079,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class FunctionParameterContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ParameterNameContext parameterName() {
+			return GetRuleContext<ParameterNameContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TypeWithOptCollateContext typeWithOptCollate() {
+			return GetRuleContext<TypeWithOptCollateContext>(0);
+		}
 		public FunctionParameterContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10509,8 +19109,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2049;
-			Match(IDENTIFIER);
+			State = 7315;
+			parameterName();
+			State = 7316;
+			typeWithOptCollate();
 			}
 		}
 		catch (RecognitionException re) {
@@ -10525,7 +19127,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class CollateContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COLLATE_SYMBOL() { return GetToken(MySqlParser.COLLATE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public CollationNameContext collationName() {
+			return GetRuleContext<CollationNameContext>(0);
+		}
 		public CollateContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10550,8 +19155,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2051;
-			Match(IDENTIFIER);
+			State = 7318;
+			Match(COLLATE_SYMBOL);
+			State = 7319;
+			collationName();
 			}
 		}
 		catch (RecognitionException re) {
@@ -10566,7 +19173,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TypeWithOptCollateContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public DataTypeContext dataType() {
+			return GetRuleContext<DataTypeContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public CollateContext collate() {
+			return GetRuleContext<CollateContext>(0);
+		}
 		public TypeWithOptCollateContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10591,8 +19203,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2617;
-			Match(IDENTIFIER);
+			State = 7321;
+			dataType();
+			State = 7323;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,952,Context) ) {
+			case 1:
+				{
+				State = 7322;
+				collate();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -10607,7 +19229,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class SchemaIdentifierPairContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public SchemaRefContext[] schemaRef() {
+			return GetRuleContexts<SchemaRefContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public SchemaRefContext schemaRef(int i) {
+			return GetRuleContext<SchemaRefContext>(i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL() { return GetToken(MySqlParser.COMMA_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
 		public SchemaIdentifierPairContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10632,8 +19262,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2619;
-			Match(IDENTIFIER);
+			State = 7325;
+			Match(OPEN_PAR_SYMBOL);
+			State = 7326;
+			schemaRef();
+			State = 7327;
+			Match(COMMA_SYMBOL);
+			State = 7328;
+			schemaRef();
+			State = 7329;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -10648,7 +19286,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ViewRefListContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ViewRefContext[] viewRef() {
+			return GetRuleContexts<ViewRefContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ViewRefContext viewRef(int i) {
+			return GetRuleContext<ViewRefContext>(i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL(int i) {
+			return GetToken(MySqlParser.COMMA_SYMBOL, i);
+		}
 		public ViewRefListContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -10670,11 +19317,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public ViewRefListContext viewRefList() {
 		ViewRefListContext _localctx = new ViewRefListContext(Context, State);
 		EnterRule(_localctx, 992, RULE_viewRefList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2621;
-			Match(IDENTIFIER);
+			State = 7331;
+			viewRef();
+			State = 7336;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 7332;
+				Match(COMMA_SYMBOL);
+				State = 7333;
+				viewRef();
+				}
+				}
+				State = 7338;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -10693,10 +19357,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		UpdateListContext _localctx = new UpdateListContext(Context, State);
 		EnterRule(_localctx, 994, RULE_updateList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2623;
-			Match(IDENTIFIER);
+			State = 7339;
+			updateElement();
+			State = 7344;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,954,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 7340;
+					Match(COMMA_SYMBOL);
+					State = 7341;
+					updateElement();
+					}
+					} 
+				}
+				State = 7346;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,954,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -10717,8 +19400,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2625;
-			Match(IDENTIFIER);
+			State = 7347;
+			columnRef();
+			State = 7348;
+			Match(EQUAL_OPERATOR);
+			State = 7351;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,955,Context) ) {
+			case 1:
+				{
+				State = 7349;
+				expr(0);
+				}
+				break;
+			case 2:
+				{
+				State = 7350;
+				Match(DEFAULT_SYMBOL);
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -10739,8 +19440,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2627;
-			Match(IDENTIFIER);
+			State = 7353;
+			charset();
+			State = 7776;
+			charsetName();
 			}
 		}
 		catch (RecognitionException re) {
@@ -10759,10 +19462,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		FieldsClauseContext _localctx = new FieldsClauseContext(Context, State);
 		EnterRule(_localctx, 1000, RULE_fieldsClause);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2629;
-			Match(IDENTIFIER);
+			State = 7778;
+			Match(COLUMNS_SYMBOL);
+			State = 7780;
+			ErrorHandler.Sync(this);
+			_alt = 1;
+			do {
+				switch (_alt) {
+				case 1:
+					{
+					{
+					State = 7779;
+					fieldTerm();
+					}
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+				State = 7782;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,956,Context);
+			} while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER );
 			}
 		}
 		catch (RecognitionException re) {
@@ -10780,11 +19504,57 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public FieldTermContext fieldTerm() {
 		FieldTermContext _localctx = new FieldTermContext(Context, State);
 		EnterRule(_localctx, 1002, RULE_fieldTerm);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2631;
-			Match(IDENTIFIER);
+			State = 7796;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case TERMINATED_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7784;
+				Match(TERMINATED_SYMBOL);
+				State = 7785;
+				Match(BY_SYMBOL);
+				State = 7786;
+				textString();
+				}
+				break;
+			case ENCLOSED_SYMBOL:
+			case OPTIONALLY_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7788;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==OPTIONALLY_SYMBOL) {
+					{
+					State = 7787;
+					Match(OPTIONALLY_SYMBOL);
+					}
+				}
+
+				State = 7790;
+				Match(ENCLOSED_SYMBOL);
+				State = 7791;
+				Match(BY_SYMBOL);
+				State = 7792;
+				textString();
+				}
+				break;
+			case ESCAPED_SYMBOL:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 7793;
+				Match(ESCAPED_SYMBOL);
+				State = 7794;
+				Match(BY_SYMBOL);
+				State = 7795;
+				textString();
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -10803,10 +19573,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		LinesClauseContext _localctx = new LinesClauseContext(Context, State);
 		EnterRule(_localctx, 1004, RULE_linesClause);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2633;
-			Match(IDENTIFIER);
+			State = 7798;
+			Match(LINES_SYMBOL);
+			State = 7800;
+			ErrorHandler.Sync(this);
+			_alt = 1;
+			do {
+				switch (_alt) {
+				case 1:
+					{
+					{
+					State = 7799;
+					lineTerm();
+					}
+					}
+					break;
+				default:
+					throw new NoViableAltException(this);
+				}
+				State = 7802;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,959,Context);
+			} while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER );
 			}
 		}
 		catch (RecognitionException re) {
@@ -10824,11 +19615,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public LineTermContext lineTerm() {
 		LineTermContext _localctx = new LineTermContext(Context, State);
 		EnterRule(_localctx, 1006, RULE_lineTerm);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2635;
-			Match(IDENTIFIER);
+			State = 7804;
+			_la = TokenStream.LA(1);
+			if ( !(_la==STARTING_SYMBOL || _la==TERMINATED_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
+			State = 7805;
+			Match(BY_SYMBOL);
+			State = 7806;
+			textString();
 			}
 		}
 		catch (RecognitionException re) {
@@ -10847,10 +19650,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		UserListContext _localctx = new UserListContext(Context, State);
 		EnterRule(_localctx, 1008, RULE_userList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2637;
-			Match(IDENTIFIER);
+			State = 7808;
+			user();
+			State = 7813;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,998,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 7809;
+					Match(COMMA_SYMBOL);
+					State = 7810;
+					user();
+					}
+					} 
+				}
+				State = 7815;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,998,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -10869,10 +19691,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		CreateUserListContext _localctx = new CreateUserListContext(Context, State);
 		EnterRule(_localctx, 1010, RULE_createUserList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2639;
-			Match(IDENTIFIER);
+			State = 7816;
+			createUserEntry();
+			State = 7821;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1019,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 7817;
+					Match(COMMA_SYMBOL);
+					State = 7818;
+					createUserEntry();
+					}
+					} 
+				}
+				State = 7823;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1019,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -10891,10 +19732,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		AlterUserListContext _localctx = new AlterUserListContext(Context, State);
 		EnterRule(_localctx, 1012, RULE_alterUserList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2641;
-			Match(IDENTIFIER);
+			State = 7824;
+			alterUserEntry();
+			State = 7829;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1035,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 7825;
+					Match(COMMA_SYMBOL);
+					State = 7826;
+					alterUserEntry();
+					}
+					} 
+				}
+				State = 7831;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1035,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -10915,8 +19775,78 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2643;
-			Match(IDENTIFIER);
+			State = 7832;
+			user();
+			State = 7854;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1037,Context) ) {
+			case 1:
+				{
+				State = 7833;
+				Match(IDENTIFIED_SYMBOL);
+				State = 7834;
+				Match(BY_SYMBOL);
+				State = 7835;
+				textString();
+				}
+				break;
+			case 2:
+				{
+				State = 7836;
+				Match(IDENTIFIED_SYMBOL);
+				State = 7837;
+				Match(WITH_SYMBOL);
+				State = 7838;
+				textOrIdentifier();
+				State = 7847;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,1036,Context) ) {
+				case 1:
+					{
+					State = 7839;
+					Match(AS_SYMBOL);
+					State = 7840;
+					textStringHash();
+					}
+					break;
+				case 2:
+					{
+					State = 7841;
+					Match(BY_SYMBOL);
+					State = 7842;
+					textString();
+					}
+					break;
+				case 3:
+					{
+					State = 7843;
+					if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
+					State = 7844;
+					Match(BY_SYMBOL);
+					State = 7845;
+					Match(RANDOM_SYMBOL);
+					State = 7846;
+					Match(PASSWORD_SYMBOL);
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				{
+				State = 7849;
+				if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
+				State = 7850;
+				Match(IDENTIFIED_SYMBOL);
+				State = 7851;
+				Match(BY_SYMBOL);
+				State = 7852;
+				Match(RANDOM_SYMBOL);
+				State = 7853;
+				Match(PASSWORD_SYMBOL);
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -10937,8 +19867,106 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2645;
-			Match(IDENTIFIER);
+			State = 7856;
+			user();
+			State = 7886;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1043,Context) ) {
+			case 1:
+				{
+				State = 7857;
+				Match(IDENTIFIED_SYMBOL);
+				State = 7858;
+				Match(BY_SYMBOL);
+				State = 7859;
+				textString();
+				State = 7863;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,1038,Context) ) {
+				case 1:
+					{
+					State = 7860;
+					if (!(serverVersion >= 80013)) throw new FailedPredicateException(this, "serverVersion >= 80013");
+					State = 7861;
+					Match(REPLACE_SYMBOL);
+					State = 7862;
+					textString();
+					}
+					break;
+				}
+				State = 7866;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,1039,Context) ) {
+				case 1:
+					{
+					State = 7865;
+					retainCurrentPassword();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				{
+				State = 7868;
+				Match(IDENTIFIED_SYMBOL);
+				State = 7869;
+				Match(WITH_SYMBOL);
+				State = 7870;
+				textOrIdentifier();
+				State = 7883;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,1042,Context) ) {
+				case 1:
+					{
+					State = 7871;
+					Match(BY_SYMBOL);
+					State = 7872;
+					textString();
+					State = 7876;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,1040,Context) ) {
+					case 1:
+						{
+						State = 7873;
+						if (!(serverVersion >= 80013)) throw new FailedPredicateException(this, "serverVersion >= 80013");
+						State = 7874;
+						Match(REPLACE_SYMBOL);
+						State = 7875;
+						textString();
+						}
+						break;
+					}
+					State = 7879;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,1041,Context) ) {
+					case 1:
+						{
+						State = 7878;
+						retainCurrentPassword();
+						}
+						break;
+					}
+					}
+					break;
+				case 2:
+					{
+					State = 7881;
+					Match(AS_SYMBOL);
+					State = 7882;
+					textStringHash();
+					}
+					break;
+				}
+				}
+				break;
+			case 3:
+				{
+				State = 7885;
+				discardOldPassword();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -10959,8 +19987,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2647;
-			Match(IDENTIFIER);
+			State = 7888;
+			if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+			State = 7889;
+			Match(RETAIN_SYMBOL);
+			State = 7890;
+			Match(CURRENT_SYMBOL);
+			State = 7891;
+			Match(PASSWORD_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -10981,8 +20015,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2649;
-			Match(IDENTIFIER);
+			State = 7893;
+			if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+			State = 7894;
+			Match(DISCARD_SYMBOL);
+			State = 7895;
+			Match(OLD_SYMBOL);
+			State = 7896;
+			Match(PASSWORD_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -11003,8 +20043,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2651;
-			Match(IDENTIFIER);
+			State = 7898;
+			Match(REPLACE_SYMBOL);
+			State = 7899;
+			textString();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11025,8 +20067,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2653;
-			Match(IDENTIFIER);
+			State = 7901;
+			textOrIdentifier();
+			State = 7905;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1044,Context) ) {
+			case 1:
+				{
+				State = 7902;
+				Match(AT_SIGN_SYMBOL);
+				State = 7903;
+				textOrIdentifier();
+				}
+				break;
+			case 2:
+				{
+				State = 7904;
+				Match(AT_TEXT_SUFFIX);
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -11045,10 +20105,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		UserContext _localctx = new UserContext(Context, State);
 		EnterRule(_localctx, 1026, RULE_user);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2655;
-			Match(IDENTIFIER);
+			State = 7912;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1046,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7907;
+				userIdentifierOrText();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7908;
+				Match(CURRENT_USER_SYMBOL);
+				State = 7910;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,1045,Context) ) {
+				case 1:
+					{
+					State = 7909;
+					parentheses();
+					}
+					break;
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -11069,8 +20152,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2657;
-			Match(IDENTIFIER);
+			State = 7914;
+			Match(LIKE_SYMBOL);
+			State = 7915;
+			textStringLiteral();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11103,10 +20188,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		LikeOrWhereContext _localctx = new LikeOrWhereContext(Context, State);
 		EnterRule(_localctx, 1030, RULE_likeOrWhere);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2659;
-			Match(IDENTIFIER);
+			State = 7919;
+			ErrorHandler.Sync(this);
+			switch (TokenStream.LA(1)) {
+			case LIKE_SYMBOL:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7917;
+				likeClause();
+				}
+				break;
+			case WHERE_SYMBOL:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7918;
+				whereClause();
+				}
+				break;
+			default:
+				throw new NoViableAltException(this);
 			}
 		}
 		catch (RecognitionException re) {
@@ -11121,7 +20221,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class OnlineOptionContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode ONLINE_SYMBOL() { return GetToken(MySqlParser.ONLINE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OFFLINE_SYMBOL() { return GetToken(MySqlParser.OFFLINE_SYMBOL, 0); }
 		public OnlineOptionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11143,11 +20244,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public OnlineOptionContext onlineOption() {
 		OnlineOptionContext _localctx = new OnlineOptionContext(Context, State);
 		EnterRule(_localctx, 1032, RULE_onlineOption);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2661;
-			Match(IDENTIFIER);
+			State = 7921;
+			_la = TokenStream.LA(1);
+			if ( !(_la==OFFLINE_SYMBOL || _la==ONLINE_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -11162,7 +20271,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class NoWriteToBinLogContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode LOCAL_SYMBOL() { return GetToken(MySqlParser.LOCAL_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NO_WRITE_TO_BINLOG_SYMBOL() { return GetToken(MySqlParser.NO_WRITE_TO_BINLOG_SYMBOL, 0); }
 		public NoWriteToBinLogContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11184,11 +20294,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public NoWriteToBinLogContext noWriteToBinLog() {
 		NoWriteToBinLogContext _localctx = new NoWriteToBinLogContext(Context, State);
 		EnterRule(_localctx, 1034, RULE_noWriteToBinLog);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2663;
-			Match(IDENTIFIER);
+			State = 7923;
+			_la = TokenStream.LA(1);
+			if ( !(_la==LOCAL_SYMBOL || _la==NO_WRITE_TO_BINLOG_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -11203,7 +20321,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class UsePartitionContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode PARTITION_SYMBOL() { return GetToken(MySqlParser.PARTITION_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierListWithParenthesesContext identifierListWithParentheses() {
+			return GetRuleContext<IdentifierListWithParenthesesContext>(0);
+		}
 		public UsePartitionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11228,8 +20349,86 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2665;
-			Match(IDENTIFIER);
+			State = 7925;
+			if (!(serverVersion >= 50602)) throw new FailedPredicateException(this, "serverVersion >= 50602");
+			State = 7926;
+			Match(PARTITION_SYMBOL);
+			State = 7927;
+			identifierListWithParentheses();
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class FieldIdentifierContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DotIdentifierContext[] dotIdentifier() {
+			return GetRuleContexts<DotIdentifierContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DotIdentifierContext dotIdentifier(int i) {
+			return GetRuleContext<DotIdentifierContext>(i);
+		}
+		public FieldIdentifierContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_fieldIdentifier; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterFieldIdentifier(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitFieldIdentifier(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public FieldIdentifierContext fieldIdentifier() {
+		FieldIdentifierContext _localctx = new FieldIdentifierContext(Context, State);
+		EnterRule(_localctx, 1038, RULE_fieldIdentifier);
+		try {
+			State = 7936;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1049,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7929;
+				qualifiedIdentifier();
+				State = 7931;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,1048,Context) ) {
+				case 1:
+					{
+					State = 7930;
+					dotIdentifier();
+					}
+					break;
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7933;
+				dotIdentifier();
+				State = 7934;
+				dotIdentifier();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -11244,7 +20443,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ColumnNameContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
 		public ColumnNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11265,12 +20466,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ColumnNameContext columnName() {
 		ColumnNameContext _localctx = new ColumnNameContext(Context, State);
-		EnterRule(_localctx, 1038, RULE_columnName);
+		EnterRule(_localctx, 1040, RULE_columnName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2667;
-			Match(IDENTIFIER);
+			State = 7938;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11285,7 +20486,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ColumnInternalRefContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
 		public ColumnInternalRefContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11306,12 +20509,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ColumnInternalRefContext columnInternalRef() {
 		ColumnInternalRefContext _localctx = new ColumnInternalRefContext(Context, State);
-		EnterRule(_localctx, 1040, RULE_columnInternalRef);
+		EnterRule(_localctx, 1042, RULE_columnInternalRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2669;
-			Match(IDENTIFIER);
+			State = 7940;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11326,7 +20529,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ColumnInternalRefListContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ColumnInternalRefContext[] columnInternalRef() {
+			return GetRuleContexts<ColumnInternalRefContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ColumnInternalRefContext columnInternalRef(int i) {
+			return GetRuleContext<ColumnInternalRefContext>(i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] COMMA_SYMBOL() { return GetTokens(MySqlParser.COMMA_SYMBOL); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL(int i) {
+			return GetToken(MySqlParser.COMMA_SYMBOL, i);
+		}
 		public ColumnInternalRefListContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11347,12 +20561,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ColumnInternalRefListContext columnInternalRefList() {
 		ColumnInternalRefListContext _localctx = new ColumnInternalRefListContext(Context, State);
-		EnterRule(_localctx, 1042, RULE_columnInternalRefList);
+		EnterRule(_localctx, 1044, RULE_columnInternalRefList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2671;
-			Match(IDENTIFIER);
+			State = 7942;
+			Match(OPEN_PAR_SYMBOL);
+			State = 7943;
+			columnInternalRef();
+			State = 7948;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 7944;
+				Match(COMMA_SYMBOL);
+				State = 7945;
+				columnInternalRef();
+				}
+				}
+				State = 7950;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
+			State = 7951;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -11367,7 +20602,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ColumnRefContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public FieldIdentifierContext fieldIdentifier() {
+			return GetRuleContext<FieldIdentifierContext>(0);
+		}
 		public ColumnRefContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11388,12 +20625,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ColumnRefContext columnRef() {
 		ColumnRefContext _localctx = new ColumnRefContext(Context, State);
-		EnterRule(_localctx, 1044, RULE_columnRef);
+		EnterRule(_localctx, 1046, RULE_columnRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2673;
-			Match(IDENTIFIER);
+			State = 7953;
+			fieldIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11408,7 +20645,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class InsertIdentifierContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ColumnRefContext columnRef() {
+			return GetRuleContext<ColumnRefContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TableWildContext tableWild() {
+			return GetRuleContext<TableWildContext>(0);
+		}
 		public InsertIdentifierContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11429,12 +20671,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public InsertIdentifierContext insertIdentifier() {
 		InsertIdentifierContext _localctx = new InsertIdentifierContext(Context, State);
-		EnterRule(_localctx, 1046, RULE_insertIdentifier);
+		EnterRule(_localctx, 1048, RULE_insertIdentifier);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2675;
-			Match(IDENTIFIER);
+			State = 7957;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1051,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7955;
+				columnRef();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7956;
+				tableWild();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -11449,7 +20704,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class IndexNameContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
 		public IndexNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11470,12 +20727,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public IndexNameContext indexName() {
 		IndexNameContext _localctx = new IndexNameContext(Context, State);
-		EnterRule(_localctx, 1048, RULE_indexName);
+		EnterRule(_localctx, 1050, RULE_indexName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2677;
-			Match(IDENTIFIER);
+			State = 7959;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11490,7 +20747,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class IndexRefContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public FieldIdentifierContext fieldIdentifier() {
+			return GetRuleContext<FieldIdentifierContext>(0);
+		}
 		public IndexRefContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11511,12 +20770,79 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public IndexRefContext indexRef() {
 		IndexRefContext _localctx = new IndexRefContext(Context, State);
-		EnterRule(_localctx, 1050, RULE_indexRef);
+		EnterRule(_localctx, 1052, RULE_indexRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2679;
-			Match(IDENTIFIER);
+			State = 7961;
+			fieldIdentifier();
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class TableWildContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext[] identifier() {
+			return GetRuleContexts<IdentifierContext>();
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier(int i) {
+			return GetRuleContext<IdentifierContext>(i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] DOT_SYMBOL() { return GetTokens(MySqlParser.DOT_SYMBOL); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DOT_SYMBOL(int i) {
+			return GetToken(MySqlParser.DOT_SYMBOL, i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode MULT_OPERATOR() { return GetToken(MySqlParser.MULT_OPERATOR, 0); }
+		public TableWildContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_tableWild; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterTableWild(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitTableWild(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public TableWildContext tableWild() {
+		TableWildContext _localctx = new TableWildContext(Context, State);
+		EnterRule(_localctx, 1054, RULE_tableWild);
+		try {
+			EnterOuterAlt(_localctx, 1);
+			{
+			State = 7963;
+			identifier();
+			State = 7964;
+			Match(DOT_SYMBOL);
+			State = 7968;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1052,Context) ) {
+			case 1:
+				{
+				State = 7965;
+				identifier();
+				State = 7966;
+				Match(DOT_SYMBOL);
+				}
+				break;
+			}
+			State = 7970;
+			Match(MULT_OPERATOR);
 			}
 		}
 		catch (RecognitionException re) {
@@ -11531,7 +20857,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class SchemaNameContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
 		public SchemaNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11552,12 +20880,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SchemaNameContext schemaName() {
 		SchemaNameContext _localctx = new SchemaNameContext(Context, State);
-		EnterRule(_localctx, 1052, RULE_schemaName);
+		EnterRule(_localctx, 1056, RULE_schemaName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2681;
-			Match(IDENTIFIER);
+			State = 7972;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11572,7 +20900,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class SchemaRefContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
 		public SchemaRefContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11593,12 +20923,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SchemaRefContext schemaRef() {
 		SchemaRefContext _localctx = new SchemaRefContext(Context, State);
-		EnterRule(_localctx, 1054, RULE_schemaRef);
+		EnterRule(_localctx, 1058, RULE_schemaRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2683;
-			Match(IDENTIFIER);
+			State = 7974;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11613,7 +20943,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ProcedureNameContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
 		public ProcedureNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11634,12 +20966,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ProcedureNameContext procedureName() {
 		ProcedureNameContext _localctx = new ProcedureNameContext(Context, State);
-		EnterRule(_localctx, 1056, RULE_procedureName);
+		EnterRule(_localctx, 1060, RULE_procedureName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2685;
-			Match(IDENTIFIER);
+			State = 7976;
+			qualifiedIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11654,7 +20986,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ProcedureRefContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
 		public ProcedureRefContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11675,12 +21009,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ProcedureRefContext procedureRef() {
 		ProcedureRefContext _localctx = new ProcedureRefContext(Context, State);
-		EnterRule(_localctx, 1058, RULE_procedureRef);
+		EnterRule(_localctx, 1062, RULE_procedureRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2687;
-			Match(IDENTIFIER);
+			State = 7978;
+			qualifiedIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11695,7 +21029,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class FunctionNameContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
 		public FunctionNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11716,12 +21052,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public FunctionNameContext functionName() {
 		FunctionNameContext _localctx = new FunctionNameContext(Context, State);
-		EnterRule(_localctx, 1060, RULE_functionName);
+		EnterRule(_localctx, 1064, RULE_functionName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2689;
-			Match(IDENTIFIER);
+			State = 7980;
+			qualifiedIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11736,7 +21072,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class FunctionRefContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
 		public FunctionRefContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11757,12 +21095,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public FunctionRefContext functionRef() {
 		FunctionRefContext _localctx = new FunctionRefContext(Context, State);
-		EnterRule(_localctx, 1062, RULE_functionRef);
+		EnterRule(_localctx, 1066, RULE_functionRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2691;
-			Match(IDENTIFIER);
+			State = 7982;
+			qualifiedIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11777,7 +21115,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TriggerNameContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
 		public TriggerNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11798,12 +21138,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TriggerNameContext triggerName() {
 		TriggerNameContext _localctx = new TriggerNameContext(Context, State);
-		EnterRule(_localctx, 1064, RULE_triggerName);
+		EnterRule(_localctx, 1068, RULE_triggerName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2693;
-			Match(IDENTIFIER);
+			State = 7984;
+			qualifiedIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11818,7 +21158,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TriggerRefContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
 		public TriggerRefContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11839,12 +21181,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TriggerRefContext triggerRef() {
 		TriggerRefContext _localctx = new TriggerRefContext(Context, State);
-		EnterRule(_localctx, 1066, RULE_triggerRef);
+		EnterRule(_localctx, 1070, RULE_triggerRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2695;
-			Match(IDENTIFIER);
+			State = 7986;
+			qualifiedIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11859,7 +21201,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ViewNameContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DotIdentifierContext dotIdentifier() {
+			return GetRuleContext<DotIdentifierContext>(0);
+		}
 		public ViewNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11880,12 +21227,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ViewNameContext viewName() {
 		ViewNameContext _localctx = new ViewNameContext(Context, State);
-		EnterRule(_localctx, 1068, RULE_viewName);
+		EnterRule(_localctx, 1072, RULE_viewName);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2697;
-			Match(IDENTIFIER);
+			State = 7990;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1053,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7988;
+				qualifiedIdentifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7989;
+				dotIdentifier();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -11900,7 +21260,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class ViewRefContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public QualifiedIdentifierContext qualifiedIdentifier() {
+			return GetRuleContext<QualifiedIdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public DotIdentifierContext dotIdentifier() {
+			return GetRuleContext<DotIdentifierContext>(0);
+		}
 		public ViewRefContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11921,12 +21286,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ViewRefContext viewRef() {
 		ViewRefContext _localctx = new ViewRefContext(Context, State);
-		EnterRule(_localctx, 1070, RULE_viewRef);
+		EnterRule(_localctx, 1074, RULE_viewRef);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2699;
-			Match(IDENTIFIER);
+			State = 7994;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1054,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 7992;
+				qualifiedIdentifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 7993;
+				dotIdentifier();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -11941,7 +21319,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TablespaceNameContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
 		public TablespaceNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -11962,12 +21342,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TablespaceNameContext tablespaceName() {
 		TablespaceNameContext _localctx = new TablespaceNameContext(Context, State);
-		EnterRule(_localctx, 1072, RULE_tablespaceName);
+		EnterRule(_localctx, 1076, RULE_tablespaceName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2701;
-			Match(IDENTIFIER);
+			State = 7996;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -11982,7 +21362,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TablespaceRefContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
 		public TablespaceRefContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -12003,12 +21385,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TablespaceRefContext tablespaceRef() {
 		TablespaceRefContext _localctx = new TablespaceRefContext(Context, State);
-		EnterRule(_localctx, 1074, RULE_tablespaceRef);
+		EnterRule(_localctx, 1078, RULE_tablespaceRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2703;
-			Match(IDENTIFIER);
+			State = 7998;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12023,7 +21405,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class LogfileGroupNameContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
 		public LogfileGroupNameContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -12044,12 +21428,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LogfileGroupNameContext logfileGroupName() {
 		LogfileGroupNameContext _localctx = new LogfileGroupNameContext(Context, State);
-		EnterRule(_localctx, 1076, RULE_logfileGroupName);
+		EnterRule(_localctx, 1080, RULE_logfileGroupName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2705;
-			Match(IDENTIFIER);
+			State = 8000;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12066,12 +21450,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LogfileGroupRefContext logfileGroupRef() {
 		LogfileGroupRefContext _localctx = new LogfileGroupRefContext(Context, State);
-		EnterRule(_localctx, 1078, RULE_logfileGroupRef);
+		EnterRule(_localctx, 1082, RULE_logfileGroupRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2707;
-			Match(IDENTIFIER);
+			State = 8002;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12088,12 +21472,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public EventNameContext eventName() {
 		EventNameContext _localctx = new EventNameContext(Context, State);
-		EnterRule(_localctx, 1080, RULE_eventName);
+		EnterRule(_localctx, 1084, RULE_eventName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2709;
-			Match(IDENTIFIER);
+			State = 8004;
+			qualifiedIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12110,12 +21494,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public EventRefContext eventRef() {
 		EventRefContext _localctx = new EventRefContext(Context, State);
-		EnterRule(_localctx, 1082, RULE_eventRef);
+		EnterRule(_localctx, 1086, RULE_eventRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2711;
-			Match(IDENTIFIER);
+			State = 8006;
+			qualifiedIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12132,12 +21516,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public UdfNameContext udfName() {
 		UdfNameContext _localctx = new UdfNameContext(Context, State);
-		EnterRule(_localctx, 1084, RULE_udfName);
+		EnterRule(_localctx, 1088, RULE_udfName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2713;
-			Match(IDENTIFIER);
+			State = 8008;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12154,12 +21538,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ServerNameContext serverName() {
 		ServerNameContext _localctx = new ServerNameContext(Context, State);
-		EnterRule(_localctx, 1086, RULE_serverName);
+		EnterRule(_localctx, 1090, RULE_serverName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2715;
-			Match(IDENTIFIER);
+			State = 8010;
+			textOrIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12176,12 +21560,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ServerRefContext serverRef() {
 		ServerRefContext _localctx = new ServerRefContext(Context, State);
-		EnterRule(_localctx, 1088, RULE_serverRef);
+		EnterRule(_localctx, 1092, RULE_serverRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2717;
-			Match(IDENTIFIER);
+			State = 8012;
+			textOrIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12198,12 +21582,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public EngineRefContext engineRef() {
 		EngineRefContext _localctx = new EngineRefContext(Context, State);
-		EnterRule(_localctx, 1090, RULE_engineRef);
+		EnterRule(_localctx, 1094, RULE_engineRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2719;
-			Match(IDENTIFIER);
+			State = 8014;
+			textOrIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12220,12 +21604,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TableNameContext tableName() {
 		TableNameContext _localctx = new TableNameContext(Context, State);
-		EnterRule(_localctx, 1092, RULE_tableName);
+		EnterRule(_localctx, 1096, RULE_tableName);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2721;
-			Match(IDENTIFIER);
+			State = 8018;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1055,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8016;
+				qualifiedIdentifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8017;
+				dotIdentifier();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12242,12 +21639,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public FilterTableRefContext filterTableRef() {
 		FilterTableRefContext _localctx = new FilterTableRefContext(Context, State);
-		EnterRule(_localctx, 1094, RULE_filterTableRef);
+		EnterRule(_localctx, 1098, RULE_filterTableRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2723;
-			Match(IDENTIFIER);
+			State = 8020;
+			schemaRef();
+			State = 8021;
+			dotIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12264,12 +21663,42 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TableRefWithWildcardContext tableRefWithWildcard() {
 		TableRefWithWildcardContext _localctx = new TableRefWithWildcardContext(Context, State);
-		EnterRule(_localctx, 1096, RULE_tableRefWithWildcard);
+		EnterRule(_localctx, 1100, RULE_tableRefWithWildcard);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2725;
-			Match(IDENTIFIER);
+			State = 8023;
+			identifier();
+			State = 8031;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1057,Context) ) {
+			case 1:
+				{
+				State = 8024;
+				Match(DOT_SYMBOL);
+				State = 8025;
+				Match(MULT_OPERATOR);
+				}
+				break;
+			case 2:
+				{
+				State = 8026;
+				dotIdentifier();
+				State = 8029;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,1056,Context) ) {
+				case 1:
+					{
+					State = 8027;
+					Match(DOT_SYMBOL);
+					State = 8028;
+					Match(MULT_OPERATOR);
+					}
+					break;
+				}
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12286,12 +21715,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TableRefContext tableRef() {
 		TableRefContext _localctx = new TableRefContext(Context, State);
-		EnterRule(_localctx, 1098, RULE_tableRef);
+		EnterRule(_localctx, 1102, RULE_tableRef);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2727;
-			Match(IDENTIFIER);
+			State = 8035;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1058,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8033;
+				qualifiedIdentifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8034;
+				dotIdentifier();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12308,12 +21750,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TableRefListContext tableRefList() {
 		TableRefListContext _localctx = new TableRefListContext(Context, State);
-		EnterRule(_localctx, 1100, RULE_tableRefList);
+		EnterRule(_localctx, 1104, RULE_tableRefList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2729;
-			Match(IDENTIFIER);
+			State = 8037;
+			tableRef();
+			State = 8042;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1059,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 8038;
+					Match(COMMA_SYMBOL);
+					State = 8039;
+					tableRef();
+					}
+					} 
+				}
+				State = 8044;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1059,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12330,12 +21791,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TableAliasRefListContext tableAliasRefList() {
 		TableAliasRefListContext _localctx = new TableAliasRefListContext(Context, State);
-		EnterRule(_localctx, 1102, RULE_tableAliasRefList);
+		EnterRule(_localctx, 1106, RULE_tableAliasRefList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2731;
-			Match(IDENTIFIER);
+			State = 8045;
+			tableRefWithWildcard();
+			State = 8050;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1060,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 8046;
+					Match(COMMA_SYMBOL);
+					State = 8047;
+					tableRefWithWildcard();
+					}
+					} 
+				}
+				State = 8052;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1060,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12352,12 +21832,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ParameterNameContext parameterName() {
 		ParameterNameContext _localctx = new ParameterNameContext(Context, State);
-		EnterRule(_localctx, 1104, RULE_parameterName);
+		EnterRule(_localctx, 1108, RULE_parameterName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2733;
-			Match(IDENTIFIER);
+			State = 8053;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12374,12 +21854,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LabelIdentifierContext labelIdentifier() {
 		LabelIdentifierContext _localctx = new LabelIdentifierContext(Context, State);
-		EnterRule(_localctx, 1106, RULE_labelIdentifier);
+		EnterRule(_localctx, 1110, RULE_labelIdentifier);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2735;
-			Match(IDENTIFIER);
+			State = 8057;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1061,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8055;
+				pureIdentifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8056;
+				labelKeyword();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12396,12 +21889,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LabelRefContext labelRef() {
 		LabelRefContext _localctx = new LabelRefContext(Context, State);
-		EnterRule(_localctx, 1108, RULE_labelRef);
+		EnterRule(_localctx, 1112, RULE_labelRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2737;
-			Match(IDENTIFIER);
+			State = 8059;
+			labelIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12418,12 +21911,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public RoleIdentifierContext roleIdentifier() {
 		RoleIdentifierContext _localctx = new RoleIdentifierContext(Context, State);
-		EnterRule(_localctx, 1110, RULE_roleIdentifier);
+		EnterRule(_localctx, 1114, RULE_roleIdentifier);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2739;
-			Match(IDENTIFIER);
+			State = 8063;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1062,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8061;
+				pureIdentifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8062;
+				roleKeyword();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12440,12 +21946,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public RoleRefContext roleRef() {
 		RoleRefContext _localctx = new RoleRefContext(Context, State);
-		EnterRule(_localctx, 1112, RULE_roleRef);
+		EnterRule(_localctx, 1116, RULE_roleRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2741;
-			Match(IDENTIFIER);
+			State = 8065;
+			roleIdentifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12462,12 +21968,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public PluginRefContext pluginRef() {
 		PluginRefContext _localctx = new PluginRefContext(Context, State);
-		EnterRule(_localctx, 1114, RULE_pluginRef);
+		EnterRule(_localctx, 1118, RULE_pluginRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2743;
-			Match(IDENTIFIER);
+			State = 8067;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12484,12 +21990,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ComponentRefContext componentRef() {
 		ComponentRefContext _localctx = new ComponentRefContext(Context, State);
-		EnterRule(_localctx, 1116, RULE_componentRef);
+		EnterRule(_localctx, 1120, RULE_componentRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2745;
-			Match(IDENTIFIER);
+			State = 8069;
+			textStringLiteral();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12506,12 +22012,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ResourceGroupRefContext resourceGroupRef() {
 		ResourceGroupRefContext _localctx = new ResourceGroupRefContext(Context, State);
-		EnterRule(_localctx, 1118, RULE_resourceGroupRef);
+		EnterRule(_localctx, 1122, RULE_resourceGroupRef);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2747;
-			Match(IDENTIFIER);
+			State = 8071;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12528,12 +22034,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public WindowNameContext windowName() {
 		WindowNameContext _localctx = new WindowNameContext(Context, State);
-		EnterRule(_localctx, 1120, RULE_windowName);
+		EnterRule(_localctx, 1124, RULE_windowName);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2749;
-			Match(IDENTIFIER);
+			State = 8073;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12550,12 +22056,35 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public PureIdentifierContext pureIdentifier() {
 		PureIdentifierContext _localctx = new PureIdentifierContext(Context, State);
-		EnterRule(_localctx, 1122, RULE_pureIdentifier);
+		EnterRule(_localctx, 1126, RULE_pureIdentifier);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2751;
-			Match(IDENTIFIER);
+			State = 8078;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1063,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8075;
+				_la = TokenStream.LA(1);
+				if ( !(_la==IDENTIFIER || _la==BACK_TICK_QUOTED_ID) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8076;
+				if (!(ansiQuotes)) throw new FailedPredicateException(this, "ansiQuotes");
+				State = 8077;
+				Match(DOUBLE_QUOTED_TEXT);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12572,12 +22101,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public IdentifierContext identifier() {
 		IdentifierContext _localctx = new IdentifierContext(Context, State);
-		EnterRule(_localctx, 1124, RULE_identifier);
+		EnterRule(_localctx, 1128, RULE_identifier);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2753;
-			Match(IDENTIFIER);
+			State = 8082;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1064,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8080;
+				pureIdentifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8081;
+				identifierKeyword();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12594,12 +22136,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public IdentifierListContext identifierList() {
 		IdentifierListContext _localctx = new IdentifierListContext(Context, State);
-		EnterRule(_localctx, 1126, RULE_identifierList);
+		EnterRule(_localctx, 1130, RULE_identifierList);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2755;
-			Match(IDENTIFIER);
+			State = 8084;
+			identifier();
+			State = 8089;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1065,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 8085;
+					Match(COMMA_SYMBOL);
+					State = 8086;
+					identifier();
+					}
+					} 
+				}
+				State = 8091;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1065,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12616,12 +22177,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public IdentifierListWithParenthesesContext identifierListWithParentheses() {
 		IdentifierListWithParenthesesContext _localctx = new IdentifierListWithParenthesesContext(Context, State);
-		EnterRule(_localctx, 1128, RULE_identifierListWithParentheses);
+		EnterRule(_localctx, 1132, RULE_identifierListWithParentheses);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2757;
-			Match(IDENTIFIER);
+			State = 8092;
+			Match(OPEN_PAR_SYMBOL);
+			State = 8093;
+			identifierList();
+			State = 8094;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -12638,12 +22203,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public QualifiedIdentifierContext qualifiedIdentifier() {
 		QualifiedIdentifierContext _localctx = new QualifiedIdentifierContext(Context, State);
-		EnterRule(_localctx, 1130, RULE_qualifiedIdentifier);
+		EnterRule(_localctx, 1134, RULE_qualifiedIdentifier);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2759;
-			Match(IDENTIFIER);
+			State = 8096;
+			identifier();
+			State = 8098;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1066,Context) ) {
+			case 1:
+				{
+				State = 8097;
+				dotIdentifier();
+				}
+				break;
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12660,12 +22235,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SimpleIdentifierContext simpleIdentifier() {
 		SimpleIdentifierContext _localctx = new SimpleIdentifierContext(Context, State);
-		EnterRule(_localctx, 1132, RULE_simpleIdentifier);
+		EnterRule(_localctx, 1136, RULE_simpleIdentifier);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2761;
-			Match(IDENTIFIER);
+			State = 8100;
+			identifier();
+			State = 8105;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			if (_la==DOT_SYMBOL) {
+				{
+				State = 8101;
+				dotIdentifier();
+				State = 8103;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==DOT_SYMBOL) {
+					{
+					State = 8102;
+					dotIdentifier();
+					}
+				}
+
+				}
+			}
+
 			}
 		}
 		catch (RecognitionException re) {
@@ -12682,12 +22278,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public DotIdentifierContext dotIdentifier() {
 		DotIdentifierContext _localctx = new DotIdentifierContext(Context, State);
-		EnterRule(_localctx, 1134, RULE_dotIdentifier);
+		EnterRule(_localctx, 1138, RULE_dotIdentifier);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2763;
-			Match(IDENTIFIER);
+			State = 8107;
+			Match(DOT_SYMBOL);
+			State = 8108;
+			identifier();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12704,12 +22302,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public Ulong_numberContext ulong_number() {
 		Ulong_numberContext _localctx = new Ulong_numberContext(Context, State);
-		EnterRule(_localctx, 1136, RULE_ulong_number);
+		EnterRule(_localctx, 1140, RULE_ulong_number);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2765;
-			Match(IDENTIFIER);
+			State = 8110;
+			_la = TokenStream.LA(1);
+			if ( !(((((_la - 747)) & ~0x3f) == 0 && ((1L << (_la - 747)) & 28587302322183L) != 0)) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12726,12 +22332,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public Real_ulong_numberContext real_ulong_number() {
 		Real_ulong_numberContext _localctx = new Real_ulong_numberContext(Context, State);
-		EnterRule(_localctx, 1138, RULE_real_ulong_number);
+		EnterRule(_localctx, 1142, RULE_real_ulong_number);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2767;
-			Match(IDENTIFIER);
+			State = 8112;
+			_la = TokenStream.LA(1);
+			if ( !(((((_la - 747)) & ~0x3f) == 0 && ((1L << (_la - 747)) & 2199023255559L) != 0)) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12748,12 +22362,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public Ulonglong_numberContext ulonglong_number() {
 		Ulonglong_numberContext _localctx = new Ulonglong_numberContext(Context, State);
-		EnterRule(_localctx, 1140, RULE_ulonglong_number);
+		EnterRule(_localctx, 1144, RULE_ulonglong_number);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2769;
-			Match(IDENTIFIER);
+			State = 8114;
+			_la = TokenStream.LA(1);
+			if ( !(((((_la - 747)) & ~0x3f) == 0 && ((1L << (_la - 747)) & 26388279066631L) != 0)) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12770,12 +22392,41 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public Real_ulonglong_numberContext real_ulonglong_number() {
 		Real_ulonglong_numberContext _localctx = new Real_ulonglong_numberContext(Context, State);
-		EnterRule(_localctx, 1142, RULE_real_ulonglong_number);
+		EnterRule(_localctx, 1146, RULE_real_ulonglong_number);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2771;
-			Match(IDENTIFIER);
+			State = 8121;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1069,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8116;
+				Match(INT_NUMBER);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8117;
+				if (!(serverVersion >= 80017)) throw new FailedPredicateException(this, "serverVersion >= 80017");
+				State = 8118;
+				Match(HEX_NUMBER);
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 8119;
+				Match(ULONGLONG_NUMBER);
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 8120;
+				Match(LONG_NUMBER);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12792,12 +22443,71 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LiteralContext literal() {
 		LiteralContext _localctx = new LiteralContext(Context, State);
-		EnterRule(_localctx, 1144, RULE_literal);
+		EnterRule(_localctx, 1148, RULE_literal);
+		int _la;
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2773;
-			Match(IDENTIFIER);
+			State = 8132;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1071,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8123;
+				textLiteral();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8124;
+				numLiteral();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 8125;
+				temporalLiteral();
+				}
+				break;
+			case 4:
+				EnterOuterAlt(_localctx, 4);
+				{
+				State = 8126;
+				nullLiteral();
+				}
+				break;
+			case 5:
+				EnterOuterAlt(_localctx, 5);
+				{
+				State = 8127;
+				boolLiteral();
+				}
+				break;
+			case 6:
+				EnterOuterAlt(_localctx, 6);
+				{
+				State = 8129;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+				if (_la==UNDERSCORE_CHARSET) {
+					{
+					State = 8128;
+					Match(UNDERSCORE_CHARSET);
+					}
+				}
+
+				State = 8131;
+				_la = TokenStream.LA(1);
+				if ( !(_la==HEX_NUMBER || _la==BIN_NUMBER) ) {
+				ErrorHandler.RecoverInline(this);
+				}
+				else {
+					ErrorHandler.ReportMatch(this);
+				    Consume();
+				}
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12814,12 +22524,36 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SignedLiteralContext signedLiteral() {
 		SignedLiteralContext _localctx = new SignedLiteralContext(Context, State);
-		EnterRule(_localctx, 1146, RULE_signedLiteral);
+		EnterRule(_localctx, 1150, RULE_signedLiteral);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2775;
-			Match(IDENTIFIER);
+			State = 8139;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1072,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8134;
+				literal();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8135;
+				Match(PLUS_OPERATOR);
+				State = 8136;
+				ulong_number();
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 8137;
+				Match(MINUS_OPERATOR);
+				State = 8138;
+				ulong_number();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12836,12 +22570,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public StringListContext stringList() {
 		StringListContext _localctx = new StringListContext(Context, State);
-		EnterRule(_localctx, 1148, RULE_stringList);
+		EnterRule(_localctx, 1152, RULE_stringList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2777;
-			Match(IDENTIFIER);
+			State = 8141;
+			Match(OPEN_PAR_SYMBOL);
+			State = 8142;
+			textString();
+			State = 8147;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 8143;
+				Match(COMMA_SYMBOL);
+				State = 8144;
+				textString();
+				}
+				}
+				State = 8149;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
+			State = 8150;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -12858,12 +22613,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TextStringLiteralContext textStringLiteral() {
 		TextStringLiteralContext _localctx = new TextStringLiteralContext(Context, State);
-		EnterRule(_localctx, 1150, RULE_textStringLiteral);
+		EnterRule(_localctx, 1154, RULE_textStringLiteral);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2779;
-			Match(IDENTIFIER);
+			State = 8155;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1074,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8152;
+				_localctx.value = Match(SINGLE_QUOTED_TEXT);
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8153;
+				if (!(!ansiQuotes)) throw new FailedPredicateException(this, "!ansiQuotes");
+				State = 8154;
+				_localctx.value = Match(DOUBLE_QUOTED_TEXT);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12880,12 +22650,32 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TextStringContext textString() {
 		TextStringContext _localctx = new TextStringContext(Context, State);
-		EnterRule(_localctx, 1152, RULE_textString);
+		EnterRule(_localctx, 1156, RULE_textString);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2781;
-			Match(IDENTIFIER);
+			State = 8160;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1075,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8157;
+				textStringLiteral();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8158;
+				Match(HEX_NUMBER);
+				}
+				break;
+			case 3:
+				EnterOuterAlt(_localctx, 3);
+				{
+				State = 8159;
+				Match(BIN_NUMBER);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12902,12 +22692,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TextStringHashContext textStringHash() {
 		TextStringHashContext _localctx = new TextStringHashContext(Context, State);
-		EnterRule(_localctx, 1154, RULE_textStringHash);
+		EnterRule(_localctx, 1158, RULE_textStringHash);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2783;
-			Match(IDENTIFIER);
+			State = 8164;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1076,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8162;
+				textStringLiteral();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8163;
+				Match(HEX_NUMBER);
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -12924,12 +22727,51 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TextLiteralContext textLiteral() {
 		TextLiteralContext _localctx = new TextLiteralContext(Context, State);
-		EnterRule(_localctx, 1156, RULE_textLiteral);
+		EnterRule(_localctx, 1160, RULE_textLiteral);
 		try {
+			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2785;
-			Match(IDENTIFIER);
+			State = 8170;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1077,Context) ) {
+			case 1:
+				{
+				State = 8166;
+				textStringLiteral();
+				}
+				break;
+			case 2:
+				{
+				State = 8167;
+				Match(NCHAR_TEXT);
+				}
+				break;
+			case 3:
+				{
+				State = 8168;
+				Match(UNDERSCORE_CHARSET);
+				State = 8169;
+				textStringLiteral();
+				}
+				break;
+			}
+			State = 8175;
+			ErrorHandler.Sync(this);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1078,Context);
+			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
+				if ( _alt==1 ) {
+					{
+					{
+					State = 8172;
+					textStringLiteral();
+					}
+					} 
+				}
+				State = 8177;
+				ErrorHandler.Sync(this);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1078,Context);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12946,12 +22788,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TextStringNoLinebreakContext textStringNoLinebreak() {
 		TextStringNoLinebreakContext _localctx = new TextStringNoLinebreakContext(Context, State);
-		EnterRule(_localctx, 1158, RULE_textStringNoLinebreak);
+		EnterRule(_localctx, 1162, RULE_textStringNoLinebreak);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2787;
-			Match(IDENTIFIER);
+			State = 8178;
+			textStringLiteral();
 			}
 		}
 		catch (RecognitionException re) {
@@ -12968,12 +22810,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TextStringLiteralListContext textStringLiteralList() {
 		TextStringLiteralListContext _localctx = new TextStringLiteralListContext(Context, State);
-		EnterRule(_localctx, 1160, RULE_textStringLiteralList);
+		EnterRule(_localctx, 1164, RULE_textStringLiteralList);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2789;
-			Match(IDENTIFIER);
+			State = 8180;
+			textStringLiteral();
+			State = 8185;
+			ErrorHandler.Sync(this);
+			_la = TokenStream.LA(1);
+			while (_la==COMMA_SYMBOL) {
+				{
+				{
+				State = 8181;
+				Match(COMMA_SYMBOL);
+				State = 8182;
+				textStringLiteral();
+				}
+				}
+				State = 8187;
+				ErrorHandler.Sync(this);
+				_la = TokenStream.LA(1);
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -12990,12 +22849,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public NumLiteralContext numLiteral() {
 		NumLiteralContext _localctx = new NumLiteralContext(Context, State);
-		EnterRule(_localctx, 1162, RULE_numLiteral);
+		EnterRule(_localctx, 1166, RULE_numLiteral);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2791;
-			Match(IDENTIFIER);
+			State = 8188;
+			_la = TokenStream.LA(1);
+			if ( !(((((_la - 747)) & ~0x3f) == 0 && ((1L << (_la - 747)) & 26388279066631L) != 0)) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -13026,12 +22893,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public BoolLiteralContext boolLiteral() {
 		BoolLiteralContext _localctx = new BoolLiteralContext(Context, State);
-		EnterRule(_localctx, 1164, RULE_boolLiteral);
+		EnterRule(_localctx, 1168, RULE_boolLiteral);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2793;
-			Match(IDENTIFIER);
+			State = 8190;
+			_la = TokenStream.LA(1);
+			if ( !(_la==FALSE_SYMBOL || _la==TRUE_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -13046,7 +22921,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class NullLiteralContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode NULL_SYMBOL() { return GetToken(MySqlParser.NULL_SYMBOL, 0); }
 		public NullLiteralContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -13067,12 +22942,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public NullLiteralContext nullLiteral() {
 		NullLiteralContext _localctx = new NullLiteralContext(Context, State);
-		EnterRule(_localctx, 1166, RULE_nullLiteral);
+		EnterRule(_localctx, 1170, RULE_nullLiteral);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2795;
-			Match(IDENTIFIER);
+			State = 8192;
+			Match(NULL_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -13087,7 +22962,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TemporalLiteralContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode SINGLE_QUOTED_TEXT() { return GetToken(MySqlParser.SINGLE_QUOTED_TEXT, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode DATE_SYMBOL() { return GetToken(MySqlParser.DATE_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TIME_SYMBOL() { return GetToken(MySqlParser.TIME_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode TIMESTAMP_SYMBOL() { return GetToken(MySqlParser.TIMESTAMP_SYMBOL, 0); }
 		public TemporalLiteralContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -13108,12 +22986,81 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TemporalLiteralContext temporalLiteral() {
 		TemporalLiteralContext _localctx = new TemporalLiteralContext(Context, State);
-		EnterRule(_localctx, 1168, RULE_temporalLiteral);
+		EnterRule(_localctx, 1172, RULE_temporalLiteral);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2797;
-			Match(IDENTIFIER);
+			State = 8194;
+			_la = TokenStream.LA(1);
+			if ( !(_la==DATE_SYMBOL || _la==TIMESTAMP_SYMBOL || _la==TIME_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
+			State = 8195;
+			Match(SINGLE_QUOTED_TEXT);
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class FloatOptionsContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public FieldLengthContext fieldLength() {
+			return GetRuleContext<FieldLengthContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public PrecisionContext precision() {
+			return GetRuleContext<PrecisionContext>(0);
+		}
+		public FloatOptionsContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_floatOptions; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterFloatOptions(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitFloatOptions(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public FloatOptionsContext floatOptions() {
+		FloatOptionsContext _localctx = new FloatOptionsContext(Context, State);
+		EnterRule(_localctx, 1174, RULE_floatOptions);
+		try {
+			State = 8199;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1080,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8197;
+				fieldLength();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8198;
+				precision();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -13128,7 +23075,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class StandardFloatOptionsContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public FieldLengthContext fieldLength() {
+			return GetRuleContext<FieldLengthContext>(0);
+		}
 		public StandardFloatOptionsContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -13149,12 +23098,67 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public StandardFloatOptionsContext standardFloatOptions() {
 		StandardFloatOptionsContext _localctx = new StandardFloatOptionsContext(Context, State);
-		EnterRule(_localctx, 1170, RULE_standardFloatOptions);
+		EnterRule(_localctx, 1176, RULE_standardFloatOptions);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2799;
-			Match(IDENTIFIER);
+			State = 8201;
+			fieldLength();
+			}
+		}
+		catch (RecognitionException re) {
+			_localctx.exception = re;
+			ErrorHandler.ReportError(this, re);
+			ErrorHandler.Recover(this, re);
+		}
+		finally {
+			ExitRule();
+		}
+		return _localctx;
+	}
+
+	public partial class PrecisionContext : ParserRuleContext {
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode[] INT_NUMBER() { return GetTokens(MySqlParser.INT_NUMBER); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode INT_NUMBER(int i) {
+			return GetToken(MySqlParser.INT_NUMBER, i);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode COMMA_SYMBOL() { return GetToken(MySqlParser.COMMA_SYMBOL, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
+		public PrecisionContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return RULE_precision; } }
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void EnterRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.EnterPrecision(this);
+		}
+		[System.Diagnostics.DebuggerNonUserCode]
+		public override void ExitRule(IParseTreeListener listener) {
+			IMySqlParserListener typedListener = listener as IMySqlParserListener;
+			if (typedListener != null) typedListener.ExitPrecision(this);
+		}
+	}
+
+	[RuleVersion(0)]
+	public PrecisionContext precision() {
+		PrecisionContext _localctx = new PrecisionContext(Context, State);
+		EnterRule(_localctx, 1178, RULE_precision);
+		try {
+			EnterOuterAlt(_localctx, 1);
+			{
+			State = 8203;
+			Match(OPEN_PAR_SYMBOL);
+			State = 8204;
+			Match(INT_NUMBER);
+			State = 8205;
+			Match(COMMA_SYMBOL);
+			State = 8206;
+			Match(INT_NUMBER);
+			State = 8207;
+			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -13169,7 +23173,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class TextOrIdentifierContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public IdentifierContext identifier() {
+			return GetRuleContext<IdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public TextStringLiteralContext textStringLiteral() {
+			return GetRuleContext<TextStringLiteralContext>(0);
+		}
 		public TextOrIdentifierContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -13190,12 +23199,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public TextOrIdentifierContext textOrIdentifier() {
 		TextOrIdentifierContext _localctx = new TextOrIdentifierContext(Context, State);
-		EnterRule(_localctx, 1172, RULE_textOrIdentifier);
+		EnterRule(_localctx, 1180, RULE_textOrIdentifier);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2801;
-			Match(IDENTIFIER);
+			State = 8211;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1081,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8209;
+				identifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8210;
+				textStringLiteral();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -13210,7 +23232,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
 	public partial class LValueIdentifierContext : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
+		[System.Diagnostics.DebuggerNonUserCode] public PureIdentifierContext pureIdentifier() {
+			return GetRuleContext<PureIdentifierContext>(0);
+		}
+		[System.Diagnostics.DebuggerNonUserCode] public LValueKeywordContext lValueKeyword() {
+			return GetRuleContext<LValueKeywordContext>(0);
+		}
 		public LValueIdentifierContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -13231,176 +23258,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LValueIdentifierContext lValueIdentifier() {
 		LValueIdentifierContext _localctx = new LValueIdentifierContext(Context, State);
-		EnterRule(_localctx, 1174, RULE_lValueIdentifier);
+		EnterRule(_localctx, 1182, RULE_lValueIdentifier);
 		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2803;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class UnnamedRule588Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule588Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule588; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule588(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule588(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public UnnamedRule588Context unnamedRule588() {
-		UnnamedRule588Context _localctx = new UnnamedRule588Context(Context, State);
-		EnterRule(_localctx, 1176, RULE_unnamedRule588);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2805;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class UnnamedRule589Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule589Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule589; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule589(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule589(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public UnnamedRule589Context unnamedRule589() {
-		UnnamedRule589Context _localctx = new UnnamedRule589Context(Context, State);
-		EnterRule(_localctx, 1178, RULE_unnamedRule589);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2807;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class UnnamedRule590Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule590Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule590; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule590(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule590(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public UnnamedRule590Context unnamedRule590() {
-		UnnamedRule590Context _localctx = new UnnamedRule590Context(Context, State);
-		EnterRule(_localctx, 1180, RULE_unnamedRule590);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2809;
-			Match(IDENTIFIER);
-			}
-		}
-		catch (RecognitionException re) {
-			_localctx.exception = re;
-			ErrorHandler.ReportError(this, re);
-			ErrorHandler.Recover(this, re);
-		}
-		finally {
-			ExitRule();
-		}
-		return _localctx;
-	}
-
-	public partial class UnnamedRule591Context : ParserRuleContext {
-		[System.Diagnostics.DebuggerNonUserCode] public ITerminalNode IDENTIFIER() { return GetToken(MySqlParser.IDENTIFIER, 0); }
-		public UnnamedRule591Context(ParserRuleContext parent, int invokingState)
-			: base(parent, invokingState)
-		{
-		}
-		public override int RuleIndex { get { return RULE_unnamedRule591; } }
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void EnterRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.EnterUnnamedRule591(this);
-		}
-		[System.Diagnostics.DebuggerNonUserCode]
-		public override void ExitRule(IParseTreeListener listener) {
-			IMySqlParserListener typedListener = listener as IMySqlParserListener;
-			if (typedListener != null) typedListener.ExitUnnamedRule591(this);
-		}
-	}
-
-	[RuleVersion(0)]
-	public UnnamedRule591Context unnamedRule591() {
-		UnnamedRule591Context _localctx = new UnnamedRule591Context(Context, State);
-		EnterRule(_localctx, 1182, RULE_unnamedRule591);
-		try {
-			EnterOuterAlt(_localctx, 1);
-			{
-			State = 2811;
-			Match(IDENTIFIER);
+			State = 8215;
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,1082,Context) ) {
+			case 1:
+				EnterOuterAlt(_localctx, 1);
+				{
+				State = 8213;
+				pureIdentifier();
+				}
+				break;
+			case 2:
+				EnterOuterAlt(_localctx, 2);
+				{
+				State = 8214;
+				lValueKeyword();
+				}
+				break;
 			}
 		}
 		catch (RecognitionException re) {
@@ -13657,11 +23533,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public RoleOrIdentifierKeywordContext roleOrIdentifierKeyword() {
 		RoleOrIdentifierKeywordContext _localctx = new RoleOrIdentifierKeywordContext(Context, State);
 		EnterRule(_localctx, 1216, RULE_roleOrIdentifierKeyword);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 2813;
-			Match(IDENTIFIER);
+			State = 8217;
+			_la = TokenStream.LA(1);
+			if ( !(_la==ACCOUNT_SYMBOL || _la==ASCII_SYMBOL) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -13679,11 +23563,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public RoleOrLabelKeywordContext roleOrLabelKeyword() {
 		RoleOrLabelKeywordContext _localctx = new RoleOrLabelKeywordContext(Context, State);
 		EnterRule(_localctx, 1218, RULE_roleOrLabelKeyword);
+		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 3195;
-			Match(IDENTIFIER);
+			State = 8219;
+			_la = TokenStream.LA(1);
+			if ( !(_la==CUBE_SYMBOL || ((((_la - 172)) & ~0x3f) == 0 && ((1L << (_la - 172)) & -1864182846330240991L) != 0) || ((((_la - 238)) & ~0x3f) == 0 && ((1L << (_la - 238)) & -860954879408598943L) != 0) || ((((_la - 302)) & ~0x3f) == 0 && ((1L << (_la - 302)) & -6197139662671454209L) != 0) || ((((_la - 366)) & ~0x3f) == 0 && ((1L << (_la - 366)) & -7156079663107430137L) != 0) || ((((_la - 430)) & ~0x3f) == 0 && ((1L << (_la - 430)) & 6338917767043850003L) != 0) || ((((_la - 495)) & ~0x3f) == 0 && ((1L << (_la - 495)) & -2008982093642293023L) != 0) || ((((_la - 559)) & ~0x3f) == 0 && ((1L << (_la - 559)) & 2037948676402262983L) != 0) || ((((_la - 625)) & ~0x3f) == 0 && ((1L << (_la - 625)) & 2937932019263557L) != 0) || ((((_la - 689)) & ~0x3f) == 0 && ((1L << (_la - 689)) & 894717387603L) != 0)) ) {
+			ErrorHandler.RecoverInline(this);
+			}
+			else {
+				ErrorHandler.ReportMatch(this);
+			    Consume();
+			}
 			}
 		}
 		catch (RecognitionException re) {
@@ -13699,19 +23591,37 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public override bool Sempred(RuleContext _localctx, int ruleIndex, int predIndex) {
 		switch (ruleIndex) {
+		case 1: return simpleStatement_sempred((SimpleStatementContext)_localctx, predIndex);
+		case 2: return alterStatement_sempred((AlterStatementContext)_localctx, predIndex);
+		case 3: return alterDatabase_sempred((AlterDatabaseContext)_localctx, predIndex);
+		case 9: return alterTable_sempred((AlterTableContext)_localctx, predIndex);
 		case 13: return standaloneAlterCommands_sempred((StandaloneAlterCommandsContext)_localctx, predIndex);
 		case 14: return alterPartition_sempred((AlterPartitionContext)_localctx, predIndex);
 		case 17: return alterListItem_sempred((AlterListItemContext)_localctx, predIndex);
 		case 24: return withValidation_sempred((WithValidationContext)_localctx, predIndex);
 		case 27: return alterTablespace_sempred((AlterTablespaceContext)_localctx, predIndex);
+		case 38: return createStatement_sempred((CreateStatementContext)_localctx, predIndex);
+		case 40: return createDatabaseOption_sempred((CreateDatabaseOptionContext)_localctx, predIndex);
 		case 53: return createIndex_sempred((CreateIndexContext)_localctx, predIndex);
 		case 64: return tsDataFileName_sempred((TsDataFileNameContext)_localctx, predIndex);
 		case 67: return tablespaceOption_sempred((TablespaceOptionContext)_localctx, predIndex);
 		case 84: return triggerFollowsPrecedesClause_sempred((TriggerFollowsPrecedesClauseContext)_localctx, predIndex);
 		case 89: return dropStatement_sempred((DropStatementContext)_localctx, predIndex);
+		case 110: return deleteStatement_sempred((DeleteStatementContext)_localctx, predIndex);
+		case 116: return insertStatement_sempred((InsertStatementContext)_localctx, predIndex);
 		case 135: return queryExpression_sempred((QueryExpressionContext)_localctx, predIndex);
 		case 138: return queryPrimary_sempred((QueryPrimaryContext)_localctx, predIndex);
 		case 139: return querySpecification_sempred((QuerySpecificationContext)_localctx, predIndex);
+		case 171: return selectOption_sempred((SelectOptionContext)_localctx, predIndex);
+		case 173: return lockingClause_sempred((LockingClauseContext)_localctx, predIndex);
+		case 174: return lockStrength_sempred((LockStrengthContext)_localctx, predIndex);
+		case 186: return tableFactor_sempred((TableFactorContext)_localctx, predIndex);
+		case 189: return derivedTable_sempred((DerivedTableContext)_localctx, predIndex);
+		case 193: return jtColumn_sempred((JtColumnContext)_localctx, predIndex);
+		case 199: return tableAlias_sempred((TableAliasContext)_localctx, predIndex);
+		case 208: return updateStatement_sempred((UpdateStatementContext)_localctx, predIndex);
+		case 212: return transactionCharacteristic_sempred((TransactionCharacteristicContext)_localctx, predIndex);
+		case 214: return lockStatement_sempred((LockStatementContext)_localctx, predIndex);
 		case 218: return xaConvert_sempred((XaConvertContext)_localctx, predIndex);
 		case 220: return replicationStatement_sempred((ReplicationStatementContext)_localctx, predIndex);
 		case 221: return resetOption_sempred((ResetOptionContext)_localctx, predIndex);
@@ -13719,6 +23629,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		case 232: return changeReplication_sempred((ChangeReplicationContext)_localctx, predIndex);
 		case 240: return slaveUntilOptions_sempred((SlaveUntilOptionsContext)_localctx, predIndex);
 		case 241: return slaveConnectionOptions_sempred((SlaveConnectionOptionsContext)_localctx, predIndex);
+		case 251: return accountManagementStatement_sempred((AccountManagementStatementContext)_localctx, predIndex);
+		case 252: return alterUser_sempred((AlterUserContext)_localctx, predIndex);
+		case 253: return alterUserTail_sempred((AlterUserTailContext)_localctx, predIndex);
+		case 255: return createUser_sempred((CreateUserContext)_localctx, predIndex);
+		case 256: return createUserTail_sempred((CreateUserTailContext)_localctx, predIndex);
+		case 257: return defaultRoleClause_sempred((DefaultRoleClauseContext)_localctx, predIndex);
 		case 260: return accountLockPasswordExpireOptions_sempred((AccountLockPasswordExpireOptionsContext)_localctx, predIndex);
 		case 261: return dropUser_sempred((DropUserContext)_localctx, predIndex);
 		case 262: return grant_sempred((GrantContext)_localctx, predIndex);
@@ -13730,9 +23646,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		case 274: return roleOrPrivilege_sempred((RoleOrPrivilegeContext)_localctx, predIndex);
 		case 275: return grantIdentifier_sempred((GrantIdentifierContext)_localctx, predIndex);
 		case 282: return tableAdministrationStatement_sempred((TableAdministrationStatementContext)_localctx, predIndex);
+		case 286: return installUninstallStatement_sempred((InstallUninstallStatementContext)_localctx, predIndex);
+		case 288: return startOptionValueList_sempred((StartOptionValueListContext)_localctx, predIndex);
+		case 293: return optionValueNoOptionType_sempred((OptionValueNoOptionTypeContext)_localctx, predIndex);
 		case 299: return showStatement_sempred((ShowStatementContext)_localctx, predIndex);
 		case 300: return showCommandType_sempred((ShowCommandTypeContext)_localctx, predIndex);
 		case 301: return nonBlocking_sempred((NonBlockingContext)_localctx, predIndex);
+		case 305: return otherAdministrativeStatement_sempred((OtherAdministrativeStatementContext)_localctx, predIndex);
+		case 313: return flushOption_sempred((FlushOptionContext)_localctx, predIndex);
+		case 316: return flushTablesOptions_sempred((FlushTablesOptionsContext)_localctx, predIndex);
 		case 331: return utilityStatement_sempred((UtilityStatementContext)_localctx, predIndex);
 		case 333: return explainStatement_sempred((ExplainStatementContext)_localctx, predIndex);
 		case 334: return explainableStatement_sempred((ExplainableStatementContext)_localctx, predIndex);
@@ -13743,19 +23665,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		case 344: return simpleExpr_sempred((SimpleExprContext)_localctx, predIndex);
 		case 345: return arrayCast_sempred((ArrayCastContext)_localctx, predIndex);
 		case 346: return jsonOperator_sempred((JsonOperatorContext)_localctx, predIndex);
+		case 347: return sumExpr_sempred((SumExprContext)_localctx, predIndex);
+		case 358: return runtimeFunctionCall_sempred((RuntimeFunctionCallContext)_localctx, predIndex);
 		case 359: return geometryFunction_sempred((GeometryFunctionContext)_localctx, predIndex);
 		case 361: return fractionalPrecision_sempred((FractionalPrecisionContext)_localctx, predIndex);
 		case 373: return internalVariableName_sempred((InternalVariableNameContext)_localctx, predIndex);
+		case 377: return castType_sempred((CastTypeContext)_localctx, predIndex);
+		case 391: return channel_sempred((ChannelContext)_localctx, predIndex);
 		case 420: return getDiagnostics_sempred((GetDiagnosticsContext)_localctx, predIndex);
 		case 433: return checkOrReferences_sempred((CheckOrReferencesContext)_localctx, predIndex);
 		case 436: return tableConstraintDef_sempred((TableConstraintDefContext)_localctx, predIndex);
 		case 438: return fieldDefinition_sempred((FieldDefinitionContext)_localctx, predIndex);
 		case 439: return columnAttribute_sempred((ColumnAttributeContext)_localctx, predIndex);
 		case 449: return keyListVariants_sempred((KeyListVariantsContext)_localctx, predIndex);
+		case 452: return commonIndexOption_sempred((CommonIndexOptionContext)_localctx, predIndex);
+		case 458: return dataType_sempred((DataTypeContext)_localctx, predIndex);
 		case 468: return charsetName_sempred((CharsetNameContext)_localctx, predIndex);
 		case 469: return collationName_sempred((CollationNameContext)_localctx, predIndex);
 		case 472: return createTableOption_sempred((CreateTableOptionContext)_localctx, predIndex);
 		case 480: return partitionKeyAlgorithm_sempred((PartitionKeyAlgorithmContext)_localctx, predIndex);
+		case 507: return createUserEntry_sempred((CreateUserEntryContext)_localctx, predIndex);
+		case 508: return alterUserEntry_sempred((AlterUserEntryContext)_localctx, predIndex);
+		case 509: return retainCurrentPassword_sempred((RetainCurrentPasswordContext)_localctx, predIndex);
+		case 510: return discardOldPassword_sempred((DiscardOldPasswordContext)_localctx, predIndex);
+		case 518: return usePartition_sempred((UsePartitionContext)_localctx, predIndex);
+		case 563: return pureIdentifier_sempred((PureIdentifierContext)_localctx, predIndex);
+		case 573: return real_ulonglong_number_sempred((Real_ulonglong_numberContext)_localctx, predIndex);
+		case 577: return textStringLiteral_sempred((TextStringLiteralContext)_localctx, predIndex);
 		case 599: return identifierKeyword_sempred((IdentifierKeywordContext)_localctx, predIndex);
 		case 602: return labelKeyword_sempred((LabelKeywordContext)_localctx, predIndex);
 		case 604: return identifierKeywordsUnambiguous_sempred((IdentifierKeywordsUnambiguousContext)_localctx, predIndex);
@@ -13763,433 +23699,734 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		}
 		return true;
 	}
+	private bool simpleStatement_sempred(SimpleStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 0: return serverVersion >= 80000;
+		case 1: return serverVersion >= 80017;
+		case 2: return serverVersion >= 80000;
+		case 3: return serverVersion >= 50604;
+		}
+		return true;
+	}
+	private bool alterStatement_sempred(AlterStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 4: return serverVersion >= 80014;
+		case 5: return serverVersion >= 50711;
+		}
+		return true;
+	}
+	private bool alterDatabase_sempred(AlterDatabaseContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 6: return serverVersion < 80000;
+		}
+		return true;
+	}
+	private bool alterTable_sempred(AlterTableContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 7: return serverVersion < 50704;
+		}
+		return true;
+	}
 	private bool standaloneAlterCommands_sempred(StandaloneAlterCommandsContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 0: return serverVersion >= 80014;
+		case 8: return serverVersion >= 80014;
 		}
 		return true;
 	}
 	private bool alterPartition_sempred(AlterPartitionContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 1: return serverVersion >= 50704;
-		case 2: return serverVersion >= 50704;
+		case 9: return serverVersion >= 50704;
+		case 10: return serverVersion >= 50704;
 		}
 		return true;
 	}
 	private bool alterListItem_sempred(AlterListItemContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 3: return serverVersion >= 50700;
-		case 4: return serverVersion < 50700;
-		case 5: return serverVersion >= 80017;
-		case 6: return serverVersion >= 80019;
-		case 7: return serverVersion >= 80014;
-		case 8: return serverVersion >= 80000;
-		case 9: return serverVersion >= 80017;
-		case 10: return serverVersion >= 80019;
-		case 11: return serverVersion >= 80000;
-		case 12: return serverVersion >= 50700;
-		case 13: return serverVersion >= 80014;
-		case 14: return serverVersion >= 50708 && serverVersion < 80000;
+		case 11: return serverVersion >= 50700;
+		case 12: return serverVersion < 50700;
+		case 13: return serverVersion >= 80017;
+		case 14: return serverVersion >= 80019;
+		case 15: return serverVersion >= 80014;
+		case 16: return serverVersion >= 80000;
+		case 17: return serverVersion >= 80017;
+		case 18: return serverVersion >= 80019;
+		case 19: return serverVersion >= 80000;
+		case 20: return serverVersion >= 50700;
+		case 21: return serverVersion >= 80014;
+		case 22: return serverVersion >= 50708 && serverVersion < 80000;
 		}
 		return true;
 	}
 	private bool withValidation_sempred(WithValidationContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 15: return serverVersion >= 50706;
+		case 23: return serverVersion >= 50706;
 		}
 		return true;
 	}
 	private bool alterTablespace_sempred(AlterTablespaceContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 16: return serverVersion < 80000;
-		case 17: return serverVersion >= 80014;
+		case 24: return serverVersion < 80000;
+		case 25: return serverVersion >= 80014;
+		}
+		return true;
+	}
+	private bool createStatement_sempred(CreateStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 26: return serverVersion >= 80000;
+		case 27: return serverVersion >= 80011;
+		case 28: return serverVersion >= 80014;
+		}
+		return true;
+	}
+	private bool createDatabaseOption_sempred(CreateDatabaseOptionContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 29: return serverVersion >= 80016;
 		}
 		return true;
 	}
 	private bool createIndex_sempred(CreateIndexContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 18: return serverVersion >= 80014;
+		case 30: return serverVersion >= 80014;
 		}
 		return true;
 	}
 	private bool tsDataFileName_sempred(TsDataFileNameContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 19: return serverVersion >= 80014;
+		case 31: return serverVersion >= 80014;
 		}
 		return true;
 	}
 	private bool tablespaceOption_sempred(TablespaceOptionContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 20: return serverVersion >= 50707;
-		case 21: return serverVersion >= 80014;
+		case 32: return serverVersion >= 50707;
+		case 33: return serverVersion >= 80014;
 		}
 		return true;
 	}
 	private bool triggerFollowsPrecedesClause_sempred(TriggerFollowsPrecedesClauseContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 22: return serverVersion >= 50700;
+		case 34: return serverVersion >= 50700;
 		}
 		return true;
 	}
 	private bool dropStatement_sempred(DropStatementContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 23: return serverVersion >= 80000;
-		case 24: return serverVersion >= 80011;
-		case 25: return serverVersion >= 80014;
+		case 35: return serverVersion >= 80000;
+		case 36: return serverVersion >= 80011;
+		case 37: return serverVersion >= 80014;
+		}
+		return true;
+	}
+	private bool deleteStatement_sempred(DeleteStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 38: return serverVersion >= 80000;
+		case 39: return serverVersion >= 80016;
+		}
+		return true;
+	}
+	private bool insertStatement_sempred(InsertStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 40: return serverVersion >= 80019;
+		case 41: return serverVersion >= 80019;
 		}
 		return true;
 	}
 	private bool queryExpression_sempred(QueryExpressionContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 26: return serverVersion >= 80000;
-		case 27: return serverVersion < 80000;
+		case 42: return serverVersion >= 80000;
+		case 43: return serverVersion < 80000;
 		}
 		return true;
 	}
 	private bool queryPrimary_sempred(QueryPrimaryContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 28: return serverVersion >= 80019;
-		case 29: return serverVersion >= 80019;
+		case 44: return serverVersion >= 80019;
+		case 45: return serverVersion >= 80019;
 		}
 		return true;
 	}
 	private bool querySpecification_sempred(QuerySpecificationContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 30: return serverVersion >= 80000;
+		case 46: return serverVersion >= 80000;
+		}
+		return true;
+	}
+	private bool selectOption_sempred(SelectOptionContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 47: return serverVersion < 80000;
+		case 48: return serverVersion >= 50704 && serverVersion < 50708;
+		}
+		return true;
+	}
+	private bool lockingClause_sempred(LockingClauseContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 49: return serverVersion >= 80000;
+		case 50: return serverVersion >= 80000;
+		}
+		return true;
+	}
+	private bool lockStrength_sempred(LockStrengthContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 51: return serverVersion >= 80000;
+		}
+		return true;
+	}
+	private bool tableFactor_sempred(TableFactorContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 52: return serverVersion >= 80004;
+		}
+		return true;
+	}
+	private bool derivedTable_sempred(DerivedTableContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 53: return serverVersion >= 80000;
+		case 54: return serverVersion >= 80014;
+		}
+		return true;
+	}
+	private bool jtColumn_sempred(JtColumnContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 55: return serverVersion >= 80014;
+		}
+		return true;
+	}
+	private bool tableAlias_sempred(TableAliasContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 56: return serverVersion < 80017;
+		}
+		return true;
+	}
+	private bool updateStatement_sempred(UpdateStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 57: return serverVersion >= 80000;
+		}
+		return true;
+	}
+	private bool transactionCharacteristic_sempred(TransactionCharacteristicContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 58: return serverVersion >= 50605;
+		}
+		return true;
+	}
+	private bool lockStatement_sempred(LockStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 59: return serverVersion >= 80000;
+		case 60: return serverVersion >= 80000;
 		}
 		return true;
 	}
 	private bool xaConvert_sempred(XaConvertContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 31: return serverVersion >= 50704;
+		case 61: return serverVersion >= 50704;
 		}
 		return true;
 	}
 	private bool replicationStatement_sempred(ReplicationStatementContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 32: return serverVersion > 80000;
-		case 33: return serverVersion >= 50700;
-		case 34: return serverVersion > 50706;
+		case 62: return serverVersion > 80000;
+		case 63: return serverVersion >= 50700;
+		case 64: return serverVersion > 50706;
 		}
 		return true;
 	}
 	private bool resetOption_sempred(ResetOptionContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 35: return serverVersion < 80000;
+		case 65: return serverVersion < 80000;
 		}
 		return true;
 	}
 	private bool masterResetOptions_sempred(MasterResetOptionsContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 36: return serverVersion >= 80000;
-		case 37: return serverVersion < 80017;
-		case 38: return serverVersion >= 80017;
+		case 66: return serverVersion >= 80000;
+		case 67: return serverVersion < 80017;
+		case 68: return serverVersion >= 80017;
 		}
 		return true;
 	}
 	private bool changeReplication_sempred(ChangeReplicationContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 39: return serverVersion >= 80000;
+		case 69: return serverVersion >= 80000;
 		}
 		return true;
 	}
 	private bool slaveUntilOptions_sempred(SlaveUntilOptionsContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 40: return serverVersion >= 50606;
-		case 41: return serverVersion >= 50606;
+		case 70: return serverVersion >= 50606;
+		case 71: return serverVersion >= 50606;
 		}
 		return true;
 	}
 	private bool slaveConnectionOptions_sempred(SlaveConnectionOptionsContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 42: return serverVersion >= 50604;
+		case 72: return serverVersion >= 50604;
+		}
+		return true;
+	}
+	private bool accountManagementStatement_sempred(AccountManagementStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 73: return serverVersion >= 80000;
+		}
+		return true;
+	}
+	private bool alterUser_sempred(AlterUserContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 74: return serverVersion >= 50706;
+		}
+		return true;
+	}
+	private bool alterUserTail_sempred(AlterUserTailContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 75: return serverVersion < 80014;
+		case 76: return serverVersion >= 80014;
+		case 77: return serverVersion >= 80014;
+		case 78: return serverVersion >= 80014;
+		case 79: return serverVersion >= 80000;
+		case 80: return serverVersion >= 80018;
+		case 81: return serverVersion >= 80019;
+		case 82: return serverVersion >= 80019;
+		}
+		return true;
+	}
+	private bool createUser_sempred(CreateUserContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 83: return serverVersion >= 50706;
+		}
+		return true;
+	}
+	private bool createUserTail_sempred(CreateUserTailContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 84: return serverVersion >= 50706;
+		}
+		return true;
+	}
+	private bool defaultRoleClause_sempred(DefaultRoleClauseContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 85: return serverVersion >= 80000;
 		}
 		return true;
 	}
 	private bool accountLockPasswordExpireOptions_sempred(AccountLockPasswordExpireOptionsContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 43: return serverVersion >= 80014;
+		case 86: return serverVersion >= 80014;
 		}
 		return true;
 	}
 	private bool dropUser_sempred(DropUserContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 44: return serverVersion >= 50706;
+		case 87: return serverVersion >= 50706;
 		}
 		return true;
 	}
 	private bool grant_sempred(GrantContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 45: return serverVersion >= 80000;
+		case 88: return serverVersion >= 80000;
 		}
 		return true;
 	}
 	private bool grantTargetList_sempred(GrantTargetListContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 46: return serverVersion < 80011;
-		case 47: return serverVersion >= 80011;
+		case 89: return serverVersion < 80011;
+		case 90: return serverVersion >= 80011;
 		}
 		return true;
 	}
 	private bool grantOptions_sempred(GrantOptionsContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 48: return serverVersion < 80011;
-		case 49: return serverVersion >= 80011;
+		case 91: return serverVersion < 80011;
+		case 92: return serverVersion >= 80011;
 		}
 		return true;
 	}
 	private bool versionedRequireClause_sempred(VersionedRequireClauseContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 50: return serverVersion < 80011;
+		case 93: return serverVersion < 80011;
 		}
 		return true;
 	}
 	private bool revoke_sempred(RevokeContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 51: return serverVersion >= 80000;
-		case 52: return serverVersion >= 80000;
+		case 94: return serverVersion >= 80000;
+		case 95: return serverVersion >= 80000;
 		}
 		return true;
 	}
 	private bool onTypeTo_sempred(OnTypeToContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 53: return serverVersion < 80000;
-		case 54: return serverVersion >= 80000;
+		case 96: return serverVersion < 80000;
+		case 97: return serverVersion >= 80000;
 		}
 		return true;
 	}
 	private bool roleOrPrivilege_sempred(RoleOrPrivilegeContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 55: return serverVersion > 80000;
-		case 56: return serverVersion > 80000;
+		case 98: return serverVersion > 80000;
+		case 99: return serverVersion > 80000;
 		}
 		return true;
 	}
 	private bool grantIdentifier_sempred(GrantIdentifierContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 57: return serverVersion >= 80017;
+		case 100: return serverVersion >= 80017;
 		}
 		return true;
 	}
 	private bool tableAdministrationStatement_sempred(TableAdministrationStatementContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 58: return serverVersion >= 80000;
+		case 101: return serverVersion >= 80000;
+		}
+		return true;
+	}
+	private bool installUninstallStatement_sempred(InstallUninstallStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 102: return serverVersion >= 80000;
+		case 103: return serverVersion >= 80000;
+		}
+		return true;
+	}
+	private bool startOptionValueList_sempred(StartOptionValueListContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 104: return serverVersion < 80011;
+		case 105: return serverVersion < 50705;
+		case 106: return serverVersion >= 80018;
+		}
+		return true;
+	}
+	private bool optionValueNoOptionType_sempred(OptionValueNoOptionTypeContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 107: return serverVersion >= 80011;
+		case 108: return serverVersion >= 80011;
 		}
 		return true;
 	}
 	private bool showStatement_sempred(ShowStatementContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 59: return serverVersion < 50700;
-		case 60: return serverVersion >= 80000;
-		case 61: return serverVersion < 50700;
-		case 62: return serverVersion >= 50704;
+		case 109: return serverVersion < 50700;
+		case 110: return serverVersion >= 80000;
+		case 111: return serverVersion < 50700;
+		case 112: return serverVersion >= 50704;
 		}
 		return true;
 	}
 	private bool showCommandType_sempred(ShowCommandTypeContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 63: return serverVersion >= 80000;
+		case 113: return serverVersion >= 80000;
 		}
 		return true;
 	}
 	private bool nonBlocking_sempred(NonBlockingContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 64: return serverVersion >= 50700 && serverVersion < 50706;
+		case 114: return serverVersion >= 50700 && serverVersion < 50706;
+		}
+		return true;
+	}
+	private bool otherAdministrativeStatement_sempred(OtherAdministrativeStatementContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 115: return serverVersion >= 50709;
+		}
+		return true;
+	}
+	private bool flushOption_sempred(FlushOptionContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 116: return serverVersion < 80000;
+		case 117: return serverVersion >= 50706;
+		}
+		return true;
+	}
+	private bool flushTablesOptions_sempred(FlushTablesOptionsContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 118: return serverVersion >= 50606;
 		}
 		return true;
 	}
 	private bool utilityStatement_sempred(UtilityStatementContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 65: return serverVersion >= 80011;
+		case 119: return serverVersion >= 80011;
 		}
 		return true;
 	}
 	private bool explainStatement_sempred(ExplainStatementContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 66: return serverVersion < 80000;
-		case 67: return serverVersion < 80000;
-		case 68: return serverVersion >= 50605;
-		case 69: return serverVersion >= 80018;
-		case 70: return serverVersion >= 80019;
+		case 120: return serverVersion < 80000;
+		case 121: return serverVersion < 80000;
+		case 122: return serverVersion >= 50605;
+		case 123: return serverVersion >= 80018;
+		case 124: return serverVersion >= 80019;
 		}
 		return true;
 	}
 	private bool explainableStatement_sempred(ExplainableStatementContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 71: return serverVersion >= 50603;
-		case 72: return serverVersion >= 50700;
+		case 125: return serverVersion >= 50603;
+		case 126: return serverVersion >= 50700;
 		}
 		return true;
 	}
 	private bool expr_sempred(ExprContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 73: return Precpred(Context, 3);
-		case 74: return Precpred(Context, 2);
-		case 75: return Precpred(Context, 1);
+		case 127: return Precpred(Context, 3);
+		case 128: return Precpred(Context, 2);
+		case 129: return Precpred(Context, 1);
 		}
 		return true;
 	}
 	private bool boolPri_sempred(BoolPriContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 76: return Precpred(Context, 3);
-		case 77: return Precpred(Context, 2);
-		case 78: return Precpred(Context, 1);
+		case 130: return Precpred(Context, 3);
+		case 131: return Precpred(Context, 2);
+		case 132: return Precpred(Context, 1);
 		}
 		return true;
 	}
 	private bool predicate_sempred(PredicateContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 79: return serverVersion >= 80017;
+		case 133: return serverVersion >= 80017;
 		}
 		return true;
 	}
 	private bool bitExpr_sempred(BitExprContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 80: return Precpred(Context, 7);
-		case 81: return Precpred(Context, 6);
-		case 82: return Precpred(Context, 5);
-		case 83: return Precpred(Context, 3);
-		case 84: return Precpred(Context, 2);
-		case 85: return Precpred(Context, 1);
-		case 86: return Precpred(Context, 4);
+		case 134: return Precpred(Context, 7);
+		case 135: return Precpred(Context, 6);
+		case 136: return Precpred(Context, 5);
+		case 137: return Precpred(Context, 3);
+		case 138: return Precpred(Context, 2);
+		case 139: return Precpred(Context, 1);
+		case 140: return Precpred(Context, 4);
 		}
 		return true;
 	}
 	private bool simpleExpr_sempred(SimpleExprContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 87: return serverVersion >= 80000;
-		case 88: return serverVersion >= 80000;
-		case 89: return Precpred(Context, 15);
-		case 90: return Precpred(Context, 21);
+		case 141: return serverVersion >= 80000;
+		case 142: return serverVersion >= 80000;
+		case 143: return Precpred(Context, 15);
+		case 144: return Precpred(Context, 21);
 		}
 		return true;
 	}
 	private bool arrayCast_sempred(ArrayCastContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 91: return serverVersion >= 80017;
+		case 145: return serverVersion >= 80017;
 		}
 		return true;
 	}
 	private bool jsonOperator_sempred(JsonOperatorContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 92: return serverVersion >= 50708;
-		case 93: return serverVersion >= 50713;
+		case 146: return serverVersion >= 50708;
+		case 147: return serverVersion >= 50713;
+		}
+		return true;
+	}
+	private bool sumExpr_sempred(SumExprContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 148: return serverVersion >= 80000;
+		case 149: return serverVersion >= 80000;
+		case 150: return serverVersion >= 80000;
+		case 151: return serverVersion >= 80000;
+		case 152: return serverVersion >= 80000;
+		case 153: return serverVersion >= 80000;
+		case 154: return serverVersion >= 80000;
+		case 155: return serverVersion >= 80000;
+		}
+		return true;
+	}
+	private bool runtimeFunctionCall_sempred(RuntimeFunctionCallContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 156: return serverVersion < 50705;
+		case 157: return serverVersion < 80011;
+		case 158: return serverVersion < 80000;
 		}
 		return true;
 	}
 	private bool geometryFunction_sempred(GeometryFunctionContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 94: return serverVersion < 50706;
+		case 159: return serverVersion < 50706;
 		}
 		return true;
 	}
 	private bool fractionalPrecision_sempred(FractionalPrecisionContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 95: return serverVersion >= 50604;
+		case 160: return serverVersion >= 50604;
 		}
 		return true;
 	}
 	private bool internalVariableName_sempred(InternalVariableNameContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 96: return serverVersion < 80017;
-		case 97: return serverVersion >= 80017;
+		case 161: return serverVersion < 80017;
+		case 162: return serverVersion >= 80017;
+		}
+		return true;
+	}
+	private bool castType_sempred(CastTypeContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 163: return serverVersion >= 50708;
+		case 164: return serverVersion >= 80017;
+		case 165: return serverVersion >= 80017;
+		}
+		return true;
+	}
+	private bool channel_sempred(ChannelContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 166: return serverVersion >= 50706;
 		}
 		return true;
 	}
 	private bool getDiagnostics_sempred(GetDiagnosticsContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 98: return serverVersion >= 50700;
+		case 167: return serverVersion >= 50700;
 		}
 		return true;
 	}
 	private bool checkOrReferences_sempred(CheckOrReferencesContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 99: return serverVersion < 80016;
+		case 168: return serverVersion < 80016;
 		}
 		return true;
 	}
 	private bool tableConstraintDef_sempred(TableConstraintDefContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 100: return serverVersion >= 80017;
+		case 169: return serverVersion >= 80017;
 		}
 		return true;
 	}
 	private bool fieldDefinition_sempred(FieldDefinitionContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 101: return serverVersion >= 50707;
-		case 102: return serverVersion < 80000;
-		case 103: return serverVersion >= 80000;
+		case 170: return serverVersion >= 50707;
+		case 171: return serverVersion < 80000;
+		case 172: return serverVersion >= 80000;
 		}
 		return true;
 	}
 	private bool columnAttribute_sempred(ColumnAttributeContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 104: return serverVersion >= 80014;
-		case 105: return serverVersion >= 80013;
-		case 106: return serverVersion >= 80000;
-		case 107: return serverVersion >= 80017;
-		case 108: return serverVersion >= 80017;
+		case 173: return serverVersion >= 80014;
+		case 174: return serverVersion >= 80013;
+		case 175: return serverVersion >= 80000;
+		case 176: return serverVersion >= 80017;
+		case 177: return serverVersion >= 80017;
 		}
 		return true;
 	}
 	private bool keyListVariants_sempred(KeyListVariantsContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 109: return serverVersion >= 80013;
-		case 110: return serverVersion < 80013;
+		case 178: return serverVersion >= 80013;
+		case 179: return serverVersion < 80013;
+		}
+		return true;
+	}
+	private bool commonIndexOption_sempred(CommonIndexOptionContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 180: return serverVersion >= 80000;
+		}
+		return true;
+	}
+	private bool dataType_sempred(DataTypeContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 181: return serverVersion >= 50708;
 		}
 		return true;
 	}
 	private bool charsetName_sempred(CharsetNameContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 111: return serverVersion < 80011;
+		case 182: return serverVersion < 80011;
 		}
 		return true;
 	}
 	private bool collationName_sempred(CollationNameContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 112: return serverVersion < 80011;
-		case 113: return serverVersion >= 80018;
+		case 183: return serverVersion < 80011;
+		case 184: return serverVersion >= 80018;
 		}
 		return true;
 	}
 	private bool createTableOption_sempred(CreateTableOptionContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 114: return serverVersion >= 80014;
-		case 115: return serverVersion >= 50708;
-		case 116: return serverVersion >= 50711;
-		case 117: return serverVersion >= 50707;
+		case 185: return serverVersion >= 80014;
+		case 186: return serverVersion >= 50708;
+		case 187: return serverVersion >= 50711;
+		case 188: return serverVersion >= 50707;
 		}
 		return true;
 	}
 	private bool partitionKeyAlgorithm_sempred(PartitionKeyAlgorithmContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 118: return serverVersion >= 50700;
+		case 189: return serverVersion >= 50700;
+		}
+		return true;
+	}
+	private bool createUserEntry_sempred(CreateUserEntryContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 190: return serverVersion >= 80018;
+		case 191: return serverVersion >= 80018;
+		}
+		return true;
+	}
+	private bool alterUserEntry_sempred(AlterUserEntryContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 192: return serverVersion >= 80013;
+		case 193: return serverVersion >= 80013;
+		}
+		return true;
+	}
+	private bool retainCurrentPassword_sempred(RetainCurrentPasswordContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 194: return serverVersion >= 80014;
+		}
+		return true;
+	}
+	private bool discardOldPassword_sempred(DiscardOldPasswordContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 195: return serverVersion >= 80014;
+		}
+		return true;
+	}
+	private bool usePartition_sempred(UsePartitionContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 196: return serverVersion >= 50602;
+		}
+		return true;
+	}
+	private bool pureIdentifier_sempred(PureIdentifierContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 197: return ansiQuotes;
+		}
+		return true;
+	}
+	private bool real_ulonglong_number_sempred(Real_ulonglong_numberContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 198: return serverVersion >= 80017;
+		}
+		return true;
+	}
+	private bool textStringLiteral_sempred(TextStringLiteralContext _localctx, int predIndex) {
+		switch (predIndex) {
+		case 199: return !ansiQuotes;
 		}
 		return true;
 	}
 	private bool identifierKeyword_sempred(IdentifierKeywordContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 119: return serverVersion < 80017;
-		case 120: return serverVersion >= 50709;
-		case 121: return serverVersion >= 80011;
+		case 200: return serverVersion < 80017;
+		case 201: return serverVersion >= 50709;
+		case 202: return serverVersion >= 80011;
 		}
 		return true;
 	}
 	private bool labelKeyword_sempred(LabelKeywordContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 122: return serverVersion < 80017;
+		case 203: return serverVersion < 80017;
 		}
 		return true;
 	}
 	private bool identifierKeywordsUnambiguous_sempred(IdentifierKeywordsUnambiguousContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 123: return serverVersion >= 80019;
+		case 204: return serverVersion >= 80019;
 		}
 		return true;
 	}
 	private bool roleKeyword_sempred(RoleKeywordContext _localctx, int predIndex) {
 		switch (predIndex) {
-		case 124: return serverVersion < 80017;
+		case 205: return serverVersion < 80017;
 		}
 		return true;
 	}
@@ -14294,220 +24531,245 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		2,591,7,591,2,592,7,592,2,593,7,593,2,594,7,594,2,595,7,595,2,596,7,596,
 		2,597,7,597,2,598,7,598,2,599,7,599,2,600,7,600,2,601,7,601,2,602,7,602,
 		2,603,7,603,2,604,7,604,2,605,7,605,2,606,7,606,2,607,7,607,2,608,7,608,
-		2,609,7,609,1,0,1,0,1,1,1,1,1,2,1,2,1,3,1,3,1,4,1,4,1,5,1,5,1,6,1,6,1,
-		7,1,7,1,8,1,8,1,9,1,9,1,10,1,10,1,11,1,11,1,36,1,36,1,37,1,37,1,38,1,38,
-		1,39,1,39,1,40,1,40,1,41,1,41,1,42,1,42,1,43,1,43,1,44,1,44,1,45,1,45,
-		1,46,1,46,1,47,1,47,1,48,1,48,1,49,1,49,1,50,1,50,1,51,1,51,1,109,1,109,
-		1,110,1,110,1,111,1,111,1,112,1,112,1,113,1,113,1,114,1,114,1,115,1,115,
-		1,116,1,116,1,117,1,117,1,118,1,118,1,119,1,119,1,120,1,120,1,121,1,121,
-		1,122,1,122,1,123,1,123,1,124,1,124,1,162,1,162,1,163,1,163,1,164,1,164,
-		1,165,1,165,1,166,1,166,1,167,1,167,1,168,1,168,1,169,1,169,1,170,1,170,
-		1,171,1,171,1,172,1,172,1,173,1,173,1,174,1,174,1,175,1,175,1,176,1,176,
-		1,177,1,177,1,178,1,178,1,179,1,179,1,180,1,180,1,181,1,181,1,182,1,182,
-		1,183,1,183,1,184,1,184,1,185,1,185,1,186,1,186,1,187,1,187,1,188,1,188,
-		1,189,1,189,1,190,1,190,1,191,1,191,1,192,1,192,1,193,1,193,1,194,1,194,
-		1,195,1,195,1,196,1,196,1,197,1,197,1,198,1,198,1,199,1,199,1,200,1,200,
-		1,201,1,201,1,202,1,202,1,203,1,203,1,204,1,204,1,205,1,205,1,206,1,206,
-		1,207,1,207,1,208,1,208,1,209,1,209,1,210,1,210,1,211,1,211,1,212,1,212,
-		1,213,1,213,1,214,1,214,1,215,1,215,1,12,1,12,1,12,5,12,1420,8,12,10,12,
-		12,12,1423,9,12,1,13,1,13,1,13,1,13,1,13,1,13,1,13,3,13,1432,8,13,1,14,
-		1,14,1,14,3,14,1437,8,14,1,14,1,14,1,14,3,14,1442,8,14,1,14,1,14,1,14,
-		1,14,1,14,1,14,3,14,1450,8,14,1,14,1,14,1,14,1,14,3,14,1456,8,14,1,14,
-		1,14,3,14,1460,8,14,1,14,1,14,1,14,3,14,1465,8,14,1,14,1,14,1,14,1,14,
-		1,14,5,14,1472,8,14,10,14,12,14,1475,9,14,1,14,1,14,1,14,3,14,1480,8,14,
-		1,14,1,14,5,14,1484,8,14,10,14,12,14,1487,9,14,1,14,1,14,1,14,3,14,1492,
-		8,14,1,14,1,14,1,14,1,14,1,14,1,14,1,14,3,14,1501,8,14,1,14,1,14,1,14,
-		1,14,3,14,1507,8,14,1,14,1,14,1,14,1,14,1,14,1,14,1,14,3,14,1516,8,14,
-		1,14,1,14,1,14,1,14,1,14,1,14,1,14,1,14,1,14,1,14,1,14,1,14,3,14,1530,
-		8,14,1,15,1,15,3,15,1534,8,15,1,15,1,15,1,15,1,15,3,15,1540,8,15,5,15,
-		1542,8,15,10,15,12,15,1545,9,15,1,16,1,16,1,16,3,16,1550,8,16,1,17,1,17,
-		3,17,1554,8,17,1,17,1,17,1,17,3,17,1559,8,17,1,17,3,17,1562,8,17,1,17,
-		1,17,1,17,1,17,3,17,1568,8,17,1,17,1,17,1,17,1,17,3,17,1574,8,17,1,17,
-		1,17,1,17,1,17,3,17,1580,8,17,1,17,1,17,3,17,1584,8,17,1,17,1,17,1,17,
-		3,17,1589,8,17,1,17,1,17,3,17,1593,8,17,1,17,1,17,3,17,1597,8,17,1,17,
-		1,17,1,17,1,17,1,17,1,17,3,17,1605,8,17,3,17,1607,8,17,1,17,1,17,1,17,
-		1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,3,17,1620,8,17,1,17,1,17,1,17,
-		1,17,1,17,1,17,3,17,1628,8,17,1,17,1,17,1,17,1,17,1,17,1,17,3,17,1636,
-		8,17,1,17,1,17,3,17,1640,8,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,
+		2,609,7,609,1,0,1,0,3,0,1223,8,0,1,0,3,0,1226,8,0,1,0,1,0,1,0,3,0,1231,
+		8,0,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,
+		1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,1,
+		3,1,1267,8,1,1,2,1,2,1,2,1,2,1,2,1,2,3,2,1275,8,2,1,2,1,2,1,2,3,2,1280,
+		8,2,1,2,1,2,1,2,1,2,1,2,1,2,1,2,1,2,1,2,1,2,1,2,1,2,1,2,1,2,3,2,1296,8,
+		2,1,3,1,3,1,3,4,3,1301,8,3,11,3,12,3,1302,1,3,1,3,1,3,1,3,1,3,3,3,1310,
+		8,3,1,4,3,4,1313,8,4,1,4,1,4,1,4,1,4,1,4,3,4,1320,8,4,1,4,1,4,1,4,3,4,
+		1325,8,4,1,4,3,4,1328,8,4,1,4,1,4,1,4,3,4,1333,8,4,1,4,1,4,1,4,1,4,3,4,
+		1339,8,4,3,4,1341,8,4,1,4,1,4,3,4,1345,8,4,1,4,1,4,3,4,1349,8,4,1,5,1,
+		5,1,5,1,5,1,5,1,5,1,5,3,5,1358,8,5,1,6,1,6,3,6,1362,8,6,1,6,5,6,1365,8,
+		6,10,6,12,6,1368,9,6,1,7,1,7,1,7,3,7,1373,8,7,1,8,1,8,1,8,1,8,1,9,3,9,
+		1380,8,9,1,9,1,9,3,9,1384,8,9,1,9,1,9,1,9,3,9,1389,8,9,1,10,1,10,1,10,
+		3,10,1394,8,10,1,10,1,10,1,10,1,10,1,10,3,10,1401,8,10,1,10,3,10,1404,
+		8,10,1,11,1,11,1,11,1,11,3,11,1410,8,11,1,11,3,11,1413,8,11,1,36,1,36,
+		1,12,1,12,1,12,5,12,1420,8,12,10,12,12,12,1423,9,12,1,13,1,13,1,13,1,13,
+		1,13,1,13,1,13,3,13,1432,8,13,1,14,1,14,1,14,3,14,1437,8,14,1,14,1,14,
+		1,14,3,14,1442,8,14,1,14,1,14,1,14,1,14,1,14,1,14,3,14,1450,8,14,1,14,
+		1,14,1,14,1,14,3,14,1456,8,14,1,14,1,14,3,14,1460,8,14,1,14,1,14,1,14,
+		3,14,1465,8,14,1,14,1,14,1,14,1,14,1,14,5,14,1472,8,14,10,14,12,14,1475,
+		9,14,1,14,1,14,1,14,3,14,1480,8,14,1,14,1,14,5,14,1484,8,14,10,14,12,14,
+		1487,9,14,1,14,1,14,1,14,3,14,1492,8,14,1,14,1,14,1,14,1,14,1,14,1,14,
+		1,14,3,14,1501,8,14,1,14,1,14,1,14,1,14,3,14,1507,8,14,1,14,1,14,1,14,
+		1,14,1,14,1,14,1,14,3,14,1516,8,14,1,14,1,14,1,14,1,14,1,14,1,14,1,14,
+		1,14,1,14,1,14,1,14,1,14,3,14,1530,8,14,1,15,1,15,3,15,1534,8,15,1,15,
+		1,15,1,15,1,15,3,15,1540,8,15,5,15,1542,8,15,10,15,12,15,1545,9,15,1,16,
+		1,16,1,16,3,16,1550,8,16,1,17,1,17,3,17,1554,8,17,1,17,1,17,1,17,3,17,
+		1559,8,17,1,17,3,17,1562,8,17,1,17,1,17,1,17,1,17,3,17,1568,8,17,1,17,
+		1,17,1,17,1,17,3,17,1574,8,17,1,17,1,17,1,17,1,17,3,17,1580,8,17,1,17,
+		1,17,3,17,1584,8,17,1,17,1,17,1,17,3,17,1589,8,17,1,17,1,17,3,17,1593,
+		8,17,1,17,1,17,3,17,1597,8,17,1,17,1,17,1,17,1,17,1,17,1,17,3,17,1605,
+		8,17,3,17,1607,8,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,
+		1,17,3,17,1620,8,17,1,17,1,17,1,17,1,17,1,17,1,17,3,17,1628,8,17,1,17,
+		1,17,1,17,1,17,1,17,1,17,3,17,1636,8,17,1,17,1,17,3,17,1640,8,17,1,17,
 		1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,
-		1,17,1,17,1,17,1,17,1,17,3,17,1669,8,17,1,17,1,17,1,17,1,17,1,17,1,17,
-		1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,3,17,1685,8,17,1,17,3,17,1688,
-		8,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,3,17,1697,8,17,1,18,1,18,1,18,
-		3,18,1702,8,18,1,19,1,19,1,20,1,20,3,20,1708,8,20,1,20,1,20,1,20,3,20,
-		1713,8,20,5,20,1715,8,20,10,20,12,20,1718,9,20,1,21,1,21,3,21,1722,8,21,
-		1,21,1,21,3,21,1726,8,21,1,22,1,22,3,22,1730,8,22,1,22,1,22,3,22,1734,
-		8,22,1,23,1,23,3,23,1738,8,23,1,23,1,23,3,23,1742,8,23,3,23,1744,8,23,
-		1,24,1,24,1,24,1,24,1,25,1,25,1,25,1,26,1,26,3,26,1755,8,26,1,27,1,27,
-		1,27,1,27,1,27,1,27,3,27,1763,8,27,1,27,1,27,1,27,1,27,1,27,1,27,1,27,
-		3,27,1772,8,27,1,27,5,27,1775,8,27,10,27,12,27,1778,9,27,3,27,1780,8,27,
-		1,27,1,27,1,27,3,27,1785,8,27,1,27,1,27,1,27,1,27,1,27,3,27,1792,8,27,
-		1,28,1,28,1,28,1,28,1,28,1,28,3,28,1800,8,28,1,29,1,29,3,29,1804,8,29,
-		1,29,5,29,1807,8,29,10,29,12,29,1810,9,29,1,30,1,30,1,31,1,31,3,31,1816,
-		8,31,1,31,5,31,1819,8,31,10,31,12,31,1822,9,31,1,32,1,32,3,32,1826,8,32,
-		1,32,1,32,1,32,1,32,1,32,1,32,3,32,1834,8,32,1,33,1,33,3,33,1838,8,33,
-		1,33,1,33,1,33,3,33,1843,8,33,1,34,3,34,1846,8,34,1,34,3,34,1849,8,34,
-		1,34,3,34,1852,8,34,1,34,1,34,1,34,1,34,1,35,3,35,1859,8,35,1,35,1,35,
-		1,35,1,216,1,216,1,244,1,244,1,245,1,245,1,246,1,246,1,247,1,247,1,248,
-		1,248,1,249,1,249,1,250,1,250,1,251,1,251,1,252,1,252,1,253,1,253,1,254,
-		1,254,1,255,1,255,1,256,1,256,1,257,1,257,1,258,1,258,1,286,1,286,1,287,
-		1,287,1,288,1,288,1,289,1,289,1,290,1,290,1,291,1,291,1,292,1,292,1,293,
-		1,293,1,294,1,294,1,295,1,295,1,296,1,296,1,297,1,297,1,298,1,298,1,305,
-		1,305,1,306,1,306,1,307,1,307,1,308,1,308,1,309,1,309,1,310,1,310,1,311,
-		1,311,1,312,1,312,1,313,1,313,1,314,1,314,1,315,1,315,1,316,1,316,1,317,
-		1,317,1,318,1,318,1,319,1,319,1,320,1,320,1,321,1,321,1,347,1,347,1,348,
-		1,348,1,349,1,349,1,350,1,350,1,351,1,351,1,352,1,352,1,353,1,353,1,354,
-		1,354,1,355,1,355,1,356,1,356,1,357,1,357,1,358,1,358,1,377,1,377,1,378,
-		1,378,1,379,1,379,1,380,1,380,1,381,1,381,1,382,1,382,1,383,1,383,1,384,
-		1,384,1,385,1,385,1,386,1,386,1,387,1,387,1,388,1,388,1,389,1,389,1,390,
-		1,390,1,391,1,391,1,392,1,392,1,393,1,393,1,394,1,394,1,395,1,395,1,396,
-		1,396,1,452,1,452,1,453,1,453,1,454,1,454,1,455,1,455,1,456,1,456,1,457,
-		1,457,1,458,1,458,1,459,1,459,1,460,1,460,1,461,1,461,1,487,1,487,1,488,
-		1,488,1,489,1,489,1,490,1,490,1,491,1,491,1,492,1,492,1,493,1,493,1,52,
-		1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,
-		1,52,1,52,3,52,2071,8,52,1,53,3,53,2074,8,53,1,53,3,53,2077,8,53,1,53,
-		1,53,1,53,1,53,3,53,2083,8,53,1,53,3,53,2086,8,53,3,53,2088,8,53,1,53,
-		1,53,5,53,2092,8,53,10,53,12,53,2095,9,53,1,53,1,53,1,53,1,53,1,53,5,53,
-		2102,8,53,10,53,12,53,2105,9,53,1,53,1,53,1,53,1,53,1,53,5,53,2112,8,53,
-		10,53,12,53,2115,9,53,3,53,2117,8,53,1,53,3,53,2120,8,53,1,54,1,54,1,54,
-		3,54,2125,8,54,1,54,1,54,1,54,1,54,3,54,2131,8,54,1,55,1,55,1,55,1,55,
-		1,56,1,56,1,56,1,56,1,56,1,56,1,56,3,56,2144,8,56,1,57,1,57,3,57,2148,
-		8,57,1,57,5,57,2151,8,57,10,57,12,57,2154,9,57,1,58,1,58,1,58,1,58,1,58,
-		1,58,3,58,2162,8,58,1,59,1,59,1,59,1,59,1,59,1,59,1,59,1,59,1,60,1,60,
-		1,60,1,60,1,60,5,60,2177,8,60,10,60,12,60,2180,9,60,1,60,1,60,1,61,1,61,
-		1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,3,61,2198,
-		8,61,1,62,1,62,1,62,1,62,1,62,1,62,1,62,3,62,2207,8,62,1,62,3,62,2210,
-		8,62,1,63,1,63,1,63,1,63,1,63,1,63,3,63,2218,8,63,1,64,1,64,1,64,3,64,
-		2223,8,64,1,64,1,64,3,64,2227,8,64,1,65,1,65,1,65,1,66,1,66,3,66,2234,
-		8,66,1,66,5,66,2237,8,66,10,66,12,66,2240,9,66,1,67,1,67,1,67,1,67,1,67,
-		1,67,1,67,1,67,1,67,1,67,1,67,1,67,3,67,2254,8,67,1,68,1,68,3,68,2258,
-		8,68,1,68,1,68,1,69,1,69,3,69,2264,8,69,1,69,1,69,1,70,1,70,3,70,2270,
-		8,70,1,70,1,70,1,71,1,71,3,71,2276,8,71,1,71,1,71,1,72,1,72,3,72,2282,
-		8,72,1,72,1,72,1,73,1,73,3,73,2288,8,73,1,73,1,73,1,74,3,74,2293,8,74,
-		1,74,1,74,3,74,2297,8,74,1,74,1,74,1,75,1,75,1,76,1,76,3,76,2305,8,76,
-		1,76,1,76,1,77,1,77,3,77,2311,8,77,1,77,1,77,1,78,1,78,3,78,2317,8,78,
-		1,78,1,78,1,79,3,79,2322,8,79,1,79,3,79,2325,8,79,1,79,3,79,2328,8,79,
-		1,79,1,79,1,79,1,79,1,80,1,80,1,80,3,80,2337,8,80,1,80,3,80,2340,8,80,
-		1,81,1,81,1,81,1,81,1,82,1,82,1,82,1,82,1,83,3,83,2351,8,83,1,83,1,83,
-		1,83,1,83,1,83,1,83,1,83,1,83,1,83,1,83,3,83,2363,8,83,1,83,1,83,1,84,
-		1,84,1,84,1,84,1,85,3,85,2372,8,85,1,85,1,85,3,85,2376,8,85,1,85,1,85,
-		1,85,1,85,1,85,1,85,1,85,3,85,2385,8,85,1,85,3,85,2388,8,85,1,85,1,85,
-		1,85,1,85,3,85,2394,8,85,3,85,2396,8,85,1,85,1,85,3,85,2400,8,85,1,85,
-		1,85,1,85,1,86,1,86,3,86,2407,8,86,1,86,1,86,1,87,1,87,1,87,1,87,1,87,
-		1,87,1,87,5,87,2418,8,87,10,87,12,87,2421,9,87,1,87,1,87,1,87,1,87,3,87,
-		2427,8,87,1,87,1,87,5,87,2431,8,87,10,87,12,87,2434,9,87,3,87,2436,8,87,
-		1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,
-		1,88,3,88,2453,8,88,1,89,1,89,1,89,1,89,1,89,1,89,1,89,1,89,1,89,1,89,
-		1,89,1,89,1,89,1,89,1,89,1,89,1,89,1,89,3,89,2473,8,89,1,90,1,90,3,90,
-		2477,8,90,1,90,1,90,1,91,1,91,3,91,2483,8,91,1,91,1,91,1,92,1,92,3,92,
-		2489,8,92,1,92,1,92,1,93,1,93,3,93,2495,8,93,1,93,1,93,1,94,3,94,2500,
-		8,94,1,94,1,94,1,94,1,94,1,94,3,94,2507,8,94,1,95,1,95,1,95,1,95,1,95,
-		3,95,2514,8,95,1,95,5,95,2517,8,95,10,95,12,95,2520,9,95,3,95,2522,8,95,
-		1,96,1,96,3,96,2526,8,96,1,97,1,97,3,97,2530,8,97,1,97,1,97,1,98,3,98,
-		2535,8,98,1,98,1,98,3,98,2539,8,98,1,98,1,98,3,98,2543,8,98,1,99,1,99,
-		1,99,1,99,3,99,2549,8,99,1,99,5,99,2552,8,99,10,99,12,99,2555,9,99,3,99,
-		2557,8,99,1,100,1,100,3,100,2561,8,100,1,100,1,100,1,101,1,101,3,101,2567,
-		8,101,1,101,1,101,3,101,2571,8,101,1,102,1,102,3,102,2575,8,102,1,102,
-		1,102,1,103,1,103,1,103,1,103,3,103,2583,8,103,1,103,1,103,1,104,1,104,
-		1,104,1,104,3,104,2591,8,104,1,105,1,105,1,105,1,105,1,105,5,105,2598,
-		8,105,10,105,12,105,2601,9,105,1,106,1,106,1,106,1,106,1,107,1,107,3,107,
-		2609,8,107,1,107,1,107,1,108,1,108,1,108,1,108,1,108,1,494,1,494,1,495,
-		1,495,1,496,1,496,1,497,1,497,1,498,1,498,1,499,1,499,1,500,1,500,1,501,
-		1,501,1,502,1,502,1,503,1,503,1,504,1,504,1,505,1,505,1,506,1,506,1,507,
-		1,507,1,508,1,508,1,509,1,509,1,510,1,510,1,511,1,511,1,512,1,512,1,513,
-		1,513,1,514,1,514,1,515,1,515,1,516,1,516,1,517,1,517,1,518,1,518,1,519,
-		1,519,1,520,1,520,1,521,1,521,1,522,1,522,1,523,1,523,1,524,1,524,1,525,
-		1,525,1,526,1,526,1,527,1,527,1,528,1,528,1,529,1,529,1,530,1,530,1,531,
-		1,531,1,532,1,532,1,533,1,533,1,534,1,534,1,535,1,535,1,536,1,536,1,537,
-		1,537,1,538,1,538,1,539,1,539,1,540,1,540,1,541,1,541,1,542,1,542,1,543,
-		1,543,1,544,1,544,1,545,1,545,1,546,1,546,1,547,1,547,1,548,1,548,1,549,
-		1,549,1,550,1,550,1,551,1,551,1,552,1,552,1,553,1,553,1,554,1,554,1,555,
-		1,555,1,556,1,556,1,557,1,557,1,558,1,558,1,559,1,559,1,560,1,560,1,561,
-		1,561,1,562,1,562,1,563,1,563,1,564,1,564,1,565,1,565,1,566,1,566,1,567,
-		1,567,1,568,1,568,1,569,1,569,1,570,1,570,1,571,1,571,1,572,1,572,1,573,
-		1,573,1,574,1,574,1,575,1,575,1,576,1,576,1,577,1,577,1,578,1,578,1,579,
-		1,579,1,580,1,580,1,581,1,581,1,582,1,582,1,583,1,583,1,584,1,584,1,585,
-		1,585,1,586,1,586,1,587,1,587,1,588,1,588,1,589,1,589,1,590,1,590,1,591,
-		1,591,1,608,1,608,1,125,1,125,1,125,1,125,1,125,1,125,1,126,1,126,1,126,
-		3,126,2825,8,126,1,126,3,126,2828,8,126,1,126,1,126,1,126,3,126,2833,8,
-		126,1,126,1,126,1,126,1,126,3,126,2839,8,126,1,126,3,126,2842,8,126,1,
-		126,3,126,2845,8,126,1,126,3,126,2848,8,126,1,126,3,126,2851,8,126,1,126,
-		1,126,1,127,1,127,1,128,1,128,1,128,1,128,1,128,1,129,1,129,1,129,3,129,
-		2865,8,129,1,129,3,129,2868,8,129,1,129,1,129,3,129,2872,8,129,1,130,1,
-		130,3,130,2876,8,130,1,130,1,130,1,131,1,131,3,131,2882,8,131,1,131,1,
-		131,1,131,3,131,2887,8,131,5,131,2889,8,131,10,131,12,131,2892,9,131,1,
-		132,1,132,3,132,2896,8,132,1,132,3,132,2899,8,132,1,132,1,132,3,132,2903,
-		8,132,1,132,1,132,1,132,1,132,3,132,2909,8,132,1,133,1,133,3,133,2913,
-		8,133,1,133,1,133,3,133,2917,8,133,1,134,1,134,1,134,1,134,1,134,1,134,
-		1,134,3,134,2926,8,134,1,134,1,134,1,134,3,134,2931,8,134,1,135,1,135,
-		3,135,2935,8,135,1,135,1,135,3,135,2939,8,135,1,135,3,135,2942,8,135,1,
-		135,1,135,3,135,2946,8,135,1,135,3,135,2949,8,135,3,135,2951,8,135,1,135,
-		1,135,3,135,2955,8,135,1,136,1,136,1,136,1,136,3,136,2961,8,136,1,136,
-		1,136,3,136,2965,8,136,3,136,2967,8,136,1,136,1,136,3,136,2971,8,136,1,
-		136,1,136,3,136,2975,8,136,5,136,2977,8,136,10,136,12,136,2980,9,136,1,
-		137,1,137,1,137,1,137,3,137,2986,8,137,3,137,2988,8,137,1,137,1,137,1,
-		138,1,138,1,138,1,138,1,138,3,138,2997,8,138,1,139,1,139,5,139,3001,8,
-		139,10,139,12,139,3004,9,139,1,139,1,139,3,139,3008,8,139,1,139,3,139,
-		3011,8,139,1,139,3,139,3014,8,139,1,139,3,139,3017,8,139,1,139,3,139,3020,
-		8,139,1,139,1,139,3,139,3024,8,139,1,140,1,140,1,141,1,141,1,142,1,142,
-		1,142,1,143,1,143,1,143,1,144,1,144,1,144,3,144,3039,8,144,1,145,1,145,
-		3,145,3043,8,145,1,146,1,146,1,146,1,146,3,146,3049,8,146,1,146,3,146,
-		3052,8,146,1,146,3,146,3055,8,146,1,146,1,146,1,146,1,146,3,146,3061,8,
-		146,1,146,1,146,1,146,3,146,3066,8,146,5,146,3068,8,146,10,146,12,146,
-		3071,9,146,3,146,3073,8,146,1,147,1,147,1,147,1,147,1,147,1,147,3,147,
-		3081,8,147,3,147,3083,8,147,1,147,1,147,1,148,1,148,1,148,1,149,1,149,
-		1,149,1,149,5,149,3094,8,149,10,149,12,149,3097,9,149,1,150,1,150,1,150,
-		1,150,1,151,1,151,1,151,1,151,1,152,3,152,3108,8,152,1,152,1,152,1,152,
-		3,152,3113,8,152,1,152,3,152,3116,8,152,1,152,3,152,3119,8,152,1,153,1,
-		153,1,153,3,153,3124,8,153,1,154,1,154,1,155,1,155,3,155,3130,8,155,1,
-		156,1,156,1,156,1,156,1,156,1,156,1,156,1,156,1,156,1,156,1,156,1,156,
-		1,156,1,156,3,156,3146,8,156,1,157,1,157,1,157,1,157,1,157,1,158,1,158,
-		1,158,1,158,1,158,1,158,1,158,1,158,1,158,1,158,1,158,1,158,1,158,3,158,
-		3166,8,158,1,159,1,159,1,159,1,159,1,159,1,159,1,159,3,159,3175,8,159,
-		1,160,1,160,3,160,3179,8,160,1,160,1,160,1,160,5,160,3184,8,160,10,160,
-		12,160,3187,9,160,1,161,1,161,3,161,3191,8,161,1,161,1,161,1,161,1,609,
-		1,609,1,609,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
-		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,217,1,217,1,217,1,217,3,217,3725,8,217,1,217,1,217,1,217,1,217,1,217,
-		3,217,3732,8,217,3,217,3734,8,217,1,217,1,217,1,217,1,217,1,217,1,217,
-		3,217,3742,8,217,1,217,1,217,1,217,1,217,3,217,3748,8,217,1,218,1,218,
-		1,218,3,218,3753,8,218,1,218,3,218,3756,8,218,1,219,1,219,1,219,1,219,
-		1,219,3,219,3763,8,219,3,219,3765,8,219,1,220,1,220,1,220,1,220,1,220,
-		1,220,1,220,3,220,3774,8,220,1,220,1,220,1,220,1,220,1,220,5,220,3781,
-		8,220,10,220,12,220,3784,9,220,1,220,1,220,1,220,1,220,1,220,1,220,3,220,
-		3792,8,220,1,220,1,220,1,220,1,220,1,220,1,220,3,220,3800,8,220,1,221,
-		1,221,3,221,3804,8,221,1,221,1,221,1,221,1,221,1,221,3,221,3811,8,221,
-		1,221,3,221,3814,8,221,3,221,3816,8,221,1,222,1,222,1,222,1,222,1,222,
-		1,222,3,222,3824,8,222,1,223,1,223,1,223,1,223,3,223,3830,8,223,1,223,
-		1,223,1,223,1,224,1,224,1,224,1,224,1,224,3,224,3840,8,224,1,225,1,225,
-		1,225,5,225,3845,8,225,10,225,12,225,3848,9,225,1,226,1,226,1,226,1,226,
+		1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,3,17,1669,
+		8,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,1,17,
+		1,17,3,17,1685,8,17,1,17,3,17,1688,8,17,1,17,1,17,1,17,1,17,1,17,1,17,
+		1,17,3,17,1697,8,17,1,18,1,18,1,18,3,18,1702,8,18,1,19,1,19,1,20,1,20,
+		3,20,1708,8,20,1,20,1,20,1,20,3,20,1713,8,20,5,20,1715,8,20,10,20,12,20,
+		1718,9,20,1,21,1,21,3,21,1722,8,21,1,21,1,21,3,21,1726,8,21,1,22,1,22,
+		3,22,1730,8,22,1,22,1,22,3,22,1734,8,22,1,23,1,23,3,23,1738,8,23,1,23,
+		1,23,3,23,1742,8,23,3,23,1744,8,23,1,24,1,24,1,24,1,24,1,25,1,25,1,25,
+		1,26,1,26,3,26,1755,8,26,1,27,1,27,1,27,1,27,1,27,1,27,3,27,1763,8,27,
+		1,27,1,27,1,27,1,27,1,27,1,27,1,27,3,27,1772,8,27,1,27,5,27,1775,8,27,
+		10,27,12,27,1778,9,27,3,27,1780,8,27,1,27,1,27,1,27,3,27,1785,8,27,1,27,
+		1,27,1,27,1,27,1,27,3,27,1792,8,27,1,28,1,28,1,28,1,28,1,28,1,28,3,28,
+		1800,8,28,1,29,1,29,3,29,1804,8,29,1,29,5,29,1807,8,29,10,29,12,29,1810,
+		9,29,1,30,1,30,1,31,1,31,3,31,1816,8,31,1,31,5,31,1819,8,31,10,31,12,31,
+		1822,9,31,1,32,1,32,3,32,1826,8,32,1,32,1,32,1,32,1,32,1,32,1,32,3,32,
+		1834,8,32,1,33,1,33,3,33,1838,8,33,1,33,1,33,1,33,3,33,1843,8,33,1,34,
+		3,34,1846,8,34,1,34,3,34,1849,8,34,1,34,3,34,1852,8,34,1,34,1,34,1,34,
+		1,34,1,35,3,35,1859,8,35,1,35,1,35,1,35,3,36,1864,8,36,1,37,1,37,3,37,
+		1868,8,37,1,37,1,37,1,37,1,38,1,38,1,38,1,38,1,38,1,38,1,38,1,38,1,38,
+		1,38,1,38,1,38,1,38,1,38,1,38,1,38,1,38,1,38,1,38,3,38,1892,8,38,1,39,
+		1,39,3,39,1896,8,39,1,39,1,39,5,39,1900,8,39,10,39,12,39,1903,9,39,1,40,
+		1,40,1,40,1,40,3,40,1909,8,40,1,41,3,41,1912,8,41,1,41,1,41,3,41,1916,
+		8,41,1,41,1,41,1,41,1,41,1,41,3,41,1923,8,41,1,41,3,41,1926,8,41,1,41,
+		3,41,1929,8,41,1,41,3,41,1932,8,41,1,41,1,41,1,41,1,41,1,41,1,41,1,41,
+		3,41,1941,8,41,1,42,1,42,1,42,5,42,1946,8,42,10,42,12,42,1949,9,42,1,43,
+		1,43,3,43,1953,8,43,1,44,3,44,1956,8,44,1,44,3,44,1959,8,44,1,44,1,44,
+		1,45,1,45,3,45,1965,8,45,1,46,1,46,1,46,1,46,3,46,1971,8,46,1,46,3,46,
+		1974,8,46,1,46,1,46,1,47,3,47,1979,8,47,1,47,1,47,1,47,1,47,1,47,1,47,
+		5,47,1987,8,47,10,47,12,47,1990,9,47,3,47,1992,8,47,1,47,1,47,5,47,1996,
+		8,47,10,47,12,47,1999,9,47,1,47,1,47,1,48,3,48,2004,8,48,1,48,1,48,1,48,
+		1,48,1,48,1,48,5,48,2012,8,48,10,48,12,48,2015,9,48,3,48,2017,8,48,1,48,
+		1,48,1,48,1,48,5,48,2023,8,48,10,48,12,48,2026,9,48,1,48,1,48,1,49,3,49,
+		2031,8,49,1,49,1,49,1,49,1,49,1,49,1,49,1,49,1,50,1,50,3,50,2042,8,50,
+		1,50,3,50,2045,8,50,1,51,4,51,2048,8,51,11,51,12,51,2049,1,109,1,109,1,
+		52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,52,1,
+		52,1,52,1,52,3,52,2071,8,52,1,53,3,53,2074,8,53,1,53,3,53,2077,8,53,1,
+		53,1,53,1,53,1,53,3,53,2083,8,53,1,53,3,53,2086,8,53,3,53,2088,8,53,1,
+		53,1,53,5,53,2092,8,53,10,53,12,53,2095,9,53,1,53,1,53,1,53,1,53,1,53,
+		5,53,2102,8,53,10,53,12,53,2105,9,53,1,53,1,53,1,53,1,53,1,53,5,53,2112,
+		8,53,10,53,12,53,2115,9,53,3,53,2117,8,53,1,53,3,53,2120,8,53,1,54,1,54,
+		1,54,3,54,2125,8,54,1,54,1,54,1,54,1,54,3,54,2131,8,54,1,55,1,55,1,55,
+		1,55,1,56,1,56,1,56,1,56,1,56,1,56,1,56,3,56,2144,8,56,1,57,1,57,3,57,
+		2148,8,57,1,57,5,57,2151,8,57,10,57,12,57,2154,9,57,1,58,1,58,1,58,1,58,
+		1,58,1,58,3,58,2162,8,58,1,59,1,59,1,59,1,59,1,59,1,59,1,59,1,59,1,60,
+		1,60,1,60,1,60,1,60,5,60,2177,8,60,10,60,12,60,2180,9,60,1,60,1,60,1,61,
+		1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,1,61,3,61,
+		2198,8,61,1,62,1,62,1,62,1,62,1,62,1,62,1,62,3,62,2207,8,62,1,62,3,62,
+		2210,8,62,1,63,1,63,1,63,1,63,1,63,1,63,3,63,2218,8,63,1,64,1,64,1,64,
+		3,64,2223,8,64,1,64,1,64,3,64,2227,8,64,1,65,1,65,1,65,1,66,1,66,3,66,
+		2234,8,66,1,66,5,66,2237,8,66,10,66,12,66,2240,9,66,1,67,1,67,1,67,1,67,
+		1,67,1,67,1,67,1,67,1,67,1,67,1,67,1,67,3,67,2254,8,67,1,68,1,68,3,68,
+		2258,8,68,1,68,1,68,1,69,1,69,3,69,2264,8,69,1,69,1,69,1,70,1,70,3,70,
+		2270,8,70,1,70,1,70,1,71,1,71,3,71,2276,8,71,1,71,1,71,1,72,1,72,3,72,
+		2282,8,72,1,72,1,72,1,73,1,73,3,73,2288,8,73,1,73,1,73,1,74,3,74,2293,
+		8,74,1,74,1,74,3,74,2297,8,74,1,74,1,74,1,75,1,75,1,76,1,76,3,76,2305,
+		8,76,1,76,1,76,1,77,1,77,3,77,2311,8,77,1,77,1,77,1,78,1,78,3,78,2317,
+		8,78,1,78,1,78,1,79,3,79,2322,8,79,1,79,3,79,2325,8,79,1,79,3,79,2328,
+		8,79,1,79,1,79,1,79,1,79,1,80,1,80,1,80,3,80,2337,8,80,1,80,3,80,2340,
+		8,80,1,81,1,81,1,81,1,81,1,82,1,82,1,82,1,82,1,83,3,83,2351,8,83,1,83,
+		1,83,1,83,1,83,1,83,1,83,1,83,1,83,1,83,1,83,3,83,2363,8,83,1,83,1,83,
+		1,84,1,84,1,84,1,84,1,85,3,85,2372,8,85,1,85,1,85,3,85,2376,8,85,1,85,
+		1,85,1,85,1,85,1,85,1,85,1,85,3,85,2385,8,85,1,85,3,85,2388,8,85,1,85,
+		1,85,1,85,1,85,3,85,2394,8,85,3,85,2396,8,85,1,85,1,85,3,85,2400,8,85,
+		1,85,1,85,1,85,1,86,1,86,3,86,2407,8,86,1,86,1,86,1,87,1,87,1,87,1,87,
+		1,87,1,87,1,87,5,87,2418,8,87,10,87,12,87,2421,9,87,1,87,1,87,1,87,1,87,
+		3,87,2427,8,87,1,87,1,87,5,87,2431,8,87,10,87,12,87,2434,9,87,3,87,2436,
+		8,87,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,1,88,
+		1,88,1,88,3,88,2453,8,88,1,89,1,89,1,89,1,89,1,89,1,89,1,89,1,89,1,89,
+		1,89,1,89,1,89,1,89,1,89,1,89,1,89,1,89,1,89,3,89,2473,8,89,1,90,1,90,
+		3,90,2477,8,90,1,90,1,90,1,91,1,91,3,91,2483,8,91,1,91,1,91,1,92,1,92,
+		3,92,2489,8,92,1,92,1,92,1,93,1,93,3,93,2495,8,93,1,93,1,93,1,94,3,94,
+		2500,8,94,1,94,1,94,1,94,1,94,1,94,3,94,2507,8,94,1,95,1,95,1,95,1,95,
+		1,95,3,95,2514,8,95,1,95,5,95,2517,8,95,10,95,12,95,2520,9,95,3,95,2522,
+		8,95,1,96,1,96,3,96,2526,8,96,1,97,1,97,3,97,2530,8,97,1,97,1,97,1,98,
+		3,98,2535,8,98,1,98,1,98,3,98,2539,8,98,1,98,1,98,3,98,2543,8,98,1,99,
+		1,99,1,99,1,99,3,99,2549,8,99,1,99,5,99,2552,8,99,10,99,12,99,2555,9,99,
+		3,99,2557,8,99,1,100,1,100,3,100,2561,8,100,1,100,1,100,1,101,1,101,3,
+		101,2567,8,101,1,101,1,101,3,101,2571,8,101,1,102,1,102,3,102,2575,8,102,
+		1,102,1,102,1,103,1,103,1,103,1,103,3,103,2583,8,103,1,103,1,103,1,104,
+		1,104,1,104,1,104,3,104,2591,8,104,1,105,1,105,1,105,1,105,1,105,5,105,
+		2598,8,105,10,105,12,105,2601,9,105,1,106,1,106,1,106,1,106,1,107,1,107,
+		3,107,2609,8,107,1,107,1,107,1,108,1,108,1,108,1,108,1,108,1,109,1,109,
+		3,109,2620,8,109,1,109,3,109,2623,8,109,1,110,1,110,3,110,2627,8,110,1,
+		110,1,110,5,110,2631,8,110,10,110,12,110,2634,9,110,1,110,1,110,1,110,
+		1,110,1,110,3,110,2641,8,110,1,110,1,110,1,110,3,110,2646,8,110,1,110,
+		3,110,2649,8,110,1,110,3,110,2652,8,110,1,110,3,110,2655,8,110,1,110,3,
+		110,2658,8,110,3,110,2660,8,110,1,110,1,110,1,110,1,110,3,110,2666,8,110,
+		3,110,2668,8,110,1,111,1,111,1,111,1,111,1,111,1,112,1,112,1,113,1,113,
+		1,113,1,114,1,114,1,114,1,114,3,114,2684,8,114,1,114,1,114,1,114,1,114,
+		1,114,3,114,2691,8,114,1,114,3,114,2694,8,114,3,114,2696,8,114,3,114,2698,
+		8,114,1,115,1,115,1,115,1,115,1,115,1,115,1,115,1,115,3,115,2708,8,115,
+		3,115,2710,8,115,1,116,1,116,3,116,2714,8,116,1,116,3,116,2717,8,116,1,
+		116,3,116,2720,8,116,1,116,1,116,3,116,2724,8,116,1,116,1,116,1,116,3,
+		116,2729,8,116,1,116,1,116,1,116,1,116,3,116,2735,8,116,1,116,3,116,2738,
+		8,116,1,116,3,116,2741,8,116,1,117,1,117,1,118,1,118,3,118,2747,8,118,
+		1,118,3,118,2750,8,118,1,118,1,118,1,119,1,119,1,119,5,119,2757,8,119,
+		10,119,12,119,2760,9,119,1,120,1,120,1,120,1,121,1,121,3,121,2767,8,121,
+		1,121,3,121,2770,8,121,1,121,1,121,1,122,1,122,3,122,2776,8,122,1,122,
+		1,122,1,122,1,122,3,122,2782,8,122,1,122,5,122,2785,8,122,10,122,12,122,
+		2788,9,122,1,123,1,123,3,123,2792,8,123,1,123,1,123,1,123,3,123,2797,8,
+		123,5,123,2799,8,123,10,123,12,123,2802,9,123,1,124,1,124,1,124,3,124,
+		2807,8,124,1,162,1,162,1,162,1,162,3,162,2813,8,162,1,163,1,125,1,125,
+		1,125,1,125,1,125,1,125,1,126,1,126,1,126,3,126,2825,8,126,1,126,3,126,
+		2828,8,126,1,126,1,126,1,126,3,126,2833,8,126,1,126,1,126,1,126,1,126,
+		3,126,2839,8,126,1,126,3,126,2842,8,126,1,126,3,126,2845,8,126,1,126,3,
+		126,2848,8,126,1,126,3,126,2851,8,126,1,126,1,126,1,127,1,127,1,128,1,
+		128,1,128,1,128,1,128,1,129,1,129,1,129,3,129,2865,8,129,1,129,3,129,2868,
+		8,129,1,129,1,129,3,129,2872,8,129,1,130,1,130,3,130,2876,8,130,1,130,
+		1,130,1,131,1,131,3,131,2882,8,131,1,131,1,131,1,131,3,131,2887,8,131,
+		5,131,2889,8,131,10,131,12,131,2892,9,131,1,132,1,132,3,132,2896,8,132,
+		1,132,3,132,2899,8,132,1,132,1,132,3,132,2903,8,132,1,132,1,132,1,132,
+		1,132,3,132,2909,8,132,1,133,1,133,3,133,2913,8,133,1,133,1,133,3,133,
+		2917,8,133,1,134,1,134,1,134,1,134,1,134,1,134,1,134,3,134,2926,8,134,
+		1,134,1,134,1,134,3,134,2931,8,134,1,135,1,135,3,135,2935,8,135,1,135,
+		1,135,3,135,2939,8,135,1,135,3,135,2942,8,135,1,135,1,135,3,135,2946,8,
+		135,1,135,3,135,2949,8,135,3,135,2951,8,135,1,135,1,135,3,135,2955,8,135,
+		1,136,1,136,1,136,1,136,3,136,2961,8,136,1,136,1,136,3,136,2965,8,136,
+		3,136,2967,8,136,1,136,1,136,3,136,2971,8,136,1,136,1,136,3,136,2975,8,
+		136,5,136,2977,8,136,10,136,12,136,2980,9,136,1,137,1,137,1,137,1,137,
+		3,137,2986,8,137,3,137,2988,8,137,1,137,1,137,1,138,1,138,1,138,1,138,
+		1,138,3,138,2997,8,138,1,139,1,139,5,139,3001,8,139,10,139,12,139,3004,
+		9,139,1,139,1,139,3,139,3008,8,139,1,139,3,139,3011,8,139,1,139,3,139,
+		3014,8,139,1,139,3,139,3017,8,139,1,139,3,139,3020,8,139,1,139,1,139,3,
+		139,3024,8,139,1,140,1,140,1,141,1,141,1,142,1,142,1,142,1,143,1,143,1,
+		143,1,144,1,144,1,144,3,144,3039,8,144,1,145,1,145,3,145,3043,8,145,1,
+		146,1,146,1,146,1,146,3,146,3049,8,146,1,146,3,146,3052,8,146,1,146,3,
+		146,3055,8,146,1,146,1,146,1,146,1,146,3,146,3061,8,146,1,146,1,146,1,
+		146,3,146,3066,8,146,5,146,3068,8,146,10,146,12,146,3071,9,146,3,146,3073,
+		8,146,1,147,1,147,1,147,1,147,1,147,1,147,3,147,3081,8,147,3,147,3083,
+		8,147,1,147,1,147,1,148,1,148,1,148,1,149,1,149,1,149,1,149,5,149,3094,
+		8,149,10,149,12,149,3097,9,149,1,150,1,150,1,150,1,150,1,151,1,151,1,151,
+		1,151,1,152,3,152,3108,8,152,1,152,1,152,1,152,3,152,3113,8,152,1,152,
+		3,152,3116,8,152,1,152,3,152,3119,8,152,1,153,1,153,1,153,3,153,3124,8,
+		153,1,154,1,154,1,155,1,155,3,155,3130,8,155,1,156,1,156,1,156,1,156,1,
+		156,1,156,1,156,1,156,1,156,1,156,1,156,1,156,1,156,1,156,3,156,3146,8,
+		156,1,157,1,157,1,157,1,157,1,157,1,158,1,158,1,158,1,158,1,158,1,158,
+		1,158,1,158,1,158,1,158,1,158,1,158,1,158,3,158,3166,8,158,1,159,1,159,
+		1,159,1,159,1,159,1,159,1,159,3,159,3175,8,159,1,160,1,160,3,160,3179,
+		8,160,1,160,1,160,1,160,5,160,3184,8,160,10,160,12,160,3187,9,160,1,161,
+		1,161,3,161,3191,8,161,1,161,1,161,1,161,1,163,1,163,1,163,3,163,3199,
+		8,163,1,164,1,164,1,164,1,164,1,165,1,165,1,166,1,166,1,166,3,166,3210,
+		8,166,1,167,1,167,1,167,5,167,3215,8,167,10,167,12,167,3218,9,167,1,168,
+		1,168,1,168,1,168,5,168,3224,8,168,10,168,12,168,3227,9,168,1,169,1,169,
+		1,169,1,170,1,170,1,170,3,170,3235,8,170,1,170,1,170,1,171,1,171,1,171,
+		1,171,1,171,1,171,1,171,1,171,3,171,3247,8,171,1,172,4,172,3250,8,172,
+		11,172,12,172,3251,1,173,1,173,1,173,1,173,1,173,3,173,3259,8,173,1,173,
+		1,173,3,173,3263,8,173,1,173,1,173,1,173,1,173,3,173,3269,8,173,1,174,
+		1,174,1,174,3,174,3274,8,174,1,175,1,175,1,175,3,175,3279,8,175,1,176,
+		1,176,3,176,3283,8,176,1,176,1,176,5,176,3287,8,176,10,176,12,176,3290,
+		9,176,1,177,1,177,1,177,1,177,1,177,1,177,3,177,3298,8,177,3,177,3300,
+		8,177,1,178,3,178,3303,8,178,1,178,1,178,3,178,3307,8,178,1,179,1,179,
+		1,179,1,180,1,180,1,180,1,180,1,180,1,180,3,180,3318,8,180,1,180,5,180,
+		3321,8,180,10,180,12,180,3324,9,180,1,181,1,181,5,181,3328,8,181,10,181,
+		12,181,3331,9,181,1,182,1,182,1,182,1,182,1,182,1,182,3,182,3339,8,182,
+		1,182,1,182,1,182,1,182,1,182,1,182,3,182,3347,8,182,1,182,1,182,1,182,
+		3,182,3352,8,182,1,183,1,183,3,183,3356,8,183,1,183,1,183,1,183,1,183,
+		3,183,3362,8,183,1,183,3,183,3365,8,183,1,184,3,184,3368,8,184,1,184,1,
+		184,3,184,3372,8,184,1,185,1,185,3,185,3376,8,185,1,185,1,185,1,186,1,
+		186,1,186,1,186,1,186,1,186,3,186,3386,8,186,1,187,1,187,3,187,3390,8,
+		187,1,187,3,187,3393,8,187,1,187,3,187,3396,8,187,1,188,1,188,1,188,3,
+		188,3401,8,188,1,188,1,188,1,189,1,189,3,189,3407,8,189,1,189,1,189,3,
+		189,3411,8,189,1,189,1,189,1,189,1,189,3,189,3417,8,189,1,189,3,189,3420,
+		8,189,3,189,3422,8,189,1,190,1,190,1,190,3,190,3427,8,190,1,190,1,190,
+		1,191,1,191,1,191,1,191,1,191,1,191,1,191,1,191,3,191,3439,8,191,1,192,
+		1,192,1,192,1,192,1,192,5,192,3446,8,192,10,192,12,192,3449,9,192,1,192,
+		1,192,1,193,1,193,1,193,1,193,1,193,1,193,1,193,1,193,3,193,3461,8,193,
+		1,193,3,193,3464,8,193,1,193,1,193,1,193,3,193,3469,8,193,1,193,1,193,
+		3,193,3473,8,193,1,193,1,193,1,193,3,193,3478,8,193,1,194,1,194,3,194,
+		3482,8,194,1,194,1,194,3,194,3486,8,194,3,194,3488,8,194,1,195,1,195,1,
+		195,1,195,1,196,1,196,1,196,1,196,1,197,1,197,1,197,1,197,3,197,3502,8,
+		197,1,198,1,198,1,199,1,199,1,199,3,199,3509,8,199,1,199,1,199,1,200,1,
+		200,1,200,5,200,3516,8,200,10,200,12,200,3519,9,200,1,201,1,201,1,201,
+		3,201,3524,8,201,1,201,1,201,1,201,1,201,1,201,1,201,1,201,3,201,3533,
+		8,201,1,201,1,201,3,201,3537,8,201,1,201,1,201,3,201,3541,8,201,1,202,
+		1,202,1,203,1,203,1,204,1,204,1,204,1,204,3,204,3551,8,204,3,204,3553,
+		8,204,1,205,1,205,1,205,1,205,1,205,1,205,3,205,3561,8,205,1,206,1,206,
+		1,206,5,206,3566,8,206,10,206,12,206,3569,9,206,1,207,1,207,3,207,3573,
+		8,207,1,208,1,208,3,208,3577,8,208,1,208,1,208,3,208,3581,8,208,1,208,
+		3,208,3584,8,208,1,208,1,208,1,208,1,208,3,208,3590,8,208,1,208,3,208,
+		3593,8,208,1,208,3,208,3596,8,208,1,209,1,209,1,209,1,209,3,209,3602,8,
+		209,1,210,1,210,1,210,5,210,3607,8,210,10,210,12,210,3610,9,210,1,210,
+		1,210,3,210,3614,8,210,1,210,1,210,3,210,3618,8,210,1,210,3,210,3621,8,
+		210,1,210,3,210,3624,8,210,1,210,3,210,3627,8,210,3,210,3629,8,210,1,211,
+		1,211,3,211,3633,8,211,1,212,1,212,1,212,1,212,1,212,1,212,3,212,3641,
+		8,212,1,213,1,213,1,213,1,213,3,213,3647,8,213,1,213,1,213,3,213,3651,
+		8,213,1,213,1,213,1,213,3,213,3656,8,213,1,213,3,213,3659,8,213,1,213,
+		3,213,3662,8,213,1,213,3,213,3665,8,213,3,213,3667,8,213,1,213,1,213,1,
+		213,3,213,3672,8,213,1,214,1,214,1,214,1,214,1,214,5,214,3679,8,214,10,
+		214,12,214,3682,9,214,1,214,1,214,1,214,1,214,1,214,1,214,1,214,1,214,
+		1,214,1,214,3,214,3694,8,214,3,214,3696,8,214,1,215,1,215,3,215,3700,8,
+		215,1,215,1,215,1,216,1,216,3,216,3706,8,216,1,216,3,216,3709,8,216,1,
+		216,3,216,3712,8,216,1,244,1,244,1,244,1,245,1,245,1,245,1,245,1,217,1,
+		217,1,217,1,217,3,217,3725,8,217,1,217,1,217,1,217,1,217,1,217,3,217,3732,
+		8,217,3,217,3734,8,217,1,217,1,217,1,217,1,217,1,217,1,217,3,217,3742,
+		8,217,1,217,1,217,1,217,1,217,3,217,3748,8,217,1,218,1,218,1,218,3,218,
+		3753,8,218,1,218,3,218,3756,8,218,1,219,1,219,1,219,1,219,1,219,3,219,
+		3763,8,219,3,219,3765,8,219,1,220,1,220,1,220,1,220,1,220,1,220,1,220,
+		3,220,3774,8,220,1,220,1,220,1,220,1,220,1,220,5,220,3781,8,220,10,220,
+		12,220,3784,9,220,1,220,1,220,1,220,1,220,1,220,1,220,3,220,3792,8,220,
+		1,220,1,220,1,220,1,220,1,220,1,220,3,220,3800,8,220,1,221,1,221,3,221,
+		3804,8,221,1,221,1,221,1,221,1,221,1,221,3,221,3811,8,221,1,221,3,221,
+		3814,8,221,3,221,3816,8,221,1,222,1,222,1,222,1,222,1,222,1,222,3,222,
+		3824,8,222,1,223,1,223,1,223,1,223,3,223,3830,8,223,1,223,1,223,1,223,
+		1,224,1,224,1,224,1,224,1,224,3,224,3840,8,224,1,225,1,225,1,225,5,225,
+		3845,8,225,10,225,12,225,3848,9,225,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
@@ -14515,429 +24777,531 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
-		1,226,1,226,1,226,3,226,3941,8,226,1,227,1,227,3,227,3945,8,227,1,228,
-		1,228,1,229,1,229,3,229,3951,8,229,1,230,1,230,1,230,1,230,1,230,1,230,
-		1,230,1,230,1,230,1,230,1,230,1,230,3,230,3965,8,230,1,231,1,231,1,231,
-		1,231,5,231,3971,8,231,10,231,12,231,3974,9,231,3,231,3976,8,231,1,231,
-		1,231,1,232,1,232,1,232,1,232,1,232,1,232,5,232,3986,8,232,10,232,12,232,
-		3989,9,232,1,232,1,232,3,232,3993,8,232,1,233,1,233,1,233,1,233,3,233,
-		3999,8,233,1,233,1,233,1,233,1,233,1,233,3,233,4006,8,233,1,233,1,233,
-		1,233,1,233,1,233,3,233,4013,8,233,1,233,1,233,1,233,1,233,1,233,3,233,
-		4020,8,233,1,233,1,233,1,233,1,233,1,233,3,233,4027,8,233,1,233,1,233,
-		1,233,1,233,1,233,3,233,4034,8,233,1,233,1,233,1,233,1,233,1,233,3,233,
-		4041,8,233,1,233,3,233,4044,8,233,1,234,1,234,1,234,5,234,4049,8,234,10,
-		234,12,234,4052,9,234,1,235,1,235,1,235,5,235,4057,8,235,10,235,12,235,
-		4060,9,235,1,236,1,236,1,236,5,236,4065,8,236,10,236,12,236,4068,9,236,
-		1,237,1,237,1,238,1,238,1,238,5,238,4075,8,238,10,238,12,238,4078,9,238,
-		1,239,1,239,1,239,3,239,4083,8,239,1,239,1,239,3,239,4087,8,239,1,239,
-		1,239,3,239,4091,8,239,1,239,1,239,1,239,3,239,4096,8,239,1,239,3,239,
-		4099,8,239,3,239,4101,8,239,1,240,1,240,1,240,1,240,1,240,1,240,1,240,
-		3,240,4110,8,240,1,240,1,240,5,240,4114,8,240,10,240,12,240,4117,9,240,
-		1,241,1,241,1,241,1,241,3,241,4123,8,241,1,241,1,241,1,241,3,241,4128,
-		8,241,1,241,1,241,1,241,3,241,4133,8,241,1,241,1,241,1,241,3,241,4138,
-		8,241,1,241,3,241,4141,8,241,1,242,1,242,1,242,5,242,4146,8,242,10,242,
-		12,242,4149,9,242,1,243,1,243,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,259,1,259,1,259,1,259,1,259,1,259,
-		1,259,1,259,1,259,4,259,4356,8,259,11,259,12,259,4357,1,260,1,260,1,260,
-		1,260,1,260,1,260,1,260,1,260,1,260,1,260,3,260,4370,8,260,1,260,1,260,
-		1,260,3,260,4375,8,260,1,260,1,260,1,260,1,260,1,260,1,260,3,260,4383,
-		8,260,1,260,1,260,1,260,1,260,3,260,4389,8,260,3,260,4391,8,260,3,260,
-		4393,8,260,1,261,1,261,1,261,1,261,3,261,4399,8,261,1,261,1,261,1,262,
-		1,262,1,262,1,262,1,262,1,262,1,262,1,262,3,262,4411,8,262,1,262,1,262,
-		1,262,3,262,4416,8,262,3,262,4418,8,262,1,262,1,262,3,262,4422,8,262,1,
-		262,1,262,1,262,1,262,3,262,4428,8,262,1,262,3,262,4431,8,262,1,262,3,
-		262,4434,8,262,1,262,1,262,1,262,1,262,1,262,1,262,1,262,1,262,3,262,4444,
-		8,262,3,262,4446,8,262,1,263,1,263,1,263,1,263,3,263,4452,8,263,1,264,
-		1,264,1,264,4,264,4457,8,264,11,264,12,264,4458,1,264,1,264,1,264,1,264,
-		3,264,4465,8,264,1,265,1,265,1,265,1,266,1,266,1,266,1,266,1,266,3,266,
-		4475,8,266,1,266,1,266,3,266,4479,8,266,1,267,1,267,1,267,3,267,4484,8,
-		267,1,268,1,268,1,268,1,269,1,269,1,269,1,269,1,269,1,269,1,269,1,269,
-		1,269,1,269,5,269,4499,8,269,10,269,12,269,4502,9,269,1,270,1,270,1,270,
-		1,270,1,270,1,270,1,270,1,270,1,270,1,270,1,270,1,270,1,270,3,270,4517,
-		8,270,1,270,1,270,1,270,3,270,4522,8,270,1,270,1,270,1,270,1,270,1,270,
-		1,270,3,270,4530,8,270,1,270,1,270,1,270,1,270,1,270,1,270,3,270,4538,
-		8,270,1,271,1,271,1,271,3,271,4543,8,271,1,271,1,271,1,271,1,271,3,271,
-		4549,8,271,1,271,3,271,4552,8,271,3,271,4554,8,271,1,272,1,272,1,273,1,
-		273,1,273,5,273,4561,8,273,10,273,12,273,4564,9,273,1,274,1,274,1,274,
-		3,274,4569,8,274,1,274,1,274,1,274,1,274,3,274,4575,8,274,3,274,4577,8,
-		274,1,274,1,274,3,274,4581,8,274,1,274,1,274,1,274,1,274,1,274,1,274,1,
-		274,1,274,1,274,3,274,4592,8,274,1,274,1,274,1,274,1,274,1,274,1,274,1,
-		274,1,274,3,274,4602,8,274,1,274,1,274,1,274,3,274,4607,8,274,1,275,1,
-		275,1,275,3,275,4612,8,275,1,275,1,275,1,275,3,275,4617,8,275,1,275,1,
-		275,1,275,1,275,1,275,1,275,3,275,4625,8,275,1,276,1,276,3,276,4629,8,
-		276,1,276,5,276,4632,8,276,10,276,12,276,4635,9,276,1,277,1,277,1,277,
-		1,277,1,277,1,277,3,277,4643,8,277,1,278,1,278,1,278,1,278,1,278,1,278,
-		1,278,1,278,1,278,1,278,3,278,4655,8,278,1,279,1,279,1,279,1,279,1,279,
-		1,279,1,279,1,279,1,279,1,279,1,279,1,279,3,279,4669,8,279,1,279,1,279,
-		1,279,1,279,1,279,1,279,1,279,3,279,4678,8,279,3,279,4680,8,279,1,280,
-		1,280,1,280,5,280,4685,8,280,10,280,12,280,4688,9,280,1,281,1,281,1,281,
-		1,281,3,281,4694,8,281,1,282,1,282,3,282,4698,8,282,1,282,1,282,1,282,
-		1,282,3,282,4704,8,282,1,282,1,282,1,282,1,282,5,282,4710,8,282,10,282,
-		12,282,4713,9,282,1,282,1,282,1,282,1,282,3,282,4719,8,282,1,282,1,282,
-		3,282,4723,8,282,1,282,1,282,1,282,1,282,3,282,4729,8,282,1,282,1,282,
-		1,282,5,282,4734,8,282,10,282,12,282,4737,9,282,3,282,4739,8,282,1,283,
-		1,283,1,283,1,283,1,283,1,283,1,283,3,283,4748,8,283,1,283,1,283,1,283,
-		1,283,3,283,4754,8,283,1,284,1,284,1,284,3,284,4759,8,284,1,285,1,285,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,299,1,
-		299,1,299,1,299,1,299,3,299,4941,8,299,1,299,3,299,4944,8,299,1,299,1,
-		299,3,299,4948,8,299,1,299,3,299,4951,8,299,1,299,3,299,4954,8,299,1,299,
-		1,299,3,299,4958,8,299,1,299,3,299,4961,8,299,1,299,1,299,3,299,4965,8,
-		299,1,299,3,299,4968,8,299,1,299,1,299,1,299,3,299,4973,8,299,1,299,3,
-		299,4976,8,299,1,299,1,299,1,299,3,299,4981,8,299,1,299,3,299,4984,8,299,
-		1,299,1,299,1,299,1,299,3,299,4990,8,299,1,299,1,299,3,299,4994,8,299,
-		1,299,1,299,1,299,1,299,3,299,5000,8,299,1,299,3,299,5003,8,299,1,299,
-		1,299,1,299,1,299,1,299,1,299,1,299,3,299,5012,8,299,3,299,5014,8,299,
-		1,299,1,299,1,299,1,299,3,299,5020,8,299,1,299,1,299,3,299,5024,8,299,
-		1,299,3,299,5027,8,299,1,299,3,299,5030,8,299,1,299,1,299,3,299,5034,8,
-		299,1,299,1,299,1,299,1,299,3,299,5040,8,299,1,299,3,299,5043,8,299,1,
-		299,3,299,5046,8,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,3,
-		299,5056,8,299,1,299,1,299,3,299,5060,8,299,1,299,1,299,1,299,1,299,1,
-		299,5,299,5067,8,299,10,299,12,299,5070,9,299,3,299,5072,8,299,1,299,1,
-		299,1,299,3,299,5077,8,299,1,299,3,299,5080,8,299,1,299,3,299,5083,8,299,
-		1,299,1,299,3,299,5087,8,299,1,299,3,299,5090,8,299,1,299,1,299,1,299,
-		3,299,5095,8,299,1,299,1,299,3,299,5099,8,299,1,299,1,299,1,299,1,299,
-		1,299,1,299,3,299,5107,8,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,
-		1,299,1,299,1,299,1,299,3,299,5120,8,299,1,299,1,299,1,299,1,299,1,299,
-		1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,3,299,
-		5138,8,299,1,299,1,299,1,299,3,299,5143,8,299,1,299,1,299,1,299,3,299,
-		5148,8,299,1,299,1,299,1,299,1,299,1,299,1,299,3,299,5156,8,299,1,300,
-		1,300,1,300,1,300,3,300,5162,8,300,3,300,5164,8,300,1,301,1,301,3,301,
-		5168,8,301,1,301,3,301,5171,8,301,1,302,1,302,1,303,1,303,1,303,1,304,
-		1,304,1,304,1,304,1,304,1,304,1,304,3,304,5185,8,304,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,322,1,322,1,322,
-		1,322,1,322,1,322,3,322,5351,8,322,1,322,1,322,3,322,5355,8,322,1,322,
-		3,322,5358,8,322,1,322,3,322,5361,8,322,1,323,1,323,3,323,5365,8,323,1,
-		323,1,323,3,323,5369,8,323,1,323,5,323,5372,8,323,10,323,12,323,5375,9,
-		323,1,324,1,324,1,324,3,324,5380,8,324,1,325,1,325,3,325,5384,8,325,1,
-		325,1,325,1,326,1,326,1,327,1,327,1,327,1,327,1,327,3,327,5395,8,327,1,
-		327,3,327,5398,8,327,1,327,3,327,5401,8,327,1,327,3,327,5404,8,327,1,328,
-		1,328,1,328,1,328,1,328,1,328,3,328,5412,8,328,1,329,1,329,3,329,5416,
-		8,329,1,329,5,329,5419,8,329,10,329,12,329,5422,9,329,1,330,1,330,1,330,
-		1,330,1,330,3,330,5429,8,330,1,331,1,331,1,331,1,331,1,331,1,331,3,331,
-		5437,8,331,1,332,1,332,1,332,1,332,3,332,5443,8,332,1,333,1,333,1,333,
-		1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,
-		1,333,3,333,5461,8,333,1,333,1,333,1,334,1,334,1,334,1,334,1,334,1,334,
-		3,334,5471,8,334,1,334,1,334,1,334,1,334,3,334,5477,8,334,1,335,1,335,
-		1,335,1,336,1,336,1,336,1,337,1,337,1,338,1,338,1,338,1,338,3,338,5491,
-		8,338,1,338,3,338,5494,8,338,1,338,1,338,3,338,5498,8,338,1,338,1,338,
-		1,338,1,338,1,338,1,338,1,338,1,338,1,338,5,338,5509,8,338,10,338,12,338,
-		5512,9,338,1,339,1,339,1,339,1,339,1,339,1,339,3,339,5520,8,339,1,339,
-		1,339,1,339,1,339,1,339,1,339,1,339,1,339,1,339,1,339,5,339,5532,8,339,
-		10,339,12,339,5535,9,339,1,340,1,340,1,341,1,341,3,341,5541,8,341,1,341,
-		1,341,1,341,1,341,3,341,5547,8,341,1,341,1,341,1,341,1,341,3,341,5553,
-		8,341,1,342,1,342,1,342,1,342,1,342,1,342,3,342,5561,8,342,1,342,1,342,
-		1,342,1,342,1,342,1,342,1,342,1,342,1,342,3,342,5572,8,342,1,342,1,342,
-		3,342,5576,8,342,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,
+		1,226,3,226,3941,8,226,1,227,1,227,3,227,3945,8,227,1,228,1,228,1,229,
+		1,229,3,229,3951,8,229,1,230,1,230,1,230,1,230,1,230,1,230,1,230,1,230,
+		1,230,1,230,1,230,1,230,3,230,3965,8,230,1,231,1,231,1,231,1,231,5,231,
+		3971,8,231,10,231,12,231,3974,9,231,3,231,3976,8,231,1,231,1,231,1,232,
+		1,232,1,232,1,232,1,232,1,232,5,232,3986,8,232,10,232,12,232,3989,9,232,
+		1,232,1,232,3,232,3993,8,232,1,233,1,233,1,233,1,233,3,233,3999,8,233,
+		1,233,1,233,1,233,1,233,1,233,3,233,4006,8,233,1,233,1,233,1,233,1,233,
+		1,233,3,233,4013,8,233,1,233,1,233,1,233,1,233,1,233,3,233,4020,8,233,
+		1,233,1,233,1,233,1,233,1,233,3,233,4027,8,233,1,233,1,233,1,233,1,233,
+		1,233,3,233,4034,8,233,1,233,1,233,1,233,1,233,1,233,3,233,4041,8,233,
+		1,233,3,233,4044,8,233,1,234,1,234,1,234,5,234,4049,8,234,10,234,12,234,
+		4052,9,234,1,235,1,235,1,235,5,235,4057,8,235,10,235,12,235,4060,9,235,
+		1,236,1,236,1,236,5,236,4065,8,236,10,236,12,236,4068,9,236,1,237,1,237,
+		1,238,1,238,1,238,5,238,4075,8,238,10,238,12,238,4078,9,238,1,239,1,239,
+		1,239,3,239,4083,8,239,1,239,1,239,3,239,4087,8,239,1,239,1,239,3,239,
+		4091,8,239,1,239,1,239,1,239,3,239,4096,8,239,1,239,3,239,4099,8,239,3,
+		239,4101,8,239,1,240,1,240,1,240,1,240,1,240,1,240,1,240,3,240,4110,8,
+		240,1,240,1,240,5,240,4114,8,240,10,240,12,240,4117,9,240,1,241,1,241,
+		1,241,1,241,3,241,4123,8,241,1,241,1,241,1,241,3,241,4128,8,241,1,241,
+		1,241,1,241,3,241,4133,8,241,1,241,1,241,1,241,3,241,4138,8,241,1,241,
+		3,241,4141,8,241,1,242,1,242,1,242,5,242,4146,8,242,10,242,12,242,4149,
+		9,242,1,243,1,243,1,245,3,245,4154,8,245,1,245,1,245,1,245,1,245,3,245,
+		4160,8,245,1,246,1,246,1,246,1,246,3,246,4166,8,246,1,247,1,247,1,247,
+		5,247,4171,8,247,10,247,12,247,4174,9,247,1,248,1,248,1,248,1,248,1,248,
+		3,248,4181,8,248,1,248,1,248,1,248,1,248,3,248,4187,8,248,1,248,1,248,
+		1,248,1,248,1,248,1,248,1,248,1,248,1,248,3,248,4198,8,248,3,248,4200,
+		8,248,1,249,1,249,1,249,1,249,3,249,4206,8,249,1,249,1,249,3,249,4210,
+		8,249,3,249,4212,8,249,1,250,1,250,3,250,4216,8,250,1,250,1,250,1,251,
+		1,251,1,251,1,251,1,251,1,251,1,251,1,251,3,251,4228,8,251,1,252,1,252,
+		1,252,1,252,3,252,4234,8,252,1,252,1,252,1,253,1,253,1,253,1,253,3,253,
+		4242,8,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,3,253,4252,
+		8,253,1,253,3,253,4255,8,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,
+		1,253,1,253,1,253,1,253,3,253,4268,8,253,1,253,1,253,1,253,1,253,1,253,
+		3,253,4275,8,253,1,253,1,253,1,253,1,253,3,253,4281,8,253,1,253,1,253,
+		1,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,3,253,4293,8,253,3,253,
+		4295,8,253,1,254,1,254,1,254,1,255,1,255,1,255,1,255,3,255,4304,8,255,
+		1,255,1,255,1,255,1,255,1,256,1,256,3,256,4312,8,256,1,256,3,256,4315,
+		8,256,1,256,5,256,4318,8,256,10,256,12,256,4321,9,256,1,256,3,256,4324,
+		8,256,1,257,1,257,1,257,1,257,3,257,4330,8,257,1,257,3,257,4333,8,257,
+		1,258,1,258,1,258,3,258,4338,8,258,1,286,1,286,1,286,1,286,1,286,1,286,
+		1,286,1,259,1,259,1,259,1,259,1,259,1,259,1,259,1,259,1,259,4,259,4356,
+		8,259,11,259,12,259,4357,1,260,1,260,1,260,1,260,1,260,1,260,1,260,1,260,
+		1,260,1,260,3,260,4370,8,260,1,260,1,260,1,260,3,260,4375,8,260,1,260,
+		1,260,1,260,1,260,1,260,1,260,3,260,4383,8,260,1,260,1,260,1,260,1,260,
+		3,260,4389,8,260,3,260,4391,8,260,3,260,4393,8,260,1,261,1,261,1,261,1,
+		261,3,261,4399,8,261,1,261,1,261,1,262,1,262,1,262,1,262,1,262,1,262,1,
+		262,1,262,3,262,4411,8,262,1,262,1,262,1,262,3,262,4416,8,262,3,262,4418,
+		8,262,1,262,1,262,3,262,4422,8,262,1,262,1,262,1,262,1,262,3,262,4428,
+		8,262,1,262,3,262,4431,8,262,1,262,3,262,4434,8,262,1,262,1,262,1,262,
+		1,262,1,262,1,262,1,262,1,262,3,262,4444,8,262,3,262,4446,8,262,1,263,
+		1,263,1,263,1,263,3,263,4452,8,263,1,264,1,264,1,264,4,264,4457,8,264,
+		11,264,12,264,4458,1,264,1,264,1,264,1,264,3,264,4465,8,264,1,265,1,265,
+		1,265,1,266,1,266,1,266,1,266,1,266,3,266,4475,8,266,1,266,1,266,3,266,
+		4479,8,266,1,267,1,267,1,267,3,267,4484,8,267,1,268,1,268,1,268,1,269,
+		1,269,1,269,1,269,1,269,1,269,1,269,1,269,1,269,1,269,5,269,4499,8,269,
+		10,269,12,269,4502,9,269,1,270,1,270,1,270,1,270,1,270,1,270,1,270,1,270,
+		1,270,1,270,1,270,1,270,1,270,3,270,4517,8,270,1,270,1,270,1,270,3,270,
+		4522,8,270,1,270,1,270,1,270,1,270,1,270,1,270,3,270,4530,8,270,1,270,
+		1,270,1,270,1,270,1,270,1,270,3,270,4538,8,270,1,271,1,271,1,271,3,271,
+		4543,8,271,1,271,1,271,1,271,1,271,3,271,4549,8,271,1,271,3,271,4552,8,
+		271,3,271,4554,8,271,1,272,1,272,1,273,1,273,1,273,5,273,4561,8,273,10,
+		273,12,273,4564,9,273,1,274,1,274,1,274,3,274,4569,8,274,1,274,1,274,1,
+		274,1,274,3,274,4575,8,274,3,274,4577,8,274,1,274,1,274,3,274,4581,8,274,
+		1,274,1,274,1,274,1,274,1,274,1,274,1,274,1,274,1,274,3,274,4592,8,274,
+		1,274,1,274,1,274,1,274,1,274,1,274,1,274,1,274,3,274,4602,8,274,1,274,
+		1,274,1,274,3,274,4607,8,274,1,275,1,275,1,275,3,275,4612,8,275,1,275,
+		1,275,1,275,3,275,4617,8,275,1,275,1,275,1,275,1,275,1,275,1,275,3,275,
+		4625,8,275,1,276,1,276,3,276,4629,8,276,1,276,5,276,4632,8,276,10,276,
+		12,276,4635,9,276,1,277,1,277,1,277,1,277,1,277,1,277,3,277,4643,8,277,
+		1,278,1,278,1,278,1,278,1,278,1,278,1,278,1,278,1,278,1,278,3,278,4655,
+		8,278,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,
+		1,279,3,279,4669,8,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,3,279,
+		4678,8,279,3,279,4680,8,279,1,280,1,280,1,280,5,280,4685,8,280,10,280,
+		12,280,4688,9,280,1,281,1,281,1,281,1,281,3,281,4694,8,281,1,282,1,282,
+		3,282,4698,8,282,1,282,1,282,1,282,1,282,3,282,4704,8,282,1,282,1,282,
+		1,282,1,282,5,282,4710,8,282,10,282,12,282,4713,9,282,1,282,1,282,1,282,
+		1,282,3,282,4719,8,282,1,282,1,282,3,282,4723,8,282,1,282,1,282,1,282,
+		1,282,3,282,4729,8,282,1,282,1,282,1,282,5,282,4734,8,282,10,282,12,282,
+		4737,9,282,3,282,4739,8,282,1,283,1,283,1,283,1,283,1,283,1,283,1,283,
+		3,283,4748,8,283,1,283,1,283,1,283,1,283,3,283,4754,8,283,1,284,1,284,
+		1,284,3,284,4759,8,284,1,285,1,285,1,286,1,286,1,286,1,286,1,286,1,286,
+		1,286,1,286,1,286,1,286,1,286,1,286,5,286,4775,8,286,10,286,12,286,4778,
+		9,286,3,286,4780,8,286,1,287,1,287,1,287,1,288,1,288,1,288,3,288,4788,
+		8,288,1,288,1,288,1,288,3,288,4793,8,288,1,288,3,288,4796,8,288,1,288,
+		1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,3,288,
+		4810,8,288,1,288,1,288,1,288,1,288,3,288,4816,8,288,1,288,1,288,1,288,
+		3,288,4821,8,288,1,288,3,288,4824,8,288,1,288,1,288,1,288,1,288,1,288,
+		1,288,1,288,1,288,3,288,4834,8,288,1,289,1,289,1,289,3,289,4839,8,289,
+		1,289,1,289,1,289,3,289,4844,8,289,3,289,4846,8,289,1,290,1,290,1,290,
+		1,291,1,291,1,291,1,291,1,291,1,291,1,291,3,291,4858,8,291,1,292,1,292,
+		5,292,4862,8,292,10,292,12,292,4865,9,292,1,293,1,293,1,293,1,293,1,293,
+		1,293,1,293,1,293,3,293,4875,8,293,1,293,1,293,1,293,1,293,1,293,1,293,
+		1,293,1,293,1,293,1,293,1,293,3,293,4888,8,293,1,293,1,293,3,293,4892,
+		8,293,3,293,4894,8,293,1,294,1,294,1,294,1,294,1,294,1,294,3,294,4902,
+		8,294,1,295,1,295,3,295,4906,8,295,1,295,1,295,1,296,1,296,1,296,1,296,
+		1,296,3,296,4915,8,296,1,297,1,297,1,297,1,297,1,298,1,298,1,298,1,298,
+		1,298,1,298,1,298,3,298,4928,8,298,1,305,1,305,1,305,1,305,1,305,1,305,
+		1,299,1,299,1,299,1,299,1,299,3,299,4941,8,299,1,299,3,299,4944,8,299,
+		1,299,1,299,3,299,4948,8,299,1,299,3,299,4951,8,299,1,299,3,299,4954,8,
+		299,1,299,1,299,3,299,4958,8,299,1,299,3,299,4961,8,299,1,299,1,299,3,
+		299,4965,8,299,1,299,3,299,4968,8,299,1,299,1,299,1,299,3,299,4973,8,299,
+		1,299,3,299,4976,8,299,1,299,1,299,1,299,3,299,4981,8,299,1,299,3,299,
+		4984,8,299,1,299,1,299,1,299,1,299,3,299,4990,8,299,1,299,1,299,3,299,
+		4994,8,299,1,299,1,299,1,299,1,299,3,299,5000,8,299,1,299,3,299,5003,8,
+		299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,3,299,5012,8,299,3,299,5014,
+		8,299,1,299,1,299,1,299,1,299,3,299,5020,8,299,1,299,1,299,3,299,5024,
+		8,299,1,299,3,299,5027,8,299,1,299,3,299,5030,8,299,1,299,1,299,3,299,
+		5034,8,299,1,299,1,299,1,299,1,299,3,299,5040,8,299,1,299,3,299,5043,8,
+		299,1,299,3,299,5046,8,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,
+		299,3,299,5056,8,299,1,299,1,299,3,299,5060,8,299,1,299,1,299,1,299,1,
+		299,1,299,5,299,5067,8,299,10,299,12,299,5070,9,299,3,299,5072,8,299,1,
+		299,1,299,1,299,3,299,5077,8,299,1,299,3,299,5080,8,299,1,299,3,299,5083,
+		8,299,1,299,1,299,3,299,5087,8,299,1,299,3,299,5090,8,299,1,299,1,299,
+		1,299,3,299,5095,8,299,1,299,1,299,3,299,5099,8,299,1,299,1,299,1,299,
+		1,299,1,299,1,299,3,299,5107,8,299,1,299,1,299,1,299,1,299,1,299,1,299,
+		1,299,1,299,1,299,1,299,1,299,3,299,5120,8,299,1,299,1,299,1,299,1,299,
+		1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,
+		3,299,5138,8,299,1,299,1,299,1,299,3,299,5143,8,299,1,299,1,299,1,299,
+		3,299,5148,8,299,1,299,1,299,1,299,1,299,1,299,1,299,3,299,5156,8,299,
+		1,300,1,300,1,300,1,300,3,300,5162,8,300,3,300,5164,8,300,1,301,1,301,
+		3,301,5168,8,301,1,301,3,301,5171,8,301,1,302,1,302,1,303,1,303,1,303,
+		1,304,1,304,1,304,1,304,1,304,1,304,1,304,3,304,5185,8,304,1,305,1,305,
+		3,305,5189,8,305,1,305,1,305,3,305,5193,8,305,1,305,1,305,1,305,1,305,
+		5,305,5199,8,305,10,305,12,305,5202,9,305,3,305,5204,8,305,1,305,1,305,
+		3,305,5208,8,305,1,305,1,305,1,305,1,305,1,305,1,305,1,305,1,305,3,305,
+		5218,8,305,1,306,1,306,3,306,5222,8,306,1,307,1,307,1,307,5,307,5227,8,
+		307,10,307,12,307,5230,9,307,1,308,1,308,3,308,5234,8,308,1,309,1,309,
+		1,309,1,309,1,309,1,309,3,309,5242,8,309,1,310,1,310,1,310,3,310,5247,
+		8,310,1,310,1,310,1,311,1,311,3,311,5253,8,311,1,312,1,312,1,312,5,312,
+		5258,8,312,10,312,12,312,5261,9,312,1,313,1,313,3,313,5265,8,313,1,313,
+		1,313,1,313,1,313,3,313,5271,8,313,1,313,1,313,1,313,1,313,1,313,3,313,
+		5278,8,313,1,314,1,314,1,315,1,315,1,315,1,315,1,315,1,315,3,315,5288,
+		8,315,3,315,5290,8,315,1,316,1,316,1,316,1,316,1,316,1,316,3,316,5298,
+		8,316,1,317,1,317,1,317,3,317,5303,8,317,1,317,1,317,3,317,5307,8,317,
+		1,317,3,317,5310,8,317,1,318,1,318,1,318,5,318,5315,8,318,10,318,12,318,
+		5318,9,318,1,319,1,319,3,319,5322,8,319,1,319,1,319,3,319,5326,8,319,1,
+		320,1,320,1,320,1,320,1,320,1,321,1,321,1,321,1,321,3,321,5337,8,321,1,
+		347,1,347,1,347,3,347,5342,8,347,1,347,1,322,1,322,1,322,1,322,1,322,1,
+		322,3,322,5351,8,322,1,322,1,322,3,322,5355,8,322,1,322,3,322,5358,8,322,
+		1,322,3,322,5361,8,322,1,323,1,323,3,323,5365,8,323,1,323,1,323,3,323,
+		5369,8,323,1,323,5,323,5372,8,323,10,323,12,323,5375,9,323,1,324,1,324,
+		1,324,3,324,5380,8,324,1,325,1,325,3,325,5384,8,325,1,325,1,325,1,326,
+		1,326,1,327,1,327,1,327,1,327,1,327,3,327,5395,8,327,1,327,3,327,5398,
+		8,327,1,327,3,327,5401,8,327,1,327,3,327,5404,8,327,1,328,1,328,1,328,
+		1,328,1,328,1,328,3,328,5412,8,328,1,329,1,329,3,329,5416,8,329,1,329,
+		5,329,5419,8,329,10,329,12,329,5422,9,329,1,330,1,330,1,330,1,330,1,330,
+		3,330,5429,8,330,1,331,1,331,1,331,1,331,1,331,1,331,3,331,5437,8,331,
+		1,332,1,332,1,332,1,332,3,332,5443,8,332,1,333,1,333,1,333,1,333,1,333,
+		1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,3,333,
+		5461,8,333,1,333,1,333,1,334,1,334,1,334,1,334,1,334,1,334,3,334,5471,
+		8,334,1,334,1,334,1,334,1,334,3,334,5477,8,334,1,335,1,335,1,335,1,336,
+		1,336,1,336,1,337,1,337,1,338,1,338,1,338,1,338,3,338,5491,8,338,1,338,
+		3,338,5494,8,338,1,338,1,338,3,338,5498,8,338,1,338,1,338,1,338,1,338,
+		1,338,1,338,1,338,1,338,1,338,5,338,5509,8,338,10,338,12,338,5512,9,338,
+		1,339,1,339,1,339,1,339,1,339,1,339,3,339,5520,8,339,1,339,1,339,1,339,
+		1,339,1,339,1,339,1,339,1,339,1,339,1,339,5,339,5532,8,339,10,339,12,339,
+		5535,9,339,1,340,1,340,1,341,1,341,3,341,5541,8,341,1,341,1,341,1,341,
+		1,341,3,341,5547,8,341,1,341,1,341,1,341,1,341,3,341,5553,8,341,1,342,
+		1,342,1,342,1,342,1,342,1,342,3,342,5561,8,342,1,342,1,342,1,342,1,342,
+		1,342,1,342,1,342,1,342,1,342,3,342,5572,8,342,1,342,1,342,3,342,5576,
+		8,342,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,
 		1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,
-		1,343,1,343,1,343,1,343,1,343,1,343,5,343,5605,8,343,10,343,12,343,5608,
-		9,343,1,344,1,344,1,344,1,344,1,344,3,344,5615,8,344,1,344,1,344,3,344,
-		5619,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
-		1,344,1,344,1,344,1,344,1,344,3,344,5636,8,344,1,344,1,344,1,344,1,344,
-		1,344,3,344,5643,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
-		1,344,1,344,1,344,1,344,3,344,5657,8,344,1,344,1,344,1,344,1,344,1,344,
-		1,344,1,344,1,344,1,344,1,344,3,344,5669,8,344,1,344,1,344,1,344,1,344,
-		3,344,5675,8,344,1,344,1,344,1,344,4,344,5680,8,344,11,344,12,344,5681,
-		1,344,3,344,5685,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
+		1,343,1,343,1,343,1,343,5,343,5605,8,343,10,343,12,343,5608,9,343,1,344,
+		1,344,1,344,1,344,1,344,3,344,5615,8,344,1,344,1,344,3,344,5619,8,344,
 		1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
+		1,344,1,344,1,344,3,344,5636,8,344,1,344,1,344,1,344,1,344,1,344,3,344,
+		5643,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
+		1,344,1,344,3,344,5657,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
+		1,344,1,344,1,344,3,344,5669,8,344,1,344,1,344,1,344,1,344,3,344,5675,
+		8,344,1,344,1,344,1,344,4,344,5680,8,344,11,344,12,344,5681,1,344,3,344,
+		5685,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
 		1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
-		3,344,5719,8,344,1,344,1,344,1,344,1,344,1,344,1,344,5,344,5727,8,344,
-		10,344,12,344,5730,9,344,1,345,1,345,1,345,1,346,1,346,1,346,1,346,1,346,
-		1,346,3,346,5741,8,346,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
+		1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,3,344,5719,
+		8,344,1,344,1,344,1,344,1,344,1,344,1,344,5,344,5727,8,344,10,344,12,344,
+		5730,9,344,1,345,1,345,1,345,1,346,1,346,1,346,1,346,1,346,1,346,3,346,
+		5741,8,346,1,347,1,347,1,347,3,347,5746,8,347,1,347,1,347,1,347,1,347,
+		1,347,1,347,3,347,5754,8,347,1,347,1,347,1,347,1,347,1,347,3,347,5761,
+		8,347,1,347,1,347,1,347,1,347,3,347,5767,8,347,1,347,1,347,1,347,1,347,
+		1,347,3,347,5774,8,347,1,347,1,347,1,347,3,347,5779,8,347,1,347,1,347,
+		1,347,3,347,5784,8,347,1,347,1,347,1,347,1,347,3,347,5790,8,347,1,347,
+		1,347,1,347,1,347,1,347,1,347,3,347,5798,8,347,1,347,1,347,1,347,1,347,
+		1,347,1,347,1,347,3,347,5807,8,347,1,347,1,347,1,347,3,347,5812,8,347,
+		1,347,1,347,3,347,5816,8,347,1,347,1,347,3,347,5820,8,347,1,347,1,347,
+		3,347,5824,8,347,1,348,1,348,1,348,1,348,1,348,1,349,1,349,1,349,1,349,
+		1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,3,349,5843,8,349,1,349,
+		1,349,3,349,5847,8,349,1,349,1,349,1,349,1,349,1,349,3,349,5854,8,349,
+		1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,3,349,5866,
+		8,349,1,349,3,349,5869,8,349,1,349,1,349,3,349,5873,8,349,1,350,1,350,
+		1,350,3,350,5878,8,350,1,351,1,351,1,351,3,351,5883,8,351,1,351,1,351,
+		3,351,5887,8,351,1,352,1,352,1,352,1,353,1,353,1,353,1,353,1,353,3,353,
+		5897,8,353,1,353,1,353,1,353,1,353,1,353,1,353,1,353,3,353,5906,8,353,
+		3,353,5908,8,353,1,354,3,354,5911,8,354,1,354,1,354,1,355,1,355,1,355,
+		1,355,1,355,3,355,5920,8,355,1,356,1,356,1,356,5,356,5925,8,356,10,356,
+		12,356,5928,9,356,1,357,1,357,1,357,1,357,1,357,1,357,1,357,1,357,1,357,
+		1,357,3,357,5940,8,357,1,357,1,357,1,357,3,357,5945,8,357,1,358,1,358,
+		1,358,1,358,1,358,3,358,5952,8,358,1,358,1,358,1,358,1,358,3,358,5958,
+		8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,4,358,
+		5982,8,358,11,358,12,358,5983,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,6015,
+		8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,6035,8,358,1,358,1,358,
+		1,358,1,358,3,358,6041,8,358,1,358,1,358,3,358,6045,8,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,
+		6072,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		3,358,6084,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,3,358,6097,8,358,1,358,1,358,3,358,6101,8,358,1,358,1,358,
+		3,358,6105,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,3,358,6133,8,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,3,358,6189,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,3,358,6199,8,358,1,358,1,358,3,358,6203,8,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,6215,8,358,1,358,1,358,
+		1,358,3,358,6220,8,358,1,377,1,377,3,377,6224,8,377,1,377,1,377,3,377,
+		6228,8,377,1,377,3,377,6231,8,377,1,377,1,377,3,377,6235,8,377,1,377,1,
+		377,3,377,6239,8,377,1,377,1,377,3,377,6243,8,377,1,377,1,377,1,377,3,
+		377,6248,8,377,1,377,1,377,3,377,6252,8,377,1,377,1,377,3,377,6256,8,377,
+		1,377,1,377,1,377,1,377,1,377,1,377,1,377,3,377,6265,8,377,3,377,6267,
+		8,377,1,378,1,378,1,378,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,
+		1,359,1,359,1,359,3,359,6283,8,359,1,359,1,359,1,359,1,359,1,359,1,359,
+		1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,
+		3,359,6303,8,359,1,360,1,360,3,360,6307,8,360,1,360,1,360,1,361,1,361,
+		1,361,1,362,1,362,1,362,1,362,1,362,1,362,1,362,1,362,5,362,6322,8,362,
+		10,362,12,362,6325,9,362,3,362,6327,8,362,1,363,1,363,1,363,3,363,6332,
+		8,363,1,363,3,363,6335,8,363,1,364,1,364,1,365,1,365,1,365,1,365,1,365,
+		3,365,6344,8,365,1,365,1,365,3,365,6348,8,365,1,365,1,365,1,365,1,365,
+		3,365,6354,8,365,1,365,1,365,1,365,1,365,3,365,6360,8,365,1,365,1,365,
+		3,365,6364,8,365,1,365,1,365,1,366,1,366,1,366,1,366,1,366,1,366,1,366,
+		3,366,6375,8,366,1,366,1,366,1,366,1,366,3,366,6381,8,366,3,366,6383,8,
+		366,1,366,1,366,1,367,1,367,1,367,3,367,6390,8,367,1,367,1,367,1,367,1,
+		367,1,367,3,367,6397,8,367,1,367,1,367,3,367,6401,8,367,1,368,1,368,1,
+		368,5,368,6406,8,368,10,368,12,368,6409,9,368,1,369,1,369,3,369,6413,8,
+		369,1,370,1,370,3,370,6417,8,370,1,371,1,371,1,371,3,371,6422,8,371,1,
+		372,1,372,3,372,6426,8,372,1,372,1,372,3,372,6430,8,372,1,373,1,373,1,
+		373,3,373,6435,8,373,1,373,1,373,1,373,3,373,6440,8,373,3,373,6442,8,373,
+		1,373,1,373,3,373,6446,8,373,1,374,1,374,1,374,1,375,1,375,1,375,1,376,
+		1,376,1,376,5,378,6457,8,378,10,378,12,378,6460,9,378,1,379,1,379,1,379,
+		3,379,6465,8,379,1,380,1,380,1,381,1,381,1,382,1,382,3,382,6473,8,382,
+		1,383,1,383,1,384,1,384,1,384,1,384,1,385,1,385,1,385,1,385,1,386,1,386,
+		1,386,1,386,1,387,1,387,1,387,5,387,6492,8,387,10,387,12,387,6495,9,387,
+		1,388,1,388,3,388,6499,8,388,1,389,1,389,1,389,5,389,6504,8,389,10,389,
+		12,389,6507,9,389,1,390,1,390,1,391,1,391,1,391,1,391,1,391,1,392,1,392,
+		1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,3,392,
+		6529,8,392,1,393,1,393,1,393,1,394,1,394,1,394,1,394,1,394,1,395,1,395,
+		1,395,1,395,1,395,1,395,3,395,6545,8,395,1,396,1,396,1,396,1,452,1,452,
+		3,452,6552,8,452,1,452,1,452,1,452,1,452,1,452,3,452,6559,8,452,1,453,
+		1,453,1,454,1,454,1,454,1,455,1,455,1,455,1,455,3,455,6570,8,455,1,456,
+		1,456,1,457,1,457,1,457,1,458,1,458,3,458,6579,8,458,1,458,3,458,6582,
+		8,458,1,458,1,458,3,458,6586,8,458,1,458,3,458,6589,8,458,1,458,1,458,
+		3,458,6593,8,458,1,458,3,458,6596,8,458,1,458,1,458,1,397,1,397,1,397,
+		4,397,6603,8,397,11,397,12,397,6604,1,398,1,398,3,398,6609,8,398,1,398,
+		1,398,1,398,4,398,6614,8,398,11,398,12,398,6615,1,398,3,398,6619,8,398,
+		1,398,1,398,1,398,1,399,1,399,1,399,1,400,1,400,1,400,3,400,6630,8,400,
+		1,401,1,401,1,402,1,402,1,402,1,403,1,403,3,403,6639,8,403,1,403,3,403,
+		6642,8,403,1,403,1,403,1,404,1,404,1,404,3,404,6649,8,404,1,405,1,405,
+		1,405,3,405,6654,8,405,1,406,1,406,1,406,1,406,1,406,1,407,1,407,1,407,
+		1,407,1,407,1,407,1,407,1,408,1,408,1,408,1,408,1,408,1,408,1,408,1,409,
+		1,409,1,409,4,409,6678,8,409,11,409,12,409,6679,1,410,1,410,1,410,1,410,
+		3,410,6686,8,410,1,411,1,411,1,411,1,411,3,411,6692,8,411,1,411,1,411,
+		3,411,6696,8,411,1,412,1,412,1,412,1,412,1,412,1,412,1,413,1,413,3,413,
+		6706,8,413,1,414,1,414,3,414,6710,8,414,1,414,1,414,1,415,1,415,1,415,
+		1,415,1,415,1,415,1,415,5,415,6721,8,415,10,415,12,415,6724,9,415,1,415,
+		1,415,1,416,1,416,1,416,1,416,1,416,1,416,1,416,3,416,6735,8,416,1,417,
+		1,417,1,417,1,417,1,417,1,417,1,418,1,418,1,418,1,419,1,419,1,419,1,420,
+		1,420,1,420,1,420,3,420,6753,8,420,1,420,1,420,1,420,1,420,5,420,6759,
+		8,420,10,420,12,420,6762,9,420,1,420,1,420,1,420,1,420,1,420,5,420,6769,
+		8,420,10,420,12,420,6772,9,420,3,420,6774,8,420,1,421,1,421,1,421,3,421,
+		6779,8,421,1,422,1,422,3,422,6783,8,422,1,422,1,422,1,422,1,423,1,423,
+		3,423,6790,8,423,1,423,1,423,1,423,3,423,6795,8,423,1,424,1,424,1,425,
+		1,425,1,425,3,425,6802,8,425,1,425,1,425,1,425,1,425,5,425,6808,8,425,
+		10,425,12,425,6811,9,425,3,425,6813,8,425,1,426,1,426,1,426,3,426,6818,
+		8,426,1,426,1,426,1,426,1,426,5,426,6824,8,426,10,426,12,426,6827,9,426,
+		3,426,6829,8,426,1,427,1,427,1,427,1,427,1,428,1,428,1,428,1,429,1,429,
+		1,429,1,430,1,430,3,430,6843,8,430,1,430,3,430,6846,8,430,1,430,1,430,
+		1,430,1,430,1,431,1,431,1,431,1,431,1,431,1,431,1,431,3,431,6859,8,431,
+		1,431,1,431,3,431,6863,8,431,3,431,6865,8,431,1,432,1,432,1,432,3,432,
+		6870,8,432,1,433,1,433,1,433,3,433,6875,8,433,1,434,1,434,1,434,1,435,
+		3,435,6881,8,435,1,435,1,435,1,436,1,436,3,436,6887,8,436,1,436,1,436,
+		5,436,6891,8,436,10,436,12,436,6894,9,436,1,436,1,436,3,436,6898,8,436,
+		1,436,3,436,6901,8,436,1,436,1,436,5,436,6905,8,436,10,436,12,436,6908,
+		9,436,1,436,1,436,3,436,6912,8,436,1,436,3,436,6915,8,436,1,436,1,436,
+		5,436,6919,8,436,10,436,12,436,6922,9,436,1,436,3,436,6925,8,436,1,436,
+		1,436,1,436,1,436,3,436,6931,8,436,3,436,6933,8,436,1,436,3,436,6936,8,
+		436,1,436,1,436,5,436,6940,8,436,10,436,12,436,6943,9,436,1,436,1,436,
+		1,436,3,436,6948,8,436,1,436,1,436,1,436,1,436,1,436,1,436,3,436,6956,
+		8,436,3,436,6958,8,436,3,436,6960,8,436,1,437,1,437,3,437,6964,8,437,1,
+		438,1,438,5,438,6968,8,438,10,438,12,438,6971,9,438,1,438,1,438,3,438,
+		6975,8,438,1,438,1,438,3,438,6979,8,438,1,438,1,438,1,438,3,438,6984,8,
+		438,1,438,1,438,5,438,6988,8,438,10,438,12,438,6991,9,438,1,438,1,438,
+		5,438,6995,8,438,10,438,12,438,6998,9,438,3,438,7000,8,438,3,438,7002,
+		8,438,1,439,3,439,7005,8,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,
+		1,439,3,439,7015,8,439,1,439,1,439,3,439,7019,8,439,1,439,1,439,1,439,
+		1,439,3,439,7025,8,439,1,439,1,439,1,439,1,439,1,439,3,439,7032,8,439,
+		1,439,1,439,1,439,3,439,7037,8,439,1,439,1,439,1,439,1,439,1,439,1,439,
+		1,439,1,439,1,439,1,439,1,439,1,439,3,439,7051,8,439,1,439,1,439,1,439,
+		3,439,7056,8,439,1,440,1,440,1,441,1,441,1,442,1,442,3,442,7064,8,442,
+		1,442,1,442,1,442,3,442,7069,8,442,1,442,1,442,3,442,7073,8,442,1,442,
+		3,442,7076,8,442,1,443,1,443,1,443,3,443,7081,8,443,1,443,1,443,3,443,
+		7085,8,443,1,443,1,443,1,443,1,443,1,443,1,443,3,443,7093,8,443,1,443,
+		1,443,1,443,1,443,1,443,1,443,3,443,7101,8,443,3,443,7103,8,443,1,444,
+		1,444,1,444,1,444,1,444,3,444,7110,8,444,1,445,1,445,1,445,1,445,5,445,
+		7116,8,445,10,445,12,445,7119,9,445,1,445,1,445,1,446,1,446,3,446,7125,
+		8,446,1,446,3,446,7128,8,446,1,447,1,447,1,447,1,447,5,447,7134,8,447,
+		10,447,12,447,7137,9,447,1,447,1,447,1,448,1,448,1,448,3,448,7144,8,448,
+		3,448,7146,8,448,1,449,1,449,1,449,1,449,3,449,7152,8,449,1,450,1,450,
+		1,451,1,451,3,451,7158,8,451,3,458,7160,8,458,1,458,1,458,1,458,3,458,
+		7165,8,458,1,458,3,458,7168,8,458,1,458,1,458,3,458,7172,8,458,1,458,3,
+		458,7175,8,458,1,458,1,458,3,458,7179,8,458,1,458,1,458,1,458,3,458,7184,
+		8,458,1,458,1,458,3,458,7188,8,458,1,458,1,458,1,458,1,458,1,458,1,458,
+		1,458,1,458,1,458,1,458,3,458,7200,8,458,1,458,1,458,3,458,7204,8,458,
+		1,458,1,458,1,458,1,458,3,458,7210,8,458,1,458,3,458,7213,8,458,1,458,
+		1,458,1,458,3,458,7218,8,458,1,458,1,458,3,458,7222,8,458,1,458,1,458,
+		3,458,7226,8,458,1,458,1,458,1,458,3,458,7231,8,458,1,458,1,458,1,458,
+		1,458,1,458,1,458,1,458,3,458,7240,8,458,1,458,3,458,7243,8,458,1,458,
+		1,458,3,458,7247,8,458,1,458,1,458,3,458,7251,8,458,1,458,3,458,7254,8,
+		458,1,458,1,458,3,458,7258,8,458,1,458,1,458,3,458,7262,8,458,1,458,1,
+		458,1,458,3,458,7267,8,458,1,458,1,458,1,458,3,458,7272,8,458,1,458,1,
+		458,1,458,1,458,3,458,7278,8,458,1,459,1,459,1,459,3,459,7283,8,459,1,
+		460,1,460,1,460,3,460,7288,8,460,3,460,7290,8,460,1,461,1,461,1,461,1,
+		461,1,487,1,487,3,487,7298,8,487,1,488,1,488,1,488,1,488,1,489,1,489,1,
+		489,1,490,1,490,1,490,1,490,1,491,3,491,7312,8,491,1,491,1,491,1,492,1,
+		492,1,492,1,493,1,493,1,493,1,494,1,494,3,494,7324,8,494,1,495,1,495,1,
+		495,1,495,1,495,1,495,1,496,1,496,1,496,5,496,7335,8,496,10,496,12,496,
+		7338,9,496,1,497,1,497,1,497,5,497,7343,8,497,10,497,12,497,7346,9,497,
+		1,498,1,498,1,498,1,498,3,498,7352,8,498,1,499,1,462,4,462,7356,8,462,
+		11,462,12,462,7357,1,463,1,463,1,463,1,463,1,463,1,463,3,463,7366,8,463,
+		1,463,1,463,1,463,1,463,3,463,7372,8,463,3,463,7374,8,463,1,464,1,464,
+		3,464,7378,8,464,1,464,1,464,3,464,7382,8,464,1,465,1,465,3,465,7386,8,
+		465,1,465,1,465,3,465,7390,8,465,1,466,1,466,1,466,1,466,1,467,1,467,1,
+		467,1,467,1,468,1,468,1,468,1,468,3,468,7404,8,468,1,469,1,469,1,469,1,
+		469,1,469,3,469,7411,8,469,1,470,1,470,3,470,7415,8,470,1,470,5,470,7418,
+		8,470,10,470,12,470,7421,9,470,1,471,4,471,7424,8,471,11,471,12,471,7425,
+		1,472,1,472,3,472,7430,8,472,1,472,1,472,1,472,1,472,3,472,7436,8,472,
+		1,472,1,472,3,472,7440,8,472,1,472,1,472,3,472,7444,8,472,1,472,1,472,
+		1,472,3,472,7449,8,472,1,472,1,472,1,472,3,472,7454,8,472,1,472,1,472,
+		1,472,3,472,7459,8,472,1,472,1,472,1,472,3,472,7464,8,472,1,472,1,472,
+		1,472,1,472,3,472,7470,8,472,1,472,1,472,1,472,1,472,3,472,7476,8,472,
+		1,472,1,472,1,472,3,472,7481,8,472,1,472,1,472,1,472,3,472,7486,8,472,
+		1,472,1,472,1,472,3,472,7491,8,472,1,472,1,472,1,472,3,472,7496,8,472,
+		1,472,1,472,1,472,3,472,7501,8,472,1,472,1,472,1,472,3,472,7506,8,472,
+		1,472,1,472,1,472,3,472,7511,8,472,1,472,1,472,1,472,1,472,1,472,1,472,
+		1,472,1,472,3,472,7521,8,472,1,472,1,472,1,472,1,472,3,472,7527,8,472,
+		1,472,1,472,1,472,1,472,3,472,7533,8,472,1,472,1,472,1,472,1,472,3,472,
+		7539,8,472,1,472,3,472,7542,8,472,1,472,1,472,1,472,1,472,1,472,3,472,
+		7549,8,472,1,472,1,472,1,472,3,472,7554,8,472,1,472,3,472,7557,8,472,1,
+		473,1,473,3,473,7561,8,473,1,474,3,474,7564,8,474,1,474,1,474,3,474,7568,
+		8,474,1,474,1,474,1,475,3,475,7573,8,475,1,475,1,475,3,475,7577,8,475,
+		1,475,1,475,1,476,3,476,7582,8,476,1,476,1,476,3,476,7586,8,476,1,476,
+		1,476,1,477,1,477,1,477,1,477,1,477,3,477,7595,8,477,1,477,3,477,7598,
+		8,477,1,477,3,477,7601,8,477,1,478,3,478,7604,8,478,1,478,1,478,3,478,
+		7608,8,478,1,478,1,478,3,478,7612,8,478,1,478,1,478,3,478,7616,8,478,1,
+		478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,
+		1,478,3,478,7631,8,478,1,478,3,478,7634,8,478,3,478,7636,8,478,1,479,1,
+		479,1,479,3,479,7641,8,479,1,479,1,479,1,479,1,479,1,479,1,479,1,479,3,
+		479,7650,8,479,1,479,3,479,7653,8,479,1,479,1,479,3,479,7657,8,479,1,480,
+		1,480,1,480,1,480,1,480,1,481,1,481,1,481,1,481,5,481,7668,8,481,10,481,
+		12,481,7671,9,481,1,481,1,481,1,482,1,482,1,482,1,482,1,482,1,482,1,482,
+		3,482,7682,8,482,1,482,1,482,1,482,3,482,7687,8,482,1,482,5,482,7690,8,
+		482,10,482,12,482,7693,9,482,1,482,1,482,1,482,1,482,5,482,7699,8,482,
+		10,482,12,482,7702,9,482,1,482,1,482,3,482,7706,8,482,1,483,1,483,1,483,
+		1,483,1,483,5,483,7713,8,483,10,483,12,483,7716,9,483,1,483,1,483,3,483,
+		7720,8,483,1,484,1,484,3,484,7724,8,484,1,484,1,484,3,484,7728,8,484,1,
+		484,1,484,3,484,7732,8,484,1,484,1,484,1,484,3,484,7737,8,484,1,484,1,
+		484,1,484,3,484,7742,8,484,1,484,1,484,1,484,1,484,3,484,7748,8,484,1,
+		484,1,484,1,484,3,484,7753,8,484,1,484,3,484,7756,8,484,1,485,1,485,1,
+		485,5,485,7761,8,485,10,485,12,485,7764,9,485,1,486,1,486,1,486,1,486,
+		5,486,7770,8,486,10,486,12,486,7773,9,486,1,486,1,486,1,499,1,499,1,500,
+		1,500,4,500,7781,8,500,11,500,12,500,7782,1,501,1,501,1,501,1,501,3,501,
+		7789,8,501,1,501,1,501,1,501,1,501,1,501,1,501,3,501,7797,8,501,1,502,
+		1,502,4,502,7801,8,502,11,502,12,502,7802,1,503,1,503,1,503,1,503,1,504,
+		1,504,1,504,5,504,7812,8,504,10,504,12,504,7815,9,504,1,505,1,505,1,505,
+		5,505,7820,8,505,10,505,12,505,7823,9,505,1,506,1,506,1,506,5,506,7828,
+		8,506,10,506,12,506,7831,9,506,1,507,1,507,1,507,1,507,1,507,1,507,1,507,
+		1,507,1,507,1,507,1,507,1,507,1,507,1,507,1,507,3,507,7848,8,507,1,507,
+		1,507,1,507,1,507,1,507,3,507,7855,8,507,1,508,1,508,1,508,1,508,1,508,
+		1,508,1,508,3,508,7864,8,508,1,508,3,508,7867,8,508,1,508,1,508,1,508,
+		1,508,1,508,1,508,1,508,1,508,3,508,7877,8,508,1,508,3,508,7880,8,508,
+		1,508,1,508,3,508,7884,8,508,1,508,3,508,7887,8,508,1,509,1,509,1,509,
+		1,509,1,509,1,510,1,510,1,510,1,510,1,510,1,511,1,511,1,511,1,512,1,512,
+		1,512,1,512,3,512,7906,8,512,1,513,1,513,1,513,3,513,7911,8,513,3,513,
+		7913,8,513,1,514,1,514,1,514,1,515,1,515,3,515,7920,8,515,1,516,1,516,
+		1,517,1,517,1,518,1,518,1,518,1,518,1,519,1,519,3,519,7932,8,519,1,519,
+		1,519,1,519,3,519,7937,8,519,1,520,1,520,1,521,1,521,1,522,1,522,1,522,
+		1,522,5,522,7947,8,522,10,522,12,522,7950,9,522,1,522,1,522,1,523,1,523,
+		1,524,1,524,3,524,7958,8,524,1,525,1,525,1,526,1,526,1,527,1,527,1,527,
+		1,527,1,527,3,527,7969,8,527,1,527,1,527,1,528,1,528,1,529,1,529,1,530,
+		1,530,1,531,1,531,1,532,1,532,1,533,1,533,1,534,1,534,1,535,1,535,1,536,
+		1,536,3,536,7991,8,536,1,537,1,537,3,537,7995,8,537,1,538,1,538,1,539,
+		1,539,1,540,1,540,1,541,1,541,1,542,1,542,1,543,1,543,1,544,1,544,1,545,
+		1,545,1,546,1,546,1,547,1,547,1,548,1,548,3,548,8019,8,548,1,549,1,549,
+		1,549,1,550,1,550,1,550,1,550,1,550,1,550,3,550,8030,8,550,3,550,8032,
+		8,550,1,551,1,551,3,551,8036,8,551,1,552,1,552,1,552,5,552,8041,8,552,
+		10,552,12,552,8044,9,552,1,553,1,553,1,553,5,553,8049,8,553,10,553,12,
+		553,8052,9,553,1,554,1,554,1,555,1,555,3,555,8058,8,555,1,556,1,556,1,
+		557,1,557,3,557,8064,8,557,1,558,1,558,1,559,1,559,1,560,1,560,1,561,1,
+		561,1,562,1,562,1,563,1,563,1,563,3,563,8079,8,563,1,564,1,564,3,564,8083,
+		8,564,1,565,1,565,1,565,5,565,8088,8,565,10,565,12,565,8091,9,565,1,566,
+		1,566,1,566,1,566,1,567,1,567,3,567,8099,8,567,1,568,1,568,1,568,3,568,
+		8104,8,568,3,568,8106,8,568,1,569,1,569,1,569,1,570,1,570,1,571,1,571,
+		1,572,1,572,1,573,1,573,1,573,1,573,1,573,3,573,8122,8,573,1,574,1,574,
+		1,574,1,574,1,574,1,574,3,574,8130,8,574,1,574,3,574,8133,8,574,1,575,
+		1,575,1,575,1,575,1,575,3,575,8140,8,575,1,576,1,576,1,576,1,576,5,576,
+		8146,8,576,10,576,12,576,8149,9,576,1,576,1,576,1,577,1,577,1,577,3,577,
+		8156,8,577,1,578,1,578,1,578,3,578,8161,8,578,1,579,1,579,3,579,8165,8,
+		579,1,580,1,580,1,580,1,580,3,580,8171,8,580,1,580,5,580,8174,8,580,10,
+		580,12,580,8177,9,580,1,581,1,581,1,582,1,582,1,582,5,582,8184,8,582,10,
+		582,12,582,8187,9,582,1,583,1,583,1,584,1,584,1,585,1,585,1,586,1,586,
+		1,586,1,587,1,587,3,587,8200,8,587,1,588,1,588,1,589,1,589,1,589,1,589,
+		1,589,1,589,1,590,1,590,3,590,8212,8,590,1,591,1,591,3,591,8216,8,591,
+		1,608,1,608,1,609,1,609,1,609,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
+		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,1,0,1,0,1,0,1,0,1,
 		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
 		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,359,1,359,1,359,1,359,1,359,1,
-		359,1,359,1,359,1,359,1,359,1,359,3,359,6283,8,359,1,359,1,359,1,359,1,
-		359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,
-		1,359,1,359,1,359,3,359,6303,8,359,1,360,1,360,3,360,6307,8,360,1,360,
-		1,360,1,361,1,361,1,361,1,362,1,362,1,362,1,362,1,362,1,362,1,362,1,362,
-		5,362,6322,8,362,10,362,12,362,6325,9,362,3,362,6327,8,362,1,363,1,363,
-		1,363,3,363,6332,8,363,1,363,3,363,6335,8,363,1,364,1,364,1,365,1,365,
-		1,365,1,365,1,365,3,365,6344,8,365,1,365,1,365,3,365,6348,8,365,1,365,
-		1,365,1,365,1,365,3,365,6354,8,365,1,365,1,365,1,365,1,365,3,365,6360,
-		8,365,1,365,1,365,3,365,6364,8,365,1,365,1,365,1,366,1,366,1,366,1,366,
-		1,366,1,366,1,366,3,366,6375,8,366,1,366,1,366,1,366,1,366,3,366,6381,
-		8,366,3,366,6383,8,366,1,366,1,366,1,367,1,367,1,367,3,367,6390,8,367,
-		1,367,1,367,1,367,1,367,1,367,3,367,6397,8,367,1,367,1,367,3,367,6401,
-		8,367,1,368,1,368,1,368,5,368,6406,8,368,10,368,12,368,6409,9,368,1,369,
-		1,369,3,369,6413,8,369,1,370,1,370,3,370,6417,8,370,1,371,1,371,1,371,
-		3,371,6422,8,371,1,372,1,372,3,372,6426,8,372,1,372,1,372,3,372,6430,8,
-		372,1,373,1,373,1,373,3,373,6435,8,373,1,373,1,373,1,373,3,373,6440,8,
-		373,3,373,6442,8,373,1,373,1,373,3,373,6446,8,373,1,374,1,374,1,374,1,
-		375,1,375,1,375,1,376,1,376,1,376,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,397,1,397,1,397,4,397,
-		6603,8,397,11,397,12,397,6604,1,398,1,398,3,398,6609,8,398,1,398,1,398,
-		1,398,4,398,6614,8,398,11,398,12,398,6615,1,398,3,398,6619,8,398,1,398,
-		1,398,1,398,1,399,1,399,1,399,1,400,1,400,1,400,3,400,6630,8,400,1,401,
-		1,401,1,402,1,402,1,402,1,403,1,403,3,403,6639,8,403,1,403,3,403,6642,
-		8,403,1,403,1,403,1,404,1,404,1,404,3,404,6649,8,404,1,405,1,405,1,405,
-		3,405,6654,8,405,1,406,1,406,1,406,1,406,1,406,1,407,1,407,1,407,1,407,
-		1,407,1,407,1,407,1,408,1,408,1,408,1,408,1,408,1,408,1,408,1,409,1,409,
-		1,409,4,409,6678,8,409,11,409,12,409,6679,1,410,1,410,1,410,1,410,3,410,
-		6686,8,410,1,411,1,411,1,411,1,411,3,411,6692,8,411,1,411,1,411,3,411,
-		6696,8,411,1,412,1,412,1,412,1,412,1,412,1,412,1,413,1,413,3,413,6706,
-		8,413,1,414,1,414,3,414,6710,8,414,1,414,1,414,1,415,1,415,1,415,1,415,
-		1,415,1,415,1,415,5,415,6721,8,415,10,415,12,415,6724,9,415,1,415,1,415,
-		1,416,1,416,1,416,1,416,1,416,1,416,1,416,3,416,6735,8,416,1,417,1,417,
-		1,417,1,417,1,417,1,417,1,418,1,418,1,418,1,419,1,419,1,419,1,420,1,420,
-		1,420,1,420,3,420,6753,8,420,1,420,1,420,1,420,1,420,5,420,6759,8,420,
-		10,420,12,420,6762,9,420,1,420,1,420,1,420,1,420,1,420,5,420,6769,8,420,
-		10,420,12,420,6772,9,420,3,420,6774,8,420,1,421,1,421,1,421,3,421,6779,
-		8,421,1,422,1,422,3,422,6783,8,422,1,422,1,422,1,422,1,423,1,423,3,423,
-		6790,8,423,1,423,1,423,1,423,3,423,6795,8,423,1,424,1,424,1,425,1,425,
-		1,425,3,425,6802,8,425,1,425,1,425,1,425,1,425,5,425,6808,8,425,10,425,
-		12,425,6811,9,425,3,425,6813,8,425,1,426,1,426,1,426,3,426,6818,8,426,
-		1,426,1,426,1,426,1,426,5,426,6824,8,426,10,426,12,426,6827,9,426,3,426,
-		6829,8,426,1,427,1,427,1,427,1,427,1,428,1,428,1,428,1,429,1,429,1,429,
-		1,430,1,430,3,430,6843,8,430,1,430,3,430,6846,8,430,1,430,1,430,1,430,
-		1,430,1,431,1,431,1,431,1,431,1,431,1,431,1,431,3,431,6859,8,431,1,431,
-		1,431,3,431,6863,8,431,3,431,6865,8,431,1,432,1,432,1,432,3,432,6870,8,
-		432,1,433,1,433,1,433,3,433,6875,8,433,1,434,1,434,1,434,1,435,3,435,6881,
-		8,435,1,435,1,435,1,436,1,436,3,436,6887,8,436,1,436,1,436,5,436,6891,
-		8,436,10,436,12,436,6894,9,436,1,436,1,436,3,436,6898,8,436,1,436,3,436,
-		6901,8,436,1,436,1,436,5,436,6905,8,436,10,436,12,436,6908,9,436,1,436,
-		1,436,3,436,6912,8,436,1,436,3,436,6915,8,436,1,436,1,436,5,436,6919,8,
-		436,10,436,12,436,6922,9,436,1,436,3,436,6925,8,436,1,436,1,436,1,436,
-		1,436,3,436,6931,8,436,3,436,6933,8,436,1,436,3,436,6936,8,436,1,436,1,
-		436,5,436,6940,8,436,10,436,12,436,6943,9,436,1,436,1,436,1,436,3,436,
-		6948,8,436,1,436,1,436,1,436,1,436,1,436,1,436,3,436,6956,8,436,3,436,
-		6958,8,436,3,436,6960,8,436,1,437,1,437,3,437,6964,8,437,1,438,1,438,5,
-		438,6968,8,438,10,438,12,438,6971,9,438,1,438,1,438,3,438,6975,8,438,1,
-		438,1,438,3,438,6979,8,438,1,438,1,438,1,438,3,438,6984,8,438,1,438,1,
-		438,5,438,6988,8,438,10,438,12,438,6991,9,438,1,438,1,438,5,438,6995,8,
-		438,10,438,12,438,6998,9,438,3,438,7000,8,438,3,438,7002,8,438,1,439,3,
-		439,7005,8,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,3,439,7015,
-		8,439,1,439,1,439,3,439,7019,8,439,1,439,1,439,1,439,1,439,3,439,7025,
-		8,439,1,439,1,439,1,439,1,439,1,439,3,439,7032,8,439,1,439,1,439,1,439,
-		3,439,7037,8,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,
-		1,439,1,439,1,439,3,439,7051,8,439,1,439,1,439,1,439,3,439,7056,8,439,
-		1,440,1,440,1,441,1,441,1,442,1,442,3,442,7064,8,442,1,442,1,442,1,442,
-		3,442,7069,8,442,1,442,1,442,3,442,7073,8,442,1,442,3,442,7076,8,442,1,
-		443,1,443,1,443,3,443,7081,8,443,1,443,1,443,3,443,7085,8,443,1,443,1,
-		443,1,443,1,443,1,443,1,443,3,443,7093,8,443,1,443,1,443,1,443,1,443,1,
-		443,1,443,3,443,7101,8,443,3,443,7103,8,443,1,444,1,444,1,444,1,444,1,
-		444,3,444,7110,8,444,1,445,1,445,1,445,1,445,5,445,7116,8,445,10,445,12,
-		445,7119,9,445,1,445,1,445,1,446,1,446,3,446,7125,8,446,1,446,3,446,7128,
-		8,446,1,447,1,447,1,447,1,447,5,447,7134,8,447,10,447,12,447,7137,9,447,
-		1,447,1,447,1,448,1,448,1,448,3,448,7144,8,448,3,448,7146,8,448,1,449,
-		1,449,1,449,1,449,3,449,7152,8,449,1,450,1,450,1,451,1,451,3,451,7158,
-		8,451,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,462,4,462,7356,8,462,11,462,12,462,7357,1,463,1,463,
-		1,463,1,463,1,463,1,463,3,463,7366,8,463,1,463,1,463,1,463,1,463,3,463,
-		7372,8,463,3,463,7374,8,463,1,464,1,464,3,464,7378,8,464,1,464,1,464,3,
-		464,7382,8,464,1,465,1,465,3,465,7386,8,465,1,465,1,465,3,465,7390,8,465,
-		1,466,1,466,1,466,1,466,1,467,1,467,1,467,1,467,1,468,1,468,1,468,1,468,
-		3,468,7404,8,468,1,469,1,469,1,469,1,469,1,469,3,469,7411,8,469,1,470,
-		1,470,3,470,7415,8,470,1,470,5,470,7418,8,470,10,470,12,470,7421,9,470,
-		1,471,4,471,7424,8,471,11,471,12,471,7425,1,472,1,472,3,472,7430,8,472,
-		1,472,1,472,1,472,1,472,3,472,7436,8,472,1,472,1,472,3,472,7440,8,472,
-		1,472,1,472,3,472,7444,8,472,1,472,1,472,1,472,3,472,7449,8,472,1,472,
-		1,472,1,472,3,472,7454,8,472,1,472,1,472,1,472,3,472,7459,8,472,1,472,
-		1,472,1,472,3,472,7464,8,472,1,472,1,472,1,472,1,472,3,472,7470,8,472,
-		1,472,1,472,1,472,1,472,3,472,7476,8,472,1,472,1,472,1,472,3,472,7481,
-		8,472,1,472,1,472,1,472,3,472,7486,8,472,1,472,1,472,1,472,3,472,7491,
-		8,472,1,472,1,472,1,472,3,472,7496,8,472,1,472,1,472,1,472,3,472,7501,
-		8,472,1,472,1,472,1,472,3,472,7506,8,472,1,472,1,472,1,472,3,472,7511,
-		8,472,1,472,1,472,1,472,1,472,1,472,1,472,1,472,1,472,3,472,7521,8,472,
-		1,472,1,472,1,472,1,472,3,472,7527,8,472,1,472,1,472,1,472,1,472,3,472,
-		7533,8,472,1,472,1,472,1,472,1,472,3,472,7539,8,472,1,472,3,472,7542,8,
-		472,1,472,1,472,1,472,1,472,1,472,3,472,7549,8,472,1,472,1,472,1,472,3,
-		472,7554,8,472,1,472,3,472,7557,8,472,1,473,1,473,3,473,7561,8,473,1,474,
-		3,474,7564,8,474,1,474,1,474,3,474,7568,8,474,1,474,1,474,1,475,3,475,
-		7573,8,475,1,475,1,475,3,475,7577,8,475,1,475,1,475,1,476,3,476,7582,8,
-		476,1,476,1,476,3,476,7586,8,476,1,476,1,476,1,477,1,477,1,477,1,477,1,
-		477,3,477,7595,8,477,1,477,3,477,7598,8,477,1,477,3,477,7601,8,477,1,478,
-		3,478,7604,8,478,1,478,1,478,3,478,7608,8,478,1,478,1,478,3,478,7612,8,
-		478,1,478,1,478,3,478,7616,8,478,1,478,1,478,1,478,1,478,1,478,1,478,1,
-		478,1,478,1,478,1,478,1,478,1,478,1,478,3,478,7631,8,478,1,478,3,478,7634,
-		8,478,3,478,7636,8,478,1,479,1,479,1,479,3,479,7641,8,479,1,479,1,479,
-		1,479,1,479,1,479,1,479,1,479,3,479,7650,8,479,1,479,3,479,7653,8,479,
-		1,479,1,479,3,479,7657,8,479,1,480,1,480,1,480,1,480,1,480,1,481,1,481,
-		1,481,1,481,5,481,7668,8,481,10,481,12,481,7671,9,481,1,481,1,481,1,482,
-		1,482,1,482,1,482,1,482,1,482,1,482,3,482,7682,8,482,1,482,1,482,1,482,
-		3,482,7687,8,482,1,482,5,482,7690,8,482,10,482,12,482,7693,9,482,1,482,
-		1,482,1,482,1,482,5,482,7699,8,482,10,482,12,482,7702,9,482,1,482,1,482,
-		3,482,7706,8,482,1,483,1,483,1,483,1,483,1,483,5,483,7713,8,483,10,483,
-		12,483,7716,9,483,1,483,1,483,3,483,7720,8,483,1,484,1,484,3,484,7724,
-		8,484,1,484,1,484,3,484,7728,8,484,1,484,1,484,3,484,7732,8,484,1,484,
-		1,484,1,484,3,484,7737,8,484,1,484,1,484,1,484,3,484,7742,8,484,1,484,
-		1,484,1,484,1,484,3,484,7748,8,484,1,484,1,484,1,484,3,484,7753,8,484,
-		1,484,3,484,7756,8,484,1,485,1,485,1,485,5,485,7761,8,485,10,485,12,485,
-		7764,9,485,1,486,1,486,1,486,1,486,5,486,7770,8,486,10,486,12,486,7773,
-		9,486,1,486,1,486,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
-		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,592,1,592,3,
-		592,8296,8,592,1,593,1,593,3,593,8300,8,593,1,594,1,594,1,594,1,595,1,
-		595,1,596,1,596,1,597,1,597,1,597,1,597,1,597,1,597,3,597,8315,8,597,1,
-		598,1,598,1,598,1,598,1,598,1,598,1,598,1,598,1,598,1,598,3,598,8327,8,
-		598,1,599,1,599,1,599,1,599,1,599,1,599,1,599,1,599,3,599,8337,8,599,1,
-		599,1,599,1,599,1,599,1,599,3,599,8344,8,599,3,599,8346,8,599,1,600,1,
-		600,1,601,1,601,1,602,1,602,1,602,1,602,1,602,1,602,1,602,1,602,1,602,
-		1,602,1,602,3,602,8363,8,602,1,602,1,602,1,602,3,602,8368,8,602,3,602,
-		8370,8,602,1,603,1,603,1,604,1,604,1,604,3,604,8377,8,604,1,605,1,605,
-		1,605,3,605,8382,8,605,1,605,1,605,1,605,3,605,8387,8,605,3,605,8389,8,
-		605,1,606,1,606,1,606,1,606,3,606,8395,8,606,1,607,1,607,0,4,676,678,686,
-		688,610,0,2,4,6,8,10,12,14,16,18,20,22,24,26,28,30,32,34,36,38,40,42,44,
-		46,48,50,52,54,56,58,60,62,64,66,68,70,72,74,76,78,80,82,84,86,88,90,92,
-		94,96,98,100,102,104,106,108,110,112,114,116,118,120,122,124,126,128,130,
-		132,134,136,138,140,142,144,146,148,150,152,154,156,158,160,162,164,166,
-		168,170,172,174,176,178,180,182,184,186,188,190,192,194,196,198,200,202,
-		204,206,208,210,212,214,216,218,220,222,224,226,228,230,232,234,236,238,
-		240,242,244,246,248,250,252,254,256,258,260,262,264,266,268,270,272,274,
-		276,278,280,282,284,286,288,290,292,294,296,298,300,302,304,306,308,310,
-		312,314,316,318,320,322,324,326,328,330,332,334,336,338,340,342,344,346,
-		348,350,352,354,356,358,360,362,364,366,368,370,372,374,376,378,380,382,
-		384,386,388,390,392,394,396,398,400,402,404,406,408,410,412,414,416,418,
-		420,422,424,426,428,430,432,434,436,438,440,442,444,446,448,450,452,454,
-		456,458,460,462,464,466,468,470,472,474,476,478,480,482,484,486,488,490,
-		492,494,496,498,500,502,504,506,508,510,512,514,516,518,520,522,524,526,
-		528,530,532,534,536,538,540,542,544,546,548,550,552,554,556,558,560,562,
-		564,566,568,570,572,574,576,578,580,582,584,586,588,590,592,594,596,598,
-		600,602,604,606,608,610,612,614,616,618,620,622,624,626,628,630,632,634,
-		636,638,640,642,644,646,648,650,652,654,656,658,660,662,664,666,668,670,
-		672,674,676,678,680,682,684,686,688,690,692,694,696,698,700,702,704,706,
-		708,710,712,714,716,718,720,722,724,726,728,730,732,734,736,738,740,742,
-		744,746,748,750,752,754,756,758,760,762,764,766,768,770,772,774,776,778,
-		780,782,784,786,788,790,792,794,796,798,800,802,804,806,808,810,812,814,
-		816,818,820,822,824,826,828,830,832,834,836,838,840,842,844,846,848,850,
-		852,854,856,858,860,862,864,866,868,870,872,874,876,878,880,882,884,886,
-		888,890,892,894,896,898,900,902,904,906,908,910,912,914,916,918,920,922,
-		924,926,928,930,932,934,936,938,940,942,944,946,948,950,952,954,956,958,
-		960,962,964,966,968,970,972,974,976,978,980,982,984,986,988,990,992,994,
-		996,998,1000,1002,1004,1006,1008,1010,1012,1014,1016,1018,1020,1022,1024,
-		1026,1028,1030,1032,1034,1036,1038,1040,1042,1044,1046,1048,1050,1052,
-		1054,1056,1058,1060,1062,1064,1066,1068,1070,1072,1074,1076,1078,1080,
-		1082,1084,1086,1088,1090,1092,1094,1096,1098,1100,1102,1104,1106,1108,
-		1110,1112,1114,1116,1118,1120,1122,1124,1126,1128,1130,1132,1134,1136,
-		1138,1140,1142,1144,1146,1148,1150,1152,1154,1156,1158,1160,1162,1164,
-		1166,1168,1170,1172,1174,1176,1178,1180,1182,1184,1186,1188,1190,1192,
-		1194,1196,1198,1200,1202,1204,1206,1208,1210,1212,1214,1216,1218,0,89,
-		1,0,722,723,2,0,17,17,590,590,2,0,49,49,471,471,1,0,645,646,2,0,4,4,148,
-		148,2,0,434,434,436,436,1,0,724,725,2,0,130,130,250,250,2,0,440,440,603,
-		603,2,0,441,441,604,604,2,0,374,374,638,638,3,0,335,335,578,578,602,602,
-		2,0,6,6,28,28,3,0,133,133,242,242,614,614,2,0,197,197,415,415,2,0,571,
-		571,574,574,2,0,82,82,295,295,2,0,232,232,458,458,2,0,112,112,653,653,
-		2,0,278,278,484,484,2,0,131,131,295,295,7,0,10,10,143,143,223,223,531,
-		532,534,534,536,536,555,555,2,0,381,381,773,773,2,0,747,749,787,787,3,
-		0,432,432,484,484,683,683,2,0,29,29,543,543,2,0,261,261,472,472,2,0,32,
-		32,316,316,2,0,383,383,743,744,2,0,528,528,530,530,2,0,449,449,538,538,
-		2,0,287,287,611,611,2,0,128,128,719,719,3,0,206,206,422,422,574,574,4,
-		0,242,242,443,443,497,497,614,614,13,0,133,133,148,148,170,170,173,173,
-		188,188,236,236,423,423,427,427,451,451,510,510,565,565,594,594,616,616,
-		4,0,483,483,572,572,618,618,636,636,2,0,65,65,514,514,2,0,97,97,148,148,
-		2,0,128,128,369,369,2,0,180,180,431,431,5,0,56,56,180,180,184,184,333,
-		333,431,431,3,0,180,180,431,431,619,619,3,0,289,289,354,354,547,547,2,
-		0,203,203,251,251,2,0,33,33,446,446,2,0,235,236,263,263,2,0,166,166,639,
-		639,2,0,547,547,631,631,6,0,10,10,96,96,256,256,334,334,522,522,567,567,
-		2,0,618,618,710,710,2,0,140,140,156,156,2,0,134,135,178,178,3,0,183,183,
-		596,596,610,610,2,0,15,15,767,767,2,0,394,394,770,770,2,0,10,10,16,16,
-		2,0,750,750,752,757,3,0,145,145,349,349,760,762,1,0,758,759,1,0,765,766,
-		2,0,758,759,764,764,2,0,18,18,134,134,3,0,113,113,116,116,585,586,3,0,
-		92,92,175,175,605,605,2,0,377,377,485,485,10,0,53,53,64,64,74,74,87,89,
-		107,107,336,336,355,355,492,492,557,557,576,576,2,0,236,236,265,265,2,
-		0,554,554,637,637,3,0,128,128,152,152,192,192,3,0,128,128,142,142,334,
-		334,3,0,204,204,402,402,513,513,3,0,44,44,220,220,488,488,3,0,512,512,
-		612,612,657,657,1,0,544,546,2,0,61,61,575,575,6,0,78,78,80,80,128,128,
-		152,152,192,192,442,442,3,0,191,191,268,268,373,373,2,0,142,142,334,334,
-		2,0,280,280,432,432,2,0,323,323,344,344,2,0,112,112,236,236,1,0,750,751,
-		5,0,214,214,284,284,502,502,658,658,673,673,3,0,173,173,510,510,714,714,
+		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,592,1,592,3,592,8296,8,592,1,593,1,
+		593,3,593,8300,8,593,1,594,1,594,1,594,1,595,1,595,1,596,1,596,1,597,1,
+		597,1,597,1,597,1,597,1,597,3,597,8315,8,597,1,598,1,598,1,598,1,598,1,
+		598,1,598,1,598,1,598,1,598,1,598,3,598,8327,8,598,1,599,1,599,1,599,1,
+		599,1,599,1,599,1,599,1,599,3,599,8337,8,599,1,599,1,599,1,599,1,599,1,
+		599,3,599,8344,8,599,3,599,8346,8,599,1,600,1,600,1,601,1,601,1,602,1,
+		602,1,602,1,602,1,602,1,602,1,602,1,602,1,602,1,602,1,602,3,602,8363,8,
+		602,1,602,1,602,1,602,3,602,8368,8,602,3,602,8370,8,602,1,603,1,603,1,
+		604,1,604,1,604,3,604,8377,8,604,1,605,1,605,1,605,3,605,8382,8,605,1,
+		605,1,605,1,605,3,605,8387,8,605,3,605,8389,8,605,1,606,1,606,1,606,1,
+		606,3,606,8395,8,606,1,607,1,607,0,4,676,678,686,688,610,0,2,4,6,8,10,
+		12,14,16,18,20,22,24,26,28,30,32,34,36,38,40,42,44,46,48,50,52,54,56,58,
+		60,62,64,66,68,70,72,74,76,78,80,82,84,86,88,90,92,94,96,98,100,102,104,
+		106,108,110,112,114,116,118,120,122,124,126,128,130,132,134,136,138,140,
+		142,144,146,148,150,152,154,156,158,160,162,164,166,168,170,172,174,176,
+		178,180,182,184,186,188,190,192,194,196,198,200,202,204,206,208,210,212,
+		214,216,218,220,222,224,226,228,230,232,234,236,238,240,242,244,246,248,
+		250,252,254,256,258,260,262,264,266,268,270,272,274,276,278,280,282,284,
+		286,288,290,292,294,296,298,300,302,304,306,308,310,312,314,316,318,320,
+		322,324,326,328,330,332,334,336,338,340,342,344,346,348,350,352,354,356,
+		358,360,362,364,366,368,370,372,374,376,378,380,382,384,386,388,390,392,
+		394,396,398,400,402,404,406,408,410,412,414,416,418,420,422,424,426,428,
+		430,432,434,436,438,440,442,444,446,448,450,452,454,456,458,460,462,464,
+		466,468,470,472,474,476,478,480,482,484,486,488,490,492,494,496,498,500,
+		502,504,506,508,510,512,514,516,518,520,522,524,526,528,530,532,534,536,
+		538,540,542,544,546,548,550,552,554,556,558,560,562,564,566,568,570,572,
+		574,576,578,580,582,584,586,588,590,592,594,596,598,600,602,604,606,608,
+		610,612,614,616,618,620,622,624,626,628,630,632,634,636,638,640,642,644,
+		646,648,650,652,654,656,658,660,662,664,666,668,670,672,674,676,678,680,
+		682,684,686,688,690,692,694,696,698,700,702,704,706,708,710,712,714,716,
+		718,720,722,724,726,728,730,732,734,736,738,740,742,744,746,748,750,752,
+		754,756,758,760,762,764,766,768,770,772,774,776,778,780,782,784,786,788,
+		790,792,794,796,798,800,802,804,806,808,810,812,814,816,818,820,822,824,
+		826,828,830,832,834,836,838,840,842,844,846,848,850,852,854,856,858,860,
+		862,864,866,868,870,872,874,876,878,880,882,884,886,888,890,892,894,896,
+		898,900,902,904,906,908,910,912,914,916,918,920,922,924,926,928,930,932,
+		934,936,938,940,942,944,946,948,950,952,954,956,958,960,962,964,966,968,
+		970,972,974,976,978,980,982,984,986,988,990,992,994,996,998,1000,1002,
+		1004,1006,1008,1010,1012,1014,1016,1018,1020,1022,1024,1026,1028,1030,
+		1032,1034,1036,1038,1040,1042,1044,1046,1048,1050,1052,1054,1056,1058,
+		1060,1062,1064,1066,1068,1070,1072,1074,1076,1078,1080,1082,1084,1086,
+		1088,1090,1092,1094,1096,1098,1100,1102,1104,1106,1108,1110,1112,1114,
+		1116,1118,1120,1122,1124,1126,1128,1130,1132,1134,1136,1138,1140,1142,
+		1144,1146,1148,1150,1152,1154,1156,1158,1160,1162,1164,1166,1168,1170,
+		1172,1174,1176,1178,1180,1182,1184,1186,1188,1190,1192,1194,1196,1198,
+		1200,1202,1204,1206,1208,1210,1212,1214,1216,1218,0,144,1,0,722,723,2,
+		0,17,17,590,590,2,0,49,49,471,471,1,0,645,646,2,0,4,4,148,148,2,0,434,
+		434,436,436,1,0,724,725,2,0,50,50,284,284,2,0,232,232,458,458,4,0,126,
+		126,249,249,437,437,556,556,2,0,130,130,250,250,2,0,440,440,603,603,2,
+		0,441,441,604,604,2,0,374,374,638,638,3,0,335,335,578,578,602,602,2,0,
+		6,6,28,28,3,0,133,133,242,242,614,614,2,0,197,197,415,415,2,0,571,571,
+		574,574,3,0,232,232,295,295,431,431,2,0,191,191,367,367,4,0,191,191,268,
+		268,367,367,419,419,2,0,750,750,753,756,3,0,131,131,223,223,295,295,1,
+		0,626,627,2,0,82,82,295,295,2,0,112,112,653,653,2,0,278,278,484,484,2,
+		0,131,131,295,295,7,0,10,10,143,143,223,223,531,532,534,534,536,536,555,
+		555,2,0,381,381,773,773,2,0,747,749,787,787,3,0,432,432,484,484,683,683,
+		2,0,18,18,134,134,2,0,272,272,478,478,2,0,98,98,239,239,2,0,10,10,143,
+		143,2,0,198,198,232,232,2,0,236,236,265,265,2,0,386,386,649,649,2,0,543,
+		543,552,552,2,0,29,29,543,543,2,0,261,261,472,472,2,0,32,32,316,316,2,
+		0,383,383,743,744,2,0,528,528,530,530,2,0,449,449,538,538,2,0,123,123,
+		148,148,3,0,369,369,539,539,650,650,2,0,287,287,611,611,2,0,128,128,719,
+		719,3,0,206,206,422,422,574,574,4,0,242,242,443,443,497,497,614,614,13,
+		0,133,133,148,148,170,170,173,173,188,188,236,236,423,423,427,427,451,
+		451,510,510,565,565,594,594,616,616,4,0,483,483,572,572,618,618,636,636,
+		2,0,65,65,514,514,2,0,97,97,148,148,2,0,128,128,369,369,2,0,180,180,431,
+		431,5,0,56,56,180,180,184,184,333,333,431,431,3,0,180,180,431,431,619,
+		619,2,0,76,76,601,601,3,0,289,289,354,354,547,547,2,0,203,203,251,251,
+		2,0,33,33,446,446,2,0,235,236,263,263,2,0,166,166,639,639,2,0,547,547,
+		631,631,6,0,10,10,96,96,256,256,334,334,522,522,567,567,2,0,84,84,430,
+		430,5,0,136,136,225,225,421,421,547,547,617,617,5,0,32,32,163,163,165,
+		165,208,208,515,515,2,0,618,618,710,710,2,0,140,140,156,156,2,0,134,135,
+		178,178,3,0,183,183,596,596,610,610,2,0,15,15,767,767,2,0,394,394,770,
+		770,2,0,10,10,16,16,2,0,750,750,752,757,3,0,145,145,349,349,760,762,1,
+		0,758,759,1,0,765,766,2,0,758,759,764,764,2,0,35,36,38,38,2,0,326,326,
+		345,345,5,0,548,548,551,551,564,564,632,632,635,635,4,0,678,679,692,692,
+		694,694,696,696,2,0,684,684,686,686,2,0,681,681,685,685,2,0,191,191,268,
+		268,2,0,232,232,695,695,2,0,5,5,558,558,1,0,114,115,1,0,583,584,3,0,113,
+		113,116,116,585,586,2,0,371,371,745,745,2,0,745,745,763,763,5,0,118,121,
+		226,228,341,342,494,494,655,655,9,0,122,122,229,229,337,337,343,343,350,
+		350,429,429,495,495,640,640,656,656,1,0,661,662,2,0,599,599,621,621,5,
+		0,31,31,249,249,331,331,516,516,588,588,4,0,126,126,192,192,195,195,378,
+		378,3,0,92,92,175,175,605,605,2,0,377,377,485,485,10,0,53,53,64,64,74,
+		74,87,89,107,107,336,336,355,355,492,492,557,557,576,576,2,0,554,554,637,
+		637,3,0,128,128,152,152,192,192,3,0,128,128,142,142,334,334,3,0,204,204,
+		402,402,513,513,3,0,44,44,220,220,488,488,1,0,41,42,2,0,290,290,330,330,
+		4,0,211,212,279,279,351,353,411,412,3,0,240,240,251,251,397,397,3,0,512,
+		512,612,612,657,657,1,0,544,546,2,0,61,61,575,575,6,0,78,78,80,80,128,
+		128,152,152,192,192,442,442,3,0,191,191,268,268,373,373,2,0,142,142,334,
+		334,2,0,280,280,432,432,2,0,323,323,344,344,2,0,112,112,236,236,2,0,541,
+		541,579,579,2,0,380,380,385,385,2,0,284,284,375,375,2,0,793,793,795,795,
+		3,0,747,749,788,788,790,791,2,0,747,749,788,788,2,0,747,749,790,791,1,
+		0,788,789,2,0,183,183,596,596,2,0,116,116,585,586,2,0,2,2,19,19,115,0,
+		99,99,172,172,177,177,190,192,206,206,208,208,211,214,216,216,220,220,
+		225,225,229,230,233,235,238,238,243,244,250,250,255,256,258,259,262,262,
+		264,264,268,268,270,270,273,274,279,280,284,284,286,286,288,289,296,296,
+		298,314,316,319,321,325,327,328,333,337,340,340,343,344,346,346,348,348,
+		350,358,361,361,363,363,365,368,374,374,377,377,379,379,381,382,384,384,
+		386,386,399,400,402,404,406,412,418,419,421,421,424,426,429,431,434,434,
+		438,442,445,449,454,454,456,456,460,466,472,474,476,476,481,488,490,490,
+		492,492,495,495,500,502,508,508,510,510,513,513,515,515,517,517,521,522,
+		528,530,532,533,535,535,538,538,540,540,542,542,544,547,553,553,556,561,
+		565,568,571,572,575,578,580,581,583,586,592,593,598,604,610,610,613,613,
+		617,619,625,625,627,627,631,631,636,636,638,641,646,647,650,650,652,653,
+		656,656,660,660,669,671,674,674,676,676,689,690,693,693,695,695,697,698,
+		702,708,711,711,713,713,717,717,719,719,725,725,727,728,1,0,750,751,5,
+		0,214,214,284,284,502,502,658,658,673,673,3,0,173,173,510,510,714,714,
 		32,0,19,19,29,29,46,47,58,58,61,61,75,75,77,77,90,90,123,123,147,147,159,
 		159,196,197,219,219,222,222,234,234,245,245,267,267,373,373,415,415,417,
 		417,455,455,468,468,480,480,489,489,512,512,514,514,543,543,552,552,597,
@@ -14960,18 +25324,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		625,625,627,627,631,631,636,636,638,641,646,648,650,650,652,653,656,656,
 		659,662,664,664,669,671,674,675,680,680,682,682,689,690,693,693,695,695,
 		697,698,702,708,711,713,715,725,727,730,732,732,735,738,4,0,583,583,586,
-		586,731,731,733,744,6366,0,1220,1,0,0,0,2,1222,1,0,0,0,4,1224,1,0,0,0,
-		6,1226,1,0,0,0,8,1228,1,0,0,0,10,1230,1,0,0,0,12,1232,1,0,0,0,14,1234,
-		1,0,0,0,16,1236,1,0,0,0,18,1238,1,0,0,0,20,1240,1,0,0,0,22,1242,1,0,0,
+		586,731,731,733,744,9418,0,1230,1,0,0,0,2,1266,1,0,0,0,4,1268,1,0,0,0,
+		6,1297,1,0,0,0,8,1312,1,0,0,0,10,1350,1,0,0,0,12,1359,1,0,0,0,14,1372,
+		1,0,0,0,16,1374,1,0,0,0,18,1379,1,0,0,0,20,1403,1,0,0,0,22,1412,1,0,0,
 		0,24,1416,1,0,0,0,26,1431,1,0,0,0,28,1529,1,0,0,0,30,1533,1,0,0,0,32,1549,
 		1,0,0,0,34,1696,1,0,0,0,36,1701,1,0,0,0,38,1703,1,0,0,0,40,1705,1,0,0,
 		0,42,1719,1,0,0,0,44,1727,1,0,0,0,46,1743,1,0,0,0,48,1745,1,0,0,0,50,1749,
 		1,0,0,0,52,1754,1,0,0,0,54,1756,1,0,0,0,56,1793,1,0,0,0,58,1801,1,0,0,
 		0,60,1811,1,0,0,0,62,1813,1,0,0,0,64,1833,1,0,0,0,66,1842,1,0,0,0,68,1845,
-		1,0,0,0,70,1858,1,0,0,0,72,1244,1,0,0,0,74,1246,1,0,0,0,76,1248,1,0,0,
-		0,78,1250,1,0,0,0,80,1252,1,0,0,0,82,1254,1,0,0,0,84,1256,1,0,0,0,86,1258,
-		1,0,0,0,88,1260,1,0,0,0,90,1262,1,0,0,0,92,1264,1,0,0,0,94,1266,1,0,0,
-		0,96,1268,1,0,0,0,98,1270,1,0,0,0,100,1272,1,0,0,0,102,1274,1,0,0,0,104,
+		1,0,0,0,70,1858,1,0,0,0,72,1414,1,0,0,0,74,1865,1,0,0,0,76,1872,1,0,0,
+		0,78,1893,1,0,0,0,80,1908,1,0,0,0,82,1911,1,0,0,0,84,1942,1,0,0,0,86,1952,
+		1,0,0,0,88,1955,1,0,0,0,90,1964,1,0,0,0,92,1966,1,0,0,0,94,1978,1,0,0,
+		0,96,2003,1,0,0,0,98,2030,1,0,0,0,100,2044,1,0,0,0,102,2047,1,0,0,0,104,
 		2070,1,0,0,0,106,2073,1,0,0,0,108,2130,1,0,0,0,110,2132,1,0,0,0,112,2136,
 		1,0,0,0,114,2145,1,0,0,0,116,2161,1,0,0,0,118,2163,1,0,0,0,120,2171,1,
 		0,0,0,122,2197,1,0,0,0,124,2199,1,0,0,0,126,2211,1,0,0,0,128,2226,1,0,
@@ -14985,11 +25349,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		0,188,2499,1,0,0,0,190,2508,1,0,0,0,192,2525,1,0,0,0,194,2527,1,0,0,0,
 		196,2534,1,0,0,0,198,2544,1,0,0,0,200,2558,1,0,0,0,202,2564,1,0,0,0,204,
 		2572,1,0,0,0,206,2578,1,0,0,0,208,2586,1,0,0,0,210,2592,1,0,0,0,212,2602,
-		1,0,0,0,214,2606,1,0,0,0,216,2612,1,0,0,0,218,1276,1,0,0,0,220,1278,1,
-		0,0,0,222,1280,1,0,0,0,224,1282,1,0,0,0,226,1284,1,0,0,0,228,1286,1,0,
-		0,0,230,1288,1,0,0,0,232,1290,1,0,0,0,234,1292,1,0,0,0,236,1294,1,0,0,
-		0,238,1296,1,0,0,0,240,1298,1,0,0,0,242,1300,1,0,0,0,244,1302,1,0,0,0,
-		246,1304,1,0,0,0,248,1306,1,0,0,0,250,2815,1,0,0,0,252,2821,1,0,0,0,254,
+		1,0,0,0,214,2606,1,0,0,0,216,2612,1,0,0,0,218,2051,1,0,0,0,220,2626,1,
+		0,0,0,222,2669,1,0,0,0,224,2674,1,0,0,0,226,2676,1,0,0,0,228,2679,1,0,
+		0,0,230,2709,1,0,0,0,232,2711,1,0,0,0,234,2742,1,0,0,0,236,2749,1,0,0,
+		0,238,2753,1,0,0,0,240,2761,1,0,0,0,242,2769,1,0,0,0,244,2773,1,0,0,0,
+		246,2791,1,0,0,0,248,2803,1,0,0,0,250,2815,1,0,0,0,252,2821,1,0,0,0,254,
 		2854,1,0,0,0,256,2856,1,0,0,0,258,2864,1,0,0,0,260,2873,1,0,0,0,262,2881,
 		1,0,0,0,264,2893,1,0,0,0,266,2916,1,0,0,0,268,2930,1,0,0,0,270,2934,1,
 		0,0,0,272,2966,1,0,0,0,274,2981,1,0,0,0,276,2996,1,0,0,0,278,2998,1,0,
@@ -14998,63 +25362,63 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		296,3086,1,0,0,0,298,3089,1,0,0,0,300,3098,1,0,0,0,302,3102,1,0,0,0,304,
 		3107,1,0,0,0,306,3120,1,0,0,0,308,3125,1,0,0,0,310,3129,1,0,0,0,312,3145,
 		1,0,0,0,314,3147,1,0,0,0,316,3165,1,0,0,0,318,3167,1,0,0,0,320,3176,1,
-		0,0,0,322,3188,1,0,0,0,324,1308,1,0,0,0,326,1310,1,0,0,0,328,1312,1,0,
-		0,0,330,1314,1,0,0,0,332,1316,1,0,0,0,334,1318,1,0,0,0,336,1320,1,0,0,
-		0,338,1322,1,0,0,0,340,1324,1,0,0,0,342,1326,1,0,0,0,344,1328,1,0,0,0,
-		346,1330,1,0,0,0,348,1332,1,0,0,0,350,1334,1,0,0,0,352,1336,1,0,0,0,354,
-		1338,1,0,0,0,356,1340,1,0,0,0,358,1342,1,0,0,0,360,1344,1,0,0,0,362,1346,
-		1,0,0,0,364,1348,1,0,0,0,366,1350,1,0,0,0,368,1352,1,0,0,0,370,1354,1,
-		0,0,0,372,1356,1,0,0,0,374,1358,1,0,0,0,376,1360,1,0,0,0,378,1362,1,0,
-		0,0,380,1364,1,0,0,0,382,1366,1,0,0,0,384,1368,1,0,0,0,386,1370,1,0,0,
-		0,388,1372,1,0,0,0,390,1374,1,0,0,0,392,1376,1,0,0,0,394,1378,1,0,0,0,
-		396,1380,1,0,0,0,398,1382,1,0,0,0,400,1384,1,0,0,0,402,1386,1,0,0,0,404,
-		1388,1,0,0,0,406,1390,1,0,0,0,408,1392,1,0,0,0,410,1394,1,0,0,0,412,1396,
-		1,0,0,0,414,1398,1,0,0,0,416,1400,1,0,0,0,418,1402,1,0,0,0,420,1404,1,
-		0,0,0,422,1406,1,0,0,0,424,1408,1,0,0,0,426,1410,1,0,0,0,428,1412,1,0,
-		0,0,430,1414,1,0,0,0,432,1863,1,0,0,0,434,3720,1,0,0,0,436,3755,1,0,0,
+		0,0,0,322,3188,1,0,0,0,324,2808,1,0,0,0,326,3198,1,0,0,0,328,3200,1,0,
+		0,0,330,3204,1,0,0,0,332,3206,1,0,0,0,334,3211,1,0,0,0,336,3219,1,0,0,
+		0,338,3228,1,0,0,0,340,3231,1,0,0,0,342,3246,1,0,0,0,344,3249,1,0,0,0,
+		346,3268,1,0,0,0,348,3273,1,0,0,0,350,3278,1,0,0,0,352,3282,1,0,0,0,354,
+		3299,1,0,0,0,356,3302,1,0,0,0,358,3308,1,0,0,0,360,3317,1,0,0,0,362,3325,
+		1,0,0,0,364,3351,1,0,0,0,366,3364,1,0,0,0,368,3371,1,0,0,0,370,3373,1,
+		0,0,0,372,3385,1,0,0,0,374,3387,1,0,0,0,376,3397,1,0,0,0,378,3421,1,0,
+		0,0,380,3423,1,0,0,0,382,3430,1,0,0,0,384,3440,1,0,0,0,386,3477,1,0,0,
+		0,388,3487,1,0,0,0,390,3489,1,0,0,0,392,3493,1,0,0,0,394,3501,1,0,0,0,
+		396,3503,1,0,0,0,398,3508,1,0,0,0,400,3512,1,0,0,0,402,3540,1,0,0,0,404,
+		3542,1,0,0,0,406,3544,1,0,0,0,408,3552,1,0,0,0,410,3554,1,0,0,0,412,3562,
+		1,0,0,0,414,3572,1,0,0,0,416,3576,1,0,0,0,418,3601,1,0,0,0,420,3628,1,
+		0,0,0,422,3630,1,0,0,0,424,3640,1,0,0,0,426,3671,1,0,0,0,428,3695,1,0,
+		0,0,430,3697,1,0,0,0,432,3711,1,0,0,0,434,3720,1,0,0,0,436,3755,1,0,0,
 		0,438,3757,1,0,0,0,440,3799,1,0,0,0,442,3815,1,0,0,0,444,3817,1,0,0,0,
 		446,3825,1,0,0,0,448,3834,1,0,0,0,450,3841,1,0,0,0,452,3940,1,0,0,0,454,
 		3944,1,0,0,0,456,3946,1,0,0,0,458,3950,1,0,0,0,460,3964,1,0,0,0,462,3966,
 		1,0,0,0,464,3979,1,0,0,0,466,4043,1,0,0,0,468,4045,1,0,0,0,470,4053,1,
 		0,0,0,472,4061,1,0,0,0,474,4069,1,0,0,0,476,4071,1,0,0,0,478,4100,1,0,
 		0,0,480,4109,1,0,0,0,482,4140,1,0,0,0,484,4142,1,0,0,0,486,4150,1,0,0,
-		0,488,1865,1,0,0,0,490,1867,1,0,0,0,492,1869,1,0,0,0,494,1871,1,0,0,0,
-		496,1873,1,0,0,0,498,1875,1,0,0,0,500,1877,1,0,0,0,502,1879,1,0,0,0,504,
-		1881,1,0,0,0,506,1883,1,0,0,0,508,1885,1,0,0,0,510,1887,1,0,0,0,512,1889,
-		1,0,0,0,514,1891,1,0,0,0,516,1893,1,0,0,0,518,4346,1,0,0,0,520,4392,1,
+		0,488,3713,1,0,0,0,490,4159,1,0,0,0,492,4161,1,0,0,0,494,4167,1,0,0,0,
+		496,4175,1,0,0,0,498,4211,1,0,0,0,500,4213,1,0,0,0,502,4227,1,0,0,0,504,
+		4229,1,0,0,0,506,4294,1,0,0,0,508,4296,1,0,0,0,510,4299,1,0,0,0,512,4323,
+		1,0,0,0,514,4332,1,0,0,0,516,4334,1,0,0,0,518,4346,1,0,0,0,520,4392,1,
 		0,0,0,522,4394,1,0,0,0,524,4402,1,0,0,0,526,4451,1,0,0,0,528,4464,1,0,
 		0,0,530,4466,1,0,0,0,532,4469,1,0,0,0,534,4480,1,0,0,0,536,4485,1,0,0,
 		0,538,4488,1,0,0,0,540,4503,1,0,0,0,542,4553,1,0,0,0,544,4555,1,0,0,0,
 		546,4557,1,0,0,0,548,4606,1,0,0,0,550,4624,1,0,0,0,552,4626,1,0,0,0,554,
 		4642,1,0,0,0,556,4654,1,0,0,0,558,4679,1,0,0,0,560,4681,1,0,0,0,562,4689,
 		1,0,0,0,564,4738,1,0,0,0,566,4753,1,0,0,0,568,4758,1,0,0,0,570,4760,1,
-		0,0,0,572,1895,1,0,0,0,574,1897,1,0,0,0,576,1899,1,0,0,0,578,1901,1,0,
-		0,0,580,1903,1,0,0,0,582,1905,1,0,0,0,584,1907,1,0,0,0,586,1909,1,0,0,
-		0,588,1911,1,0,0,0,590,1913,1,0,0,0,592,1915,1,0,0,0,594,1917,1,0,0,0,
-		596,1919,1,0,0,0,598,4935,1,0,0,0,600,5163,1,0,0,0,602,5170,1,0,0,0,604,
-		5172,1,0,0,0,606,5174,1,0,0,0,608,5184,1,0,0,0,610,1921,1,0,0,0,612,1923,
-		1,0,0,0,614,1925,1,0,0,0,616,1927,1,0,0,0,618,1929,1,0,0,0,620,1931,1,
-		0,0,0,622,1933,1,0,0,0,624,1935,1,0,0,0,626,1937,1,0,0,0,628,1939,1,0,
-		0,0,630,1941,1,0,0,0,632,1943,1,0,0,0,634,1945,1,0,0,0,636,1947,1,0,0,
-		0,638,1949,1,0,0,0,640,1951,1,0,0,0,642,1953,1,0,0,0,644,5344,1,0,0,0,
+		0,0,0,572,4779,1,0,0,0,574,4781,1,0,0,0,576,4833,1,0,0,0,578,4845,1,0,
+		0,0,580,4847,1,0,0,0,582,4850,1,0,0,0,584,4863,1,0,0,0,586,4893,1,0,0,
+		0,588,4901,1,0,0,0,590,4903,1,0,0,0,592,4914,1,0,0,0,594,4916,1,0,0,0,
+		596,4927,1,0,0,0,598,4935,1,0,0,0,600,5163,1,0,0,0,602,5170,1,0,0,0,604,
+		5172,1,0,0,0,606,5174,1,0,0,0,608,5184,1,0,0,0,610,5217,1,0,0,0,612,5221,
+		1,0,0,0,614,5223,1,0,0,0,616,5231,1,0,0,0,618,5235,1,0,0,0,620,5243,1,
+		0,0,0,622,5252,1,0,0,0,624,5254,1,0,0,0,626,5277,1,0,0,0,628,5279,1,0,
+		0,0,630,5281,1,0,0,0,632,5297,1,0,0,0,634,5309,1,0,0,0,636,5311,1,0,0,
+		0,638,5319,1,0,0,0,640,5327,1,0,0,0,642,5336,1,0,0,0,644,5344,1,0,0,0,
 		646,5362,1,0,0,0,648,5376,1,0,0,0,650,5381,1,0,0,0,652,5387,1,0,0,0,654,
 		5389,1,0,0,0,656,5405,1,0,0,0,658,5413,1,0,0,0,660,5423,1,0,0,0,662,5436,
 		1,0,0,0,664,5438,1,0,0,0,666,5444,1,0,0,0,668,5476,1,0,0,0,670,5478,1,
 		0,0,0,672,5481,1,0,0,0,674,5484,1,0,0,0,676,5497,1,0,0,0,678,5513,1,0,
 		0,0,680,5536,1,0,0,0,682,5538,1,0,0,0,684,5575,1,0,0,0,686,5577,1,0,0,
-		0,688,5718,1,0,0,0,690,5731,1,0,0,0,692,5740,1,0,0,0,694,1955,1,0,0,0,
-		696,1957,1,0,0,0,698,1959,1,0,0,0,700,1961,1,0,0,0,702,1963,1,0,0,0,704,
-		1965,1,0,0,0,706,1967,1,0,0,0,708,1969,1,0,0,0,710,1971,1,0,0,0,712,1973,
-		1,0,0,0,714,1975,1,0,0,0,716,1977,1,0,0,0,718,6302,1,0,0,0,720,6304,1,
+		0,688,5718,1,0,0,0,690,5731,1,0,0,0,692,5740,1,0,0,0,694,5823,1,0,0,0,
+		696,5825,1,0,0,0,698,5872,1,0,0,0,700,5874,1,0,0,0,702,5879,1,0,0,0,704,
+		5888,1,0,0,0,706,5907,1,0,0,0,708,5910,1,0,0,0,710,5919,1,0,0,0,712,5921,
+		1,0,0,0,714,5944,1,0,0,0,716,6219,1,0,0,0,718,6302,1,0,0,0,720,6304,1,
 		0,0,0,722,6310,1,0,0,0,724,6313,1,0,0,0,726,6328,1,0,0,0,728,6336,1,0,
 		0,0,730,6338,1,0,0,0,732,6367,1,0,0,0,734,6400,1,0,0,0,736,6402,1,0,0,
 		0,738,6410,1,0,0,0,740,6416,1,0,0,0,742,6421,1,0,0,0,744,6423,1,0,0,0,
 		746,6445,1,0,0,0,748,6447,1,0,0,0,750,6450,1,0,0,0,752,6453,1,0,0,0,754,
-		1979,1,0,0,0,756,1981,1,0,0,0,758,1983,1,0,0,0,760,1985,1,0,0,0,762,1987,
-		1,0,0,0,764,1989,1,0,0,0,766,1991,1,0,0,0,768,1993,1,0,0,0,770,1995,1,
-		0,0,0,772,1997,1,0,0,0,774,1999,1,0,0,0,776,2001,1,0,0,0,778,2003,1,0,
-		0,0,780,2005,1,0,0,0,782,2007,1,0,0,0,784,2009,1,0,0,0,786,2011,1,0,0,
-		0,788,2013,1,0,0,0,790,2015,1,0,0,0,792,2017,1,0,0,0,794,6602,1,0,0,0,
+		6266,1,0,0,0,756,6268,1,0,0,0,758,6464,1,0,0,0,760,6466,1,0,0,0,762,6468,
+		1,0,0,0,764,6472,1,0,0,0,766,6474,1,0,0,0,768,6476,1,0,0,0,770,6480,1,
+		0,0,0,772,6484,1,0,0,0,774,6488,1,0,0,0,776,6496,1,0,0,0,778,6500,1,0,
+		0,0,780,6508,1,0,0,0,782,6510,1,0,0,0,784,6528,1,0,0,0,786,6530,1,0,0,
+		0,788,6533,1,0,0,0,790,6538,1,0,0,0,792,6546,1,0,0,0,794,6602,1,0,0,0,
 		796,6606,1,0,0,0,798,6623,1,0,0,0,800,6626,1,0,0,0,802,6631,1,0,0,0,804,
 		6633,1,0,0,0,806,6636,1,0,0,0,808,6645,1,0,0,0,810,6653,1,0,0,0,812,6655,
 		1,0,0,0,814,6660,1,0,0,0,816,6667,1,0,0,0,818,6677,1,0,0,0,820,6685,1,
@@ -15068,223 +25432,245 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		0,0,880,7057,1,0,0,0,882,7059,1,0,0,0,884,7075,1,0,0,0,886,7077,1,0,0,
 		0,888,7109,1,0,0,0,890,7111,1,0,0,0,892,7122,1,0,0,0,894,7129,1,0,0,0,
 		896,7145,1,0,0,0,898,7151,1,0,0,0,900,7153,1,0,0,0,902,7157,1,0,0,0,904,
-		2019,1,0,0,0,906,2021,1,0,0,0,908,2023,1,0,0,0,910,2025,1,0,0,0,912,2027,
-		1,0,0,0,914,2029,1,0,0,0,916,2031,1,0,0,0,918,2033,1,0,0,0,920,2035,1,
-		0,0,0,922,2037,1,0,0,0,924,7355,1,0,0,0,926,7373,1,0,0,0,928,7381,1,0,
+		6558,1,0,0,0,906,6560,1,0,0,0,908,6562,1,0,0,0,910,6569,1,0,0,0,912,6571,
+		1,0,0,0,914,6573,1,0,0,0,916,7277,1,0,0,0,918,7282,1,0,0,0,920,7289,1,
+		0,0,0,922,7291,1,0,0,0,924,7355,1,0,0,0,926,7373,1,0,0,0,928,7381,1,0,
 		0,0,930,7389,1,0,0,0,932,7391,1,0,0,0,934,7395,1,0,0,0,936,7403,1,0,0,
 		0,938,7410,1,0,0,0,940,7412,1,0,0,0,942,7423,1,0,0,0,944,7556,1,0,0,0,
 		946,7560,1,0,0,0,948,7563,1,0,0,0,950,7572,1,0,0,0,952,7581,1,0,0,0,954,
 		7589,1,0,0,0,956,7635,1,0,0,0,958,7637,1,0,0,0,960,7658,1,0,0,0,962,7663,
 		1,0,0,0,964,7674,1,0,0,0,966,7719,1,0,0,0,968,7755,1,0,0,0,970,7757,1,
-		0,0,0,972,7765,1,0,0,0,974,2039,1,0,0,0,976,2041,1,0,0,0,978,2043,1,0,
-		0,0,980,2045,1,0,0,0,982,2047,1,0,0,0,984,2049,1,0,0,0,986,2051,1,0,0,
-		0,988,2617,1,0,0,0,990,2619,1,0,0,0,992,2621,1,0,0,0,994,2623,1,0,0,0,
-		996,2625,1,0,0,0,998,2627,1,0,0,0,1000,2629,1,0,0,0,1002,2631,1,0,0,0,
-		1004,2633,1,0,0,0,1006,2635,1,0,0,0,1008,2637,1,0,0,0,1010,2639,1,0,0,
-		0,1012,2641,1,0,0,0,1014,2643,1,0,0,0,1016,2645,1,0,0,0,1018,2647,1,0,
-		0,0,1020,2649,1,0,0,0,1022,2651,1,0,0,0,1024,2653,1,0,0,0,1026,2655,1,
-		0,0,0,1028,2657,1,0,0,0,1030,2659,1,0,0,0,1032,2661,1,0,0,0,1034,2663,
-		1,0,0,0,1036,2665,1,0,0,0,1038,2667,1,0,0,0,1040,2669,1,0,0,0,1042,2671,
-		1,0,0,0,1044,2673,1,0,0,0,1046,2675,1,0,0,0,1048,2677,1,0,0,0,1050,2679,
-		1,0,0,0,1052,2681,1,0,0,0,1054,2683,1,0,0,0,1056,2685,1,0,0,0,1058,2687,
-		1,0,0,0,1060,2689,1,0,0,0,1062,2691,1,0,0,0,1064,2693,1,0,0,0,1066,2695,
-		1,0,0,0,1068,2697,1,0,0,0,1070,2699,1,0,0,0,1072,2701,1,0,0,0,1074,2703,
-		1,0,0,0,1076,2705,1,0,0,0,1078,2707,1,0,0,0,1080,2709,1,0,0,0,1082,2711,
-		1,0,0,0,1084,2713,1,0,0,0,1086,2715,1,0,0,0,1088,2717,1,0,0,0,1090,2719,
-		1,0,0,0,1092,2721,1,0,0,0,1094,2723,1,0,0,0,1096,2725,1,0,0,0,1098,2727,
-		1,0,0,0,1100,2729,1,0,0,0,1102,2731,1,0,0,0,1104,2733,1,0,0,0,1106,2735,
-		1,0,0,0,1108,2737,1,0,0,0,1110,2739,1,0,0,0,1112,2741,1,0,0,0,1114,2743,
-		1,0,0,0,1116,2745,1,0,0,0,1118,2747,1,0,0,0,1120,2749,1,0,0,0,1122,2751,
-		1,0,0,0,1124,2753,1,0,0,0,1126,2755,1,0,0,0,1128,2757,1,0,0,0,1130,2759,
-		1,0,0,0,1132,2761,1,0,0,0,1134,2763,1,0,0,0,1136,2765,1,0,0,0,1138,2767,
-		1,0,0,0,1140,2769,1,0,0,0,1142,2771,1,0,0,0,1144,2773,1,0,0,0,1146,2775,
-		1,0,0,0,1148,2777,1,0,0,0,1150,2779,1,0,0,0,1152,2781,1,0,0,0,1154,2783,
-		1,0,0,0,1156,2785,1,0,0,0,1158,2787,1,0,0,0,1160,2789,1,0,0,0,1162,2791,
-		1,0,0,0,1164,2793,1,0,0,0,1166,2795,1,0,0,0,1168,2797,1,0,0,0,1170,2799,
-		1,0,0,0,1172,2801,1,0,0,0,1174,2803,1,0,0,0,1176,2805,1,0,0,0,1178,2807,
-		1,0,0,0,1180,2809,1,0,0,0,1182,2811,1,0,0,0,1184,8295,1,0,0,0,1186,8299,
+		0,0,0,972,7765,1,0,0,0,974,7297,1,0,0,0,976,7299,1,0,0,0,978,7303,1,0,
+		0,0,980,7306,1,0,0,0,982,7311,1,0,0,0,984,7315,1,0,0,0,986,7318,1,0,0,
+		0,988,7321,1,0,0,0,990,7325,1,0,0,0,992,7331,1,0,0,0,994,7339,1,0,0,0,
+		996,7347,1,0,0,0,998,7353,1,0,0,0,1000,7778,1,0,0,0,1002,7796,1,0,0,0,
+		1004,7798,1,0,0,0,1006,7804,1,0,0,0,1008,7808,1,0,0,0,1010,7816,1,0,0,
+		0,1012,7824,1,0,0,0,1014,7832,1,0,0,0,1016,7856,1,0,0,0,1018,7888,1,0,
+		0,0,1020,7893,1,0,0,0,1022,7898,1,0,0,0,1024,7901,1,0,0,0,1026,7912,1,
+		0,0,0,1028,7914,1,0,0,0,1030,7919,1,0,0,0,1032,7921,1,0,0,0,1034,7923,
+		1,0,0,0,1036,7925,1,0,0,0,1038,7936,1,0,0,0,1040,7938,1,0,0,0,1042,7940,
+		1,0,0,0,1044,7942,1,0,0,0,1046,7953,1,0,0,0,1048,7957,1,0,0,0,1050,7959,
+		1,0,0,0,1052,7961,1,0,0,0,1054,7963,1,0,0,0,1056,7972,1,0,0,0,1058,7974,
+		1,0,0,0,1060,7976,1,0,0,0,1062,7978,1,0,0,0,1064,7980,1,0,0,0,1066,7982,
+		1,0,0,0,1068,7984,1,0,0,0,1070,7986,1,0,0,0,1072,7990,1,0,0,0,1074,7994,
+		1,0,0,0,1076,7996,1,0,0,0,1078,7998,1,0,0,0,1080,8000,1,0,0,0,1082,8002,
+		1,0,0,0,1084,8004,1,0,0,0,1086,8006,1,0,0,0,1088,8008,1,0,0,0,1090,8010,
+		1,0,0,0,1092,8012,1,0,0,0,1094,8014,1,0,0,0,1096,8018,1,0,0,0,1098,8020,
+		1,0,0,0,1100,8023,1,0,0,0,1102,8035,1,0,0,0,1104,8037,1,0,0,0,1106,8045,
+		1,0,0,0,1108,8053,1,0,0,0,1110,8057,1,0,0,0,1112,8059,1,0,0,0,1114,8063,
+		1,0,0,0,1116,8065,1,0,0,0,1118,8067,1,0,0,0,1120,8069,1,0,0,0,1122,8071,
+		1,0,0,0,1124,8073,1,0,0,0,1126,8078,1,0,0,0,1128,8082,1,0,0,0,1130,8084,
+		1,0,0,0,1132,8092,1,0,0,0,1134,8096,1,0,0,0,1136,8100,1,0,0,0,1138,8107,
+		1,0,0,0,1140,8110,1,0,0,0,1142,8112,1,0,0,0,1144,8114,1,0,0,0,1146,8121,
+		1,0,0,0,1148,8132,1,0,0,0,1150,8139,1,0,0,0,1152,8141,1,0,0,0,1154,8155,
+		1,0,0,0,1156,8160,1,0,0,0,1158,8164,1,0,0,0,1160,8170,1,0,0,0,1162,8178,
+		1,0,0,0,1164,8180,1,0,0,0,1166,8188,1,0,0,0,1168,8190,1,0,0,0,1170,8192,
+		1,0,0,0,1172,8194,1,0,0,0,1174,8199,1,0,0,0,1176,8201,1,0,0,0,1178,8203,
+		1,0,0,0,1180,8211,1,0,0,0,1182,8215,1,0,0,0,1184,8295,1,0,0,0,1186,8299,
 		1,0,0,0,1188,8301,1,0,0,0,1190,8304,1,0,0,0,1192,8306,1,0,0,0,1194,8314,
 		1,0,0,0,1196,8326,1,0,0,0,1198,8345,1,0,0,0,1200,8347,1,0,0,0,1202,8349,
 		1,0,0,0,1204,8369,1,0,0,0,1206,8371,1,0,0,0,1208,8376,1,0,0,0,1210,8388,
-		1,0,0,0,1212,8394,1,0,0,0,1214,8396,1,0,0,0,1216,2813,1,0,0,0,1218,3195,
-		1,0,0,0,1220,1221,5,793,0,0,1221,1,1,0,0,0,1222,1223,5,793,0,0,1223,3,
-		1,0,0,0,1224,1225,5,793,0,0,1225,5,1,0,0,0,1226,1227,5,793,0,0,1227,7,
-		1,0,0,0,1228,1229,5,793,0,0,1229,9,1,0,0,0,1230,1231,5,793,0,0,1231,11,
-		1,0,0,0,1232,1233,5,793,0,0,1233,13,1,0,0,0,1234,1235,5,793,0,0,1235,15,
-		1,0,0,0,1236,1237,5,793,0,0,1237,17,1,0,0,0,1238,1239,5,793,0,0,1239,19,
-		1,0,0,0,1240,1241,5,793,0,0,1241,21,1,0,0,0,1242,1243,5,793,0,0,1243,23,
-		1,0,0,0,1244,1245,5,793,0,0,1245,73,1,0,0,0,1246,1247,5,793,0,0,1247,75,
-		1,0,0,0,1248,1249,5,793,0,0,1249,77,1,0,0,0,1250,1251,5,793,0,0,1251,79,
-		1,0,0,0,1252,1253,5,793,0,0,1253,81,1,0,0,0,1254,1255,5,793,0,0,1255,83,
-		1,0,0,0,1256,1257,5,793,0,0,1257,85,1,0,0,0,1258,1259,5,793,0,0,1259,87,
-		1,0,0,0,1260,1261,5,793,0,0,1261,89,1,0,0,0,1262,1263,5,793,0,0,1263,91,
-		1,0,0,0,1264,1265,5,793,0,0,1265,93,1,0,0,0,1266,1267,5,793,0,0,1267,95,
-		1,0,0,0,1268,1269,5,793,0,0,1269,97,1,0,0,0,1270,1271,5,793,0,0,1271,99,
-		1,0,0,0,1272,1273,5,793,0,0,1273,101,1,0,0,0,1274,1275,5,793,0,0,1275,
-		103,1,0,0,0,1276,1277,5,793,0,0,1277,219,1,0,0,0,1278,1279,5,793,0,0,1279,
-		221,1,0,0,0,1280,1281,5,793,0,0,1281,223,1,0,0,0,1282,1283,5,793,0,0,1283,
-		225,1,0,0,0,1284,1285,5,793,0,0,1285,227,1,0,0,0,1286,1287,5,793,0,0,1287,
-		229,1,0,0,0,1288,1289,5,793,0,0,1289,231,1,0,0,0,1290,1291,5,793,0,0,1291,
-		233,1,0,0,0,1292,1293,5,793,0,0,1293,235,1,0,0,0,1294,1295,5,793,0,0,1295,
-		237,1,0,0,0,1296,1297,5,793,0,0,1297,239,1,0,0,0,1298,1299,5,793,0,0,1299,
-		241,1,0,0,0,1300,1301,5,793,0,0,1301,243,1,0,0,0,1302,1303,5,793,0,0,1303,
-		245,1,0,0,0,1304,1305,5,793,0,0,1305,247,1,0,0,0,1306,1307,5,793,0,0,1307,
-		249,1,0,0,0,1308,1309,5,793,0,0,1309,325,1,0,0,0,1310,1311,5,793,0,0,1311,
-		327,1,0,0,0,1312,1313,5,793,0,0,1313,329,1,0,0,0,1314,1315,5,793,0,0,1315,
-		331,1,0,0,0,1316,1317,5,793,0,0,1317,333,1,0,0,0,1318,1319,5,793,0,0,1319,
-		335,1,0,0,0,1320,1321,5,793,0,0,1321,337,1,0,0,0,1322,1323,5,793,0,0,1323,
-		339,1,0,0,0,1324,1325,5,793,0,0,1325,341,1,0,0,0,1326,1327,5,793,0,0,1327,
-		343,1,0,0,0,1328,1329,5,793,0,0,1329,345,1,0,0,0,1330,1331,5,793,0,0,1331,
-		347,1,0,0,0,1332,1333,5,793,0,0,1333,349,1,0,0,0,1334,1335,5,793,0,0,1335,
-		351,1,0,0,0,1336,1337,5,793,0,0,1337,353,1,0,0,0,1338,1339,5,793,0,0,1339,
-		355,1,0,0,0,1340,1341,5,793,0,0,1341,357,1,0,0,0,1342,1343,5,793,0,0,1343,
-		359,1,0,0,0,1344,1345,5,793,0,0,1345,361,1,0,0,0,1346,1347,5,793,0,0,1347,
-		363,1,0,0,0,1348,1349,5,793,0,0,1349,365,1,0,0,0,1350,1351,5,793,0,0,1351,
-		367,1,0,0,0,1352,1353,5,793,0,0,1353,369,1,0,0,0,1354,1355,5,793,0,0,1355,
-		371,1,0,0,0,1356,1357,5,793,0,0,1357,373,1,0,0,0,1358,1359,5,793,0,0,1359,
-		375,1,0,0,0,1360,1361,5,793,0,0,1361,377,1,0,0,0,1362,1363,5,793,0,0,1363,
-		379,1,0,0,0,1364,1365,5,793,0,0,1365,381,1,0,0,0,1366,1367,5,793,0,0,1367,
-		383,1,0,0,0,1368,1369,5,793,0,0,1369,385,1,0,0,0,1370,1371,5,793,0,0,1371,
-		387,1,0,0,0,1372,1373,5,793,0,0,1373,389,1,0,0,0,1374,1375,5,793,0,0,1375,
-		391,1,0,0,0,1376,1377,5,793,0,0,1377,393,1,0,0,0,1378,1379,5,793,0,0,1379,
-		395,1,0,0,0,1380,1381,5,793,0,0,1381,397,1,0,0,0,1382,1383,5,793,0,0,1383,
-		399,1,0,0,0,1384,1385,5,793,0,0,1385,401,1,0,0,0,1386,1387,5,793,0,0,1387,
-		403,1,0,0,0,1388,1389,5,793,0,0,1389,405,1,0,0,0,1390,1391,5,793,0,0,1391,
-		407,1,0,0,0,1392,1393,5,793,0,0,1393,409,1,0,0,0,1394,1395,5,793,0,0,1395,
-		411,1,0,0,0,1396,1397,5,793,0,0,1397,413,1,0,0,0,1398,1399,5,793,0,0,1399,
-		415,1,0,0,0,1400,1401,5,793,0,0,1401,417,1,0,0,0,1402,1403,5,793,0,0,1403,
-		419,1,0,0,0,1404,1405,5,793,0,0,1405,421,1,0,0,0,1406,1407,5,793,0,0,1407,
-		423,1,0,0,0,1408,1409,5,793,0,0,1409,425,1,0,0,0,1410,1411,5,793,0,0,1411,
-		427,1,0,0,0,1412,1413,5,793,0,0,1413,429,1,0,0,0,1414,1415,5,793,0,0,1415,
-		431,1,0,0,0,1416,1421,3,32,16,0,1417,1418,5,773,0,0,1418,1420,3,32,16,
-		0,1419,1417,1,0,0,0,1420,1423,1,0,0,0,1421,1419,1,0,0,0,1421,1422,1,0,
-		0,0,1422,25,1,0,0,0,1423,1421,1,0,0,0,1424,1425,5,141,0,0,1425,1432,5,
-		572,0,0,1426,1427,5,234,0,0,1427,1432,5,572,0,0,1428,1432,3,28,14,0,1429,
-		1430,4,13,0,0,1430,1432,7,0,0,0,1431,1424,1,0,0,0,1431,1426,1,0,0,0,1431,
-		1428,1,0,0,0,1431,1429,1,0,0,0,1432,27,1,0,0,0,1433,1434,5,4,0,0,1434,
-		1436,5,405,0,0,1435,1437,3,1034,517,0,1436,1435,1,0,0,0,1436,1437,1,0,
-		0,0,1437,1441,1,0,0,0,1438,1442,3,962,481,0,1439,1440,5,404,0,0,1440,1442,
-		3,1138,569,0,1441,1438,1,0,0,0,1441,1439,1,0,0,0,1442,1530,1,0,0,0,1443,
-		1444,5,148,0,0,1444,1445,5,405,0,0,1445,1530,3,1126,563,0,1446,1447,5,
-		438,0,0,1447,1449,5,405,0,0,1448,1450,3,1034,517,0,1449,1448,1,0,0,0,1449,
-		1450,1,0,0,0,1450,1451,1,0,0,0,1451,1530,3,52,26,0,1452,1453,5,388,0,0,
-		1453,1455,5,405,0,0,1454,1456,3,1034,517,0,1455,1454,1,0,0,0,1455,1456,
-		1,0,0,0,1456,1457,1,0,0,0,1457,1459,3,52,26,0,1458,1460,3,1034,517,0,1459,
-		1458,1,0,0,0,1459,1460,1,0,0,0,1460,1530,1,0,0,0,1461,1462,5,14,0,0,1462,
-		1464,5,405,0,0,1463,1465,3,1034,517,0,1464,1463,1,0,0,0,1464,1465,1,0,
-		0,0,1465,1466,1,0,0,0,1466,1530,3,52,26,0,1467,1468,5,62,0,0,1468,1469,
-		5,405,0,0,1469,1473,3,52,26,0,1470,1472,3,568,284,0,1471,1470,1,0,0,0,
-		1472,1475,1,0,0,0,1473,1471,1,0,0,0,1473,1474,1,0,0,0,1474,1530,1,0,0,
-		0,1475,1473,1,0,0,0,1476,1477,5,455,0,0,1477,1479,5,405,0,0,1478,1480,
-		3,1034,517,0,1479,1478,1,0,0,0,1479,1480,1,0,0,0,1480,1481,1,0,0,0,1481,
-		1485,3,52,26,0,1482,1484,3,570,285,0,1483,1482,1,0,0,0,1484,1487,1,0,0,
-		0,1485,1483,1,0,0,0,1485,1486,1,0,0,0,1486,1530,1,0,0,0,1487,1485,1,0,
-		0,0,1488,1489,5,67,0,0,1489,1491,5,405,0,0,1490,1492,3,1034,517,0,1491,
-		1490,1,0,0,0,1491,1492,1,0,0,0,1492,1493,1,0,0,0,1493,1530,3,1138,569,
-		0,1494,1495,5,597,0,0,1495,1496,5,405,0,0,1496,1530,3,52,26,0,1497,1498,
-		5,454,0,0,1498,1500,5,405,0,0,1499,1501,3,1034,517,0,1500,1499,1,0,0,0,
-		1500,1501,1,0,0,0,1501,1506,1,0,0,0,1502,1503,3,1126,563,0,1503,1504,5,
-		248,0,0,1504,1505,3,962,481,0,1505,1507,1,0,0,0,1506,1502,1,0,0,0,1506,
-		1507,1,0,0,0,1507,1530,1,0,0,0,1508,1509,5,172,0,0,1509,1510,5,405,0,0,
-		1510,1511,3,1124,562,0,1511,1512,5,645,0,0,1512,1513,5,574,0,0,1513,1515,
-		3,1098,549,0,1514,1516,3,48,24,0,1515,1514,1,0,0,0,1515,1516,1,0,0,0,1516,
-		1530,1,0,0,0,1517,1518,4,14,1,0,1518,1519,5,141,0,0,1519,1520,5,405,0,
-		0,1520,1521,3,52,26,0,1521,1522,5,572,0,0,1522,1530,1,0,0,0,1523,1524,
-		4,14,2,0,1524,1525,5,234,0,0,1525,1526,5,405,0,0,1526,1527,3,52,26,0,1527,
-		1528,5,572,0,0,1528,1530,1,0,0,0,1529,1433,1,0,0,0,1529,1443,1,0,0,0,1529,
-		1446,1,0,0,0,1529,1452,1,0,0,0,1529,1461,1,0,0,0,1529,1467,1,0,0,0,1529,
-		1476,1,0,0,0,1529,1488,1,0,0,0,1529,1494,1,0,0,0,1529,1497,1,0,0,0,1529,
-		1508,1,0,0,0,1529,1517,1,0,0,0,1529,1523,1,0,0,0,1530,29,1,0,0,0,1531,
-		1534,3,34,17,0,1532,1534,3,942,471,0,1533,1531,1,0,0,0,1533,1532,1,0,0,
-		0,1534,1543,1,0,0,0,1535,1539,5,773,0,0,1536,1540,3,34,17,0,1537,1540,
-		3,32,16,0,1538,1540,3,942,471,0,1539,1536,1,0,0,0,1539,1537,1,0,0,0,1539,
-		1538,1,0,0,0,1540,1542,1,0,0,0,1541,1535,1,0,0,0,1542,1545,1,0,0,0,1543,
-		1541,1,0,0,0,1543,1544,1,0,0,0,1544,31,1,0,0,0,1545,1543,1,0,0,0,1546,
-		1550,3,42,21,0,1547,1550,3,44,22,0,1548,1550,3,48,24,0,1549,1546,1,0,0,
-		0,1549,1547,1,0,0,0,1549,1548,1,0,0,0,1550,33,1,0,0,0,1551,1553,5,4,0,
-		0,1552,1554,5,72,0,0,1553,1552,1,0,0,0,1553,1554,1,0,0,0,1554,1567,1,0,
-		0,0,1555,1556,3,1124,562,0,1556,1558,3,876,438,0,1557,1559,3,866,433,0,
-		1558,1557,1,0,0,0,1558,1559,1,0,0,0,1559,1561,1,0,0,0,1560,1562,3,36,18,
-		0,1561,1560,1,0,0,0,1561,1562,1,0,0,0,1562,1568,1,0,0,0,1563,1564,5,776,
-		0,0,1564,1565,3,84,42,0,1565,1566,5,777,0,0,1566,1568,1,0,0,0,1567,1555,
-		1,0,0,0,1567,1563,1,0,0,0,1568,1697,1,0,0,0,1569,1570,5,4,0,0,1570,1697,
-		3,872,436,0,1571,1573,5,55,0,0,1572,1574,5,72,0,0,1573,1572,1,0,0,0,1573,
-		1574,1,0,0,0,1574,1575,1,0,0,0,1575,1576,3,1040,520,0,1576,1577,3,1124,
-		562,0,1577,1579,3,876,438,0,1578,1580,3,36,18,0,1579,1578,1,0,0,0,1579,
-		1580,1,0,0,0,1580,1697,1,0,0,0,1581,1583,5,348,0,0,1582,1584,5,72,0,0,
-		1583,1582,1,0,0,0,1583,1584,1,0,0,0,1584,1585,1,0,0,0,1585,1586,3,1040,
-		520,0,1586,1588,3,876,438,0,1587,1589,3,36,18,0,1588,1587,1,0,0,0,1588,
-		1589,1,0,0,0,1589,1697,1,0,0,0,1590,1619,5,148,0,0,1591,1593,5,72,0,0,
-		1592,1591,1,0,0,0,1592,1593,1,0,0,0,1593,1594,1,0,0,0,1594,1596,3,1040,
-		520,0,1595,1597,3,38,19,0,1596,1595,1,0,0,0,1596,1597,1,0,0,0,1597,1620,
-		1,0,0,0,1598,1599,5,199,0,0,1599,1606,5,265,0,0,1600,1601,4,17,3,0,1601,
-		1607,3,1040,520,0,1602,1604,4,17,4,0,1603,1605,3,1040,520,0,1604,1603,
-		1,0,0,0,1604,1605,1,0,0,0,1605,1607,1,0,0,0,1606,1600,1,0,0,0,1606,1602,
-		1,0,0,0,1607,1620,1,0,0,0,1608,1609,5,420,0,0,1609,1620,5,265,0,0,1610,
-		1611,3,406,203,0,1611,1612,3,1050,525,0,1612,1620,1,0,0,0,1613,1614,4,
-		17,5,0,1614,1615,5,62,0,0,1615,1620,3,1124,562,0,1616,1617,4,17,6,0,1617,
-		1618,5,86,0,0,1618,1620,3,1124,562,0,1619,1592,1,0,0,0,1619,1598,1,0,0,
-		0,1619,1608,1,0,0,0,1619,1610,1,0,0,0,1619,1613,1,0,0,0,1619,1616,1,0,
-		0,0,1620,1697,1,0,0,0,1621,1622,5,140,0,0,1622,1697,5,263,0,0,1623,1624,
-		5,156,0,0,1624,1697,5,263,0,0,1625,1627,5,11,0,0,1626,1628,5,72,0,0,1627,
-		1626,1,0,0,0,1627,1628,1,0,0,0,1628,1629,1,0,0,0,1629,1639,3,1040,520,
-		0,1630,1631,5,506,0,0,1631,1635,5,128,0,0,1632,1633,4,17,7,0,1633,1636,
-		3,770,385,0,1634,1636,3,1146,573,0,1635,1632,1,0,0,0,1635,1634,1,0,0,0,
-		1636,1640,1,0,0,0,1637,1638,5,148,0,0,1638,1640,5,128,0,0,1639,1630,1,
-		0,0,0,1639,1637,1,0,0,0,1640,1697,1,0,0,0,1641,1642,4,17,8,0,1642,1643,
-		5,11,0,0,1643,1644,5,236,0,0,1644,1645,3,1050,525,0,1645,1646,3,906,453,
-		0,1646,1697,1,0,0,0,1647,1648,4,17,9,0,1648,1649,5,11,0,0,1649,1650,5,
-		62,0,0,1650,1651,3,1124,562,0,1651,1652,3,870,435,0,1652,1697,1,0,0,0,
-		1653,1654,4,17,10,0,1654,1655,5,11,0,0,1655,1656,5,86,0,0,1656,1657,3,
-		1124,562,0,1657,1658,3,870,435,0,1658,1697,1,0,0,0,1659,1660,4,17,11,0,
-		1660,1661,5,453,0,0,1661,1662,5,72,0,0,1662,1663,3,1040,520,0,1663,1664,
-		5,590,0,0,1664,1665,3,1124,562,0,1665,1697,1,0,0,0,1666,1668,5,453,0,0,
-		1667,1669,7,1,0,0,1668,1667,1,0,0,0,1668,1669,1,0,0,0,1669,1670,1,0,0,
-		0,1670,1697,3,1092,546,0,1671,1672,4,17,12,0,1672,1673,5,453,0,0,1673,
-		1674,3,406,203,0,1674,1675,3,1050,525,0,1675,1676,5,590,0,0,1676,1677,
-		3,1048,524,0,1677,1697,1,0,0,0,1678,1679,5,94,0,0,1679,1680,5,590,0,0,
-		1680,1684,3,758,379,0,1681,1682,4,17,13,0,1682,1685,5,128,0,0,1683,1685,
-		3,936,468,0,1684,1681,1,0,0,0,1684,1683,1,0,0,0,1685,1687,1,0,0,0,1686,
-		1688,3,986,493,0,1687,1686,1,0,0,0,1687,1688,1,0,0,0,1688,1697,1,0,0,0,
-		1689,1697,5,198,0,0,1690,1691,5,393,0,0,1691,1692,5,45,0,0,1692,1697,3,
-		40,20,0,1693,1694,4,17,14,0,1694,1695,5,615,0,0,1695,1697,5,403,0,0,1696,
-		1551,1,0,0,0,1696,1569,1,0,0,0,1696,1571,1,0,0,0,1696,1581,1,0,0,0,1696,
-		1590,1,0,0,0,1696,1621,1,0,0,0,1696,1623,1,0,0,0,1696,1625,1,0,0,0,1696,
-		1641,1,0,0,0,1696,1647,1,0,0,0,1696,1653,1,0,0,0,1696,1659,1,0,0,0,1696,
-		1666,1,0,0,0,1696,1671,1,0,0,0,1696,1678,1,0,0,0,1696,1689,1,0,0,0,1696,
-		1690,1,0,0,0,1696,1693,1,0,0,0,1697,35,1,0,0,0,1698,1699,5,6,0,0,1699,
-		1702,3,1124,562,0,1700,1702,5,191,0,0,1701,1698,1,0,0,0,1701,1700,1,0,
-		0,0,1702,37,1,0,0,0,1703,1704,7,2,0,0,1704,39,1,0,0,0,1705,1707,3,1124,
-		562,0,1706,1708,3,330,165,0,1707,1706,1,0,0,0,1707,1708,1,0,0,0,1708,1716,
-		1,0,0,0,1709,1710,5,773,0,0,1710,1712,3,1124,562,0,1711,1713,3,330,165,
-		0,1712,1711,1,0,0,0,1712,1713,1,0,0,0,1713,1715,1,0,0,0,1714,1709,1,0,
-		0,0,1715,1718,1,0,0,0,1716,1714,1,0,0,0,1716,1717,1,0,0,0,1717,41,1,0,
-		0,0,1718,1716,1,0,0,0,1719,1721,5,9,0,0,1720,1722,5,750,0,0,1721,1720,
-		1,0,0,0,1721,1722,1,0,0,0,1722,1725,1,0,0,0,1723,1726,5,128,0,0,1724,1726,
-		3,1124,562,0,1725,1723,1,0,0,0,1725,1724,1,0,0,0,1726,43,1,0,0,0,1727,
-		1729,5,287,0,0,1728,1730,5,750,0,0,1729,1728,1,0,0,0,1729,1730,1,0,0,0,
-		1730,1733,1,0,0,0,1731,1734,5,128,0,0,1732,1734,3,1124,562,0,1733,1731,
-		1,0,0,0,1733,1732,1,0,0,0,1734,45,1,0,0,0,1735,1737,3,42,21,0,1736,1738,
-		3,44,22,0,1737,1736,1,0,0,0,1737,1738,1,0,0,0,1738,1744,1,0,0,0,1739,1741,
-		3,44,22,0,1740,1742,3,42,21,0,1741,1740,1,0,0,0,1741,1742,1,0,0,0,1742,
-		1744,1,0,0,0,1743,1735,1,0,0,0,1743,1739,1,0,0,0,1744,47,1,0,0,0,1745,
-		1746,4,24,15,0,1746,1747,7,3,0,0,1747,1748,5,625,0,0,1748,49,1,0,0,0,1749,
-		1750,5,452,0,0,1750,1751,5,403,0,0,1751,51,1,0,0,0,1752,1755,5,10,0,0,
-		1753,1755,3,1126,563,0,1754,1752,1,0,0,0,1754,1753,1,0,0,0,1755,53,1,0,
-		0,0,1756,1757,5,572,0,0,1757,1791,3,1074,537,0,1758,1759,7,4,0,0,1759,
-		1760,5,111,0,0,1760,1762,3,1156,578,0,1761,1763,3,62,31,0,1762,1761,1,
-		0,0,0,1762,1763,1,0,0,0,1763,1792,1,0,0,0,1764,1784,4,27,16,0,1765,1785,
-		1,0,0,0,1766,1767,5,55,0,0,1767,1768,5,111,0,0,1768,1779,3,1156,578,0,
-		1769,1776,3,66,33,0,1770,1772,5,773,0,0,1771,1770,1,0,0,0,1771,1772,1,
-		0,0,0,1772,1773,1,0,0,0,1773,1775,3,66,33,0,1774,1771,1,0,0,0,1775,1778,
-		1,0,0,0,1776,1774,1,0,0,0,1776,1777,1,0,0,0,1777,1780,1,0,0,0,1778,1776,
-		1,0,0,0,1779,1769,1,0,0,0,1779,1780,1,0,0,0,1780,1785,1,0,0,0,1781,1785,
-		7,5,0,0,1782,1783,5,371,0,0,1783,1785,5,1,0,0,1784,1765,1,0,0,0,1784,1766,
-		1,0,0,0,1784,1781,1,0,0,0,1784,1782,1,0,0,0,1785,1792,1,0,0,0,1786,1787,
-		5,453,0,0,1787,1788,5,590,0,0,1788,1792,3,1124,562,0,1789,1790,4,27,17,
-		0,1790,1792,3,62,31,0,1791,1758,1,0,0,0,1791,1764,1,0,0,0,1791,1786,1,
-		0,0,0,1791,1789,1,0,0,0,1792,55,1,0,0,0,1793,1794,5,605,0,0,1794,1795,
-		5,572,0,0,1795,1796,3,1074,537,0,1796,1797,5,506,0,0,1797,1799,7,6,0,0,
+		1,0,0,0,1212,8394,1,0,0,0,1214,8396,1,0,0,0,1216,8217,1,0,0,0,1218,8219,
+		1,0,0,0,1220,1223,3,2,1,0,1221,1223,3,422,211,0,1222,1220,1,0,0,0,1222,
+		1221,1,0,0,0,1223,1225,1,0,0,0,1224,1226,5,774,0,0,1225,1224,1,0,0,0,1225,
+		1226,1,0,0,0,1226,1227,1,0,0,0,1227,1228,5,0,0,1,1228,1231,1,0,0,0,1229,
+		1231,3,92,46,0,1230,1222,1,0,0,0,1230,1229,1,0,0,0,1231,1,1,0,0,0,1232,
+		1267,3,4,2,0,1233,1267,3,76,38,0,1234,1267,3,178,89,0,1235,1267,3,210,
+		105,0,1236,1267,3,214,107,0,1237,1238,4,1,0,0,1238,1267,3,216,108,0,1239,
+		1267,3,218,109,0,1240,1267,3,220,110,0,1241,1267,3,226,113,0,1242,1267,
+		3,228,114,0,1243,1267,3,232,116,0,1244,1267,3,252,126,0,1245,1267,3,264,
+		132,0,1246,1267,3,266,133,0,1247,1267,3,416,208,0,1248,1267,3,418,209,
+		0,1249,1267,3,440,220,0,1250,1267,3,490,245,0,1251,1252,4,1,1,0,1252,1267,
+		3,496,248,0,1253,1267,3,502,251,0,1254,1267,3,564,282,0,1255,1267,3,572,
+		286,0,1256,1267,3,574,287,0,1257,1267,3,598,299,0,1258,1259,4,1,2,0,1259,
+		1267,3,642,321,0,1260,1267,3,610,305,0,1261,1267,3,662,331,0,1262,1263,
+		4,1,3,0,1263,1267,3,840,420,0,1264,1267,3,850,425,0,1265,1267,3,852,426,
+		0,1266,1232,1,0,0,0,1266,1233,1,0,0,0,1266,1234,1,0,0,0,1266,1235,1,0,
+		0,0,1266,1236,1,0,0,0,1266,1237,1,0,0,0,1266,1239,1,0,0,0,1266,1240,1,
+		0,0,0,1266,1241,1,0,0,0,1266,1242,1,0,0,0,1266,1243,1,0,0,0,1266,1244,
+		1,0,0,0,1266,1245,1,0,0,0,1266,1246,1,0,0,0,1266,1247,1,0,0,0,1266,1248,
+		1,0,0,0,1266,1249,1,0,0,0,1266,1250,1,0,0,0,1266,1251,1,0,0,0,1266,1253,
+		1,0,0,0,1266,1254,1,0,0,0,1266,1255,1,0,0,0,1266,1256,1,0,0,0,1266,1257,
+		1,0,0,0,1266,1258,1,0,0,0,1266,1260,1,0,0,0,1266,1261,1,0,0,0,1266,1262,
+		1,0,0,0,1266,1264,1,0,0,0,1266,1265,1,0,0,0,1267,3,1,0,0,0,1268,1295,5,
+		11,0,0,1269,1296,3,18,9,0,1270,1296,3,6,3,0,1271,1272,5,422,0,0,1272,1274,
+		3,1062,531,0,1273,1275,3,102,51,0,1274,1273,1,0,0,0,1274,1275,1,0,0,0,
+		1275,1296,1,0,0,0,1276,1277,5,206,0,0,1277,1279,3,1066,533,0,1278,1280,
+		3,102,51,0,1279,1278,1,0,0,0,1279,1280,1,0,0,0,1280,1296,1,0,0,0,1281,
+		1296,3,68,34,0,1282,1296,3,8,4,0,1283,1296,3,54,27,0,1284,1285,4,2,4,0,
+		1285,1296,3,56,28,0,1286,1296,3,10,5,0,1287,1296,3,16,8,0,1288,1289,4,
+		2,5,0,1289,1290,5,244,0,0,1290,1291,5,482,0,0,1291,1292,3,1180,590,0,1292,
+		1293,5,316,0,0,1293,1294,5,265,0,0,1294,1296,1,0,0,0,1295,1269,1,0,0,0,
+		1295,1270,1,0,0,0,1295,1271,1,0,0,0,1295,1276,1,0,0,0,1295,1281,1,0,0,
+		0,1295,1282,1,0,0,0,1295,1283,1,0,0,0,1295,1284,1,0,0,0,1295,1286,1,0,
+		0,0,1295,1287,1,0,0,0,1295,1288,1,0,0,0,1296,5,1,0,0,0,1297,1298,5,109,
+		0,0,1298,1309,3,1058,529,0,1299,1301,3,80,40,0,1300,1299,1,0,0,0,1301,
+		1302,1,0,0,0,1302,1300,1,0,0,0,1302,1303,1,0,0,0,1303,1310,1,0,0,0,1304,
+		1305,4,3,6,0,1305,1306,5,615,0,0,1306,1307,5,112,0,0,1307,1308,5,139,0,
+		0,1308,1310,5,357,0,0,1309,1300,1,0,0,0,1309,1304,1,0,0,0,1310,7,1,0,0,
+		0,1311,1313,3,976,488,0,1312,1311,1,0,0,0,1312,1313,1,0,0,0,1313,1314,
+		1,0,0,0,1314,1315,5,170,0,0,1315,1319,3,1086,543,0,1316,1317,5,383,0,0,
+		1317,1318,5,490,0,0,1318,1320,3,862,431,0,1319,1316,1,0,0,0,1319,1320,
+		1,0,0,0,1320,1327,1,0,0,0,1321,1322,5,383,0,0,1322,1324,5,79,0,0,1323,
+		1325,5,371,0,0,1324,1323,1,0,0,0,1324,1325,1,0,0,0,1325,1326,1,0,0,0,1326,
+		1328,5,418,0,0,1327,1321,1,0,0,0,1327,1328,1,0,0,0,1328,1332,1,0,0,0,1329,
+		1330,5,453,0,0,1330,1331,5,590,0,0,1331,1333,3,1128,564,0,1332,1329,1,
+		0,0,0,1332,1333,1,0,0,0,1333,1340,1,0,0,0,1334,1341,5,156,0,0,1335,1338,
+		5,140,0,0,1336,1337,5,383,0,0,1337,1339,5,514,0,0,1338,1336,1,0,0,0,1338,
+		1339,1,0,0,0,1339,1341,1,0,0,0,1340,1334,1,0,0,0,1340,1335,1,0,0,0,1340,
+		1341,1,0,0,0,1341,1344,1,0,0,0,1342,1343,5,75,0,0,1343,1345,3,1160,580,
+		0,1344,1342,1,0,0,0,1344,1345,1,0,0,0,1345,1348,1,0,0,0,1346,1347,5,147,
+		0,0,1347,1349,3,784,392,0,1348,1346,1,0,0,0,1348,1349,1,0,0,0,1349,9,1,
+		0,0,0,1350,1351,5,288,0,0,1351,1352,5,217,0,0,1352,1353,3,1082,541,0,1353,
+		1354,5,4,0,0,1354,1355,5,603,0,0,1355,1357,3,1160,580,0,1356,1358,3,12,
+		6,0,1357,1356,1,0,0,0,1357,1358,1,0,0,0,1358,11,1,0,0,0,1359,1366,3,14,
+		7,0,1360,1362,5,773,0,0,1361,1360,1,0,0,0,1361,1362,1,0,0,0,1362,1363,
+		1,0,0,0,1363,1365,3,14,7,0,1364,1361,1,0,0,0,1365,1368,1,0,0,0,1366,1364,
+		1,0,0,0,1366,1367,1,0,0,0,1367,13,1,0,0,0,1368,1366,1,0,0,0,1369,1373,
+		3,136,68,0,1370,1373,3,148,74,0,1371,1373,3,150,75,0,1372,1369,1,0,0,0,
+		1372,1370,1,0,0,0,1372,1371,1,0,0,0,1373,15,1,0,0,0,1374,1375,5,503,0,
+		0,1375,1376,3,1092,546,0,1376,1377,3,120,60,0,1377,17,1,0,0,0,1378,1380,
+		3,1032,516,0,1379,1378,1,0,0,0,1379,1380,1,0,0,0,1380,1383,1,0,0,0,1381,
+		1382,4,9,7,0,1382,1384,5,232,0,0,1383,1381,1,0,0,0,1383,1384,1,0,0,0,1384,
+		1385,1,0,0,0,1385,1386,5,574,0,0,1386,1388,3,1102,551,0,1387,1389,3,20,
+		10,0,1388,1387,1,0,0,0,1388,1389,1,0,0,0,1389,19,1,0,0,0,1390,1393,3,22,
+		11,0,1391,1394,3,954,477,0,1392,1394,3,50,25,0,1393,1391,1,0,0,0,1393,
+		1392,1,0,0,0,1393,1394,1,0,0,0,1394,1404,1,0,0,0,1395,1404,3,954,477,0,
+		1396,1404,3,50,25,0,1397,1398,3,24,12,0,1398,1399,5,773,0,0,1399,1401,
+		1,0,0,0,1400,1397,1,0,0,0,1400,1401,1,0,0,0,1401,1402,1,0,0,0,1402,1404,
+		3,26,13,0,1403,1390,1,0,0,0,1403,1395,1,0,0,0,1403,1396,1,0,0,0,1403,1400,
+		1,0,0,0,1404,21,1,0,0,0,1405,1413,3,24,12,0,1406,1407,3,24,12,0,1407,1408,
+		5,773,0,0,1408,1410,1,0,0,0,1409,1406,1,0,0,0,1409,1410,1,0,0,0,1410,1411,
+		1,0,0,0,1411,1413,3,30,15,0,1412,1405,1,0,0,0,1412,1409,1,0,0,0,1413,23,
+		1,0,0,0,1414,1863,3,90,45,0,1415,1864,3,74,37,0,1416,1421,3,32,16,0,1417,
+		1418,5,773,0,0,1418,1420,3,32,16,0,1419,1417,1,0,0,0,1420,1423,1,0,0,0,
+		1421,1419,1,0,0,0,1421,1422,1,0,0,0,1422,25,1,0,0,0,1423,1421,1,0,0,0,
+		1424,1425,5,141,0,0,1425,1432,5,572,0,0,1426,1427,5,234,0,0,1427,1432,
+		5,572,0,0,1428,1432,3,28,14,0,1429,1430,4,13,8,0,1430,1432,7,0,0,0,1431,
+		1424,1,0,0,0,1431,1426,1,0,0,0,1431,1428,1,0,0,0,1431,1429,1,0,0,0,1432,
+		27,1,0,0,0,1433,1434,5,4,0,0,1434,1436,5,405,0,0,1435,1437,3,1034,517,
+		0,1436,1435,1,0,0,0,1436,1437,1,0,0,0,1437,1441,1,0,0,0,1438,1442,3,962,
+		481,0,1439,1440,5,404,0,0,1440,1442,3,1142,571,0,1441,1438,1,0,0,0,1441,
+		1439,1,0,0,0,1442,1530,1,0,0,0,1443,1444,5,148,0,0,1444,1445,5,405,0,0,
+		1445,1530,3,1130,565,0,1446,1447,5,438,0,0,1447,1449,5,405,0,0,1448,1450,
+		3,1034,517,0,1449,1448,1,0,0,0,1449,1450,1,0,0,0,1450,1451,1,0,0,0,1451,
+		1530,3,52,26,0,1452,1453,5,388,0,0,1453,1455,5,405,0,0,1454,1456,3,1034,
+		517,0,1455,1454,1,0,0,0,1455,1456,1,0,0,0,1456,1457,1,0,0,0,1457,1459,
+		3,52,26,0,1458,1460,3,1034,517,0,1459,1458,1,0,0,0,1459,1460,1,0,0,0,1460,
+		1530,1,0,0,0,1461,1462,5,14,0,0,1462,1464,5,405,0,0,1463,1465,3,1034,517,
+		0,1464,1463,1,0,0,0,1464,1465,1,0,0,0,1465,1466,1,0,0,0,1466,1530,3,52,
+		26,0,1467,1468,5,62,0,0,1468,1469,5,405,0,0,1469,1473,3,52,26,0,1470,1472,
+		3,568,284,0,1471,1470,1,0,0,0,1472,1475,1,0,0,0,1473,1471,1,0,0,0,1473,
+		1474,1,0,0,0,1474,1530,1,0,0,0,1475,1473,1,0,0,0,1476,1477,5,455,0,0,1477,
+		1479,5,405,0,0,1478,1480,3,1034,517,0,1479,1478,1,0,0,0,1479,1480,1,0,
+		0,0,1480,1481,1,0,0,0,1481,1485,3,52,26,0,1482,1484,3,570,285,0,1483,1482,
+		1,0,0,0,1484,1487,1,0,0,0,1485,1483,1,0,0,0,1485,1486,1,0,0,0,1486,1530,
+		1,0,0,0,1487,1485,1,0,0,0,1488,1489,5,67,0,0,1489,1491,5,405,0,0,1490,
+		1492,3,1034,517,0,1491,1490,1,0,0,0,1491,1492,1,0,0,0,1492,1493,1,0,0,
+		0,1493,1530,3,1142,571,0,1494,1495,5,597,0,0,1495,1496,5,405,0,0,1496,
+		1530,3,52,26,0,1497,1498,5,454,0,0,1498,1500,5,405,0,0,1499,1501,3,1034,
+		517,0,1500,1499,1,0,0,0,1500,1501,1,0,0,0,1501,1506,1,0,0,0,1502,1503,
+		3,1130,565,0,1503,1504,5,248,0,0,1504,1505,3,962,481,0,1505,1507,1,0,0,
+		0,1506,1502,1,0,0,0,1506,1507,1,0,0,0,1507,1530,1,0,0,0,1508,1509,5,172,
+		0,0,1509,1510,5,405,0,0,1510,1511,3,1128,564,0,1511,1512,5,645,0,0,1512,
+		1513,5,574,0,0,1513,1515,3,1102,551,0,1514,1516,3,48,24,0,1515,1514,1,
+		0,0,0,1515,1516,1,0,0,0,1516,1530,1,0,0,0,1517,1518,4,14,9,0,1518,1519,
+		5,141,0,0,1519,1520,5,405,0,0,1520,1521,3,52,26,0,1521,1522,5,572,0,0,
+		1522,1530,1,0,0,0,1523,1524,4,14,10,0,1524,1525,5,234,0,0,1525,1526,5,
+		405,0,0,1526,1527,3,52,26,0,1527,1528,5,572,0,0,1528,1530,1,0,0,0,1529,
+		1433,1,0,0,0,1529,1443,1,0,0,0,1529,1446,1,0,0,0,1529,1452,1,0,0,0,1529,
+		1461,1,0,0,0,1529,1467,1,0,0,0,1529,1476,1,0,0,0,1529,1488,1,0,0,0,1529,
+		1494,1,0,0,0,1529,1497,1,0,0,0,1529,1508,1,0,0,0,1529,1517,1,0,0,0,1529,
+		1523,1,0,0,0,1530,29,1,0,0,0,1531,1534,3,34,17,0,1532,1534,3,942,471,0,
+		1533,1531,1,0,0,0,1533,1532,1,0,0,0,1534,1543,1,0,0,0,1535,1539,5,773,
+		0,0,1536,1540,3,34,17,0,1537,1540,3,32,16,0,1538,1540,3,942,471,0,1539,
+		1536,1,0,0,0,1539,1537,1,0,0,0,1539,1538,1,0,0,0,1540,1542,1,0,0,0,1541,
+		1535,1,0,0,0,1542,1545,1,0,0,0,1543,1541,1,0,0,0,1543,1544,1,0,0,0,1544,
+		31,1,0,0,0,1545,1543,1,0,0,0,1546,1550,3,42,21,0,1547,1550,3,44,22,0,1548,
+		1550,3,48,24,0,1549,1546,1,0,0,0,1549,1547,1,0,0,0,1549,1548,1,0,0,0,1550,
+		33,1,0,0,0,1551,1553,5,4,0,0,1552,1554,5,72,0,0,1553,1552,1,0,0,0,1553,
+		1554,1,0,0,0,1554,1567,1,0,0,0,1555,1556,3,1128,564,0,1556,1558,3,876,
+		438,0,1557,1559,3,866,433,0,1558,1557,1,0,0,0,1558,1559,1,0,0,0,1559,1561,
+		1,0,0,0,1560,1562,3,36,18,0,1561,1560,1,0,0,0,1561,1562,1,0,0,0,1562,1568,
+		1,0,0,0,1563,1564,5,776,0,0,1564,1565,3,84,42,0,1565,1566,5,777,0,0,1566,
+		1568,1,0,0,0,1567,1555,1,0,0,0,1567,1563,1,0,0,0,1568,1697,1,0,0,0,1569,
+		1570,5,4,0,0,1570,1697,3,872,436,0,1571,1573,5,55,0,0,1572,1574,5,72,0,
+		0,1573,1572,1,0,0,0,1573,1574,1,0,0,0,1574,1575,1,0,0,0,1575,1576,3,1042,
+		521,0,1576,1577,3,1128,564,0,1577,1579,3,876,438,0,1578,1580,3,36,18,0,
+		1579,1578,1,0,0,0,1579,1580,1,0,0,0,1580,1697,1,0,0,0,1581,1583,5,348,
+		0,0,1582,1584,5,72,0,0,1583,1582,1,0,0,0,1583,1584,1,0,0,0,1584,1585,1,
+		0,0,0,1585,1586,3,1042,521,0,1586,1588,3,876,438,0,1587,1589,3,36,18,0,
+		1588,1587,1,0,0,0,1588,1589,1,0,0,0,1589,1697,1,0,0,0,1590,1619,5,148,
+		0,0,1591,1593,5,72,0,0,1592,1591,1,0,0,0,1592,1593,1,0,0,0,1593,1594,1,
+		0,0,0,1594,1596,3,1042,521,0,1595,1597,3,38,19,0,1596,1595,1,0,0,0,1596,
+		1597,1,0,0,0,1597,1620,1,0,0,0,1598,1599,5,199,0,0,1599,1606,5,265,0,0,
+		1600,1601,4,17,11,0,1601,1607,3,1042,521,0,1602,1604,4,17,12,0,1603,1605,
+		3,1042,521,0,1604,1603,1,0,0,0,1604,1605,1,0,0,0,1605,1607,1,0,0,0,1606,
+		1600,1,0,0,0,1606,1602,1,0,0,0,1607,1620,1,0,0,0,1608,1609,5,420,0,0,1609,
+		1620,5,265,0,0,1610,1611,3,406,203,0,1611,1612,3,1052,526,0,1612,1620,
+		1,0,0,0,1613,1614,4,17,13,0,1614,1615,5,62,0,0,1615,1620,3,1128,564,0,
+		1616,1617,4,17,14,0,1617,1618,5,86,0,0,1618,1620,3,1128,564,0,1619,1592,
+		1,0,0,0,1619,1598,1,0,0,0,1619,1608,1,0,0,0,1619,1610,1,0,0,0,1619,1613,
+		1,0,0,0,1619,1616,1,0,0,0,1620,1697,1,0,0,0,1621,1622,5,140,0,0,1622,1697,
+		5,263,0,0,1623,1624,5,156,0,0,1624,1697,5,263,0,0,1625,1627,5,11,0,0,1626,
+		1628,5,72,0,0,1627,1626,1,0,0,0,1627,1628,1,0,0,0,1628,1629,1,0,0,0,1629,
+		1639,3,1042,521,0,1630,1631,5,506,0,0,1631,1635,5,128,0,0,1632,1633,4,
+		17,15,0,1633,1636,3,770,385,0,1634,1636,3,1150,575,0,1635,1632,1,0,0,0,
+		1635,1634,1,0,0,0,1636,1640,1,0,0,0,1637,1638,5,148,0,0,1638,1640,5,128,
+		0,0,1639,1630,1,0,0,0,1639,1637,1,0,0,0,1640,1697,1,0,0,0,1641,1642,4,
+		17,16,0,1642,1643,5,11,0,0,1643,1644,5,236,0,0,1644,1645,3,1052,526,0,
+		1645,1646,3,906,453,0,1646,1697,1,0,0,0,1647,1648,4,17,17,0,1648,1649,
+		5,11,0,0,1649,1650,5,62,0,0,1650,1651,3,1128,564,0,1651,1652,3,870,435,
+		0,1652,1697,1,0,0,0,1653,1654,4,17,18,0,1654,1655,5,11,0,0,1655,1656,5,
+		86,0,0,1656,1657,3,1128,564,0,1657,1658,3,870,435,0,1658,1697,1,0,0,0,
+		1659,1660,4,17,19,0,1660,1661,5,453,0,0,1661,1662,5,72,0,0,1662,1663,3,
+		1042,521,0,1663,1664,5,590,0,0,1664,1665,3,1128,564,0,1665,1697,1,0,0,
+		0,1666,1668,5,453,0,0,1667,1669,7,1,0,0,1668,1667,1,0,0,0,1668,1669,1,
+		0,0,0,1669,1670,1,0,0,0,1670,1697,3,1096,548,0,1671,1672,4,17,20,0,1672,
+		1673,5,453,0,0,1673,1674,3,406,203,0,1674,1675,3,1052,526,0,1675,1676,
+		5,590,0,0,1676,1677,3,1050,525,0,1677,1697,1,0,0,0,1678,1679,5,94,0,0,
+		1679,1680,5,590,0,0,1680,1684,3,758,379,0,1681,1682,4,17,21,0,1682,1685,
+		5,128,0,0,1683,1685,3,936,468,0,1684,1681,1,0,0,0,1684,1683,1,0,0,0,1685,
+		1687,1,0,0,0,1686,1688,3,986,493,0,1687,1686,1,0,0,0,1687,1688,1,0,0,0,
+		1688,1697,1,0,0,0,1689,1697,5,198,0,0,1690,1691,5,393,0,0,1691,1692,5,
+		45,0,0,1692,1697,3,40,20,0,1693,1694,4,17,22,0,1694,1695,5,615,0,0,1695,
+		1697,5,403,0,0,1696,1551,1,0,0,0,1696,1569,1,0,0,0,1696,1571,1,0,0,0,1696,
+		1581,1,0,0,0,1696,1590,1,0,0,0,1696,1621,1,0,0,0,1696,1623,1,0,0,0,1696,
+		1625,1,0,0,0,1696,1641,1,0,0,0,1696,1647,1,0,0,0,1696,1653,1,0,0,0,1696,
+		1659,1,0,0,0,1696,1666,1,0,0,0,1696,1671,1,0,0,0,1696,1678,1,0,0,0,1696,
+		1689,1,0,0,0,1696,1690,1,0,0,0,1696,1693,1,0,0,0,1697,35,1,0,0,0,1698,
+		1699,5,6,0,0,1699,1702,3,1128,564,0,1700,1702,5,191,0,0,1701,1698,1,0,
+		0,0,1701,1700,1,0,0,0,1702,37,1,0,0,0,1703,1704,7,2,0,0,1704,39,1,0,0,
+		0,1705,1707,3,1128,564,0,1706,1708,3,330,165,0,1707,1706,1,0,0,0,1707,
+		1708,1,0,0,0,1708,1716,1,0,0,0,1709,1710,5,773,0,0,1710,1712,3,1128,564,
+		0,1711,1713,3,330,165,0,1712,1711,1,0,0,0,1712,1713,1,0,0,0,1713,1715,
+		1,0,0,0,1714,1709,1,0,0,0,1715,1718,1,0,0,0,1716,1714,1,0,0,0,1716,1717,
+		1,0,0,0,1717,41,1,0,0,0,1718,1716,1,0,0,0,1719,1721,5,9,0,0,1720,1722,
+		5,750,0,0,1721,1720,1,0,0,0,1721,1722,1,0,0,0,1722,1725,1,0,0,0,1723,1726,
+		5,128,0,0,1724,1726,3,1128,564,0,1725,1723,1,0,0,0,1725,1724,1,0,0,0,1726,
+		43,1,0,0,0,1727,1729,5,287,0,0,1728,1730,5,750,0,0,1729,1728,1,0,0,0,1729,
+		1730,1,0,0,0,1730,1733,1,0,0,0,1731,1734,5,128,0,0,1732,1734,3,1128,564,
+		0,1733,1731,1,0,0,0,1733,1732,1,0,0,0,1734,45,1,0,0,0,1735,1737,3,42,21,
+		0,1736,1738,3,44,22,0,1737,1736,1,0,0,0,1737,1738,1,0,0,0,1738,1744,1,
+		0,0,0,1739,1741,3,44,22,0,1740,1742,3,42,21,0,1741,1740,1,0,0,0,1741,1742,
+		1,0,0,0,1742,1744,1,0,0,0,1743,1735,1,0,0,0,1743,1739,1,0,0,0,1744,47,
+		1,0,0,0,1745,1746,4,24,23,0,1746,1747,7,3,0,0,1747,1748,5,625,0,0,1748,
+		49,1,0,0,0,1749,1750,5,452,0,0,1750,1751,5,403,0,0,1751,51,1,0,0,0,1752,
+		1755,5,10,0,0,1753,1755,3,1130,565,0,1754,1752,1,0,0,0,1754,1753,1,0,0,
+		0,1755,53,1,0,0,0,1756,1757,5,572,0,0,1757,1791,3,1078,539,0,1758,1759,
+		7,4,0,0,1759,1760,5,111,0,0,1760,1762,3,1160,580,0,1761,1763,3,62,31,0,
+		1762,1761,1,0,0,0,1762,1763,1,0,0,0,1763,1792,1,0,0,0,1764,1784,4,27,24,
+		0,1765,1785,1,0,0,0,1766,1767,5,55,0,0,1767,1768,5,111,0,0,1768,1779,3,
+		1160,580,0,1769,1776,3,66,33,0,1770,1772,5,773,0,0,1771,1770,1,0,0,0,1771,
+		1772,1,0,0,0,1772,1773,1,0,0,0,1773,1775,3,66,33,0,1774,1771,1,0,0,0,1775,
+		1778,1,0,0,0,1776,1774,1,0,0,0,1776,1777,1,0,0,0,1777,1780,1,0,0,0,1778,
+		1776,1,0,0,0,1779,1769,1,0,0,0,1779,1780,1,0,0,0,1780,1785,1,0,0,0,1781,
+		1785,7,5,0,0,1782,1783,5,371,0,0,1783,1785,5,1,0,0,1784,1765,1,0,0,0,1784,
+		1766,1,0,0,0,1784,1781,1,0,0,0,1784,1782,1,0,0,0,1785,1792,1,0,0,0,1786,
+		1787,5,453,0,0,1787,1788,5,590,0,0,1788,1792,3,1128,564,0,1789,1790,4,
+		27,25,0,1790,1792,3,62,31,0,1791,1758,1,0,0,0,1791,1764,1,0,0,0,1791,1786,
+		1,0,0,0,1791,1789,1,0,0,0,1792,55,1,0,0,0,1793,1794,5,605,0,0,1794,1795,
+		5,572,0,0,1795,1796,3,1078,539,0,1796,1797,5,506,0,0,1797,1799,7,6,0,0,
 		1798,1800,3,58,29,0,1799,1798,1,0,0,0,1799,1800,1,0,0,0,1800,57,1,0,0,
 		0,1801,1808,3,60,30,0,1802,1804,5,773,0,0,1803,1802,1,0,0,0,1803,1804,
 		1,0,0,0,1804,1805,1,0,0,0,1805,1807,3,60,30,0,1806,1803,1,0,0,0,1807,1810,
@@ -15304,127 +25690,143 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		0,1845,1844,1,0,0,0,1845,1846,1,0,0,0,1846,1848,1,0,0,0,1847,1849,3,976,
 		488,0,1848,1847,1,0,0,0,1848,1849,1,0,0,0,1849,1851,1,0,0,0,1850,1852,
 		3,164,82,0,1851,1850,1,0,0,0,1851,1852,1,0,0,0,1852,1853,1,0,0,0,1853,
-		1854,5,636,0,0,1854,1855,3,1070,535,0,1855,1856,3,70,35,0,1856,69,1,0,
-		0,0,1857,1859,3,1042,521,0,1858,1857,1,0,0,0,1858,1859,1,0,0,0,1859,1860,
-		1,0,0,0,1860,1861,5,17,0,0,1861,1862,3,72,36,0,1862,71,1,0,0,0,1863,1864,
-		5,793,0,0,1864,433,1,0,0,0,1865,1866,5,793,0,0,1866,489,1,0,0,0,1867,1868,
-		5,793,0,0,1868,491,1,0,0,0,1869,1870,5,793,0,0,1870,493,1,0,0,0,1871,1872,
-		5,793,0,0,1872,495,1,0,0,0,1873,1874,5,793,0,0,1874,497,1,0,0,0,1875,1876,
-		5,793,0,0,1876,499,1,0,0,0,1877,1878,5,793,0,0,1878,501,1,0,0,0,1879,1880,
-		5,793,0,0,1880,503,1,0,0,0,1881,1882,5,793,0,0,1882,505,1,0,0,0,1883,1884,
-		5,793,0,0,1884,507,1,0,0,0,1885,1886,5,793,0,0,1886,509,1,0,0,0,1887,1888,
-		5,793,0,0,1888,511,1,0,0,0,1889,1890,5,793,0,0,1890,513,1,0,0,0,1891,1892,
-		5,793,0,0,1892,515,1,0,0,0,1893,1894,5,793,0,0,1894,517,1,0,0,0,1895,1896,
-		5,793,0,0,1896,573,1,0,0,0,1897,1898,5,793,0,0,1898,575,1,0,0,0,1899,1900,
-		5,793,0,0,1900,577,1,0,0,0,1901,1902,5,793,0,0,1902,579,1,0,0,0,1903,1904,
-		5,793,0,0,1904,581,1,0,0,0,1905,1906,5,793,0,0,1906,583,1,0,0,0,1907,1908,
-		5,793,0,0,1908,585,1,0,0,0,1909,1910,5,793,0,0,1910,587,1,0,0,0,1911,1912,
-		5,793,0,0,1912,589,1,0,0,0,1913,1914,5,793,0,0,1914,591,1,0,0,0,1915,1916,
-		5,793,0,0,1916,593,1,0,0,0,1917,1918,5,793,0,0,1918,595,1,0,0,0,1919,1920,
-		5,793,0,0,1920,597,1,0,0,0,1921,1922,5,793,0,0,1922,611,1,0,0,0,1923,1924,
-		5,793,0,0,1924,613,1,0,0,0,1925,1926,5,793,0,0,1926,615,1,0,0,0,1927,1928,
-		5,793,0,0,1928,617,1,0,0,0,1929,1930,5,793,0,0,1930,619,1,0,0,0,1931,1932,
-		5,793,0,0,1932,621,1,0,0,0,1933,1934,5,793,0,0,1934,623,1,0,0,0,1935,1936,
-		5,793,0,0,1936,625,1,0,0,0,1937,1938,5,793,0,0,1938,627,1,0,0,0,1939,1940,
-		5,793,0,0,1940,629,1,0,0,0,1941,1942,5,793,0,0,1942,631,1,0,0,0,1943,1944,
-		5,793,0,0,1944,633,1,0,0,0,1945,1946,5,793,0,0,1946,635,1,0,0,0,1947,1948,
-		5,793,0,0,1948,637,1,0,0,0,1949,1950,5,793,0,0,1950,639,1,0,0,0,1951,1952,
-		5,793,0,0,1952,641,1,0,0,0,1953,1954,5,793,0,0,1954,643,1,0,0,0,1955,1956,
-		5,793,0,0,1956,695,1,0,0,0,1957,1958,5,793,0,0,1958,697,1,0,0,0,1959,1960,
-		5,793,0,0,1960,699,1,0,0,0,1961,1962,5,793,0,0,1962,701,1,0,0,0,1963,1964,
-		5,793,0,0,1964,703,1,0,0,0,1965,1966,5,793,0,0,1966,705,1,0,0,0,1967,1968,
-		5,793,0,0,1968,707,1,0,0,0,1969,1970,5,793,0,0,1970,709,1,0,0,0,1971,1972,
-		5,793,0,0,1972,711,1,0,0,0,1973,1974,5,793,0,0,1974,713,1,0,0,0,1975,1976,
-		5,793,0,0,1976,715,1,0,0,0,1977,1978,5,793,0,0,1978,717,1,0,0,0,1979,1980,
-		5,793,0,0,1980,755,1,0,0,0,1981,1982,5,793,0,0,1982,757,1,0,0,0,1983,1984,
-		5,793,0,0,1984,759,1,0,0,0,1985,1986,5,793,0,0,1986,761,1,0,0,0,1987,1988,
-		5,793,0,0,1988,763,1,0,0,0,1989,1990,5,793,0,0,1990,765,1,0,0,0,1991,1992,
-		5,793,0,0,1992,767,1,0,0,0,1993,1994,5,793,0,0,1994,769,1,0,0,0,1995,1996,
-		5,793,0,0,1996,771,1,0,0,0,1997,1998,5,793,0,0,1998,773,1,0,0,0,1999,2000,
-		5,793,0,0,2000,775,1,0,0,0,2001,2002,5,793,0,0,2002,777,1,0,0,0,2003,2004,
-		5,793,0,0,2004,779,1,0,0,0,2005,2006,5,793,0,0,2006,781,1,0,0,0,2007,2008,
-		5,793,0,0,2008,783,1,0,0,0,2009,2010,5,793,0,0,2010,785,1,0,0,0,2011,2012,
-		5,793,0,0,2012,787,1,0,0,0,2013,2014,5,793,0,0,2014,789,1,0,0,0,2015,2016,
-		5,793,0,0,2016,791,1,0,0,0,2017,2018,5,793,0,0,2018,793,1,0,0,0,2019,2020,
-		5,793,0,0,2020,905,1,0,0,0,2021,2022,5,793,0,0,2022,907,1,0,0,0,2023,2024,
-		5,793,0,0,2024,909,1,0,0,0,2025,2026,5,793,0,0,2026,911,1,0,0,0,2027,2028,
-		5,793,0,0,2028,913,1,0,0,0,2029,2030,5,793,0,0,2030,915,1,0,0,0,2031,2032,
-		5,793,0,0,2032,917,1,0,0,0,2033,2034,5,793,0,0,2034,919,1,0,0,0,2035,2036,
-		5,793,0,0,2036,921,1,0,0,0,2037,2038,5,793,0,0,2038,923,1,0,0,0,2039,2040,
-		5,793,0,0,2040,975,1,0,0,0,2041,2042,5,793,0,0,2042,977,1,0,0,0,2043,2044,
-		5,793,0,0,2044,979,1,0,0,0,2045,2046,5,793,0,0,2046,981,1,0,0,0,2047,2048,
-		5,793,0,0,2048,983,1,0,0,0,2049,2050,5,793,0,0,2050,985,1,0,0,0,2051,2052,
-		5,793,0,0,2052,987,1,0,0,0,2053,2054,5,75,0,0,2054,2071,3,1156,578,0,2055,
-		2056,5,267,0,0,2056,2071,5,537,0,0,2057,2058,5,373,0,0,2058,2071,5,537,
-		0,0,2059,2060,5,90,0,0,2060,2071,5,537,0,0,2061,2062,5,433,0,0,2062,2063,
-		5,537,0,0,2063,2071,5,112,0,0,2064,2065,5,347,0,0,2065,2066,5,537,0,0,
-		2066,2071,5,112,0,0,2067,2068,5,537,0,0,2068,2069,5,496,0,0,2069,2071,
-		7,7,0,0,2070,2053,1,0,0,0,2070,2055,1,0,0,0,2070,2057,1,0,0,0,2070,2059,
-		1,0,0,0,2070,2061,1,0,0,0,2070,2064,1,0,0,0,2070,2067,1,0,0,0,2071,105,
-		1,0,0,0,2072,2074,3,1032,516,0,2073,2072,1,0,0,0,2073,2074,1,0,0,0,2074,
+		1854,5,636,0,0,1854,1855,3,1074,537,0,1855,1856,3,70,35,0,1856,69,1,0,
+		0,0,1857,1859,3,1044,522,0,1858,1857,1,0,0,0,1858,1859,1,0,0,0,1859,1860,
+		1,0,0,0,1860,1861,5,17,0,0,1861,1862,3,72,36,0,1862,71,1,0,0,0,1863,1415,
+		1,0,0,0,1863,1864,1,0,0,0,1864,73,1,0,0,0,1865,1867,5,645,0,0,1866,1868,
+		7,7,0,0,1867,1866,1,0,0,0,1867,1868,1,0,0,0,1868,1869,1,0,0,0,1869,1870,
+		5,62,0,0,1870,1871,5,391,0,0,1871,75,1,0,0,0,1872,1891,5,97,0,0,1873,1892,
+		3,78,39,0,1874,1892,3,82,41,0,1875,1892,3,96,48,0,1876,1892,3,94,47,0,
+		1877,1892,3,98,49,0,1878,1892,3,112,56,0,1879,1892,3,158,79,0,1880,1892,
+		3,166,83,0,1881,1892,3,106,53,0,1882,1892,3,118,59,0,1883,1892,3,124,62,
+		0,1884,1892,3,170,85,0,1885,1886,4,38,26,0,1886,1892,3,172,86,0,1887,1888,
+		4,38,27,0,1888,1892,3,174,87,0,1889,1890,4,38,28,0,1890,1892,3,126,63,
+		0,1891,1873,1,0,0,0,1891,1874,1,0,0,0,1891,1875,1,0,0,0,1891,1876,1,0,
+		0,0,1891,1877,1,0,0,0,1891,1878,1,0,0,0,1891,1879,1,0,0,0,1891,1880,1,
+		0,0,0,1891,1881,1,0,0,0,1891,1882,1,0,0,0,1891,1883,1,0,0,0,1891,1884,
+		1,0,0,0,1891,1885,1,0,0,0,1891,1887,1,0,0,0,1891,1889,1,0,0,0,1892,77,
+		1,0,0,0,1893,1895,5,109,0,0,1894,1896,3,980,490,0,1895,1894,1,0,0,0,1895,
+		1896,1,0,0,0,1896,1897,1,0,0,0,1897,1901,3,1056,528,0,1898,1900,3,80,40,
+		0,1899,1898,1,0,0,0,1900,1903,1,0,0,0,1901,1899,1,0,0,0,1901,1902,1,0,
+		0,0,1902,79,1,0,0,0,1903,1901,1,0,0,0,1904,1909,3,952,476,0,1905,1909,
+		3,948,474,0,1906,1907,4,40,29,0,1907,1909,3,950,475,0,1908,1904,1,0,0,
+		0,1908,1905,1,0,0,0,1908,1906,1,0,0,0,1909,81,1,0,0,0,1910,1912,5,577,
+		0,0,1911,1910,1,0,0,0,1911,1912,1,0,0,0,1912,1913,1,0,0,0,1913,1915,5,
+		574,0,0,1914,1916,3,980,490,0,1915,1914,1,0,0,0,1915,1916,1,0,0,0,1916,
+		1917,1,0,0,0,1917,1940,3,1096,548,0,1918,1919,5,776,0,0,1919,1920,3,84,
+		42,0,1920,1921,5,777,0,0,1921,1923,1,0,0,0,1922,1918,1,0,0,0,1922,1923,
+		1,0,0,0,1923,1925,1,0,0,0,1924,1926,3,940,470,0,1925,1924,1,0,0,0,1925,
+		1926,1,0,0,0,1926,1928,1,0,0,0,1927,1929,3,954,477,0,1928,1927,1,0,0,0,
+		1928,1929,1,0,0,0,1929,1931,1,0,0,0,1930,1932,3,88,44,0,1931,1930,1,0,
+		0,0,1931,1932,1,0,0,0,1932,1941,1,0,0,0,1933,1934,5,275,0,0,1934,1941,
+		3,1102,551,0,1935,1936,5,776,0,0,1936,1937,5,275,0,0,1937,1938,3,1102,
+		551,0,1938,1939,5,777,0,0,1939,1941,1,0,0,0,1940,1922,1,0,0,0,1940,1933,
+		1,0,0,0,1940,1935,1,0,0,0,1941,83,1,0,0,0,1942,1947,3,86,43,0,1943,1944,
+		5,773,0,0,1944,1946,3,86,43,0,1945,1943,1,0,0,0,1946,1949,1,0,0,0,1947,
+		1945,1,0,0,0,1947,1948,1,0,0,0,1948,85,1,0,0,0,1949,1947,1,0,0,0,1950,
+		1953,3,864,432,0,1951,1953,3,872,436,0,1952,1950,1,0,0,0,1952,1951,1,0,
+		0,0,1953,87,1,0,0,0,1954,1956,7,8,0,0,1955,1954,1,0,0,0,1955,1956,1,0,
+		0,0,1956,1958,1,0,0,0,1957,1959,5,17,0,0,1958,1957,1,0,0,0,1958,1959,1,
+		0,0,0,1959,1960,1,0,0,0,1960,1961,3,90,45,0,1961,89,1,0,0,0,1962,1965,
+		3,270,135,0,1963,1965,3,274,137,0,1964,1962,1,0,0,0,1964,1963,1,0,0,0,
+		1965,91,1,0,0,0,1966,1970,5,97,0,0,1967,1971,3,94,47,0,1968,1971,3,96,
+		48,0,1969,1971,3,98,49,0,1970,1967,1,0,0,0,1970,1968,1,0,0,0,1970,1969,
+		1,0,0,0,1971,1973,1,0,0,0,1972,1974,5,774,0,0,1973,1972,1,0,0,0,1973,1974,
+		1,0,0,0,1974,1975,1,0,0,0,1975,1976,5,0,0,1,1976,93,1,0,0,0,1977,1979,
+		3,976,488,0,1978,1977,1,0,0,0,1978,1979,1,0,0,0,1979,1980,1,0,0,0,1980,
+		1981,5,422,0,0,1981,1982,3,1060,530,0,1982,1991,5,776,0,0,1983,1988,3,
+		982,491,0,1984,1985,5,773,0,0,1985,1987,3,982,491,0,1986,1984,1,0,0,0,
+		1987,1990,1,0,0,0,1988,1986,1,0,0,0,1988,1989,1,0,0,0,1989,1992,1,0,0,
+		0,1990,1988,1,0,0,0,1991,1983,1,0,0,0,1991,1992,1,0,0,0,1992,1993,1,0,
+		0,0,1993,1997,5,777,0,0,1994,1996,3,100,50,0,1995,1994,1,0,0,0,1996,1999,
+		1,0,0,0,1997,1995,1,0,0,0,1997,1998,1,0,0,0,1998,2000,1,0,0,0,1999,1997,
+		1,0,0,0,2000,2001,3,784,392,0,2001,95,1,0,0,0,2002,2004,3,976,488,0,2003,
+		2002,1,0,0,0,2003,2004,1,0,0,0,2004,2005,1,0,0,0,2005,2006,5,206,0,0,2006,
+		2007,3,1064,532,0,2007,2016,5,776,0,0,2008,2013,3,984,492,0,2009,2010,
+		5,773,0,0,2010,2012,3,984,492,0,2011,2009,1,0,0,0,2012,2015,1,0,0,0,2013,
+		2011,1,0,0,0,2013,2014,1,0,0,0,2014,2017,1,0,0,0,2015,2013,1,0,0,0,2016,
+		2008,1,0,0,0,2016,2017,1,0,0,0,2017,2018,1,0,0,0,2018,2019,5,777,0,0,2019,
+		2020,5,474,0,0,2020,2024,3,988,494,0,2021,2023,3,100,50,0,2022,2021,1,
+		0,0,0,2023,2026,1,0,0,0,2024,2022,1,0,0,0,2024,2025,1,0,0,0,2025,2027,
+		1,0,0,0,2026,2024,1,0,0,0,2027,2028,3,784,392,0,2028,97,1,0,0,0,2029,2031,
+		5,8,0,0,2030,2029,1,0,0,0,2030,2031,1,0,0,0,2031,2032,1,0,0,0,2032,2033,
+		5,206,0,0,2033,2034,3,1088,544,0,2034,2035,5,474,0,0,2035,2036,7,9,0,0,
+		2036,2037,5,520,0,0,2037,2038,3,1160,580,0,2038,99,1,0,0,0,2039,2045,3,
+		104,52,0,2040,2042,5,371,0,0,2041,2040,1,0,0,0,2041,2042,1,0,0,0,2042,
+		2043,1,0,0,0,2043,2045,5,137,0,0,2044,2039,1,0,0,0,2044,2041,1,0,0,0,2045,
+		101,1,0,0,0,2046,2048,3,100,50,0,2047,2046,1,0,0,0,2048,2049,1,0,0,0,2049,
+		2047,1,0,0,0,2049,2050,1,0,0,0,2050,103,1,0,0,0,2051,2052,5,48,0,0,2052,
+		2622,3,1062,531,0,2053,2054,5,75,0,0,2054,2071,3,1160,580,0,2055,2056,
+		5,267,0,0,2056,2071,5,537,0,0,2057,2058,5,373,0,0,2058,2071,5,537,0,0,
+		2059,2060,5,90,0,0,2060,2071,5,537,0,0,2061,2062,5,433,0,0,2062,2063,5,
+		537,0,0,2063,2071,5,112,0,0,2064,2065,5,347,0,0,2065,2066,5,537,0,0,2066,
+		2071,5,112,0,0,2067,2068,5,537,0,0,2068,2069,5,496,0,0,2069,2071,7,10,
+		0,0,2070,2053,1,0,0,0,2070,2055,1,0,0,0,2070,2057,1,0,0,0,2070,2059,1,
+		0,0,0,2070,2061,1,0,0,0,2070,2064,1,0,0,0,2070,2067,1,0,0,0,2071,105,1,
+		0,0,0,2072,2074,3,1032,516,0,2073,2072,1,0,0,0,2073,2074,1,0,0,0,2074,
 		2116,1,0,0,0,2075,2077,5,609,0,0,2076,2075,1,0,0,0,2076,2077,1,0,0,0,2077,
-		2078,1,0,0,0,2078,2087,5,236,0,0,2079,2080,4,53,18,0,2080,2082,3,1048,
-		524,0,2081,2083,3,908,454,0,2082,2081,1,0,0,0,2082,2083,1,0,0,0,2083,2088,
+		2078,1,0,0,0,2078,2087,5,236,0,0,2079,2080,4,53,30,0,2080,2082,3,1050,
+		525,0,2081,2083,3,908,454,0,2082,2081,1,0,0,0,2082,2083,1,0,0,0,2083,2088,
 		1,0,0,0,2084,2086,3,108,54,0,2085,2084,1,0,0,0,2085,2086,1,0,0,0,2086,
 		2088,1,0,0,0,2087,2079,1,0,0,0,2087,2085,1,0,0,0,2088,2089,1,0,0,0,2089,
 		2093,3,110,55,0,2090,2092,3,902,451,0,2091,2090,1,0,0,0,2092,2095,1,0,
 		0,0,2093,2091,1,0,0,0,2093,2094,1,0,0,0,2094,2117,1,0,0,0,2095,2093,1,
-		0,0,0,2096,2097,5,205,0,0,2097,2098,5,236,0,0,2098,2099,3,1048,524,0,2099,
+		0,0,0,2096,2097,5,205,0,0,2097,2098,5,236,0,0,2098,2099,3,1050,525,0,2099,
 		2103,3,110,55,0,2100,2102,3,910,455,0,2101,2100,1,0,0,0,2102,2105,1,0,
 		0,0,2103,2101,1,0,0,0,2103,2104,1,0,0,0,2104,2117,1,0,0,0,2105,2103,1,
-		0,0,0,2106,2107,5,523,0,0,2107,2108,5,236,0,0,2108,2109,3,1048,524,0,2109,
+		0,0,0,2106,2107,5,523,0,0,2107,2108,5,236,0,0,2108,2109,3,1050,525,0,2109,
 		2113,3,110,55,0,2110,2112,3,912,456,0,2111,2110,1,0,0,0,2112,2115,1,0,
 		0,0,2113,2111,1,0,0,0,2113,2114,1,0,0,0,2114,2117,1,0,0,0,2115,2113,1,
 		0,0,0,2116,2076,1,0,0,0,2116,2096,1,0,0,0,2116,2106,1,0,0,0,2117,2119,
 		1,0,0,0,2118,2120,3,46,23,0,2119,2118,1,0,0,0,2119,2120,1,0,0,0,2120,107,
-		1,0,0,0,2121,2124,3,1048,524,0,2122,2123,5,621,0,0,2123,2125,3,900,450,
-		0,2124,2122,1,0,0,0,2124,2125,1,0,0,0,2125,2131,1,0,0,0,2126,2127,3,1048,
-		524,0,2127,2128,5,599,0,0,2128,2129,3,900,450,0,2129,2131,1,0,0,0,2130,
+		1,0,0,0,2121,2124,3,1050,525,0,2122,2123,5,621,0,0,2123,2125,3,900,450,
+		0,2124,2122,1,0,0,0,2124,2125,1,0,0,0,2125,2131,1,0,0,0,2126,2127,3,1050,
+		525,0,2127,2128,5,599,0,0,2128,2129,3,900,450,0,2129,2131,1,0,0,0,2130,
 		2121,1,0,0,0,2130,2126,1,0,0,0,2131,109,1,0,0,0,2132,2133,5,383,0,0,2133,
-		2134,3,1098,549,0,2134,2135,3,898,449,0,2135,111,1,0,0,0,2136,2137,5,288,
-		0,0,2137,2138,5,217,0,0,2138,2139,3,1076,538,0,2139,2140,5,4,0,0,2140,
-		2141,7,8,0,0,2141,2143,3,1156,578,0,2142,2144,3,114,57,0,2143,2142,1,0,
-		0,0,2143,2144,1,0,0,0,2144,113,1,0,0,0,2145,2152,3,116,58,0,2146,2148,
+		2134,3,1102,551,0,2134,2135,3,898,449,0,2135,111,1,0,0,0,2136,2137,5,288,
+		0,0,2137,2138,5,217,0,0,2138,2139,3,1080,540,0,2139,2140,5,4,0,0,2140,
+		2141,7,11,0,0,2141,2143,3,1160,580,0,2142,2144,3,114,57,0,2143,2142,1,
+		0,0,0,2143,2144,1,0,0,0,2144,113,1,0,0,0,2145,2152,3,116,58,0,2146,2148,
 		5,773,0,0,2147,2146,1,0,0,0,2147,2148,1,0,0,0,2148,2149,1,0,0,0,2149,2151,
 		3,116,58,0,2150,2147,1,0,0,0,2151,2154,1,0,0,0,2152,2150,1,0,0,0,2152,
 		2153,1,0,0,0,2153,115,1,0,0,0,2154,2152,1,0,0,0,2155,2162,3,136,68,0,2156,
 		2162,3,138,69,0,2157,2162,3,146,73,0,2158,2162,3,148,74,0,2159,2162,3,
 		150,75,0,2160,2162,3,152,76,0,2161,2155,1,0,0,0,2161,2156,1,0,0,0,2161,
 		2157,1,0,0,0,2161,2158,1,0,0,0,2161,2159,1,0,0,0,2161,2160,1,0,0,0,2162,
-		117,1,0,0,0,2163,2164,5,503,0,0,2164,2165,3,1086,543,0,2165,2166,5,199,
-		0,0,2166,2167,5,112,0,0,2167,2168,5,648,0,0,2168,2169,3,1172,586,0,2169,
+		117,1,0,0,0,2163,2164,5,503,0,0,2164,2165,3,1090,545,0,2165,2166,5,199,
+		0,0,2166,2167,5,112,0,0,2167,2168,5,648,0,0,2168,2169,3,1180,590,0,2169,
 		2170,3,120,60,0,2170,119,1,0,0,0,2171,2172,5,390,0,0,2172,2173,5,776,0,
 		0,2173,2178,3,122,61,0,2174,2175,5,773,0,0,2175,2177,3,122,61,0,2176,2174,
 		1,0,0,0,2177,2180,1,0,0,0,2178,2176,1,0,0,0,2178,2179,1,0,0,0,2179,2181,
 		1,0,0,0,2180,2178,1,0,0,0,2181,2182,5,777,0,0,2182,121,1,0,0,0,2183,2184,
-		5,224,0,0,2184,2198,3,1156,578,0,2185,2186,5,109,0,0,2186,2198,3,1156,
-		578,0,2187,2188,5,618,0,0,2188,2198,3,1156,578,0,2189,2190,5,406,0,0,2190,
-		2198,3,1156,578,0,2191,2192,5,519,0,0,2192,2198,3,1156,578,0,2193,2194,
-		5,398,0,0,2194,2198,3,1156,578,0,2195,2196,5,413,0,0,2196,2198,3,1136,
-		568,0,2197,2183,1,0,0,0,2197,2185,1,0,0,0,2197,2187,1,0,0,0,2197,2189,
+		5,224,0,0,2184,2198,3,1160,580,0,2185,2186,5,109,0,0,2186,2198,3,1160,
+		580,0,2187,2188,5,618,0,0,2188,2198,3,1160,580,0,2189,2190,5,406,0,0,2190,
+		2198,3,1160,580,0,2191,2192,5,519,0,0,2192,2198,3,1160,580,0,2193,2194,
+		5,398,0,0,2194,2198,3,1160,580,0,2195,2196,5,413,0,0,2196,2198,3,1140,
+		570,0,2197,2183,1,0,0,0,2197,2185,1,0,0,0,2197,2187,1,0,0,0,2197,2189,
 		1,0,0,0,2197,2191,1,0,0,0,2197,2193,1,0,0,0,2197,2195,1,0,0,0,2198,123,
-		1,0,0,0,2199,2200,5,572,0,0,2200,2201,3,1072,536,0,2201,2206,3,128,64,
+		1,0,0,0,2199,2200,5,572,0,0,2200,2201,3,1076,538,0,2201,2206,3,128,64,
 		0,2202,2203,5,620,0,0,2203,2204,5,288,0,0,2204,2205,5,217,0,0,2205,2207,
-		3,1078,539,0,2206,2202,1,0,0,0,2206,2207,1,0,0,0,2207,2209,1,0,0,0,2208,
+		3,1082,541,0,2206,2202,1,0,0,0,2206,2207,1,0,0,0,2207,2209,1,0,0,0,2208,
 		2210,3,132,66,0,2209,2208,1,0,0,0,2209,2210,1,0,0,0,2210,125,1,0,0,0,2211,
-		2212,5,605,0,0,2212,2213,5,572,0,0,2213,2214,3,1072,536,0,2214,2215,5,
+		2212,5,605,0,0,2212,2213,5,572,0,0,2213,2214,3,1076,538,0,2214,2215,5,
 		4,0,0,2215,2217,3,130,65,0,2216,2218,3,58,29,0,2217,2216,1,0,0,0,2217,
-		2218,1,0,0,0,2218,127,1,0,0,0,2219,2222,4,64,19,0,2220,2221,5,4,0,0,2221,
+		2218,1,0,0,0,2218,127,1,0,0,0,2219,2222,4,64,31,0,2220,2221,5,4,0,0,2221,
 		2223,3,130,65,0,2222,2220,1,0,0,0,2222,2223,1,0,0,0,2223,2227,1,0,0,0,
 		2224,2225,5,4,0,0,2225,2227,3,130,65,0,2226,2219,1,0,0,0,2226,2224,1,0,
-		0,0,2227,129,1,0,0,0,2228,2229,5,111,0,0,2229,2230,3,1156,578,0,2230,131,
+		0,0,2227,129,1,0,0,0,2228,2229,5,111,0,0,2229,2230,3,1160,580,0,2230,131,
 		1,0,0,0,2231,2238,3,134,67,0,2232,2234,5,773,0,0,2233,2232,1,0,0,0,2233,
 		2234,1,0,0,0,2234,2235,1,0,0,0,2235,2237,3,134,67,0,2236,2233,1,0,0,0,
 		2237,2240,1,0,0,0,2238,2236,1,0,0,0,2238,2239,1,0,0,0,2239,133,1,0,0,0,
 		2240,2238,1,0,0,0,2241,2254,3,136,68,0,2242,2254,3,140,70,0,2243,2254,
 		3,142,71,0,2244,2254,3,144,72,0,2245,2254,3,146,73,0,2246,2254,3,148,74,
-		0,2247,2254,3,150,75,0,2248,2254,3,152,76,0,2249,2250,4,67,20,0,2250,2254,
-		3,154,77,0,2251,2252,4,67,21,0,2252,2254,3,156,78,0,2253,2241,1,0,0,0,
+		0,2247,2254,3,150,75,0,2248,2254,3,152,76,0,2249,2250,4,67,32,0,2250,2254,
+		3,154,77,0,2251,2252,4,67,33,0,2252,2254,3,156,78,0,2253,2241,1,0,0,0,
 		2253,2242,1,0,0,0,2253,2243,1,0,0,0,2253,2244,1,0,0,0,2253,2245,1,0,0,
 		0,2253,2246,1,0,0,0,2253,2247,1,0,0,0,2253,2248,1,0,0,0,2253,2249,1,0,
 		0,0,2253,2251,1,0,0,0,2254,135,1,0,0,0,2255,2257,5,238,0,0,2256,2258,5,
 		750,0,0,2257,2256,1,0,0,0,2257,2258,1,0,0,0,2258,2259,1,0,0,0,2259,2260,
-		3,1186,593,0,2260,137,1,0,0,0,2261,2263,7,9,0,0,2262,2264,5,750,0,0,2263,
+		3,1186,593,0,2260,137,1,0,0,0,2261,2263,7,12,0,0,2262,2264,5,750,0,0,2263,
 		2262,1,0,0,0,2263,2264,1,0,0,0,2264,2265,1,0,0,0,2265,2266,3,1186,593,
 		0,2266,139,1,0,0,0,2267,2269,5,23,0,0,2268,2270,5,750,0,0,2269,2268,1,
 		0,0,0,2269,2270,1,0,0,0,2270,2271,1,0,0,0,2271,2272,3,1186,593,0,2272,
@@ -15433,278 +25835,290 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		0,0,0,2279,2281,5,181,0,0,2280,2282,5,750,0,0,2281,2280,1,0,0,0,2281,2282,
 		1,0,0,0,2282,2283,1,0,0,0,2283,2284,3,1186,593,0,2284,145,1,0,0,0,2285,
 		2287,5,368,0,0,2286,2288,5,750,0,0,2287,2286,1,0,0,0,2287,2288,1,0,0,0,
-		2288,2289,1,0,0,0,2289,2290,3,1138,569,0,2290,147,1,0,0,0,2291,2293,5,
+		2288,2289,1,0,0,0,2289,2290,3,1142,571,0,2290,147,1,0,0,0,2291,2293,5,
 		553,0,0,2292,2291,1,0,0,0,2292,2293,1,0,0,0,2293,2294,1,0,0,0,2294,2296,
 		5,163,0,0,2295,2297,5,750,0,0,2296,2295,1,0,0,0,2296,2297,1,0,0,0,2297,
-		2298,1,0,0,0,2298,2299,3,1090,545,0,2299,149,1,0,0,0,2300,2301,7,10,0,
+		2298,1,0,0,0,2298,2299,3,1094,547,0,2299,149,1,0,0,0,2300,2301,7,13,0,
 		0,2301,151,1,0,0,0,2302,2304,5,75,0,0,2303,2305,5,750,0,0,2304,2303,1,
-		0,0,0,2304,2305,1,0,0,0,2305,2306,1,0,0,0,2306,2307,3,1156,578,0,2307,
+		0,0,0,2304,2305,1,0,0,0,2305,2306,1,0,0,0,2306,2307,3,1160,580,0,2307,
 		153,1,0,0,0,2308,2310,5,189,0,0,2309,2311,5,750,0,0,2310,2309,1,0,0,0,
 		2310,2311,1,0,0,0,2311,2312,1,0,0,0,2312,2313,3,1186,593,0,2313,155,1,
 		0,0,0,2314,2316,5,158,0,0,2315,2317,5,750,0,0,2316,2315,1,0,0,0,2316,2317,
-		1,0,0,0,2317,2318,1,0,0,0,2318,2319,3,1150,575,0,2319,157,1,0,0,0,2320,
+		1,0,0,0,2317,2318,1,0,0,0,2318,2319,3,1154,577,0,2319,157,1,0,0,0,2320,
 		2322,3,160,80,0,2321,2320,1,0,0,0,2321,2322,1,0,0,0,2322,2324,1,0,0,0,
 		2323,2325,3,976,488,0,2324,2323,1,0,0,0,2324,2325,1,0,0,0,2325,2327,1,
 		0,0,0,2326,2328,3,164,82,0,2327,2326,1,0,0,0,2327,2328,1,0,0,0,2328,2329,
-		1,0,0,0,2329,2330,5,636,0,0,2330,2331,3,1068,534,0,2331,2332,3,70,35,0,
+		1,0,0,0,2329,2330,5,636,0,0,2330,2331,3,1072,536,0,2331,2332,3,70,35,0,
 		2332,159,1,0,0,0,2333,2334,5,394,0,0,2334,2336,5,458,0,0,2335,2337,3,162,
 		81,0,2336,2335,1,0,0,0,2336,2337,1,0,0,0,2337,2340,1,0,0,0,2338,2340,3,
 		162,81,0,2339,2333,1,0,0,0,2339,2338,1,0,0,0,2340,161,1,0,0,0,2341,2342,
-		5,9,0,0,2342,2343,5,750,0,0,2343,2344,7,11,0,0,2344,163,1,0,0,0,2345,2346,
-		5,537,0,0,2346,2347,5,496,0,0,2347,2348,7,7,0,0,2348,165,1,0,0,0,2349,
+		5,9,0,0,2342,2343,5,750,0,0,2343,2344,7,14,0,0,2344,163,1,0,0,0,2345,2346,
+		5,537,0,0,2346,2347,5,496,0,0,2347,2348,7,10,0,0,2348,165,1,0,0,0,2349,
 		2351,3,976,488,0,2350,2349,1,0,0,0,2350,2351,1,0,0,0,2351,2352,1,0,0,0,
-		2352,2353,5,594,0,0,2353,2354,3,1064,532,0,2354,2355,7,12,0,0,2355,2356,
-		7,13,0,0,2356,2357,5,383,0,0,2357,2358,3,1098,549,0,2358,2359,5,200,0,
+		2352,2353,5,594,0,0,2353,2354,3,1068,534,0,2354,2355,7,15,0,0,2355,2356,
+		7,16,0,0,2356,2357,5,383,0,0,2357,2358,3,1102,551,0,2358,2359,5,200,0,
 		0,2359,2360,5,153,0,0,2360,2362,5,487,0,0,2361,2363,3,168,84,0,2362,2361,
 		1,0,0,0,2362,2363,1,0,0,0,2363,2364,1,0,0,0,2364,2365,3,784,392,0,2365,
-		167,1,0,0,0,2366,2367,4,84,22,0,2367,2368,7,14,0,0,2368,2369,3,1172,586,
+		167,1,0,0,0,2366,2367,4,84,34,0,2367,2368,7,17,0,0,2368,2369,3,1180,590,
 		0,2369,169,1,0,0,0,2370,2372,3,976,488,0,2371,2370,1,0,0,0,2371,2372,1,
 		0,0,0,2372,2373,1,0,0,0,2373,2375,5,170,0,0,2374,2376,3,980,490,0,2375,
-		2374,1,0,0,0,2375,2376,1,0,0,0,2376,2377,1,0,0,0,2377,2378,3,1080,540,
+		2374,1,0,0,0,2375,2376,1,0,0,0,2376,2377,1,0,0,0,2377,2378,3,1084,542,
 		0,2378,2379,5,383,0,0,2379,2380,5,490,0,0,2380,2387,3,862,431,0,2381,2382,
 		5,383,0,0,2382,2384,5,79,0,0,2383,2385,5,371,0,0,2384,2383,1,0,0,0,2384,
 		2385,1,0,0,0,2385,2386,1,0,0,0,2386,2388,5,418,0,0,2387,2381,1,0,0,0,2387,
 		2388,1,0,0,0,2388,2395,1,0,0,0,2389,2396,5,156,0,0,2390,2393,5,140,0,0,
 		2391,2392,5,383,0,0,2392,2394,5,514,0,0,2393,2391,1,0,0,0,2393,2394,1,
 		0,0,0,2394,2396,1,0,0,0,2395,2389,1,0,0,0,2395,2390,1,0,0,0,2395,2396,
-		1,0,0,0,2396,2399,1,0,0,0,2397,2398,5,75,0,0,2398,2400,3,1156,578,0,2399,
+		1,0,0,0,2396,2399,1,0,0,0,2397,2398,5,75,0,0,2398,2400,3,1160,580,0,2399,
 		2397,1,0,0,0,2399,2400,1,0,0,0,2400,2401,1,0,0,0,2401,2402,5,147,0,0,2402,
 		2403,3,784,392,0,2403,171,1,0,0,0,2404,2406,5,659,0,0,2405,2407,3,980,
 		490,0,2406,2405,1,0,0,0,2406,2407,1,0,0,0,2407,2408,1,0,0,0,2408,2409,
 		3,560,280,0,2409,173,1,0,0,0,2410,2411,5,394,0,0,2411,2412,5,458,0,0,2412,
-		2413,5,523,0,0,2413,2414,5,718,0,0,2414,2415,5,710,0,0,2415,2419,3,1142,
-		571,0,2416,2418,3,176,88,0,2417,2416,1,0,0,0,2418,2421,1,0,0,0,2419,2417,
+		2413,5,523,0,0,2413,2414,5,718,0,0,2414,2415,5,710,0,0,2415,2419,3,1146,
+		573,0,2416,2418,3,176,88,0,2417,2416,1,0,0,0,2418,2421,1,0,0,0,2419,2417,
 		1,0,0,0,2419,2420,1,0,0,0,2420,2436,1,0,0,0,2421,2419,1,0,0,0,2422,2423,
 		5,523,0,0,2423,2424,5,718,0,0,2424,2426,5,710,0,0,2425,2427,3,980,490,
-		0,2426,2425,1,0,0,0,2426,2427,1,0,0,0,2427,2428,1,0,0,0,2428,2432,3,1142,
-		571,0,2429,2431,3,176,88,0,2430,2429,1,0,0,0,2431,2434,1,0,0,0,2432,2430,
+		0,2426,2425,1,0,0,0,2426,2427,1,0,0,0,2427,2428,1,0,0,0,2428,2432,3,1146,
+		573,0,2429,2431,3,176,88,0,2430,2429,1,0,0,0,2431,2434,1,0,0,0,2432,2430,
 		1,0,0,0,2432,2433,1,0,0,0,2433,2436,1,0,0,0,2434,2432,1,0,0,0,2435,2410,
 		1,0,0,0,2435,2422,1,0,0,0,2436,175,1,0,0,0,2437,2438,5,357,0,0,2438,2439,
-		5,750,0,0,2439,2453,3,1158,579,0,2440,2441,5,715,0,0,2441,2442,5,750,0,
-		0,2442,2453,3,1158,579,0,2443,2444,5,717,0,0,2444,2445,3,1158,579,0,2445,
-		2446,5,230,0,0,2446,2447,5,45,0,0,2447,2448,3,1142,571,0,2448,2453,1,0,
-		0,0,2449,2450,5,716,0,0,2450,2451,5,750,0,0,2451,2453,3,1158,579,0,2452,
+		5,750,0,0,2439,2453,3,1162,581,0,2440,2441,5,715,0,0,2441,2442,5,750,0,
+		0,2442,2453,3,1162,581,0,2443,2444,5,717,0,0,2444,2445,3,1162,581,0,2445,
+		2446,5,230,0,0,2446,2447,5,45,0,0,2447,2448,3,1146,573,0,2448,2453,1,0,
+		0,0,2449,2450,5,716,0,0,2450,2451,5,750,0,0,2451,2453,3,1162,581,0,2452,
 		2437,1,0,0,0,2452,2440,1,0,0,0,2452,2443,1,0,0,0,2452,2449,1,0,0,0,2453,
 		177,1,0,0,0,2454,2472,5,148,0,0,2455,2473,3,180,90,0,2456,2473,3,182,91,
 		0,2457,2473,3,184,92,0,2458,2473,3,186,93,0,2459,2473,3,188,94,0,2460,
 		2473,3,190,95,0,2461,2473,3,194,97,0,2462,2473,3,196,98,0,2463,2473,3,
-		198,99,0,2464,2473,3,200,100,0,2465,2473,3,202,101,0,2466,2467,4,89,23,
-		0,2467,2473,3,204,102,0,2468,2469,4,89,24,0,2469,2473,3,206,103,0,2470,
-		2471,4,89,25,0,2471,2473,3,208,104,0,2472,2455,1,0,0,0,2472,2456,1,0,0,
+		198,99,0,2464,2473,3,200,100,0,2465,2473,3,202,101,0,2466,2467,4,89,35,
+		0,2467,2473,3,204,102,0,2468,2469,4,89,36,0,2469,2473,3,206,103,0,2470,
+		2471,4,89,37,0,2471,2473,3,208,104,0,2472,2455,1,0,0,0,2472,2456,1,0,0,
 		0,2472,2457,1,0,0,0,2472,2458,1,0,0,0,2472,2459,1,0,0,0,2472,2460,1,0,
 		0,0,2472,2461,1,0,0,0,2472,2462,1,0,0,0,2472,2463,1,0,0,0,2472,2464,1,
 		0,0,0,2472,2465,1,0,0,0,2472,2466,1,0,0,0,2472,2468,1,0,0,0,2472,2470,
 		1,0,0,0,2473,179,1,0,0,0,2474,2476,5,109,0,0,2475,2477,3,978,489,0,2476,
-		2475,1,0,0,0,2476,2477,1,0,0,0,2477,2478,1,0,0,0,2478,2479,3,1054,527,
+		2475,1,0,0,0,2476,2477,1,0,0,0,2477,2478,1,0,0,0,2478,2479,3,1058,529,
 		0,2479,181,1,0,0,0,2480,2482,5,170,0,0,2481,2483,3,978,489,0,2482,2481,
-		1,0,0,0,2482,2483,1,0,0,0,2483,2484,1,0,0,0,2484,2485,3,1082,541,0,2485,
+		1,0,0,0,2482,2483,1,0,0,0,2483,2484,1,0,0,0,2484,2485,3,1086,543,0,2485,
 		183,1,0,0,0,2486,2488,5,206,0,0,2487,2489,3,978,489,0,2488,2487,1,0,0,
-		0,2488,2489,1,0,0,0,2489,2490,1,0,0,0,2490,2491,3,1062,531,0,2491,185,
+		0,2488,2489,1,0,0,0,2489,2490,1,0,0,0,2490,2491,3,1066,533,0,2491,185,
 		1,0,0,0,2492,2494,5,422,0,0,2493,2495,3,978,489,0,2494,2493,1,0,0,0,2494,
-		2495,1,0,0,0,2495,2496,1,0,0,0,2496,2497,3,1058,529,0,2497,187,1,0,0,0,
+		2495,1,0,0,0,2495,2496,1,0,0,0,2496,2497,3,1062,531,0,2497,187,1,0,0,0,
 		2498,2500,3,1032,516,0,2499,2498,1,0,0,0,2499,2500,1,0,0,0,2500,2501,1,
-		0,0,0,2501,2502,5,236,0,0,2502,2503,3,1050,525,0,2503,2504,5,383,0,0,2504,
-		2506,3,1098,549,0,2505,2507,3,46,23,0,2506,2505,1,0,0,0,2506,2507,1,0,
+		0,0,0,2501,2502,5,236,0,0,2502,2503,3,1052,526,0,2503,2504,5,383,0,0,2504,
+		2506,3,1102,551,0,2505,2507,3,46,23,0,2506,2505,1,0,0,0,2506,2507,1,0,
 		0,0,2507,189,1,0,0,0,2508,2509,5,288,0,0,2509,2510,5,217,0,0,2510,2521,
-		3,1078,539,0,2511,2518,3,192,96,0,2512,2514,5,773,0,0,2513,2512,1,0,0,
+		3,1082,541,0,2511,2518,3,192,96,0,2512,2514,5,773,0,0,2513,2512,1,0,0,
 		0,2513,2514,1,0,0,0,2514,2515,1,0,0,0,2515,2517,3,192,96,0,2516,2513,1,
 		0,0,0,2517,2520,1,0,0,0,2518,2516,1,0,0,0,2518,2519,1,0,0,0,2519,2522,
 		1,0,0,0,2520,2518,1,0,0,0,2521,2511,1,0,0,0,2521,2522,1,0,0,0,2522,191,
 		1,0,0,0,2523,2526,3,150,75,0,2524,2526,3,148,74,0,2525,2523,1,0,0,0,2525,
 		2524,1,0,0,0,2526,193,1,0,0,0,2527,2529,5,503,0,0,2528,2530,3,978,489,
-		0,2529,2528,1,0,0,0,2529,2530,1,0,0,0,2530,2531,1,0,0,0,2531,2532,3,1088,
-		544,0,2532,195,1,0,0,0,2533,2535,5,577,0,0,2534,2533,1,0,0,0,2534,2535,
-		1,0,0,0,2535,2536,1,0,0,0,2536,2538,7,15,0,0,2537,2539,3,978,489,0,2538,
-		2537,1,0,0,0,2538,2539,1,0,0,0,2539,2540,1,0,0,0,2540,2542,3,1100,550,
+		0,2529,2528,1,0,0,0,2529,2530,1,0,0,0,2530,2531,1,0,0,0,2531,2532,3,1092,
+		546,0,2532,195,1,0,0,0,2533,2535,5,577,0,0,2534,2533,1,0,0,0,2534,2535,
+		1,0,0,0,2535,2536,1,0,0,0,2536,2538,7,18,0,0,2537,2539,3,978,489,0,2538,
+		2537,1,0,0,0,2538,2539,1,0,0,0,2539,2540,1,0,0,0,2540,2542,3,1104,552,
 		0,2541,2543,7,2,0,0,2542,2541,1,0,0,0,2542,2543,1,0,0,0,2543,197,1,0,0,
-		0,2544,2545,5,572,0,0,2545,2556,3,1074,537,0,2546,2553,3,192,96,0,2547,
+		0,2544,2545,5,572,0,0,2545,2556,3,1078,539,0,2546,2553,3,192,96,0,2547,
 		2549,5,773,0,0,2548,2547,1,0,0,0,2548,2549,1,0,0,0,2549,2550,1,0,0,0,2550,
 		2552,3,192,96,0,2551,2548,1,0,0,0,2552,2555,1,0,0,0,2553,2551,1,0,0,0,
 		2553,2554,1,0,0,0,2554,2557,1,0,0,0,2555,2553,1,0,0,0,2556,2546,1,0,0,
 		0,2556,2557,1,0,0,0,2557,199,1,0,0,0,2558,2560,5,594,0,0,2559,2561,3,978,
 		489,0,2560,2559,1,0,0,0,2560,2561,1,0,0,0,2561,2562,1,0,0,0,2562,2563,
-		3,1066,533,0,2563,201,1,0,0,0,2564,2566,5,636,0,0,2565,2567,3,978,489,
+		3,1070,535,0,2563,201,1,0,0,0,2564,2566,5,636,0,0,2565,2567,3,978,489,
 		0,2566,2565,1,0,0,0,2566,2567,1,0,0,0,2567,2568,1,0,0,0,2568,2570,3,992,
 		496,0,2569,2571,7,2,0,0,2570,2569,1,0,0,0,2570,2571,1,0,0,0,2571,203,1,
 		0,0,0,2572,2574,5,659,0,0,2573,2575,3,978,489,0,2574,2573,1,0,0,0,2574,
 		2575,1,0,0,0,2575,2576,1,0,0,0,2576,2577,3,560,280,0,2577,205,1,0,0,0,
 		2578,2579,5,523,0,0,2579,2580,5,718,0,0,2580,2582,5,710,0,0,2581,2583,
 		3,978,489,0,2582,2581,1,0,0,0,2582,2583,1,0,0,0,2583,2584,1,0,0,0,2584,
-		2585,3,1142,571,0,2585,207,1,0,0,0,2586,2587,5,605,0,0,2587,2588,5,572,
-		0,0,2588,2590,3,1074,537,0,2589,2591,3,58,29,0,2590,2589,1,0,0,0,2590,
-		2591,1,0,0,0,2591,209,1,0,0,0,2592,2593,5,453,0,0,2593,2594,7,15,0,0,2594,
+		2585,3,1146,573,0,2585,207,1,0,0,0,2586,2587,5,605,0,0,2587,2588,5,572,
+		0,0,2588,2590,3,1078,539,0,2589,2591,3,58,29,0,2590,2589,1,0,0,0,2590,
+		2591,1,0,0,0,2591,209,1,0,0,0,2592,2593,5,453,0,0,2593,2594,7,18,0,0,2594,
 		2599,3,212,106,0,2595,2596,5,773,0,0,2596,2598,3,212,106,0,2597,2595,1,
 		0,0,0,2598,2601,1,0,0,0,2599,2597,1,0,0,0,2599,2600,1,0,0,0,2600,211,1,
-		0,0,0,2601,2599,1,0,0,0,2602,2603,3,1098,549,0,2603,2604,5,590,0,0,2604,
-		2605,3,1092,546,0,2605,213,1,0,0,0,2606,2608,5,597,0,0,2607,2609,5,574,
+		0,0,0,2601,2599,1,0,0,0,2602,2603,3,1102,551,0,2603,2604,5,590,0,0,2604,
+		2605,3,1096,548,0,2605,213,1,0,0,0,2606,2608,5,597,0,0,2607,2609,5,574,
 		0,0,2608,2607,1,0,0,0,2608,2609,1,0,0,0,2609,2610,1,0,0,0,2610,2611,3,
-		1098,549,0,2611,215,1,0,0,0,2612,2613,5,234,0,0,2613,2614,5,574,0,0,2614,
-		2615,5,203,0,0,2615,2616,3,1160,580,0,2616,217,1,0,0,0,2617,2618,5,793,
-		0,0,2618,989,1,0,0,0,2619,2620,5,793,0,0,2620,991,1,0,0,0,2621,2622,5,
-		793,0,0,2622,993,1,0,0,0,2623,2624,5,793,0,0,2624,995,1,0,0,0,2625,2626,
-		5,793,0,0,2626,997,1,0,0,0,2627,2628,5,793,0,0,2628,999,1,0,0,0,2629,2630,
-		5,793,0,0,2630,1001,1,0,0,0,2631,2632,5,793,0,0,2632,1003,1,0,0,0,2633,
-		2634,5,793,0,0,2634,1005,1,0,0,0,2635,2636,5,793,0,0,2636,1007,1,0,0,0,
-		2637,2638,5,793,0,0,2638,1009,1,0,0,0,2639,2640,5,793,0,0,2640,1011,1,
-		0,0,0,2641,2642,5,793,0,0,2642,1013,1,0,0,0,2643,2644,5,793,0,0,2644,1015,
-		1,0,0,0,2645,2646,5,793,0,0,2646,1017,1,0,0,0,2647,2648,5,793,0,0,2648,
-		1019,1,0,0,0,2649,2650,5,793,0,0,2650,1021,1,0,0,0,2651,2652,5,793,0,0,
-		2652,1023,1,0,0,0,2653,2654,5,793,0,0,2654,1025,1,0,0,0,2655,2656,5,793,
-		0,0,2656,1027,1,0,0,0,2657,2658,5,793,0,0,2658,1029,1,0,0,0,2659,2660,
-		5,793,0,0,2660,1031,1,0,0,0,2661,2662,5,793,0,0,2662,1033,1,0,0,0,2663,
-		2664,5,793,0,0,2664,1035,1,0,0,0,2665,2666,5,793,0,0,2666,1037,1,0,0,0,
-		2667,2668,5,793,0,0,2668,1039,1,0,0,0,2669,2670,5,793,0,0,2670,1041,1,
-		0,0,0,2671,2672,5,793,0,0,2672,1043,1,0,0,0,2673,2674,5,793,0,0,2674,1045,
-		1,0,0,0,2675,2676,5,793,0,0,2676,1047,1,0,0,0,2677,2678,5,793,0,0,2678,
-		1049,1,0,0,0,2679,2680,5,793,0,0,2680,1051,1,0,0,0,2681,2682,5,793,0,0,
-		2682,1053,1,0,0,0,2683,2684,5,793,0,0,2684,1055,1,0,0,0,2685,2686,5,793,
-		0,0,2686,1057,1,0,0,0,2687,2688,5,793,0,0,2688,1059,1,0,0,0,2689,2690,
-		5,793,0,0,2690,1061,1,0,0,0,2691,2692,5,793,0,0,2692,1063,1,0,0,0,2693,
-		2694,5,793,0,0,2694,1065,1,0,0,0,2695,2696,5,793,0,0,2696,1067,1,0,0,0,
-		2697,2698,5,793,0,0,2698,1069,1,0,0,0,2699,2700,5,793,0,0,2700,1071,1,
-		0,0,0,2701,2702,5,793,0,0,2702,1073,1,0,0,0,2703,2704,5,793,0,0,2704,1075,
-		1,0,0,0,2705,2706,5,793,0,0,2706,1077,1,0,0,0,2707,2708,5,793,0,0,2708,
-		1079,1,0,0,0,2709,2710,5,793,0,0,2710,1081,1,0,0,0,2711,2712,5,793,0,0,
-		2712,1083,1,0,0,0,2713,2714,5,793,0,0,2714,1085,1,0,0,0,2715,2716,5,793,
-		0,0,2716,1087,1,0,0,0,2717,2718,5,793,0,0,2718,1089,1,0,0,0,2719,2720,
-		5,793,0,0,2720,1091,1,0,0,0,2721,2722,5,793,0,0,2722,1093,1,0,0,0,2723,
-		2724,5,793,0,0,2724,1095,1,0,0,0,2725,2726,5,793,0,0,2726,1097,1,0,0,0,
-		2727,2728,5,793,0,0,2728,1099,1,0,0,0,2729,2730,5,793,0,0,2730,1101,1,
-		0,0,0,2731,2732,5,793,0,0,2732,1103,1,0,0,0,2733,2734,5,793,0,0,2734,1105,
-		1,0,0,0,2735,2736,5,793,0,0,2736,1107,1,0,0,0,2737,2738,5,793,0,0,2738,
-		1109,1,0,0,0,2739,2740,5,793,0,0,2740,1111,1,0,0,0,2741,2742,5,793,0,0,
-		2742,1113,1,0,0,0,2743,2744,5,793,0,0,2744,1115,1,0,0,0,2745,2746,5,793,
-		0,0,2746,1117,1,0,0,0,2747,2748,5,793,0,0,2748,1119,1,0,0,0,2749,2750,
-		5,793,0,0,2750,1121,1,0,0,0,2751,2752,5,793,0,0,2752,1123,1,0,0,0,2753,
-		2754,5,793,0,0,2754,1125,1,0,0,0,2755,2756,5,793,0,0,2756,1127,1,0,0,0,
-		2757,2758,5,793,0,0,2758,1129,1,0,0,0,2759,2760,5,793,0,0,2760,1131,1,
-		0,0,0,2761,2762,5,793,0,0,2762,1133,1,0,0,0,2763,2764,5,793,0,0,2764,1135,
-		1,0,0,0,2765,2766,5,793,0,0,2766,1137,1,0,0,0,2767,2768,5,793,0,0,2768,
-		1139,1,0,0,0,2769,2770,5,793,0,0,2770,1141,1,0,0,0,2771,2772,5,793,0,0,
-		2772,1143,1,0,0,0,2773,2774,5,793,0,0,2774,1145,1,0,0,0,2775,2776,5,793,
-		0,0,2776,1147,1,0,0,0,2777,2778,5,793,0,0,2778,1149,1,0,0,0,2779,2780,
-		5,793,0,0,2780,1151,1,0,0,0,2781,2782,5,793,0,0,2782,1153,1,0,0,0,2783,
-		2784,5,793,0,0,2784,1155,1,0,0,0,2785,2786,5,793,0,0,2786,1157,1,0,0,0,
-		2787,2788,5,793,0,0,2788,1159,1,0,0,0,2789,2790,5,793,0,0,2790,1161,1,
-		0,0,0,2791,2792,5,793,0,0,2792,1163,1,0,0,0,2793,2794,5,793,0,0,2794,1165,
-		1,0,0,0,2795,2796,5,793,0,0,2796,1167,1,0,0,0,2797,2798,5,793,0,0,2798,
-		1169,1,0,0,0,2799,2800,5,793,0,0,2800,1171,1,0,0,0,2801,2802,5,793,0,0,
-		2802,1173,1,0,0,0,2803,2804,5,793,0,0,2804,1175,1,0,0,0,2805,2806,5,793,
-		0,0,2806,1177,1,0,0,0,2807,2808,5,793,0,0,2808,1179,1,0,0,0,2809,2810,
-		5,793,0,0,2810,1181,1,0,0,0,2811,2812,5,793,0,0,2812,1183,1,0,0,0,2813,
-		2814,5,793,0,0,2814,1217,1,0,0,0,2815,2816,5,383,0,0,2816,2817,5,151,0,
-		0,2817,2818,5,265,0,0,2818,2819,5,614,0,0,2819,2820,3,994,497,0,2820,251,
-		1,0,0,0,2821,2822,5,281,0,0,2822,2824,3,254,127,0,2823,2825,7,16,0,0,2824,
-		2823,1,0,0,0,2824,2825,1,0,0,0,2825,2827,1,0,0,0,2826,2828,5,284,0,0,2827,
-		2826,1,0,0,0,2827,2828,1,0,0,0,2828,2829,1,0,0,0,2829,2830,5,237,0,0,2830,
-		2832,3,1156,578,0,2831,2833,7,17,0,0,2832,2831,1,0,0,0,2832,2833,1,0,0,
-		0,2833,2834,1,0,0,0,2834,2835,5,248,0,0,2835,2836,5,574,0,0,2836,2838,
-		3,1098,549,0,2837,2839,3,1036,518,0,2838,2837,1,0,0,0,2838,2839,1,0,0,
-		0,2839,2841,1,0,0,0,2840,2842,3,998,499,0,2841,2840,1,0,0,0,2841,2842,
-		1,0,0,0,2842,2844,1,0,0,0,2843,2845,3,256,128,0,2844,2843,1,0,0,0,2844,
-		2845,1,0,0,0,2845,2847,1,0,0,0,2846,2848,3,1000,500,0,2847,2846,1,0,0,
-		0,2847,2848,1,0,0,0,2848,2850,1,0,0,0,2849,2851,3,1004,502,0,2850,2849,
-		1,0,0,0,2850,2851,1,0,0,0,2851,2852,1,0,0,0,2852,2853,3,258,129,0,2853,
-		253,1,0,0,0,2854,2855,7,18,0,0,2855,255,1,0,0,0,2856,2857,5,484,0,0,2857,
-		2858,5,230,0,0,2858,2859,5,45,0,0,2859,2860,3,1152,576,0,2860,257,1,0,
-		0,0,2861,2862,5,232,0,0,2862,2863,5,747,0,0,2863,2865,7,19,0,0,2864,2861,
-		1,0,0,0,2864,2865,1,0,0,0,2865,2867,1,0,0,0,2866,2868,3,260,130,0,2867,
-		2866,1,0,0,0,2867,2868,1,0,0,0,2868,2871,1,0,0,0,2869,2870,5,506,0,0,2870,
-		2872,3,994,497,0,2871,2869,1,0,0,0,2871,2872,1,0,0,0,2872,259,1,0,0,0,
-		2873,2875,5,776,0,0,2874,2876,3,262,131,0,2875,2874,1,0,0,0,2875,2876,
-		1,0,0,0,2876,2877,1,0,0,0,2877,2878,5,777,0,0,2878,261,1,0,0,0,2879,2882,
-		3,1044,522,0,2880,2882,3,742,371,0,2881,2879,1,0,0,0,2881,2880,1,0,0,0,
-		2882,2890,1,0,0,0,2883,2886,5,773,0,0,2884,2887,3,1044,522,0,2885,2887,
-		3,742,371,0,2886,2884,1,0,0,0,2886,2885,1,0,0,0,2887,2889,1,0,0,0,2888,
-		2883,1,0,0,0,2889,2892,1,0,0,0,2890,2888,1,0,0,0,2890,2891,1,0,0,0,2891,
-		263,1,0,0,0,2892,2890,1,0,0,0,2893,2895,5,458,0,0,2894,2896,7,20,0,0,2895,
-		2894,1,0,0,0,2895,2896,1,0,0,0,2896,2898,1,0,0,0,2897,2899,5,248,0,0,2898,
-		2897,1,0,0,0,2898,2899,1,0,0,0,2899,2900,1,0,0,0,2900,2902,3,1098,549,
-		0,2901,2903,3,1036,518,0,2902,2901,1,0,0,0,2902,2903,1,0,0,0,2903,2908,
-		1,0,0,0,2904,2909,3,236,118,0,2905,2906,5,506,0,0,2906,2909,3,994,497,
-		0,2907,2909,3,242,121,0,2908,2904,1,0,0,0,2908,2905,1,0,0,0,2908,2907,
-		1,0,0,0,2909,265,1,0,0,0,2910,2912,3,270,135,0,2911,2913,3,342,171,0,2912,
-		2911,1,0,0,0,2912,2913,1,0,0,0,2913,2917,1,0,0,0,2914,2917,3,274,137,0,
-		2915,2917,3,268,134,0,2916,2910,1,0,0,0,2916,2914,1,0,0,0,2916,2915,1,
-		0,0,0,2917,267,1,0,0,0,2918,2919,5,776,0,0,2919,2920,3,268,134,0,2920,
-		2921,5,777,0,0,2921,2931,1,0,0,0,2922,2923,3,270,135,0,2923,2925,3,292,
-		146,0,2924,2926,3,342,171,0,2925,2924,1,0,0,0,2925,2926,1,0,0,0,2926,2931,
-		1,0,0,0,2927,2928,3,342,171,0,2928,2929,3,292,146,0,2929,2931,1,0,0,0,
-		2930,2918,1,0,0,0,2930,2922,1,0,0,0,2930,2927,1,0,0,0,2931,269,1,0,0,0,
-		2932,2933,4,135,26,0,2933,2935,3,320,160,0,2934,2932,1,0,0,0,2934,2935,
-		1,0,0,0,2935,2950,1,0,0,0,2936,2938,3,272,136,0,2937,2939,3,328,164,0,
-		2938,2937,1,0,0,0,2938,2939,1,0,0,0,2939,2941,1,0,0,0,2940,2942,3,284,
-		142,0,2941,2940,1,0,0,0,2941,2942,1,0,0,0,2942,2951,1,0,0,0,2943,2945,
-		3,274,137,0,2944,2946,3,328,164,0,2945,2944,1,0,0,0,2945,2946,1,0,0,0,
-		2946,2948,1,0,0,0,2947,2949,3,284,142,0,2948,2947,1,0,0,0,2948,2949,1,
-		0,0,0,2949,2951,1,0,0,0,2950,2936,1,0,0,0,2950,2943,1,0,0,0,2951,2954,
-		1,0,0,0,2952,2953,4,135,27,0,2953,2955,3,294,147,0,2954,2952,1,0,0,0,2954,
-		2955,1,0,0,0,2955,271,1,0,0,0,2956,2967,3,276,138,0,2957,2958,3,274,137,
-		0,2958,2960,5,608,0,0,2959,2961,3,396,198,0,2960,2959,1,0,0,0,2960,2961,
-		1,0,0,0,2961,2964,1,0,0,0,2962,2965,3,276,138,0,2963,2965,3,274,137,0,
-		2964,2962,1,0,0,0,2964,2963,1,0,0,0,2965,2967,1,0,0,0,2966,2956,1,0,0,
-		0,2966,2957,1,0,0,0,2967,2978,1,0,0,0,2968,2970,5,608,0,0,2969,2971,3,
-		396,198,0,2970,2969,1,0,0,0,2970,2971,1,0,0,0,2971,2974,1,0,0,0,2972,2975,
-		3,276,138,0,2973,2975,3,274,137,0,2974,2972,1,0,0,0,2974,2973,1,0,0,0,
-		2975,2977,1,0,0,0,2976,2968,1,0,0,0,2977,2980,1,0,0,0,2978,2976,1,0,0,
-		0,2978,2979,1,0,0,0,2979,273,1,0,0,0,2980,2978,1,0,0,0,2981,2987,5,776,
-		0,0,2982,2988,3,274,137,0,2983,2985,3,270,135,0,2984,2986,3,342,171,0,
-		2985,2984,1,0,0,0,2985,2986,1,0,0,0,2986,2988,1,0,0,0,2987,2982,1,0,0,
-		0,2987,2983,1,0,0,0,2988,2989,1,0,0,0,2989,2990,5,777,0,0,2990,275,1,0,
-		0,0,2991,2997,3,278,139,0,2992,2993,4,138,28,0,2993,2997,3,336,168,0,2994,
-		2995,4,138,29,0,2995,2997,3,338,169,0,2996,2991,1,0,0,0,2996,2992,1,0,
-		0,0,2996,2994,1,0,0,0,2997,277,1,0,0,0,2998,3002,5,497,0,0,2999,3001,3,
-		340,170,0,3000,2999,1,0,0,0,3001,3004,1,0,0,0,3002,3000,1,0,0,0,3002,3003,
-		1,0,0,0,3003,3005,1,0,0,0,3004,3002,1,0,0,0,3005,3007,3,344,172,0,3006,
-		3008,3,292,146,0,3007,3006,1,0,0,0,3007,3008,1,0,0,0,3008,3010,1,0,0,0,
-		3009,3011,3,332,166,0,3010,3009,1,0,0,0,3010,3011,1,0,0,0,3011,3013,1,
-		0,0,0,3012,3014,3,348,174,0,3013,3012,1,0,0,0,3013,3014,1,0,0,0,3014,3016,
-		1,0,0,0,3015,3017,3,324,162,0,3016,3015,1,0,0,0,3016,3017,1,0,0,0,3017,
-		3019,1,0,0,0,3018,3020,3,296,148,0,3019,3018,1,0,0,0,3019,3020,1,0,0,0,
-		3020,3023,1,0,0,0,3021,3022,4,139,30,0,3022,3024,3,298,149,0,3023,3021,
-		1,0,0,0,3023,3024,1,0,0,0,3024,279,1,0,0,0,3025,3026,3,274,137,0,3026,
-		281,1,0,0,0,3027,3028,7,21,0,0,3028,283,1,0,0,0,3029,3030,5,276,0,0,3030,
-		3031,3,288,144,0,3031,285,1,0,0,0,3032,3033,5,276,0,0,3033,3034,3,290,
-		145,0,3034,287,1,0,0,0,3035,3038,3,290,145,0,3036,3037,7,22,0,0,3037,3039,
-		3,290,145,0,3038,3036,1,0,0,0,3038,3039,1,0,0,0,3039,289,1,0,0,0,3040,
-		3043,3,1124,562,0,3041,3043,7,23,0,0,3042,3040,1,0,0,0,3042,3041,1,0,0,
-		0,3043,291,1,0,0,0,3044,3072,5,248,0,0,3045,3046,5,396,0,0,3046,3048,3,
-		1150,575,0,3047,3049,3,998,499,0,3048,3047,1,0,0,0,3048,3049,1,0,0,0,3049,
-		3051,1,0,0,0,3050,3052,3,1000,500,0,3051,3050,1,0,0,0,3051,3052,1,0,0,
-		0,3052,3054,1,0,0,0,3053,3055,3,1004,502,0,3054,3053,1,0,0,0,3054,3055,
-		1,0,0,0,3055,3073,1,0,0,0,3056,3057,5,150,0,0,3057,3073,3,1150,575,0,3058,
-		3061,3,1172,586,0,3059,3061,3,742,371,0,3060,3058,1,0,0,0,3060,3059,1,
-		0,0,0,3061,3069,1,0,0,0,3062,3065,5,773,0,0,3063,3066,3,1172,586,0,3064,
-		3066,3,742,371,0,3065,3063,1,0,0,0,3065,3064,1,0,0,0,3066,3068,1,0,0,0,
-		3067,3062,1,0,0,0,3068,3071,1,0,0,0,3069,3067,1,0,0,0,3069,3070,1,0,0,
-		0,3070,3073,1,0,0,0,3071,3069,1,0,0,0,3072,3045,1,0,0,0,3072,3056,1,0,
-		0,0,3072,3060,1,0,0,0,3073,293,1,0,0,0,3074,3075,5,422,0,0,3075,3076,5,
-		13,0,0,3076,3082,5,776,0,0,3077,3080,5,747,0,0,3078,3079,5,773,0,0,3079,
-		3081,5,747,0,0,3080,3078,1,0,0,0,3080,3081,1,0,0,0,3081,3083,1,0,0,0,3082,
-		3077,1,0,0,0,3082,3083,1,0,0,0,3083,3084,1,0,0,0,3084,3085,5,777,0,0,3085,
-		295,1,0,0,0,3086,3087,5,221,0,0,3087,3088,3,676,338,0,3088,297,1,0,0,0,
-		3089,3090,5,699,0,0,3090,3095,3,300,150,0,3091,3092,5,773,0,0,3092,3094,
-		3,300,150,0,3093,3091,1,0,0,0,3094,3097,1,0,0,0,3095,3093,1,0,0,0,3095,
-		3096,1,0,0,0,3096,299,1,0,0,0,3097,3095,1,0,0,0,3098,3099,3,1120,560,0,
-		3099,3100,5,17,0,0,3100,3101,3,302,151,0,3101,301,1,0,0,0,3102,3103,5,
-		776,0,0,3103,3104,3,304,152,0,3104,3105,5,777,0,0,3105,303,1,0,0,0,3106,
-		3108,3,1120,560,0,3107,3106,1,0,0,0,3107,3108,1,0,0,0,3108,3112,1,0,0,
-		0,3109,3110,5,405,0,0,3110,3111,5,45,0,0,3111,3113,3,774,387,0,3112,3109,
-		1,0,0,0,3112,3113,1,0,0,0,3113,3115,1,0,0,0,3114,3116,3,328,164,0,3115,
-		3114,1,0,0,0,3115,3116,1,0,0,0,3116,3118,1,0,0,0,3117,3119,3,306,153,0,
-		3118,3117,1,0,0,0,3118,3119,1,0,0,0,3119,305,1,0,0,0,3120,3121,3,308,154,
-		0,3121,3123,3,310,155,0,3122,3124,3,318,159,0,3123,3122,1,0,0,0,3123,3124,
-		1,0,0,0,3124,307,1,0,0,0,3125,3126,7,24,0,0,3126,309,1,0,0,0,3127,3130,
+		1102,551,0,2611,215,1,0,0,0,2612,2613,5,234,0,0,2613,2614,5,574,0,0,2614,
+		2615,5,203,0,0,2615,2616,3,1164,582,0,2616,217,1,0,0,0,2617,2619,5,776,
+		0,0,2618,2620,3,756,378,0,2619,2618,1,0,0,0,2619,2620,1,0,0,0,2620,2621,
+		1,0,0,0,2621,2623,5,777,0,0,2622,2617,1,0,0,0,2622,2623,1,0,0,0,2623,219,
+		1,0,0,0,2624,2625,4,110,38,0,2625,2627,3,320,160,0,2626,2624,1,0,0,0,2626,
+		2627,1,0,0,0,2627,2628,1,0,0,0,2628,2632,5,133,0,0,2629,2631,3,224,112,
+		0,2630,2629,1,0,0,0,2631,2634,1,0,0,0,2632,2630,1,0,0,0,2632,2633,1,0,
+		0,0,2633,2667,1,0,0,0,2634,2632,1,0,0,0,2635,2659,5,203,0,0,2636,2637,
+		3,1106,553,0,2637,2638,5,621,0,0,2638,2640,3,334,167,0,2639,2641,3,358,
+		179,0,2640,2639,1,0,0,0,2640,2641,1,0,0,0,2641,2660,1,0,0,0,2642,2645,
+		3,1102,551,0,2643,2644,4,110,39,0,2644,2646,3,398,199,0,2645,2643,1,0,
+		0,0,2645,2646,1,0,0,0,2646,2648,1,0,0,0,2647,2649,3,222,111,0,2648,2647,
+		1,0,0,0,2648,2649,1,0,0,0,2649,2651,1,0,0,0,2650,2652,3,358,179,0,2651,
+		2650,1,0,0,0,2651,2652,1,0,0,0,2652,2654,1,0,0,0,2653,2655,3,328,164,0,
+		2654,2653,1,0,0,0,2654,2655,1,0,0,0,2655,2657,1,0,0,0,2656,2658,3,286,
+		143,0,2657,2656,1,0,0,0,2657,2658,1,0,0,0,2658,2660,1,0,0,0,2659,2636,
+		1,0,0,0,2659,2642,1,0,0,0,2660,2668,1,0,0,0,2661,2662,3,1106,553,0,2662,
+		2663,5,203,0,0,2663,2665,3,334,167,0,2664,2666,3,358,179,0,2665,2664,1,
+		0,0,0,2665,2666,1,0,0,0,2666,2668,1,0,0,0,2667,2635,1,0,0,0,2667,2661,
+		1,0,0,0,2668,221,1,0,0,0,2669,2670,5,405,0,0,2670,2671,5,776,0,0,2671,
+		2672,3,1130,565,0,2672,2673,5,777,0,0,2673,223,1,0,0,0,2674,2675,7,19,
+		0,0,2675,225,1,0,0,0,2676,2677,5,147,0,0,2677,2678,3,756,378,0,2678,227,
+		1,0,0,0,2679,2697,5,219,0,0,2680,2681,3,1102,551,0,2681,2683,5,387,0,0,
+		2682,2684,3,398,199,0,2683,2682,1,0,0,0,2683,2684,1,0,0,0,2684,2698,1,
+		0,0,0,2685,2695,3,1128,564,0,2686,2696,5,66,0,0,2687,2688,5,435,0,0,2688,
+		2690,3,230,115,0,2689,2691,3,358,179,0,2690,2689,1,0,0,0,2690,2691,1,0,
+		0,0,2691,2693,1,0,0,0,2692,2694,3,284,142,0,2693,2692,1,0,0,0,2693,2694,
+		1,0,0,0,2694,2696,1,0,0,0,2695,2686,1,0,0,0,2695,2687,1,0,0,0,2696,2698,
+		1,0,0,0,2697,2680,1,0,0,0,2697,2685,1,0,0,0,2698,229,1,0,0,0,2699,2710,
+		7,20,0,0,2700,2707,3,1128,564,0,2701,2708,7,21,0,0,2702,2703,7,22,0,0,
+		2703,2704,5,776,0,0,2704,2705,3,246,123,0,2705,2706,5,777,0,0,2706,2708,
+		1,0,0,0,2707,2701,1,0,0,0,2707,2702,1,0,0,0,2708,2710,1,0,0,0,2709,2699,
+		1,0,0,0,2709,2700,1,0,0,0,2710,231,1,0,0,0,2711,2713,5,242,0,0,2712,2714,
+		3,234,117,0,2713,2712,1,0,0,0,2713,2714,1,0,0,0,2714,2716,1,0,0,0,2715,
+		2717,5,232,0,0,2716,2715,1,0,0,0,2716,2717,1,0,0,0,2717,2719,1,0,0,0,2718,
+		2720,5,248,0,0,2719,2718,1,0,0,0,2719,2720,1,0,0,0,2720,2721,1,0,0,0,2721,
+		2723,3,1102,551,0,2722,2724,3,1036,518,0,2723,2722,1,0,0,0,2723,2724,1,
+		0,0,0,2724,2737,1,0,0,0,2725,2728,3,236,118,0,2726,2727,4,116,40,0,2727,
+		2729,3,248,124,0,2728,2726,1,0,0,0,2728,2729,1,0,0,0,2729,2738,1,0,0,0,
+		2730,2731,5,506,0,0,2731,2734,3,994,497,0,2732,2733,4,116,41,0,2733,2735,
+		3,248,124,0,2734,2732,1,0,0,0,2734,2735,1,0,0,0,2735,2738,1,0,0,0,2736,
+		2738,3,242,121,0,2737,2725,1,0,0,0,2737,2730,1,0,0,0,2737,2736,1,0,0,0,
+		2738,2740,1,0,0,0,2739,2741,3,250,125,0,2740,2739,1,0,0,0,2740,2741,1,
+		0,0,0,2741,233,1,0,0,0,2742,2743,7,23,0,0,2743,235,1,0,0,0,2744,2746,5,
+		776,0,0,2745,2747,3,238,119,0,2746,2745,1,0,0,0,2746,2747,1,0,0,0,2747,
+		2748,1,0,0,0,2748,2750,5,777,0,0,2749,2744,1,0,0,0,2749,2750,1,0,0,0,2750,
+		2751,1,0,0,0,2751,2752,3,240,120,0,2752,237,1,0,0,0,2753,2758,3,1048,524,
+		0,2754,2755,5,773,0,0,2755,2757,3,1048,524,0,2756,2754,1,0,0,0,2757,2760,
+		1,0,0,0,2758,2756,1,0,0,0,2758,2759,1,0,0,0,2759,239,1,0,0,0,2760,2758,
+		1,0,0,0,2761,2762,7,24,0,0,2762,2763,3,244,122,0,2763,241,1,0,0,0,2764,
+		2766,5,776,0,0,2765,2767,3,238,119,0,2766,2765,1,0,0,0,2766,2767,1,0,0,
+		0,2767,2768,1,0,0,0,2768,2770,5,777,0,0,2769,2764,1,0,0,0,2769,2770,1,
+		0,0,0,2770,2771,1,0,0,0,2771,2772,3,90,45,0,2772,243,1,0,0,0,2773,2775,
+		5,776,0,0,2774,2776,3,246,123,0,2775,2774,1,0,0,0,2775,2776,1,0,0,0,2776,
+		2777,1,0,0,0,2777,2786,5,777,0,0,2778,2779,5,773,0,0,2779,2781,5,776,0,
+		0,2780,2782,3,246,123,0,2781,2780,1,0,0,0,2781,2782,1,0,0,0,2782,2783,
+		1,0,0,0,2783,2785,5,777,0,0,2784,2778,1,0,0,0,2785,2788,1,0,0,0,2786,2784,
+		1,0,0,0,2786,2787,1,0,0,0,2787,245,1,0,0,0,2788,2786,1,0,0,0,2789,2792,
+		3,676,338,0,2790,2792,5,128,0,0,2791,2789,1,0,0,0,2791,2790,1,0,0,0,2792,
+		2800,1,0,0,0,2793,2796,5,773,0,0,2794,2797,3,676,338,0,2795,2797,5,128,
+		0,0,2796,2794,1,0,0,0,2796,2795,1,0,0,0,2797,2799,1,0,0,0,2798,2793,1,
+		0,0,0,2799,2802,1,0,0,0,2800,2798,1,0,0,0,2800,2801,1,0,0,0,2801,247,1,
+		0,0,0,2802,2800,1,0,0,0,2803,2804,5,17,0,0,2804,2806,3,1128,564,0,2805,
+		2807,3,1044,522,0,2806,2805,1,0,0,0,2806,2807,1,0,0,0,2807,249,1,0,0,0,
+		2808,2809,5,217,0,0,2809,2810,5,45,0,0,2810,2812,3,774,387,0,2811,2813,
+		3,326,163,0,2812,2811,1,0,0,0,2812,2813,1,0,0,0,2813,325,1,0,0,0,2814,
+		3195,5,645,0,0,2815,2816,5,383,0,0,2816,2817,5,151,0,0,2817,2818,5,265,
+		0,0,2818,2819,5,614,0,0,2819,2820,3,994,497,0,2820,251,1,0,0,0,2821,2822,
+		5,281,0,0,2822,2824,3,254,127,0,2823,2825,7,25,0,0,2824,2823,1,0,0,0,2824,
+		2825,1,0,0,0,2825,2827,1,0,0,0,2826,2828,5,284,0,0,2827,2826,1,0,0,0,2827,
+		2828,1,0,0,0,2828,2829,1,0,0,0,2829,2830,5,237,0,0,2830,2832,3,1160,580,
+		0,2831,2833,7,8,0,0,2832,2831,1,0,0,0,2832,2833,1,0,0,0,2833,2834,1,0,
+		0,0,2834,2835,5,248,0,0,2835,2836,5,574,0,0,2836,2838,3,1102,551,0,2837,
+		2839,3,1036,518,0,2838,2837,1,0,0,0,2838,2839,1,0,0,0,2839,2841,1,0,0,
+		0,2840,2842,3,998,499,0,2841,2840,1,0,0,0,2841,2842,1,0,0,0,2842,2844,
+		1,0,0,0,2843,2845,3,256,128,0,2844,2843,1,0,0,0,2844,2845,1,0,0,0,2845,
+		2847,1,0,0,0,2846,2848,3,1000,500,0,2847,2846,1,0,0,0,2847,2848,1,0,0,
+		0,2848,2850,1,0,0,0,2849,2851,3,1004,502,0,2850,2849,1,0,0,0,2850,2851,
+		1,0,0,0,2851,2852,1,0,0,0,2852,2853,3,258,129,0,2853,253,1,0,0,0,2854,
+		2855,7,26,0,0,2855,255,1,0,0,0,2856,2857,5,484,0,0,2857,2858,5,230,0,0,
+		2858,2859,5,45,0,0,2859,2860,3,1156,578,0,2860,257,1,0,0,0,2861,2862,5,
+		232,0,0,2862,2863,5,747,0,0,2863,2865,7,27,0,0,2864,2861,1,0,0,0,2864,
+		2865,1,0,0,0,2865,2867,1,0,0,0,2866,2868,3,260,130,0,2867,2866,1,0,0,0,
+		2867,2868,1,0,0,0,2868,2871,1,0,0,0,2869,2870,5,506,0,0,2870,2872,3,994,
+		497,0,2871,2869,1,0,0,0,2871,2872,1,0,0,0,2872,259,1,0,0,0,2873,2875,5,
+		776,0,0,2874,2876,3,262,131,0,2875,2874,1,0,0,0,2875,2876,1,0,0,0,2876,
+		2877,1,0,0,0,2877,2878,5,777,0,0,2878,261,1,0,0,0,2879,2882,3,1046,523,
+		0,2880,2882,3,742,371,0,2881,2879,1,0,0,0,2881,2880,1,0,0,0,2882,2890,
+		1,0,0,0,2883,2886,5,773,0,0,2884,2887,3,1046,523,0,2885,2887,3,742,371,
+		0,2886,2884,1,0,0,0,2886,2885,1,0,0,0,2887,2889,1,0,0,0,2888,2883,1,0,
+		0,0,2889,2892,1,0,0,0,2890,2888,1,0,0,0,2890,2891,1,0,0,0,2891,263,1,0,
+		0,0,2892,2890,1,0,0,0,2893,2895,5,458,0,0,2894,2896,7,28,0,0,2895,2894,
+		1,0,0,0,2895,2896,1,0,0,0,2896,2898,1,0,0,0,2897,2899,5,248,0,0,2898,2897,
+		1,0,0,0,2898,2899,1,0,0,0,2899,2900,1,0,0,0,2900,2902,3,1102,551,0,2901,
+		2903,3,1036,518,0,2902,2901,1,0,0,0,2902,2903,1,0,0,0,2903,2908,1,0,0,
+		0,2904,2909,3,236,118,0,2905,2906,5,506,0,0,2906,2909,3,994,497,0,2907,
+		2909,3,242,121,0,2908,2904,1,0,0,0,2908,2905,1,0,0,0,2908,2907,1,0,0,0,
+		2909,265,1,0,0,0,2910,2912,3,270,135,0,2911,2913,3,344,172,0,2912,2911,
+		1,0,0,0,2912,2913,1,0,0,0,2913,2917,1,0,0,0,2914,2917,3,274,137,0,2915,
+		2917,3,268,134,0,2916,2910,1,0,0,0,2916,2914,1,0,0,0,2916,2915,1,0,0,0,
+		2917,267,1,0,0,0,2918,2919,5,776,0,0,2919,2920,3,268,134,0,2920,2921,5,
+		777,0,0,2921,2931,1,0,0,0,2922,2923,3,270,135,0,2923,2925,3,292,146,0,
+		2924,2926,3,344,172,0,2925,2924,1,0,0,0,2925,2926,1,0,0,0,2926,2931,1,
+		0,0,0,2927,2928,3,344,172,0,2928,2929,3,292,146,0,2929,2931,1,0,0,0,2930,
+		2918,1,0,0,0,2930,2922,1,0,0,0,2930,2927,1,0,0,0,2931,269,1,0,0,0,2932,
+		2933,4,135,42,0,2933,2935,3,320,160,0,2934,2932,1,0,0,0,2934,2935,1,0,
+		0,0,2935,2950,1,0,0,0,2936,2938,3,272,136,0,2937,2939,3,328,164,0,2938,
+		2937,1,0,0,0,2938,2939,1,0,0,0,2939,2941,1,0,0,0,2940,2942,3,284,142,0,
+		2941,2940,1,0,0,0,2941,2942,1,0,0,0,2942,2951,1,0,0,0,2943,2945,3,274,
+		137,0,2944,2946,3,328,164,0,2945,2944,1,0,0,0,2945,2946,1,0,0,0,2946,2948,
+		1,0,0,0,2947,2949,3,284,142,0,2948,2947,1,0,0,0,2948,2949,1,0,0,0,2949,
+		2951,1,0,0,0,2950,2936,1,0,0,0,2950,2943,1,0,0,0,2951,2954,1,0,0,0,2952,
+		2953,4,135,43,0,2953,2955,3,294,147,0,2954,2952,1,0,0,0,2954,2955,1,0,
+		0,0,2955,271,1,0,0,0,2956,2967,3,276,138,0,2957,2958,3,274,137,0,2958,
+		2960,5,608,0,0,2959,2961,3,396,198,0,2960,2959,1,0,0,0,2960,2961,1,0,0,
+		0,2961,2964,1,0,0,0,2962,2965,3,276,138,0,2963,2965,3,274,137,0,2964,2962,
+		1,0,0,0,2964,2963,1,0,0,0,2965,2967,1,0,0,0,2966,2956,1,0,0,0,2966,2957,
+		1,0,0,0,2967,2978,1,0,0,0,2968,2970,5,608,0,0,2969,2971,3,396,198,0,2970,
+		2969,1,0,0,0,2970,2971,1,0,0,0,2971,2974,1,0,0,0,2972,2975,3,276,138,0,
+		2973,2975,3,274,137,0,2974,2972,1,0,0,0,2974,2973,1,0,0,0,2975,2977,1,
+		0,0,0,2976,2968,1,0,0,0,2977,2980,1,0,0,0,2978,2976,1,0,0,0,2978,2979,
+		1,0,0,0,2979,273,1,0,0,0,2980,2978,1,0,0,0,2981,2987,5,776,0,0,2982,2988,
+		3,274,137,0,2983,2985,3,270,135,0,2984,2986,3,344,172,0,2985,2984,1,0,
+		0,0,2985,2986,1,0,0,0,2986,2988,1,0,0,0,2987,2982,1,0,0,0,2987,2983,1,
+		0,0,0,2988,2989,1,0,0,0,2989,2990,5,777,0,0,2990,275,1,0,0,0,2991,2997,
+		3,278,139,0,2992,2993,4,138,44,0,2993,2997,3,336,168,0,2994,2995,4,138,
+		45,0,2995,2997,3,338,169,0,2996,2991,1,0,0,0,2996,2992,1,0,0,0,2996,2994,
+		1,0,0,0,2997,277,1,0,0,0,2998,3002,5,497,0,0,2999,3001,3,342,171,0,3000,
+		2999,1,0,0,0,3001,3004,1,0,0,0,3002,3000,1,0,0,0,3002,3003,1,0,0,0,3003,
+		3005,1,0,0,0,3004,3002,1,0,0,0,3005,3007,3,352,176,0,3006,3008,3,292,146,
+		0,3007,3006,1,0,0,0,3007,3008,1,0,0,0,3008,3010,1,0,0,0,3009,3011,3,332,
+		166,0,3010,3009,1,0,0,0,3010,3011,1,0,0,0,3011,3013,1,0,0,0,3012,3014,
+		3,358,179,0,3013,3012,1,0,0,0,3013,3014,1,0,0,0,3014,3016,1,0,0,0,3015,
+		3017,3,324,162,0,3016,3015,1,0,0,0,3016,3017,1,0,0,0,3017,3019,1,0,0,0,
+		3018,3020,3,296,148,0,3019,3018,1,0,0,0,3019,3020,1,0,0,0,3020,3023,1,
+		0,0,0,3021,3022,4,139,46,0,3022,3024,3,298,149,0,3023,3021,1,0,0,0,3023,
+		3024,1,0,0,0,3024,279,1,0,0,0,3025,3026,3,274,137,0,3026,281,1,0,0,0,3027,
+		3028,7,29,0,0,3028,283,1,0,0,0,3029,3030,5,276,0,0,3030,3031,3,288,144,
+		0,3031,285,1,0,0,0,3032,3033,5,276,0,0,3033,3034,3,290,145,0,3034,287,
+		1,0,0,0,3035,3038,3,290,145,0,3036,3037,7,30,0,0,3037,3039,3,290,145,0,
+		3038,3036,1,0,0,0,3038,3039,1,0,0,0,3039,289,1,0,0,0,3040,3043,3,1128,
+		564,0,3041,3043,7,31,0,0,3042,3040,1,0,0,0,3042,3041,1,0,0,0,3043,291,
+		1,0,0,0,3044,3072,5,248,0,0,3045,3046,5,396,0,0,3046,3048,3,1154,577,0,
+		3047,3049,3,998,499,0,3048,3047,1,0,0,0,3048,3049,1,0,0,0,3049,3051,1,
+		0,0,0,3050,3052,3,1000,500,0,3051,3050,1,0,0,0,3051,3052,1,0,0,0,3052,
+		3054,1,0,0,0,3053,3055,3,1004,502,0,3054,3053,1,0,0,0,3054,3055,1,0,0,
+		0,3055,3073,1,0,0,0,3056,3057,5,150,0,0,3057,3073,3,1154,577,0,3058,3061,
+		3,1180,590,0,3059,3061,3,742,371,0,3060,3058,1,0,0,0,3060,3059,1,0,0,0,
+		3061,3069,1,0,0,0,3062,3065,5,773,0,0,3063,3066,3,1180,590,0,3064,3066,
+		3,742,371,0,3065,3063,1,0,0,0,3065,3064,1,0,0,0,3066,3068,1,0,0,0,3067,
+		3062,1,0,0,0,3068,3071,1,0,0,0,3069,3067,1,0,0,0,3069,3070,1,0,0,0,3070,
+		3073,1,0,0,0,3071,3069,1,0,0,0,3072,3045,1,0,0,0,3072,3056,1,0,0,0,3072,
+		3060,1,0,0,0,3073,293,1,0,0,0,3074,3075,5,422,0,0,3075,3076,5,13,0,0,3076,
+		3082,5,776,0,0,3077,3080,5,747,0,0,3078,3079,5,773,0,0,3079,3081,5,747,
+		0,0,3080,3078,1,0,0,0,3080,3081,1,0,0,0,3081,3083,1,0,0,0,3082,3077,1,
+		0,0,0,3082,3083,1,0,0,0,3083,3084,1,0,0,0,3084,3085,5,777,0,0,3085,295,
+		1,0,0,0,3086,3087,5,221,0,0,3087,3088,3,676,338,0,3088,297,1,0,0,0,3089,
+		3090,5,699,0,0,3090,3095,3,300,150,0,3091,3092,5,773,0,0,3092,3094,3,300,
+		150,0,3093,3091,1,0,0,0,3094,3097,1,0,0,0,3095,3093,1,0,0,0,3095,3096,
+		1,0,0,0,3096,299,1,0,0,0,3097,3095,1,0,0,0,3098,3099,3,1124,562,0,3099,
+		3100,5,17,0,0,3100,3101,3,302,151,0,3101,301,1,0,0,0,3102,3103,5,776,0,
+		0,3103,3104,3,304,152,0,3104,3105,5,777,0,0,3105,303,1,0,0,0,3106,3108,
+		3,1124,562,0,3107,3106,1,0,0,0,3107,3108,1,0,0,0,3108,3112,1,0,0,0,3109,
+		3110,5,405,0,0,3110,3111,5,45,0,0,3111,3113,3,774,387,0,3112,3109,1,0,
+		0,0,3112,3113,1,0,0,0,3113,3115,1,0,0,0,3114,3116,3,328,164,0,3115,3114,
+		1,0,0,0,3115,3116,1,0,0,0,3116,3118,1,0,0,0,3117,3119,3,306,153,0,3118,
+		3117,1,0,0,0,3118,3119,1,0,0,0,3119,305,1,0,0,0,3120,3121,3,308,154,0,
+		3121,3123,3,310,155,0,3122,3124,3,318,159,0,3123,3122,1,0,0,0,3123,3124,
+		1,0,0,0,3124,307,1,0,0,0,3125,3126,7,32,0,0,3126,309,1,0,0,0,3127,3130,
 		3,312,156,0,3128,3130,3,314,157,0,3129,3127,1,0,0,0,3129,3128,1,0,0,0,
-		3130,311,1,0,0,0,3131,3132,5,698,0,0,3132,3146,5,693,0,0,3133,3134,3,1140,
-		570,0,3134,3135,5,693,0,0,3135,3146,1,0,0,0,3136,3137,5,787,0,0,3137,3146,
+		3130,311,1,0,0,0,3131,3132,5,698,0,0,3132,3146,5,693,0,0,3133,3134,3,1144,
+		572,0,3134,3135,5,693,0,0,3135,3146,1,0,0,0,3136,3137,5,787,0,0,3137,3146,
 		5,693,0,0,3138,3139,5,247,0,0,3139,3140,3,676,338,0,3140,3141,3,764,382,
 		0,3141,3142,5,693,0,0,3142,3146,1,0,0,0,3143,3144,5,101,0,0,3144,3146,
 		5,487,0,0,3145,3131,1,0,0,0,3145,3133,1,0,0,0,3145,3136,1,0,0,0,3145,3138,
 		1,0,0,0,3145,3143,1,0,0,0,3146,313,1,0,0,0,3147,3148,5,30,0,0,3148,3149,
 		3,316,158,0,3149,3150,5,15,0,0,3150,3151,3,316,158,0,3151,315,1,0,0,0,
 		3152,3166,3,312,156,0,3153,3154,5,698,0,0,3154,3166,5,682,0,0,3155,3156,
-		3,1140,570,0,3156,3157,5,682,0,0,3157,3166,1,0,0,0,3158,3159,5,787,0,0,
+		3,1144,572,0,3156,3157,5,682,0,0,3157,3166,1,0,0,0,3158,3159,5,787,0,0,
 		3159,3166,5,682,0,0,3160,3161,5,247,0,0,3161,3162,3,676,338,0,3162,3163,
 		3,764,382,0,3163,3164,5,682,0,0,3164,3166,1,0,0,0,3165,3152,1,0,0,0,3165,
 		3153,1,0,0,0,3165,3155,1,0,0,0,3165,3158,1,0,0,0,3165,3160,1,0,0,0,3166,
@@ -15715,130 +26129,300 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		3177,1,0,0,0,3178,3179,1,0,0,0,3179,3180,1,0,0,0,3180,3185,3,322,161,0,
 		3181,3182,5,773,0,0,3182,3184,3,322,161,0,3183,3181,1,0,0,0,3184,3187,
 		1,0,0,0,3185,3183,1,0,0,0,3185,3186,1,0,0,0,3186,321,1,0,0,0,3187,3185,
-		1,0,0,0,3188,3190,3,1124,562,0,3189,3191,3,1042,521,0,3190,3189,1,0,0,
+		1,0,0,0,3188,3190,3,1128,564,0,3189,3191,3,1044,522,0,3190,3189,1,0,0,
 		0,3190,3191,1,0,0,0,3191,3192,1,0,0,0,3192,3193,5,17,0,0,3193,3194,3,280,
-		140,0,3194,323,1,0,0,0,3195,3196,5,793,0,0,3196,1219,1,0,0,0,3720,3747,
-		5,651,0,0,3721,3722,7,25,0,0,3722,3724,3,438,219,0,3723,3725,7,26,0,0,
-		3724,3723,1,0,0,0,3724,3725,1,0,0,0,3725,3748,1,0,0,0,3726,3727,5,159,
-		0,0,3727,3733,3,438,219,0,3728,3731,5,566,0,0,3729,3730,5,200,0,0,3730,
-		3732,5,340,0,0,3731,3729,1,0,0,0,3731,3732,1,0,0,0,3732,3734,1,0,0,0,3733,
-		3728,1,0,0,0,3733,3734,1,0,0,0,3734,3748,1,0,0,0,3735,3736,5,417,0,0,3736,
-		3748,3,438,219,0,3737,3738,5,77,0,0,3738,3741,3,438,219,0,3739,3740,5,
-		384,0,0,3740,3742,5,407,0,0,3741,3739,1,0,0,0,3741,3742,1,0,0,0,3742,3748,
-		1,0,0,0,3743,3744,5,480,0,0,3744,3748,3,438,219,0,3745,3746,5,439,0,0,
-		3746,3748,3,436,218,0,3747,3721,1,0,0,0,3747,3726,1,0,0,0,3747,3735,1,
-		0,0,0,3747,3737,1,0,0,0,3747,3743,1,0,0,0,3747,3745,1,0,0,0,3748,435,1,
-		0,0,0,3749,3752,4,218,31,0,3750,3751,5,94,0,0,3751,3753,5,652,0,0,3752,
-		3750,1,0,0,0,3752,3753,1,0,0,0,3753,3756,1,0,0,0,3754,3756,1,0,0,0,3755,
-		3749,1,0,0,0,3755,3754,1,0,0,0,3756,437,1,0,0,0,3757,3764,3,1152,576,0,
-		3758,3759,5,773,0,0,3759,3762,3,1152,576,0,3760,3761,5,773,0,0,3761,3763,
-		3,1136,568,0,3762,3760,1,0,0,0,3762,3763,1,0,0,0,3763,3765,1,0,0,0,3764,
-		3758,1,0,0,0,3764,3765,1,0,0,0,3765,439,1,0,0,0,3766,3767,5,428,0,0,3767,
-		3768,7,27,0,0,3768,3773,5,289,0,0,3769,3770,5,590,0,0,3770,3774,3,1156,
-		578,0,3771,3772,5,28,0,0,3772,3774,3,676,338,0,3773,3769,1,0,0,0,3773,
-		3771,1,0,0,0,3774,3800,1,0,0,0,3775,3800,3,448,224,0,3776,3777,5,468,0,
-		0,3777,3782,3,442,221,0,3778,3779,5,773,0,0,3779,3781,3,442,221,0,3780,
-		3778,1,0,0,0,3781,3784,1,0,0,0,3782,3780,1,0,0,0,3782,3783,1,0,0,0,3783,
-		3800,1,0,0,0,3784,3782,1,0,0,0,3785,3786,4,220,32,0,3786,3787,5,468,0,
-		0,3787,3791,5,658,0,0,3788,3789,3,978,489,0,3789,3790,3,1124,562,0,3790,
-		3792,1,0,0,0,3791,3788,1,0,0,0,3791,3792,1,0,0,0,3792,3800,1,0,0,0,3793,
-		3800,3,478,239,0,3794,3795,4,220,33,0,3795,3800,3,464,232,0,3796,3800,
-		3,446,223,0,3797,3798,4,220,34,0,3798,3800,3,488,244,0,3799,3766,1,0,0,
-		0,3799,3775,1,0,0,0,3799,3776,1,0,0,0,3799,3785,1,0,0,0,3799,3793,1,0,
-		0,0,3799,3794,1,0,0,0,3799,3796,1,0,0,0,3799,3797,1,0,0,0,3800,441,1,0,
-		0,0,3801,3803,5,316,0,0,3802,3804,3,444,222,0,3803,3802,1,0,0,0,3803,3804,
-		1,0,0,0,3804,3816,1,0,0,0,3805,3806,4,221,35,0,3806,3807,5,430,0,0,3807,
-		3816,5,47,0,0,3808,3810,5,514,0,0,3809,3811,5,10,0,0,3810,3809,1,0,0,0,
-		3810,3811,1,0,0,0,3811,3813,1,0,0,0,3812,3814,3,782,391,0,3813,3812,1,
-		0,0,0,3813,3814,1,0,0,0,3814,3816,1,0,0,0,3815,3801,1,0,0,0,3815,3805,
-		1,0,0,0,3815,3808,1,0,0,0,3816,443,1,0,0,0,3817,3818,4,222,36,0,3818,3823,
-		5,590,0,0,3819,3820,4,222,37,0,3820,3824,3,1138,569,0,3821,3822,4,222,
-		38,0,3822,3824,3,1142,571,0,3823,3819,1,0,0,0,3823,3821,1,0,0,0,3824,445,
-		1,0,0,0,3825,3829,5,281,0,0,3826,3830,5,112,0,0,3827,3828,5,574,0,0,3828,
-		3830,3,1098,549,0,3829,3826,1,0,0,0,3829,3827,1,0,0,0,3830,3831,1,0,0,
-		0,3831,3832,5,203,0,0,3832,3833,5,316,0,0,3833,447,1,0,0,0,3834,3835,5,
-		55,0,0,3835,3836,5,316,0,0,3836,3837,5,590,0,0,3837,3839,3,450,225,0,3838,
-		3840,3,782,391,0,3839,3838,1,0,0,0,3839,3840,1,0,0,0,3840,449,1,0,0,0,
-		3841,3846,3,452,226,0,3842,3843,5,773,0,0,3843,3845,3,452,226,0,3844,3842,
-		1,0,0,0,3845,3848,1,0,0,0,3846,3844,1,0,0,0,3846,3847,1,0,0,0,3847,451,
-		1,0,0,0,3848,3846,1,0,0,0,3849,3850,5,300,0,0,3850,3851,5,750,0,0,3851,
-		3941,3,1158,579,0,3852,3853,5,730,0,0,3853,3854,5,750,0,0,3854,3941,3,
-		1158,579,0,3855,3856,5,297,0,0,3856,3857,5,750,0,0,3857,3941,3,1158,579,
-		0,3858,3859,5,318,0,0,3859,3860,5,750,0,0,3860,3941,3,1158,579,0,3861,
-		3862,5,303,0,0,3862,3863,5,750,0,0,3863,3941,3,1158,579,0,3864,3865,5,
-		304,0,0,3865,3866,5,750,0,0,3866,3941,3,1136,568,0,3867,3868,5,298,0,0,
-		3868,3869,5,750,0,0,3869,3941,3,1136,568,0,3870,3871,5,305,0,0,3871,3872,
-		5,750,0,0,3872,3941,3,1136,568,0,3873,3874,5,299,0,0,3874,3875,5,750,0,
-		0,3875,3941,3,1136,568,0,3876,3877,5,314,0,0,3877,3878,5,750,0,0,3878,
-		3941,3,1136,568,0,3879,3880,5,308,0,0,3880,3881,5,750,0,0,3881,3941,3,
-		1158,579,0,3882,3883,5,307,0,0,3883,3884,5,750,0,0,3884,3941,3,1158,579,
-		0,3885,3886,5,317,0,0,3886,3887,5,750,0,0,3887,3941,3,1158,579,0,3888,
-		3889,5,309,0,0,3889,3890,5,750,0,0,3890,3941,3,1158,579,0,3891,3892,5,
-		738,0,0,3892,3893,5,750,0,0,3893,3941,3,458,229,0,3894,3895,5,310,0,0,
-		3895,3896,5,750,0,0,3896,3941,3,1158,579,0,3897,3898,5,313,0,0,3898,3899,
-		5,750,0,0,3899,3941,3,1158,579,0,3900,3901,5,315,0,0,3901,3902,5,750,0,
-		0,3902,3941,3,1136,568,0,3903,3904,5,311,0,0,3904,3905,5,750,0,0,3905,
-		3941,3,1156,578,0,3906,3907,5,312,0,0,3907,3908,5,750,0,0,3908,3941,3,
-		1158,579,0,3909,3910,5,713,0,0,3910,3911,5,750,0,0,3911,3941,3,1158,579,
-		0,3912,3913,5,712,0,0,3913,3914,5,750,0,0,3914,3941,3,1136,568,0,3915,
-		3916,5,319,0,0,3916,3917,5,750,0,0,3917,3941,3,1136,568,0,3918,3919,5,
-		233,0,0,3919,3920,5,750,0,0,3920,3941,3,462,231,0,3921,3922,5,735,0,0,
-		3922,3923,5,750,0,0,3923,3941,3,1150,575,0,3924,3925,5,736,0,0,3925,3926,
-		5,750,0,0,3926,3941,3,1136,568,0,3927,3928,5,296,0,0,3928,3929,5,750,0,
-		0,3929,3941,3,1136,568,0,3930,3931,5,737,0,0,3931,3932,5,750,0,0,3932,
-		3941,3,454,227,0,3933,3934,5,741,0,0,3934,3935,5,750,0,0,3935,3941,3,1136,
-		568,0,3936,3937,5,742,0,0,3937,3938,5,750,0,0,3938,3941,3,456,228,0,3939,
-		3941,3,460,230,0,3940,3849,1,0,0,0,3940,3852,1,0,0,0,3940,3855,1,0,0,0,
-		3940,3858,1,0,0,0,3940,3861,1,0,0,0,3940,3864,1,0,0,0,3940,3867,1,0,0,
-		0,3940,3870,1,0,0,0,3940,3873,1,0,0,0,3940,3876,1,0,0,0,3940,3879,1,0,
-		0,0,3940,3882,1,0,0,0,3940,3885,1,0,0,0,3940,3888,1,0,0,0,3940,3891,1,
-		0,0,0,3940,3894,1,0,0,0,3940,3897,1,0,0,0,3940,3900,1,0,0,0,3940,3903,
-		1,0,0,0,3940,3906,1,0,0,0,3940,3909,1,0,0,0,3940,3912,1,0,0,0,3940,3915,
-		1,0,0,0,3940,3918,1,0,0,0,3940,3921,1,0,0,0,3940,3924,1,0,0,0,3940,3927,
-		1,0,0,0,3940,3930,1,0,0,0,3940,3933,1,0,0,0,3940,3936,1,0,0,0,3940,3939,
-		1,0,0,0,3941,453,1,0,0,0,3942,3945,3,1024,512,0,3943,3945,5,376,0,0,3944,
-		3942,1,0,0,0,3944,3943,1,0,0,0,3945,455,1,0,0,0,3946,3947,7,28,0,0,3947,
-		457,1,0,0,0,3948,3951,3,1158,579,0,3949,3951,5,376,0,0,3950,3948,1,0,0,
-		0,3950,3949,1,0,0,0,3951,459,1,0,0,0,3952,3953,5,301,0,0,3953,3954,5,750,
-		0,0,3954,3965,3,1158,579,0,3955,3956,5,302,0,0,3956,3957,5,750,0,0,3957,
-		3965,3,1140,570,0,3958,3959,5,447,0,0,3959,3960,5,750,0,0,3960,3965,3,
-		1158,579,0,3961,3962,5,448,0,0,3962,3963,5,750,0,0,3963,3965,3,1136,568,
-		0,3964,3952,1,0,0,0,3964,3955,1,0,0,0,3964,3958,1,0,0,0,3964,3961,1,0,
-		0,0,3965,461,1,0,0,0,3966,3975,5,776,0,0,3967,3972,3,1136,568,0,3968,3969,
-		5,773,0,0,3969,3971,3,1136,568,0,3970,3968,1,0,0,0,3971,3974,1,0,0,0,3972,
-		3970,1,0,0,0,3972,3973,1,0,0,0,3973,3976,1,0,0,0,3974,3972,1,0,0,0,3975,
-		3967,1,0,0,0,3975,3976,1,0,0,0,3976,3977,1,0,0,0,3977,3978,5,777,0,0,3978,
-		463,1,0,0,0,3979,3980,5,55,0,0,3980,3981,5,459,0,0,3981,3982,5,190,0,0,
-		3982,3987,3,466,233,0,3983,3984,5,773,0,0,3984,3986,3,466,233,0,3985,3983,
-		1,0,0,0,3986,3989,1,0,0,0,3987,3985,1,0,0,0,3987,3988,1,0,0,0,3988,3992,
-		1,0,0,0,3989,3987,1,0,0,0,3990,3991,4,232,39,0,3991,3993,3,782,391,0,3992,
-		3990,1,0,0,0,3992,3993,1,0,0,0,3993,465,1,0,0,0,3994,3995,5,460,0,0,3995,
-		3996,5,750,0,0,3996,3998,5,776,0,0,3997,3999,3,468,234,0,3998,3997,1,0,
-		0,0,3998,3999,1,0,0,0,3999,4000,1,0,0,0,4000,4044,5,777,0,0,4001,4002,
-		5,461,0,0,4002,4003,5,750,0,0,4003,4005,5,776,0,0,4004,4006,3,468,234,
-		0,4005,4004,1,0,0,0,4005,4006,1,0,0,0,4006,4007,1,0,0,0,4007,4044,5,777,
-		0,0,4008,4009,5,462,0,0,4009,4010,5,750,0,0,4010,4012,5,776,0,0,4011,4013,
-		3,470,235,0,4012,4011,1,0,0,0,4012,4013,1,0,0,0,4013,4014,1,0,0,0,4014,
-		4044,5,777,0,0,4015,4016,5,463,0,0,4016,4017,5,750,0,0,4017,4019,5,776,
-		0,0,4018,4020,3,470,235,0,4019,4018,1,0,0,0,4019,4020,1,0,0,0,4020,4021,
-		1,0,0,0,4021,4044,5,777,0,0,4022,4023,5,464,0,0,4023,4024,5,750,0,0,4024,
-		4026,5,776,0,0,4025,4027,3,472,236,0,4026,4025,1,0,0,0,4026,4027,1,0,0,
-		0,4027,4028,1,0,0,0,4028,4044,5,777,0,0,4029,4030,5,465,0,0,4030,4031,
-		5,750,0,0,4031,4033,5,776,0,0,4032,4034,3,472,236,0,4033,4032,1,0,0,0,
-		4033,4034,1,0,0,0,4034,4035,1,0,0,0,4035,4044,5,777,0,0,4036,4037,5,466,
-		0,0,4037,4038,5,750,0,0,4038,4040,5,776,0,0,4039,4041,3,476,238,0,4040,
-		4039,1,0,0,0,4040,4041,1,0,0,0,4041,4042,1,0,0,0,4042,4044,5,777,0,0,4043,
-		3994,1,0,0,0,4043,4001,1,0,0,0,4043,4008,1,0,0,0,4043,4015,1,0,0,0,4043,
-		4022,1,0,0,0,4043,4029,1,0,0,0,4043,4036,1,0,0,0,4044,467,1,0,0,0,4045,
-		4050,3,1054,527,0,4046,4047,5,773,0,0,4047,4049,3,1054,527,0,4048,4046,
-		1,0,0,0,4049,4052,1,0,0,0,4050,4048,1,0,0,0,4050,4051,1,0,0,0,4051,469,
-		1,0,0,0,4052,4050,1,0,0,0,4053,4058,3,1094,547,0,4054,4055,5,773,0,0,4055,
-		4057,3,1094,547,0,4056,4054,1,0,0,0,4057,4060,1,0,0,0,4058,4056,1,0,0,
-		0,4058,4059,1,0,0,0,4059,471,1,0,0,0,4060,4058,1,0,0,0,4061,4066,3,474,
-		237,0,4062,4063,5,773,0,0,4063,4065,3,474,237,0,4064,4062,1,0,0,0,4065,
-		4068,1,0,0,0,4066,4064,1,0,0,0,4066,4067,1,0,0,0,4067,473,1,0,0,0,4068,
-		4066,1,0,0,0,4069,4070,3,1158,579,0,4070,475,1,0,0,0,4071,4076,3,990,495,
-		0,4072,4073,5,773,0,0,4073,4075,3,990,495,0,4074,4072,1,0,0,0,4075,4078,
+		140,0,3194,323,1,0,0,0,3195,3199,5,481,0,0,3196,3197,5,645,0,0,3197,3199,
+		5,99,0,0,3198,2814,1,0,0,0,3198,3196,1,0,0,0,3199,327,1,0,0,0,3200,3201,
+		5,393,0,0,3201,3202,5,45,0,0,3202,3203,3,774,387,0,3203,329,1,0,0,0,3204,
+		3205,7,33,0,0,3205,331,1,0,0,0,3206,3209,5,203,0,0,3207,3210,5,149,0,0,
+		3208,3210,3,334,167,0,3209,3207,1,0,0,0,3209,3208,1,0,0,0,3210,333,1,0,
+		0,0,3211,3216,3,360,180,0,3212,3213,5,773,0,0,3213,3215,3,360,180,0,3214,
+		3212,1,0,0,0,3215,3218,1,0,0,0,3216,3214,1,0,0,0,3216,3217,1,0,0,0,3217,
+		335,1,0,0,0,3218,3216,1,0,0,0,3219,3220,5,626,0,0,3220,3225,3,340,170,
+		0,3221,3222,5,773,0,0,3222,3224,3,340,170,0,3223,3221,1,0,0,0,3224,3227,
+		1,0,0,0,3225,3223,1,0,0,0,3225,3226,1,0,0,0,3226,337,1,0,0,0,3227,3225,
+		1,0,0,0,3228,3229,5,574,0,0,3229,3230,3,1102,551,0,3230,339,1,0,0,0,3231,
+		3232,5,487,0,0,3232,3234,5,776,0,0,3233,3235,3,246,123,0,3234,3233,1,0,
+		0,0,3234,3235,1,0,0,0,3235,3236,1,0,0,0,3236,3237,5,777,0,0,3237,341,1,
+		0,0,0,3238,3247,3,282,141,0,3239,3247,5,535,0,0,3240,3241,4,171,47,0,3241,
+		3247,5,533,0,0,3242,3243,4,171,48,0,3243,3244,5,325,0,0,3244,3245,5,750,
+		0,0,3245,3247,3,1142,571,0,3246,3238,1,0,0,0,3246,3239,1,0,0,0,3246,3240,
+		1,0,0,0,3246,3242,1,0,0,0,3247,343,1,0,0,0,3248,3250,3,346,173,0,3249,
+		3248,1,0,0,0,3250,3251,1,0,0,0,3251,3249,1,0,0,0,3251,3252,1,0,0,0,3252,
+		345,1,0,0,0,3253,3254,5,200,0,0,3254,3258,3,348,174,0,3255,3256,4,173,
+		49,0,3256,3257,5,668,0,0,3257,3259,3,1106,553,0,3258,3255,1,0,0,0,3258,
+		3259,1,0,0,0,3259,3262,1,0,0,0,3260,3261,4,173,50,0,3261,3263,3,350,175,
+		0,3262,3260,1,0,0,0,3262,3263,1,0,0,0,3263,3269,1,0,0,0,3264,3265,5,287,
+		0,0,3265,3266,5,251,0,0,3266,3267,5,508,0,0,3267,3269,5,346,0,0,3268,3253,
+		1,0,0,0,3268,3264,1,0,0,0,3269,347,1,0,0,0,3270,3274,5,614,0,0,3271,3272,
+		4,174,51,0,3272,3274,5,508,0,0,3273,3270,1,0,0,0,3273,3271,1,0,0,0,3274,
+		349,1,0,0,0,3275,3276,5,669,0,0,3276,3279,5,670,0,0,3277,3279,5,671,0,
+		0,3278,3275,1,0,0,0,3278,3277,1,0,0,0,3279,351,1,0,0,0,3280,3283,3,354,
+		177,0,3281,3283,5,760,0,0,3282,3280,1,0,0,0,3282,3281,1,0,0,0,3283,3288,
+		1,0,0,0,3284,3285,5,773,0,0,3285,3287,3,354,177,0,3286,3284,1,0,0,0,3287,
+		3290,1,0,0,0,3288,3286,1,0,0,0,3288,3289,1,0,0,0,3289,353,1,0,0,0,3290,
+		3288,1,0,0,0,3291,3292,3,1134,567,0,3292,3293,5,772,0,0,3293,3294,5,760,
+		0,0,3294,3300,1,0,0,0,3295,3297,3,676,338,0,3296,3298,3,356,178,0,3297,
+		3296,1,0,0,0,3297,3298,1,0,0,0,3298,3300,1,0,0,0,3299,3291,1,0,0,0,3299,
+		3295,1,0,0,0,3300,355,1,0,0,0,3301,3303,5,17,0,0,3302,3301,1,0,0,0,3302,
+		3303,1,0,0,0,3303,3306,1,0,0,0,3304,3307,3,1128,564,0,3305,3307,3,1154,
+		577,0,3306,3304,1,0,0,0,3306,3305,1,0,0,0,3307,357,1,0,0,0,3308,3309,5,
+		643,0,0,3309,3310,3,676,338,0,3310,359,1,0,0,0,3311,3318,3,372,186,0,3312,
+		3313,5,778,0,0,3313,3314,5,732,0,0,3314,3315,3,362,181,0,3315,3316,5,779,
+		0,0,3316,3318,1,0,0,0,3317,3311,1,0,0,0,3317,3312,1,0,0,0,3318,3322,1,
+		0,0,0,3319,3321,3,364,182,0,3320,3319,1,0,0,0,3321,3324,1,0,0,0,3322,3320,
+		1,0,0,0,3322,3323,1,0,0,0,3323,361,1,0,0,0,3324,3322,1,0,0,0,3325,3329,
+		3,372,186,0,3326,3328,3,364,182,0,3327,3326,1,0,0,0,3328,3331,1,0,0,0,
+		3329,3327,1,0,0,0,3329,3330,1,0,0,0,3330,363,1,0,0,0,3331,3329,1,0,0,0,
+		3332,3333,3,368,184,0,3333,3338,3,372,186,0,3334,3335,5,383,0,0,3335,3339,
+		3,676,338,0,3336,3337,5,621,0,0,3337,3339,3,1132,566,0,3338,3334,1,0,0,
+		0,3338,3336,1,0,0,0,3338,3339,1,0,0,0,3339,3352,1,0,0,0,3340,3341,3,370,
+		185,0,3341,3346,3,360,180,0,3342,3343,5,383,0,0,3343,3347,3,676,338,0,
+		3344,3345,5,621,0,0,3345,3347,3,1132,566,0,3346,3342,1,0,0,0,3346,3344,
+		1,0,0,0,3347,3352,1,0,0,0,3348,3349,3,366,183,0,3349,3350,3,372,186,0,
+		3350,3352,1,0,0,0,3351,3332,1,0,0,0,3351,3340,1,0,0,0,3351,3348,1,0,0,
+		0,3352,365,1,0,0,0,3353,3355,5,359,0,0,3354,3356,5,239,0,0,3355,3354,1,
+		0,0,0,3355,3356,1,0,0,0,3356,3357,1,0,0,0,3357,3365,5,261,0,0,3358,3359,
+		5,359,0,0,3359,3361,7,34,0,0,3360,3362,5,395,0,0,3361,3360,1,0,0,0,3361,
+		3362,1,0,0,0,3362,3363,1,0,0,0,3363,3365,5,261,0,0,3364,3353,1,0,0,0,3364,
+		3358,1,0,0,0,3365,367,1,0,0,0,3366,3368,7,35,0,0,3367,3366,1,0,0,0,3367,
+		3368,1,0,0,0,3368,3369,1,0,0,0,3369,3372,5,261,0,0,3370,3372,5,555,0,0,
+		3371,3367,1,0,0,0,3371,3370,1,0,0,0,3372,369,1,0,0,0,3373,3375,7,34,0,
+		0,3374,3376,5,395,0,0,3375,3374,1,0,0,0,3375,3376,1,0,0,0,3376,3377,1,
+		0,0,0,3377,3378,5,261,0,0,3378,371,1,0,0,0,3379,3386,3,374,187,0,3380,
+		3386,3,376,188,0,3381,3386,3,378,189,0,3382,3386,3,380,190,0,3383,3384,
+		4,186,52,0,3384,3386,3,382,191,0,3385,3379,1,0,0,0,3385,3380,1,0,0,0,3385,
+		3381,1,0,0,0,3385,3382,1,0,0,0,3385,3383,1,0,0,0,3386,373,1,0,0,0,3387,
+		3389,3,1102,551,0,3388,3390,3,1036,518,0,3389,3388,1,0,0,0,3389,3390,1,
+		0,0,0,3390,3392,1,0,0,0,3391,3393,3,398,199,0,3392,3391,1,0,0,0,3392,3393,
+		1,0,0,0,3393,3395,1,0,0,0,3394,3396,3,400,200,0,3395,3394,1,0,0,0,3395,
+		3396,1,0,0,0,3396,375,1,0,0,0,3397,3400,5,776,0,0,3398,3401,3,374,187,
+		0,3399,3401,3,376,188,0,3400,3398,1,0,0,0,3400,3399,1,0,0,0,3401,3402,
+		1,0,0,0,3402,3403,5,777,0,0,3403,377,1,0,0,0,3404,3406,3,280,140,0,3405,
+		3407,3,398,199,0,3406,3405,1,0,0,0,3406,3407,1,0,0,0,3407,3410,1,0,0,0,
+		3408,3409,4,189,53,0,3409,3411,3,1044,522,0,3410,3408,1,0,0,0,3410,3411,
+		1,0,0,0,3411,3422,1,0,0,0,3412,3413,4,189,54,0,3413,3414,5,726,0,0,3414,
+		3416,3,280,140,0,3415,3417,3,398,199,0,3416,3415,1,0,0,0,3416,3417,1,0,
+		0,0,3417,3419,1,0,0,0,3418,3420,3,1044,522,0,3419,3418,1,0,0,0,3419,3420,
+		1,0,0,0,3420,3422,1,0,0,0,3421,3404,1,0,0,0,3421,3412,1,0,0,0,3422,379,
+		1,0,0,0,3423,3426,5,776,0,0,3424,3427,3,334,167,0,3425,3427,3,380,190,
+		0,3426,3424,1,0,0,0,3426,3425,1,0,0,0,3427,3428,1,0,0,0,3428,3429,5,777,
+		0,0,3429,381,1,0,0,0,3430,3431,5,701,0,0,3431,3432,5,776,0,0,3432,3433,
+		3,676,338,0,3433,3434,5,773,0,0,3434,3435,3,1154,577,0,3435,3436,3,384,
+		192,0,3436,3438,5,777,0,0,3437,3439,3,398,199,0,3438,3437,1,0,0,0,3438,
+		3439,1,0,0,0,3439,383,1,0,0,0,3440,3441,5,71,0,0,3441,3442,5,776,0,0,3442,
+		3447,3,386,193,0,3443,3444,5,773,0,0,3444,3446,3,386,193,0,3445,3443,1,
+		0,0,0,3446,3449,1,0,0,0,3447,3445,1,0,0,0,3447,3448,1,0,0,0,3448,3450,
+		1,0,0,0,3449,3447,1,0,0,0,3450,3451,5,777,0,0,3451,385,1,0,0,0,3452,3453,
+		3,1128,564,0,3453,3454,5,200,0,0,3454,3455,5,703,0,0,3455,3478,1,0,0,0,
+		3456,3457,3,1128,564,0,3457,3460,3,916,458,0,3458,3459,4,193,55,0,3459,
+		3461,3,986,493,0,3460,3458,1,0,0,0,3460,3461,1,0,0,0,3461,3463,1,0,0,0,
+		3462,3464,5,174,0,0,3463,3462,1,0,0,0,3463,3464,1,0,0,0,3464,3465,1,0,
+		0,0,3465,3466,5,704,0,0,3466,3468,3,1154,577,0,3467,3469,3,388,194,0,3468,
+		3467,1,0,0,0,3468,3469,1,0,0,0,3469,3478,1,0,0,0,3470,3472,5,702,0,0,3471,
+		3473,5,704,0,0,3472,3471,1,0,0,0,3472,3473,1,0,0,0,3473,3474,1,0,0,0,3474,
+		3475,3,1154,577,0,3475,3476,3,384,192,0,3476,3478,1,0,0,0,3477,3452,1,
+		0,0,0,3477,3456,1,0,0,0,3477,3470,1,0,0,0,3478,387,1,0,0,0,3479,3481,3,
+		390,195,0,3480,3482,3,392,196,0,3481,3480,1,0,0,0,3481,3482,1,0,0,0,3482,
+		3488,1,0,0,0,3483,3485,3,392,196,0,3484,3486,3,390,195,0,3485,3484,1,0,
+		0,0,3485,3486,1,0,0,0,3486,3488,1,0,0,0,3487,3479,1,0,0,0,3487,3483,1,
+		0,0,0,3488,389,1,0,0,0,3489,3490,3,394,197,0,3490,3491,5,383,0,0,3491,
+		3492,5,700,0,0,3492,391,1,0,0,0,3493,3494,3,394,197,0,3494,3495,5,383,
+		0,0,3495,3496,5,165,0,0,3496,393,1,0,0,0,3497,3502,5,165,0,0,3498,3502,
+		5,376,0,0,3499,3500,5,128,0,0,3500,3502,3,1154,577,0,3501,3497,1,0,0,0,
+		3501,3498,1,0,0,0,3501,3499,1,0,0,0,3502,395,1,0,0,0,3503,3504,7,36,0,
+		0,3504,397,1,0,0,0,3505,3509,5,17,0,0,3506,3507,4,199,56,0,3507,3509,5,
+		750,0,0,3508,3505,1,0,0,0,3508,3506,1,0,0,0,3508,3509,1,0,0,0,3509,3510,
+		1,0,0,0,3510,3511,3,1128,564,0,3511,399,1,0,0,0,3512,3517,3,402,201,0,
+		3513,3514,5,773,0,0,3514,3516,3,402,201,0,3515,3513,1,0,0,0,3516,3519,
+		1,0,0,0,3517,3515,1,0,0,0,3517,3518,1,0,0,0,3518,401,1,0,0,0,3519,3517,
+		1,0,0,0,3520,3521,3,404,202,0,3521,3523,3,406,203,0,3522,3524,3,410,205,
+		0,3523,3522,1,0,0,0,3523,3524,1,0,0,0,3524,3525,1,0,0,0,3525,3526,5,776,
+		0,0,3526,3527,3,412,206,0,3527,3528,5,777,0,0,3528,3541,1,0,0,0,3529,3530,
+		5,620,0,0,3530,3532,3,406,203,0,3531,3533,3,410,205,0,3532,3531,1,0,0,
+		0,3532,3533,1,0,0,0,3533,3534,1,0,0,0,3534,3536,5,776,0,0,3535,3537,3,
+		412,206,0,3536,3535,1,0,0,0,3536,3537,1,0,0,0,3537,3538,1,0,0,0,3538,3539,
+		5,777,0,0,3539,3541,1,0,0,0,3540,3520,1,0,0,0,3540,3529,1,0,0,0,3541,403,
+		1,0,0,0,3542,3543,7,37,0,0,3543,405,1,0,0,0,3544,3545,7,38,0,0,3545,407,
+		1,0,0,0,3546,3547,5,420,0,0,3547,3553,5,265,0,0,3548,3550,5,609,0,0,3549,
+		3551,3,406,203,0,3550,3549,1,0,0,0,3550,3551,1,0,0,0,3551,3553,1,0,0,0,
+		3552,3546,1,0,0,0,3552,3548,1,0,0,0,3553,409,1,0,0,0,3554,3560,5,200,0,
+		0,3555,3561,5,261,0,0,3556,3557,5,393,0,0,3557,3561,5,45,0,0,3558,3559,
+		5,217,0,0,3559,3561,5,45,0,0,3560,3555,1,0,0,0,3560,3556,1,0,0,0,3560,
+		3558,1,0,0,0,3561,411,1,0,0,0,3562,3567,3,414,207,0,3563,3564,5,773,0,
+		0,3564,3566,3,414,207,0,3565,3563,1,0,0,0,3566,3569,1,0,0,0,3567,3565,
+		1,0,0,0,3567,3568,1,0,0,0,3568,413,1,0,0,0,3569,3567,1,0,0,0,3570,3573,
+		3,1128,564,0,3571,3573,5,420,0,0,3572,3570,1,0,0,0,3572,3571,1,0,0,0,3573,
+		415,1,0,0,0,3574,3575,4,208,57,0,3575,3577,3,320,160,0,3576,3574,1,0,0,
+		0,3576,3577,1,0,0,0,3577,3578,1,0,0,0,3578,3580,5,614,0,0,3579,3581,5,
+		295,0,0,3580,3579,1,0,0,0,3580,3581,1,0,0,0,3581,3583,1,0,0,0,3582,3584,
+		5,232,0,0,3583,3582,1,0,0,0,3583,3584,1,0,0,0,3584,3585,1,0,0,0,3585,3586,
+		3,334,167,0,3586,3587,5,506,0,0,3587,3589,3,994,497,0,3588,3590,3,358,
+		179,0,3589,3588,1,0,0,0,3589,3590,1,0,0,0,3590,3592,1,0,0,0,3591,3593,
+		3,328,164,0,3592,3591,1,0,0,0,3592,3593,1,0,0,0,3593,3595,1,0,0,0,3594,
+		3596,3,286,143,0,3595,3594,1,0,0,0,3595,3596,1,0,0,0,3596,417,1,0,0,0,
+		3597,3602,3,420,210,0,3598,3602,3,426,213,0,3599,3602,3,428,214,0,3600,
+		3602,3,434,217,0,3601,3597,1,0,0,0,3601,3598,1,0,0,0,3601,3599,1,0,0,0,
+		3601,3600,1,0,0,0,3602,419,1,0,0,0,3603,3604,5,543,0,0,3604,3608,5,592,
+		0,0,3605,3607,3,424,212,0,3606,3605,1,0,0,0,3607,3610,1,0,0,0,3608,3606,
+		1,0,0,0,3608,3609,1,0,0,0,3609,3629,1,0,0,0,3610,3608,1,0,0,0,3611,3613,
+		5,77,0,0,3612,3614,5,647,0,0,3613,3612,1,0,0,0,3613,3614,1,0,0,0,3614,
+		3620,1,0,0,0,3615,3617,5,15,0,0,3616,3618,5,373,0,0,3617,3616,1,0,0,0,
+		3617,3618,1,0,0,0,3618,3619,1,0,0,0,3619,3621,5,54,0,0,3620,3615,1,0,0,
+		0,3620,3621,1,0,0,0,3621,3626,1,0,0,0,3622,3624,5,373,0,0,3623,3622,1,
+		0,0,0,3623,3624,1,0,0,0,3624,3625,1,0,0,0,3625,3627,5,450,0,0,3626,3623,
+		1,0,0,0,3626,3627,1,0,0,0,3627,3629,1,0,0,0,3628,3603,1,0,0,0,3628,3611,
+		1,0,0,0,3629,421,1,0,0,0,3630,3632,5,29,0,0,3631,3633,5,647,0,0,3632,3631,
+		1,0,0,0,3632,3633,1,0,0,0,3633,423,1,0,0,0,3634,3635,5,645,0,0,3635,3636,
+		5,85,0,0,3636,3641,5,517,0,0,3637,3638,4,212,58,0,3638,3639,5,435,0,0,
+		3639,3641,7,39,0,0,3640,3634,1,0,0,0,3640,3637,1,0,0,0,3641,425,1,0,0,
+		0,3642,3643,5,489,0,0,3643,3672,3,1128,564,0,3644,3646,5,480,0,0,3645,
+		3647,5,647,0,0,3646,3645,1,0,0,0,3646,3647,1,0,0,0,3647,3666,1,0,0,0,3648,
+		3650,5,590,0,0,3649,3651,5,489,0,0,3650,3649,1,0,0,0,3650,3651,1,0,0,0,
+		3651,3652,1,0,0,0,3652,3667,3,1128,564,0,3653,3655,5,15,0,0,3654,3656,
+		5,373,0,0,3655,3654,1,0,0,0,3655,3656,1,0,0,0,3656,3657,1,0,0,0,3657,3659,
+		5,54,0,0,3658,3653,1,0,0,0,3658,3659,1,0,0,0,3659,3664,1,0,0,0,3660,3662,
+		5,373,0,0,3661,3660,1,0,0,0,3661,3662,1,0,0,0,3662,3663,1,0,0,0,3663,3665,
+		5,450,0,0,3664,3661,1,0,0,0,3664,3665,1,0,0,0,3665,3667,1,0,0,0,3666,3648,
+		1,0,0,0,3666,3658,1,0,0,0,3667,3672,1,0,0,0,3668,3669,5,450,0,0,3669,3670,
+		5,489,0,0,3670,3672,3,1128,564,0,3671,3642,1,0,0,0,3671,3644,1,0,0,0,3671,
+		3668,1,0,0,0,3672,427,1,0,0,0,3673,3674,5,287,0,0,3674,3675,7,18,0,0,3675,
+		3680,3,430,215,0,3676,3677,5,773,0,0,3677,3679,3,430,215,0,3678,3676,1,
+		0,0,0,3679,3682,1,0,0,0,3680,3678,1,0,0,0,3680,3681,1,0,0,0,3681,3696,
+		1,0,0,0,3682,3680,1,0,0,0,3683,3684,4,214,59,0,3684,3685,5,287,0,0,3685,
+		3686,5,244,0,0,3686,3687,5,200,0,0,3687,3696,5,27,0,0,3688,3693,5,611,
+		0,0,3689,3694,5,571,0,0,3690,3694,5,574,0,0,3691,3692,4,214,60,0,3692,
+		3694,5,244,0,0,3693,3689,1,0,0,0,3693,3690,1,0,0,0,3693,3691,1,0,0,0,3694,
+		3696,1,0,0,0,3695,3673,1,0,0,0,3695,3683,1,0,0,0,3695,3688,1,0,0,0,3696,
+		429,1,0,0,0,3697,3699,3,1102,551,0,3698,3700,3,398,199,0,3699,3698,1,0,
+		0,0,3699,3700,1,0,0,0,3700,3701,1,0,0,0,3701,3702,3,432,216,0,3702,431,
+		1,0,0,0,3703,3705,5,435,0,0,3704,3706,5,284,0,0,3705,3704,1,0,0,0,3705,
+		3706,1,0,0,0,3706,3712,1,0,0,0,3707,3709,5,295,0,0,3708,3707,1,0,0,0,3708,
+		3709,1,0,0,0,3709,3710,1,0,0,0,3710,3712,5,649,0,0,3711,3703,1,0,0,0,3711,
+		3708,1,0,0,0,3712,433,1,0,0,0,3713,3714,7,40,0,0,3714,3715,5,210,0,0,3715,
+		489,1,0,0,0,3716,3717,5,417,0,0,3717,3718,3,1128,564,0,3718,4153,5,203,
+		0,0,3719,4154,3,1160,580,0,3720,3747,5,651,0,0,3721,3722,7,41,0,0,3722,
+		3724,3,438,219,0,3723,3725,7,42,0,0,3724,3723,1,0,0,0,3724,3725,1,0,0,
+		0,3725,3748,1,0,0,0,3726,3727,5,159,0,0,3727,3733,3,438,219,0,3728,3731,
+		5,566,0,0,3729,3730,5,200,0,0,3730,3732,5,340,0,0,3731,3729,1,0,0,0,3731,
+		3732,1,0,0,0,3732,3734,1,0,0,0,3733,3728,1,0,0,0,3733,3734,1,0,0,0,3734,
+		3748,1,0,0,0,3735,3736,5,417,0,0,3736,3748,3,438,219,0,3737,3738,5,77,
+		0,0,3738,3741,3,438,219,0,3739,3740,5,384,0,0,3740,3742,5,407,0,0,3741,
+		3739,1,0,0,0,3741,3742,1,0,0,0,3742,3748,1,0,0,0,3743,3744,5,480,0,0,3744,
+		3748,3,438,219,0,3745,3746,5,439,0,0,3746,3748,3,436,218,0,3747,3721,1,
+		0,0,0,3747,3726,1,0,0,0,3747,3735,1,0,0,0,3747,3737,1,0,0,0,3747,3743,
+		1,0,0,0,3747,3745,1,0,0,0,3748,435,1,0,0,0,3749,3752,4,218,61,0,3750,3751,
+		5,94,0,0,3751,3753,5,652,0,0,3752,3750,1,0,0,0,3752,3753,1,0,0,0,3753,
+		3756,1,0,0,0,3754,3756,1,0,0,0,3755,3749,1,0,0,0,3755,3754,1,0,0,0,3756,
+		437,1,0,0,0,3757,3764,3,1156,578,0,3758,3759,5,773,0,0,3759,3762,3,1156,
+		578,0,3760,3761,5,773,0,0,3761,3763,3,1140,570,0,3762,3760,1,0,0,0,3762,
+		3763,1,0,0,0,3763,3765,1,0,0,0,3764,3758,1,0,0,0,3764,3765,1,0,0,0,3765,
+		439,1,0,0,0,3766,3767,5,428,0,0,3767,3768,7,43,0,0,3768,3773,5,289,0,0,
+		3769,3770,5,590,0,0,3770,3774,3,1160,580,0,3771,3772,5,28,0,0,3772,3774,
+		3,676,338,0,3773,3769,1,0,0,0,3773,3771,1,0,0,0,3774,3800,1,0,0,0,3775,
+		3800,3,448,224,0,3776,3777,5,468,0,0,3777,3782,3,442,221,0,3778,3779,5,
+		773,0,0,3779,3781,3,442,221,0,3780,3778,1,0,0,0,3781,3784,1,0,0,0,3782,
+		3780,1,0,0,0,3782,3783,1,0,0,0,3783,3800,1,0,0,0,3784,3782,1,0,0,0,3785,
+		3786,4,220,62,0,3786,3787,5,468,0,0,3787,3791,5,658,0,0,3788,3789,3,978,
+		489,0,3789,3790,3,1128,564,0,3790,3792,1,0,0,0,3791,3788,1,0,0,0,3791,
+		3792,1,0,0,0,3792,3800,1,0,0,0,3793,3800,3,478,239,0,3794,3795,4,220,63,
+		0,3795,3800,3,464,232,0,3796,3800,3,446,223,0,3797,3798,4,220,64,0,3798,
+		3800,3,488,244,0,3799,3766,1,0,0,0,3799,3775,1,0,0,0,3799,3776,1,0,0,0,
+		3799,3785,1,0,0,0,3799,3793,1,0,0,0,3799,3794,1,0,0,0,3799,3796,1,0,0,
+		0,3799,3797,1,0,0,0,3800,441,1,0,0,0,3801,3803,5,316,0,0,3802,3804,3,444,
+		222,0,3803,3802,1,0,0,0,3803,3804,1,0,0,0,3804,3816,1,0,0,0,3805,3806,
+		4,221,65,0,3806,3807,5,430,0,0,3807,3816,5,47,0,0,3808,3810,5,514,0,0,
+		3809,3811,5,10,0,0,3810,3809,1,0,0,0,3810,3811,1,0,0,0,3811,3813,1,0,0,
+		0,3812,3814,3,782,391,0,3813,3812,1,0,0,0,3813,3814,1,0,0,0,3814,3816,
+		1,0,0,0,3815,3801,1,0,0,0,3815,3805,1,0,0,0,3815,3808,1,0,0,0,3816,443,
+		1,0,0,0,3817,3818,4,222,66,0,3818,3823,5,590,0,0,3819,3820,4,222,67,0,
+		3820,3824,3,1142,571,0,3821,3822,4,222,68,0,3822,3824,3,1146,573,0,3823,
+		3819,1,0,0,0,3823,3821,1,0,0,0,3824,445,1,0,0,0,3825,3829,5,281,0,0,3826,
+		3830,5,112,0,0,3827,3828,5,574,0,0,3828,3830,3,1102,551,0,3829,3826,1,
+		0,0,0,3829,3827,1,0,0,0,3830,3831,1,0,0,0,3831,3832,5,203,0,0,3832,3833,
+		5,316,0,0,3833,447,1,0,0,0,3834,3835,5,55,0,0,3835,3836,5,316,0,0,3836,
+		3837,5,590,0,0,3837,3839,3,450,225,0,3838,3840,3,782,391,0,3839,3838,1,
+		0,0,0,3839,3840,1,0,0,0,3840,449,1,0,0,0,3841,3846,3,452,226,0,3842,3843,
+		5,773,0,0,3843,3845,3,452,226,0,3844,3842,1,0,0,0,3845,3848,1,0,0,0,3846,
+		3844,1,0,0,0,3846,3847,1,0,0,0,3847,451,1,0,0,0,3848,3846,1,0,0,0,3849,
+		3850,5,300,0,0,3850,3851,5,750,0,0,3851,3941,3,1162,581,0,3852,3853,5,
+		730,0,0,3853,3854,5,750,0,0,3854,3941,3,1162,581,0,3855,3856,5,297,0,0,
+		3856,3857,5,750,0,0,3857,3941,3,1162,581,0,3858,3859,5,318,0,0,3859,3860,
+		5,750,0,0,3860,3941,3,1162,581,0,3861,3862,5,303,0,0,3862,3863,5,750,0,
+		0,3863,3941,3,1162,581,0,3864,3865,5,304,0,0,3865,3866,5,750,0,0,3866,
+		3941,3,1140,570,0,3867,3868,5,298,0,0,3868,3869,5,750,0,0,3869,3941,3,
+		1140,570,0,3870,3871,5,305,0,0,3871,3872,5,750,0,0,3872,3941,3,1140,570,
+		0,3873,3874,5,299,0,0,3874,3875,5,750,0,0,3875,3941,3,1140,570,0,3876,
+		3877,5,314,0,0,3877,3878,5,750,0,0,3878,3941,3,1140,570,0,3879,3880,5,
+		308,0,0,3880,3881,5,750,0,0,3881,3941,3,1162,581,0,3882,3883,5,307,0,0,
+		3883,3884,5,750,0,0,3884,3941,3,1162,581,0,3885,3886,5,317,0,0,3886,3887,
+		5,750,0,0,3887,3941,3,1162,581,0,3888,3889,5,309,0,0,3889,3890,5,750,0,
+		0,3890,3941,3,1162,581,0,3891,3892,5,738,0,0,3892,3893,5,750,0,0,3893,
+		3941,3,458,229,0,3894,3895,5,310,0,0,3895,3896,5,750,0,0,3896,3941,3,1162,
+		581,0,3897,3898,5,313,0,0,3898,3899,5,750,0,0,3899,3941,3,1162,581,0,3900,
+		3901,5,315,0,0,3901,3902,5,750,0,0,3902,3941,3,1140,570,0,3903,3904,5,
+		311,0,0,3904,3905,5,750,0,0,3905,3941,3,1160,580,0,3906,3907,5,312,0,0,
+		3907,3908,5,750,0,0,3908,3941,3,1162,581,0,3909,3910,5,713,0,0,3910,3911,
+		5,750,0,0,3911,3941,3,1162,581,0,3912,3913,5,712,0,0,3913,3914,5,750,0,
+		0,3914,3941,3,1140,570,0,3915,3916,5,319,0,0,3916,3917,5,750,0,0,3917,
+		3941,3,1140,570,0,3918,3919,5,233,0,0,3919,3920,5,750,0,0,3920,3941,3,
+		462,231,0,3921,3922,5,735,0,0,3922,3923,5,750,0,0,3923,3941,3,1154,577,
+		0,3924,3925,5,736,0,0,3925,3926,5,750,0,0,3926,3941,3,1140,570,0,3927,
+		3928,5,296,0,0,3928,3929,5,750,0,0,3929,3941,3,1140,570,0,3930,3931,5,
+		737,0,0,3931,3932,5,750,0,0,3932,3941,3,454,227,0,3933,3934,5,741,0,0,
+		3934,3935,5,750,0,0,3935,3941,3,1140,570,0,3936,3937,5,742,0,0,3937,3938,
+		5,750,0,0,3938,3941,3,456,228,0,3939,3941,3,460,230,0,3940,3849,1,0,0,
+		0,3940,3852,1,0,0,0,3940,3855,1,0,0,0,3940,3858,1,0,0,0,3940,3861,1,0,
+		0,0,3940,3864,1,0,0,0,3940,3867,1,0,0,0,3940,3870,1,0,0,0,3940,3873,1,
+		0,0,0,3940,3876,1,0,0,0,3940,3879,1,0,0,0,3940,3882,1,0,0,0,3940,3885,
+		1,0,0,0,3940,3888,1,0,0,0,3940,3891,1,0,0,0,3940,3894,1,0,0,0,3940,3897,
+		1,0,0,0,3940,3900,1,0,0,0,3940,3903,1,0,0,0,3940,3906,1,0,0,0,3940,3909,
+		1,0,0,0,3940,3912,1,0,0,0,3940,3915,1,0,0,0,3940,3918,1,0,0,0,3940,3921,
+		1,0,0,0,3940,3924,1,0,0,0,3940,3927,1,0,0,0,3940,3930,1,0,0,0,3940,3933,
+		1,0,0,0,3940,3936,1,0,0,0,3940,3939,1,0,0,0,3941,453,1,0,0,0,3942,3945,
+		3,1024,512,0,3943,3945,5,376,0,0,3944,3942,1,0,0,0,3944,3943,1,0,0,0,3945,
+		455,1,0,0,0,3946,3947,7,44,0,0,3947,457,1,0,0,0,3948,3951,3,1162,581,0,
+		3949,3951,5,376,0,0,3950,3948,1,0,0,0,3950,3949,1,0,0,0,3951,459,1,0,0,
+		0,3952,3953,5,301,0,0,3953,3954,5,750,0,0,3954,3965,3,1162,581,0,3955,
+		3956,5,302,0,0,3956,3957,5,750,0,0,3957,3965,3,1144,572,0,3958,3959,5,
+		447,0,0,3959,3960,5,750,0,0,3960,3965,3,1162,581,0,3961,3962,5,448,0,0,
+		3962,3963,5,750,0,0,3963,3965,3,1140,570,0,3964,3952,1,0,0,0,3964,3955,
+		1,0,0,0,3964,3958,1,0,0,0,3964,3961,1,0,0,0,3965,461,1,0,0,0,3966,3975,
+		5,776,0,0,3967,3972,3,1140,570,0,3968,3969,5,773,0,0,3969,3971,3,1140,
+		570,0,3970,3968,1,0,0,0,3971,3974,1,0,0,0,3972,3970,1,0,0,0,3972,3973,
+		1,0,0,0,3973,3976,1,0,0,0,3974,3972,1,0,0,0,3975,3967,1,0,0,0,3975,3976,
+		1,0,0,0,3976,3977,1,0,0,0,3977,3978,5,777,0,0,3978,463,1,0,0,0,3979,3980,
+		5,55,0,0,3980,3981,5,459,0,0,3981,3982,5,190,0,0,3982,3987,3,466,233,0,
+		3983,3984,5,773,0,0,3984,3986,3,466,233,0,3985,3983,1,0,0,0,3986,3989,
+		1,0,0,0,3987,3985,1,0,0,0,3987,3988,1,0,0,0,3988,3992,1,0,0,0,3989,3987,
+		1,0,0,0,3990,3991,4,232,69,0,3991,3993,3,782,391,0,3992,3990,1,0,0,0,3992,
+		3993,1,0,0,0,3993,465,1,0,0,0,3994,3995,5,460,0,0,3995,3996,5,750,0,0,
+		3996,3998,5,776,0,0,3997,3999,3,468,234,0,3998,3997,1,0,0,0,3998,3999,
+		1,0,0,0,3999,4000,1,0,0,0,4000,4044,5,777,0,0,4001,4002,5,461,0,0,4002,
+		4003,5,750,0,0,4003,4005,5,776,0,0,4004,4006,3,468,234,0,4005,4004,1,0,
+		0,0,4005,4006,1,0,0,0,4006,4007,1,0,0,0,4007,4044,5,777,0,0,4008,4009,
+		5,462,0,0,4009,4010,5,750,0,0,4010,4012,5,776,0,0,4011,4013,3,470,235,
+		0,4012,4011,1,0,0,0,4012,4013,1,0,0,0,4013,4014,1,0,0,0,4014,4044,5,777,
+		0,0,4015,4016,5,463,0,0,4016,4017,5,750,0,0,4017,4019,5,776,0,0,4018,4020,
+		3,470,235,0,4019,4018,1,0,0,0,4019,4020,1,0,0,0,4020,4021,1,0,0,0,4021,
+		4044,5,777,0,0,4022,4023,5,464,0,0,4023,4024,5,750,0,0,4024,4026,5,776,
+		0,0,4025,4027,3,472,236,0,4026,4025,1,0,0,0,4026,4027,1,0,0,0,4027,4028,
+		1,0,0,0,4028,4044,5,777,0,0,4029,4030,5,465,0,0,4030,4031,5,750,0,0,4031,
+		4033,5,776,0,0,4032,4034,3,472,236,0,4033,4032,1,0,0,0,4033,4034,1,0,0,
+		0,4034,4035,1,0,0,0,4035,4044,5,777,0,0,4036,4037,5,466,0,0,4037,4038,
+		5,750,0,0,4038,4040,5,776,0,0,4039,4041,3,476,238,0,4040,4039,1,0,0,0,
+		4040,4041,1,0,0,0,4041,4042,1,0,0,0,4042,4044,5,777,0,0,4043,3994,1,0,
+		0,0,4043,4001,1,0,0,0,4043,4008,1,0,0,0,4043,4015,1,0,0,0,4043,4022,1,
+		0,0,0,4043,4029,1,0,0,0,4043,4036,1,0,0,0,4044,467,1,0,0,0,4045,4050,3,
+		1058,529,0,4046,4047,5,773,0,0,4047,4049,3,1058,529,0,4048,4046,1,0,0,
+		0,4049,4052,1,0,0,0,4050,4048,1,0,0,0,4050,4051,1,0,0,0,4051,469,1,0,0,
+		0,4052,4050,1,0,0,0,4053,4058,3,1098,549,0,4054,4055,5,773,0,0,4055,4057,
+		3,1098,549,0,4056,4054,1,0,0,0,4057,4060,1,0,0,0,4058,4056,1,0,0,0,4058,
+		4059,1,0,0,0,4059,471,1,0,0,0,4060,4058,1,0,0,0,4061,4066,3,474,237,0,
+		4062,4063,5,773,0,0,4063,4065,3,474,237,0,4064,4062,1,0,0,0,4065,4068,
+		1,0,0,0,4066,4064,1,0,0,0,4066,4067,1,0,0,0,4067,473,1,0,0,0,4068,4066,
+		1,0,0,0,4069,4070,3,1162,581,0,4070,475,1,0,0,0,4071,4076,3,990,495,0,
+		4072,4073,5,773,0,0,4073,4075,3,990,495,0,4074,4072,1,0,0,0,4075,4078,
 		1,0,0,0,4076,4074,1,0,0,0,4076,4077,1,0,0,0,4077,477,1,0,0,0,4078,4076,
 		1,0,0,0,4079,4080,5,543,0,0,4080,4082,5,514,0,0,4081,4083,3,484,242,0,
 		4082,4081,1,0,0,0,4082,4083,1,0,0,0,4083,4086,1,0,0,0,4084,4085,5,613,
@@ -15848,129 +26432,194 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		0,0,4094,4096,3,484,242,0,4095,4094,1,0,0,0,4095,4096,1,0,0,0,4096,4098,
 		1,0,0,0,4097,4099,3,782,391,0,4098,4097,1,0,0,0,4098,4099,1,0,0,0,4099,
 		4101,1,0,0,0,4100,4079,1,0,0,0,4100,4092,1,0,0,0,4101,479,1,0,0,0,4102,
-		4110,3,460,230,0,4103,4104,4,240,40,0,4104,4105,7,29,0,0,4105,4106,5,750,
-		0,0,4106,4110,3,1152,576,0,4107,4108,4,240,41,0,4108,4110,5,529,0,0,4109,
+		4110,3,460,230,0,4103,4104,4,240,70,0,4104,4105,7,45,0,0,4105,4106,5,750,
+		0,0,4106,4110,3,1156,578,0,4107,4108,4,240,71,0,4108,4110,5,529,0,0,4109,
 		4102,1,0,0,0,4109,4103,1,0,0,0,4109,4107,1,0,0,0,4110,4115,1,0,0,0,4111,
 		4112,5,773,0,0,4112,4114,3,460,230,0,4113,4111,1,0,0,0,4114,4117,1,0,0,
 		0,4115,4113,1,0,0,0,4115,4116,1,0,0,0,4116,481,1,0,0,0,4117,4115,1,0,0,
-		0,4118,4122,4,241,42,0,4119,4120,5,618,0,0,4120,4121,5,750,0,0,4121,4123,
-		3,1152,576,0,4122,4119,1,0,0,0,4122,4123,1,0,0,0,4123,4127,1,0,0,0,4124,
-		4125,5,406,0,0,4125,4126,5,750,0,0,4126,4128,3,1152,576,0,4127,4124,1,
+		0,4118,4122,4,241,72,0,4119,4120,5,618,0,0,4120,4121,5,750,0,0,4121,4123,
+		3,1156,578,0,4122,4119,1,0,0,0,4122,4123,1,0,0,0,4123,4127,1,0,0,0,4124,
+		4125,5,406,0,0,4125,4126,5,750,0,0,4126,4128,3,1156,578,0,4127,4124,1,
 		0,0,0,4127,4128,1,0,0,0,4128,4132,1,0,0,0,4129,4130,5,129,0,0,4130,4131,
-		5,750,0,0,4131,4133,3,1152,576,0,4132,4129,1,0,0,0,4132,4133,1,0,0,0,4133,
-		4137,1,0,0,0,4134,4135,5,409,0,0,4135,4136,5,750,0,0,4136,4138,3,1152,
-		576,0,4137,4134,1,0,0,0,4137,4138,1,0,0,0,4138,4141,1,0,0,0,4139,4141,
+		5,750,0,0,4131,4133,3,1156,578,0,4132,4129,1,0,0,0,4132,4133,1,0,0,0,4133,
+		4137,1,0,0,0,4134,4135,5,409,0,0,4135,4136,5,750,0,0,4136,4138,3,1156,
+		578,0,4137,4134,1,0,0,0,4137,4138,1,0,0,0,4138,4141,1,0,0,0,4139,4141,
 		1,0,0,0,4140,4118,1,0,0,0,4140,4139,1,0,0,0,4141,483,1,0,0,0,4142,4147,
 		3,486,243,0,4143,4144,5,773,0,0,4144,4146,3,486,243,0,4145,4143,1,0,0,
 		0,4146,4149,1,0,0,0,4147,4145,1,0,0,0,4147,4148,1,0,0,0,4148,485,1,0,0,
-		0,4149,4147,1,0,0,0,4150,4151,7,30,0,0,4151,487,1,0,0,0,4346,4355,5,645,
-		0,0,4347,4348,5,322,0,0,4348,4356,3,1136,568,0,4349,4350,5,327,0,0,4350,
-		4356,3,1136,568,0,4351,4352,5,321,0,0,4352,4356,3,1136,568,0,4353,4354,
-		5,328,0,0,4354,4356,3,1136,568,0,4355,4347,1,0,0,0,4355,4349,1,0,0,0,4355,
-		4351,1,0,0,0,4355,4353,1,0,0,0,4356,4357,1,0,0,0,4357,4355,1,0,0,0,4357,
-		4358,1,0,0,0,4358,519,1,0,0,0,4359,4360,5,2,0,0,4360,4393,7,31,0,0,4361,
-		4390,5,406,0,0,4362,4369,5,177,0,0,4363,4364,5,247,0,0,4364,4365,3,1138,
-		569,0,4365,4366,5,122,0,0,4366,4370,1,0,0,0,4367,4370,5,365,0,0,4368,4370,
-		5,128,0,0,4369,4363,1,0,0,0,4369,4367,1,0,0,0,4369,4368,1,0,0,0,4369,4370,
-		1,0,0,0,4370,4391,1,0,0,0,4371,4374,5,705,0,0,4372,4375,3,1138,569,0,4373,
-		4375,5,128,0,0,4374,4372,1,0,0,0,4374,4373,1,0,0,0,4375,4391,1,0,0,0,4376,
-		4377,5,706,0,0,4377,4382,5,247,0,0,4378,4379,3,1138,569,0,4379,4380,5,
-		122,0,0,4380,4383,1,0,0,0,4381,4383,5,128,0,0,4382,4378,1,0,0,0,4382,4381,
-		1,0,0,0,4383,4391,1,0,0,0,4384,4385,4,260,43,0,4385,4386,5,467,0,0,4386,
-		4388,5,101,0,0,4387,4389,7,32,0,0,4388,4387,1,0,0,0,4388,4389,1,0,0,0,
-		4389,4391,1,0,0,0,4390,4362,1,0,0,0,4390,4371,1,0,0,0,4390,4376,1,0,0,
-		0,4390,4384,1,0,0,0,4391,4393,1,0,0,0,4392,4359,1,0,0,0,4392,4361,1,0,
-		0,0,4393,521,1,0,0,0,4394,4395,5,148,0,0,4395,4398,5,618,0,0,4396,4397,
-		4,261,44,0,4397,4399,3,978,489,0,4398,4396,1,0,0,0,4398,4399,1,0,0,0,4399,
-		4400,1,0,0,0,4400,4401,3,1008,504,0,4401,523,1,0,0,0,4402,4445,5,215,0,
-		0,4403,4404,4,262,45,0,4404,4405,3,546,273,0,4405,4406,5,590,0,0,4406,
-		4410,3,1008,504,0,4407,4408,5,645,0,0,4408,4409,5,660,0,0,4409,4411,5,
-		391,0,0,4410,4407,1,0,0,0,4410,4411,1,0,0,0,4411,4446,1,0,0,0,4412,4418,
-		3,546,273,0,4413,4415,5,10,0,0,4414,4416,5,421,0,0,4415,4414,1,0,0,0,4415,
-		4416,1,0,0,0,4416,4418,1,0,0,0,4417,4412,1,0,0,0,4417,4413,1,0,0,0,4418,
-		4419,1,0,0,0,4419,4421,5,383,0,0,4420,4422,3,544,272,0,4421,4420,1,0,0,
-		0,4421,4422,1,0,0,0,4422,4423,1,0,0,0,4423,4424,3,550,275,0,4424,4425,
-		5,590,0,0,4425,4427,3,526,263,0,4426,4428,3,536,268,0,4427,4426,1,0,0,
-		0,4427,4428,1,0,0,0,4428,4430,1,0,0,0,4429,4431,3,528,264,0,4430,4429,
-		1,0,0,0,4430,4431,1,0,0,0,4431,4433,1,0,0,0,4432,4434,3,534,267,0,4433,
-		4432,1,0,0,0,4433,4434,1,0,0,0,4434,4446,1,0,0,0,4435,4436,5,427,0,0,4436,
-		4437,5,383,0,0,4437,4438,3,1026,513,0,4438,4439,5,590,0,0,4439,4443,3,
-		526,263,0,4440,4441,5,645,0,0,4441,4442,5,215,0,0,4442,4444,5,391,0,0,
-		4443,4440,1,0,0,0,4443,4444,1,0,0,0,4444,4446,1,0,0,0,4445,4403,1,0,0,
-		0,4445,4417,1,0,0,0,4445,4435,1,0,0,0,4446,525,1,0,0,0,4447,4448,4,263,
-		46,0,4448,4452,3,1010,505,0,4449,4450,4,263,47,0,4450,4452,3,1008,504,
-		0,4451,4447,1,0,0,0,4451,4449,1,0,0,0,4452,527,1,0,0,0,4453,4454,4,264,
-		48,0,4454,4456,5,645,0,0,4455,4457,3,556,278,0,4456,4455,1,0,0,0,4457,
-		4458,1,0,0,0,4458,4456,1,0,0,0,4458,4459,1,0,0,0,4459,4465,1,0,0,0,4460,
-		4461,4,264,49,0,4461,4462,5,645,0,0,4462,4463,5,215,0,0,4463,4465,5,391,
-		0,0,4464,4453,1,0,0,0,4464,4460,1,0,0,0,4465,529,1,0,0,0,4466,4467,5,663,
-		0,0,4467,4468,3,560,280,0,4468,531,1,0,0,0,4469,4470,5,645,0,0,4470,4478,
-		5,659,0,0,4471,4479,3,560,280,0,4472,4474,5,10,0,0,4473,4475,3,530,265,
-		0,4474,4473,1,0,0,0,4474,4475,1,0,0,0,4475,4479,1,0,0,0,4476,4479,5,369,
-		0,0,4477,4479,5,128,0,0,4478,4471,1,0,0,0,4478,4472,1,0,0,0,4478,4476,
-		1,0,0,0,4478,4477,1,0,0,0,4479,533,1,0,0,0,4480,4481,5,17,0,0,4481,4483,
-		5,618,0,0,4482,4484,3,532,266,0,4483,4482,1,0,0,0,4483,4484,1,0,0,0,4484,
-		535,1,0,0,0,4485,4486,4,268,50,0,4486,4487,3,516,258,0,4487,537,1,0,0,
-		0,4488,4489,5,453,0,0,4489,4490,5,618,0,0,4490,4491,3,1026,513,0,4491,
-		4492,5,590,0,0,4492,4500,3,1026,513,0,4493,4494,5,773,0,0,4494,4495,3,
-		1026,513,0,4495,4496,5,590,0,0,4496,4497,3,1026,513,0,4497,4499,1,0,0,
-		0,4498,4493,1,0,0,0,4499,4502,1,0,0,0,4500,4498,1,0,0,0,4500,4501,1,0,
-		0,0,4501,539,1,0,0,0,4502,4500,1,0,0,0,4503,4537,5,477,0,0,4504,4505,4,
-		270,51,0,4505,4506,3,546,273,0,4506,4507,5,203,0,0,4507,4508,3,1008,504,
-		0,4508,4538,1,0,0,0,4509,4510,3,546,273,0,4510,4511,3,542,271,0,4511,4512,
-		5,203,0,0,4512,4513,3,1008,504,0,4513,4538,1,0,0,0,4514,4516,5,10,0,0,
-		4515,4517,5,421,0,0,4516,4515,1,0,0,0,4516,4517,1,0,0,0,4517,4529,1,0,
-		0,0,4518,4519,4,270,52,0,4519,4521,5,383,0,0,4520,4522,3,544,272,0,4521,
-		4520,1,0,0,0,4521,4522,1,0,0,0,4522,4523,1,0,0,0,4523,4530,3,550,275,0,
-		4524,4525,5,773,0,0,4525,4526,5,215,0,0,4526,4527,5,391,0,0,4527,4528,
-		5,203,0,0,4528,4530,3,1008,504,0,4529,4518,1,0,0,0,4529,4524,1,0,0,0,4530,
-		4538,1,0,0,0,4531,4532,5,427,0,0,4532,4533,5,383,0,0,4533,4534,3,1026,
-		513,0,4534,4535,5,203,0,0,4535,4536,3,1008,504,0,4536,4538,1,0,0,0,4537,
-		4504,1,0,0,0,4537,4509,1,0,0,0,4537,4514,1,0,0,0,4537,4531,1,0,0,0,4538,
-		541,1,0,0,0,4539,4540,4,271,53,0,4540,4542,5,383,0,0,4541,4543,3,544,272,
-		0,4542,4541,1,0,0,0,4542,4543,1,0,0,0,4543,4544,1,0,0,0,4544,4554,3,550,
-		275,0,4545,4551,4,271,54,0,4546,4548,5,383,0,0,4547,4549,3,544,272,0,4548,
-		4547,1,0,0,0,4548,4549,1,0,0,0,4549,4550,1,0,0,0,4550,4552,3,550,275,0,
-		4551,4546,1,0,0,0,4551,4552,1,0,0,0,4552,4554,1,0,0,0,4553,4539,1,0,0,
-		0,4553,4545,1,0,0,0,4554,543,1,0,0,0,4555,4556,7,33,0,0,4556,545,1,0,0,
-		0,4557,4562,3,548,274,0,4558,4559,5,773,0,0,4559,4561,3,548,274,0,4560,
-		4558,1,0,0,0,4561,4564,1,0,0,0,4562,4560,1,0,0,0,4562,4563,1,0,0,0,4563,
-		547,1,0,0,0,4564,4562,1,0,0,0,4565,4576,4,274,55,0,4566,4568,3,1184,592,
-		0,4567,4569,3,1042,521,0,4568,4567,1,0,0,0,4568,4569,1,0,0,0,4569,4577,
-		1,0,0,0,4570,4574,3,1184,592,0,4571,4575,5,784,0,0,4572,4573,5,783,0,0,
-		4573,4575,3,1172,586,0,4574,4571,1,0,0,0,4574,4572,1,0,0,0,4575,4577,1,
-		0,0,0,4576,4566,1,0,0,0,4576,4570,1,0,0,0,4577,4607,1,0,0,0,4578,4580,
-		7,34,0,0,4579,4581,3,1042,521,0,4580,4579,1,0,0,0,4580,4581,1,0,0,0,4581,
-		4607,1,0,0,0,4582,4607,7,35,0,0,4583,4584,5,215,0,0,4584,4607,5,391,0,
-		0,4585,4586,5,509,0,0,4586,4607,5,110,0,0,4587,4591,5,97,0,0,4588,4589,
-		5,577,0,0,4589,4592,5,571,0,0,4590,4592,7,36,0,0,4591,4588,1,0,0,0,4591,
-		4590,1,0,0,0,4591,4592,1,0,0,0,4592,4607,1,0,0,0,4593,4594,5,287,0,0,4594,
-		4607,5,571,0,0,4595,4596,5,459,0,0,4596,4607,7,37,0,0,4597,4598,5,509,
-		0,0,4598,4607,5,636,0,0,4599,4601,5,11,0,0,4600,4602,5,483,0,0,4601,4600,
-		1,0,0,0,4601,4602,1,0,0,0,4602,4607,1,0,0,0,4603,4604,4,274,56,0,4604,
-		4605,7,38,0,0,4605,4607,5,659,0,0,4606,4565,1,0,0,0,4606,4578,1,0,0,0,
-		4606,4582,1,0,0,0,4606,4583,1,0,0,0,4606,4585,1,0,0,0,4606,4587,1,0,0,
-		0,4606,4593,1,0,0,0,4606,4595,1,0,0,0,4606,4597,1,0,0,0,4606,4599,1,0,
-		0,0,4606,4603,1,0,0,0,4607,549,1,0,0,0,4608,4611,5,760,0,0,4609,4610,5,
-		772,0,0,4610,4612,5,760,0,0,4611,4609,1,0,0,0,4611,4612,1,0,0,0,4612,4625,
-		1,0,0,0,4613,4616,3,1054,527,0,4614,4615,5,772,0,0,4615,4617,5,760,0,0,
-		4616,4614,1,0,0,0,4616,4617,1,0,0,0,4617,4625,1,0,0,0,4618,4625,3,1098,
-		549,0,4619,4620,4,275,57,0,4620,4621,3,1054,527,0,4621,4622,5,772,0,0,
-		4622,4623,3,1098,549,0,4623,4625,1,0,0,0,4624,4608,1,0,0,0,4624,4613,1,
-		0,0,0,4624,4618,1,0,0,0,4624,4619,1,0,0,0,4625,551,1,0,0,0,4626,4633,3,
-		554,277,0,4627,4629,5,15,0,0,4628,4627,1,0,0,0,4628,4629,1,0,0,0,4629,
-		4630,1,0,0,0,4630,4632,3,554,277,0,4631,4628,1,0,0,0,4632,4635,1,0,0,0,
-		4633,4631,1,0,0,0,4633,4634,1,0,0,0,4634,553,1,0,0,0,4635,4633,1,0,0,0,
-		4636,4637,5,63,0,0,4637,4643,3,1152,576,0,4638,4639,5,259,0,0,4639,4643,
-		3,1152,576,0,4640,4641,5,559,0,0,4641,4643,3,1152,576,0,4642,4636,1,0,
-		0,0,4642,4638,1,0,0,0,4642,4640,1,0,0,0,4643,555,1,0,0,0,4644,4645,5,215,
-		0,0,4645,4655,5,391,0,0,4646,4647,5,322,0,0,4647,4655,3,1136,568,0,4648,
-		4649,5,327,0,0,4649,4655,3,1136,568,0,4650,4651,5,321,0,0,4651,4655,3,
-		1136,568,0,4652,4653,5,328,0,0,4653,4655,3,1136,568,0,4654,4644,1,0,0,
-		0,4654,4646,1,0,0,0,4654,4648,1,0,0,0,4654,4650,1,0,0,0,4654,4652,1,0,
-		0,0,4655,557,1,0,0,0,4656,4657,5,506,0,0,4657,4658,5,659,0,0,4658,4680,
-		3,560,280,0,4659,4660,5,506,0,0,4660,4661,5,659,0,0,4661,4680,7,39,0,0,
-		4662,4663,5,506,0,0,4663,4664,5,128,0,0,4664,4668,5,659,0,0,4665,4669,
+		0,4149,4147,1,0,0,0,4150,4151,7,46,0,0,4151,487,1,0,0,0,4152,4154,3,742,
+		371,0,4153,3719,1,0,0,0,4153,4152,1,0,0,0,4154,4160,1,0,0,0,4155,4160,
+		3,492,246,0,4156,4157,7,47,0,0,4157,4158,5,417,0,0,4158,4160,3,1128,564,
+		0,4159,3716,1,0,0,0,4159,4155,1,0,0,0,4159,4156,1,0,0,0,4160,491,1,0,0,
+		0,4161,4162,5,173,0,0,4162,4165,3,1128,564,0,4163,4164,5,621,0,0,4164,
+		4166,3,494,247,0,4165,4163,1,0,0,0,4165,4166,1,0,0,0,4166,493,1,0,0,0,
+		4167,4172,3,742,371,0,4168,4169,5,773,0,0,4169,4171,3,742,371,0,4170,4168,
+		1,0,0,0,4171,4174,1,0,0,0,4172,4170,1,0,0,0,4172,4173,1,0,0,0,4173,495,
+		1,0,0,0,4174,4172,1,0,0,0,4175,4199,5,677,0,0,4176,4177,5,284,0,0,4177,
+		4178,5,112,0,0,4178,4180,5,139,0,0,4179,4181,3,1190,595,0,4180,4179,1,
+		0,0,0,4180,4181,1,0,0,0,4181,4182,1,0,0,0,4182,4200,3,1154,577,0,4183,
+		4186,5,676,0,0,4184,4185,5,200,0,0,4185,4187,5,459,0,0,4186,4184,1,0,0,
+		0,4186,4187,1,0,0,0,4187,4200,1,0,0,0,4188,4189,5,244,0,0,4189,4190,5,
+		203,0,0,4190,4191,3,1026,513,0,4191,4192,5,775,0,0,4192,4193,3,1140,570,
+		0,4193,4194,5,230,0,0,4194,4195,5,45,0,0,4195,4197,3,1154,577,0,4196,4198,
+		3,498,249,0,4197,4196,1,0,0,0,4197,4198,1,0,0,0,4198,4200,1,0,0,0,4199,
+		4176,1,0,0,0,4199,4183,1,0,0,0,4199,4188,1,0,0,0,4200,497,1,0,0,0,4201,
+		4212,3,500,250,0,4202,4203,5,112,0,0,4203,4205,5,139,0,0,4204,4206,3,1190,
+		595,0,4205,4204,1,0,0,0,4205,4206,1,0,0,0,4206,4207,1,0,0,0,4207,4209,
+		3,1154,577,0,4208,4210,3,500,250,0,4209,4208,1,0,0,0,4209,4210,1,0,0,0,
+		4210,4212,1,0,0,0,4211,4201,1,0,0,0,4211,4202,1,0,0,0,4212,499,1,0,0,0,
+		4213,4215,5,467,0,0,4214,4216,5,373,0,0,4215,4214,1,0,0,0,4215,4216,1,
+		0,0,0,4216,4217,1,0,0,0,4217,4218,5,539,0,0,4218,501,1,0,0,0,4219,4228,
+		3,504,252,0,4220,4228,3,510,255,0,4221,4228,3,522,261,0,4222,4228,3,524,
+		262,0,4223,4228,3,538,269,0,4224,4228,3,540,270,0,4225,4226,4,251,73,0,
+		4226,4228,3,558,279,0,4227,4219,1,0,0,0,4227,4220,1,0,0,0,4227,4221,1,
+		0,0,0,4227,4222,1,0,0,0,4227,4223,1,0,0,0,4227,4224,1,0,0,0,4227,4225,
+		1,0,0,0,4228,503,1,0,0,0,4229,4230,5,11,0,0,4230,4233,5,618,0,0,4231,4232,
+		4,252,74,0,4232,4234,3,978,489,0,4233,4231,1,0,0,0,4233,4234,1,0,0,0,4234,
+		4235,1,0,0,0,4235,4236,3,506,253,0,4236,505,1,0,0,0,4237,4238,4,253,75,
+		0,4238,4242,3,1010,505,0,4239,4240,4,253,76,0,4240,4242,3,1012,506,0,4241,
+		4237,1,0,0,0,4241,4239,1,0,0,0,4242,4243,1,0,0,0,4243,4244,3,512,256,0,
+		4244,4295,1,0,0,0,4245,4246,4,253,77,0,4246,4247,3,1026,513,0,4247,4248,
+		5,230,0,0,4248,4249,5,45,0,0,4249,4251,3,1156,578,0,4250,4252,3,1022,511,
+		0,4251,4250,1,0,0,0,4251,4252,1,0,0,0,4252,4254,1,0,0,0,4253,4255,3,1018,
+		509,0,4254,4253,1,0,0,0,4254,4255,1,0,0,0,4255,4295,1,0,0,0,4256,4257,
+		4,253,78,0,4257,4258,3,1026,513,0,4258,4259,3,1020,510,0,4259,4295,1,0,
+		0,0,4260,4261,4,253,79,0,4261,4262,3,1026,513,0,4262,4263,5,128,0,0,4263,
+		4267,5,659,0,0,4264,4268,5,10,0,0,4265,4268,5,369,0,0,4266,4268,3,560,
+		280,0,4267,4264,1,0,0,0,4267,4265,1,0,0,0,4267,4266,1,0,0,0,4268,4295,
+		1,0,0,0,4269,4270,4,253,80,0,4270,4271,3,1026,513,0,4271,4274,5,230,0,
+		0,4272,4273,5,645,0,0,4273,4275,3,1180,590,0,4274,4272,1,0,0,0,4274,4275,
+		1,0,0,0,4275,4276,1,0,0,0,4276,4277,5,45,0,0,4277,4278,5,734,0,0,4278,
+		4280,5,406,0,0,4279,4281,3,1018,509,0,4280,4279,1,0,0,0,4280,4281,1,0,
+		0,0,4281,4295,1,0,0,0,4282,4283,4,253,81,0,4283,4284,3,1026,513,0,4284,
+		4285,5,739,0,0,4285,4286,3,1142,571,0,4286,4295,1,0,0,0,4287,4288,4,253,
+		82,0,4288,4289,3,1026,513,0,4289,4292,5,740,0,0,4290,4293,3,1142,571,0,
+		4291,4293,5,698,0,0,4292,4290,1,0,0,0,4292,4291,1,0,0,0,4293,4295,1,0,
+		0,0,4294,4241,1,0,0,0,4294,4245,1,0,0,0,4294,4256,1,0,0,0,4294,4260,1,
+		0,0,0,4294,4269,1,0,0,0,4294,4282,1,0,0,0,4294,4287,1,0,0,0,4295,507,1,
+		0,0,0,4296,4297,5,618,0,0,4297,4298,3,1188,594,0,4298,509,1,0,0,0,4299,
+		4300,5,97,0,0,4300,4303,5,618,0,0,4301,4302,4,255,83,0,4302,4304,3,980,
+		490,0,4303,4301,1,0,0,0,4303,4304,1,0,0,0,4304,4305,1,0,0,0,4305,4306,
+		3,1010,505,0,4306,4307,3,514,257,0,4307,4308,3,512,256,0,4308,511,1,0,
+		0,0,4309,4311,4,256,84,0,4310,4312,3,516,258,0,4311,4310,1,0,0,0,4311,
+		4312,1,0,0,0,4312,4314,1,0,0,0,4313,4315,3,518,259,0,4314,4313,1,0,0,0,
+		4314,4315,1,0,0,0,4315,4319,1,0,0,0,4316,4318,3,520,260,0,4317,4316,1,
+		0,0,0,4318,4321,1,0,0,0,4319,4317,1,0,0,0,4319,4320,1,0,0,0,4320,4324,
+		1,0,0,0,4321,4319,1,0,0,0,4322,4324,1,0,0,0,4323,4309,1,0,0,0,4323,4322,
+		1,0,0,0,4324,513,1,0,0,0,4325,4329,4,257,85,0,4326,4327,5,128,0,0,4327,
+		4328,5,659,0,0,4328,4330,3,560,280,0,4329,4326,1,0,0,0,4329,4330,1,0,0,
+		0,4330,4333,1,0,0,0,4331,4333,1,0,0,0,4332,4325,1,0,0,0,4332,4331,1,0,
+		0,0,4333,515,1,0,0,0,4334,4337,5,467,0,0,4335,4338,3,552,276,0,4336,4338,
+		7,48,0,0,4337,4335,1,0,0,0,4337,4336,1,0,0,0,4338,517,1,0,0,0,4339,4340,
+		5,245,0,0,4340,4341,5,410,0,0,4341,4342,3,1128,564,0,4342,4343,5,520,0,
+		0,4343,4344,3,1154,577,0,4344,4780,1,0,0,0,4345,4762,4,286,102,0,4346,
+		4355,5,645,0,0,4347,4348,5,322,0,0,4348,4356,3,1140,570,0,4349,4350,5,
+		327,0,0,4350,4356,3,1140,570,0,4351,4352,5,321,0,0,4352,4356,3,1140,570,
+		0,4353,4354,5,328,0,0,4354,4356,3,1140,570,0,4355,4347,1,0,0,0,4355,4349,
+		1,0,0,0,4355,4351,1,0,0,0,4355,4353,1,0,0,0,4356,4357,1,0,0,0,4357,4355,
+		1,0,0,0,4357,4358,1,0,0,0,4358,519,1,0,0,0,4359,4360,5,2,0,0,4360,4393,
+		7,49,0,0,4361,4390,5,406,0,0,4362,4369,5,177,0,0,4363,4364,5,247,0,0,4364,
+		4365,3,1142,571,0,4365,4366,5,122,0,0,4366,4370,1,0,0,0,4367,4370,5,365,
+		0,0,4368,4370,5,128,0,0,4369,4363,1,0,0,0,4369,4367,1,0,0,0,4369,4368,
+		1,0,0,0,4369,4370,1,0,0,0,4370,4391,1,0,0,0,4371,4374,5,705,0,0,4372,4375,
+		3,1142,571,0,4373,4375,5,128,0,0,4374,4372,1,0,0,0,4374,4373,1,0,0,0,4375,
+		4391,1,0,0,0,4376,4377,5,706,0,0,4377,4382,5,247,0,0,4378,4379,3,1142,
+		571,0,4379,4380,5,122,0,0,4380,4383,1,0,0,0,4381,4383,5,128,0,0,4382,4378,
+		1,0,0,0,4382,4381,1,0,0,0,4383,4391,1,0,0,0,4384,4385,4,260,86,0,4385,
+		4386,5,467,0,0,4386,4388,5,101,0,0,4387,4389,7,50,0,0,4388,4387,1,0,0,
+		0,4388,4389,1,0,0,0,4389,4391,1,0,0,0,4390,4362,1,0,0,0,4390,4371,1,0,
+		0,0,4390,4376,1,0,0,0,4390,4384,1,0,0,0,4391,4393,1,0,0,0,4392,4359,1,
+		0,0,0,4392,4361,1,0,0,0,4393,521,1,0,0,0,4394,4395,5,148,0,0,4395,4398,
+		5,618,0,0,4396,4397,4,261,87,0,4397,4399,3,978,489,0,4398,4396,1,0,0,0,
+		4398,4399,1,0,0,0,4399,4400,1,0,0,0,4400,4401,3,1008,504,0,4401,523,1,
+		0,0,0,4402,4445,5,215,0,0,4403,4404,4,262,88,0,4404,4405,3,546,273,0,4405,
+		4406,5,590,0,0,4406,4410,3,1008,504,0,4407,4408,5,645,0,0,4408,4409,5,
+		660,0,0,4409,4411,5,391,0,0,4410,4407,1,0,0,0,4410,4411,1,0,0,0,4411,4446,
+		1,0,0,0,4412,4418,3,546,273,0,4413,4415,5,10,0,0,4414,4416,5,421,0,0,4415,
+		4414,1,0,0,0,4415,4416,1,0,0,0,4416,4418,1,0,0,0,4417,4412,1,0,0,0,4417,
+		4413,1,0,0,0,4418,4419,1,0,0,0,4419,4421,5,383,0,0,4420,4422,3,544,272,
+		0,4421,4420,1,0,0,0,4421,4422,1,0,0,0,4422,4423,1,0,0,0,4423,4424,3,550,
+		275,0,4424,4425,5,590,0,0,4425,4427,3,526,263,0,4426,4428,3,536,268,0,
+		4427,4426,1,0,0,0,4427,4428,1,0,0,0,4428,4430,1,0,0,0,4429,4431,3,528,
+		264,0,4430,4429,1,0,0,0,4430,4431,1,0,0,0,4431,4433,1,0,0,0,4432,4434,
+		3,534,267,0,4433,4432,1,0,0,0,4433,4434,1,0,0,0,4434,4446,1,0,0,0,4435,
+		4436,5,427,0,0,4436,4437,5,383,0,0,4437,4438,3,1026,513,0,4438,4439,5,
+		590,0,0,4439,4443,3,526,263,0,4440,4441,5,645,0,0,4441,4442,5,215,0,0,
+		4442,4444,5,391,0,0,4443,4440,1,0,0,0,4443,4444,1,0,0,0,4444,4446,1,0,
+		0,0,4445,4403,1,0,0,0,4445,4417,1,0,0,0,4445,4435,1,0,0,0,4446,525,1,0,
+		0,0,4447,4448,4,263,89,0,4448,4452,3,1010,505,0,4449,4450,4,263,90,0,4450,
+		4452,3,1008,504,0,4451,4447,1,0,0,0,4451,4449,1,0,0,0,4452,527,1,0,0,0,
+		4453,4454,4,264,91,0,4454,4456,5,645,0,0,4455,4457,3,556,278,0,4456,4455,
+		1,0,0,0,4457,4458,1,0,0,0,4458,4456,1,0,0,0,4458,4459,1,0,0,0,4459,4465,
+		1,0,0,0,4460,4461,4,264,92,0,4461,4462,5,645,0,0,4462,4463,5,215,0,0,4463,
+		4465,5,391,0,0,4464,4453,1,0,0,0,4464,4460,1,0,0,0,4465,529,1,0,0,0,4466,
+		4467,5,663,0,0,4467,4468,3,560,280,0,4468,531,1,0,0,0,4469,4470,5,645,
+		0,0,4470,4478,5,659,0,0,4471,4479,3,560,280,0,4472,4474,5,10,0,0,4473,
+		4475,3,530,265,0,4474,4473,1,0,0,0,4474,4475,1,0,0,0,4475,4479,1,0,0,0,
+		4476,4479,5,369,0,0,4477,4479,5,128,0,0,4478,4471,1,0,0,0,4478,4472,1,
+		0,0,0,4478,4476,1,0,0,0,4478,4477,1,0,0,0,4479,533,1,0,0,0,4480,4481,5,
+		17,0,0,4481,4483,5,618,0,0,4482,4484,3,532,266,0,4483,4482,1,0,0,0,4483,
+		4484,1,0,0,0,4484,535,1,0,0,0,4485,4486,4,268,93,0,4486,4487,3,516,258,
+		0,4487,537,1,0,0,0,4488,4489,5,453,0,0,4489,4490,5,618,0,0,4490,4491,3,
+		1026,513,0,4491,4492,5,590,0,0,4492,4500,3,1026,513,0,4493,4494,5,773,
+		0,0,4494,4495,3,1026,513,0,4495,4496,5,590,0,0,4496,4497,3,1026,513,0,
+		4497,4499,1,0,0,0,4498,4493,1,0,0,0,4499,4502,1,0,0,0,4500,4498,1,0,0,
+		0,4500,4501,1,0,0,0,4501,539,1,0,0,0,4502,4500,1,0,0,0,4503,4537,5,477,
+		0,0,4504,4505,4,270,94,0,4505,4506,3,546,273,0,4506,4507,5,203,0,0,4507,
+		4508,3,1008,504,0,4508,4538,1,0,0,0,4509,4510,3,546,273,0,4510,4511,3,
+		542,271,0,4511,4512,5,203,0,0,4512,4513,3,1008,504,0,4513,4538,1,0,0,0,
+		4514,4516,5,10,0,0,4515,4517,5,421,0,0,4516,4515,1,0,0,0,4516,4517,1,0,
+		0,0,4517,4529,1,0,0,0,4518,4519,4,270,95,0,4519,4521,5,383,0,0,4520,4522,
+		3,544,272,0,4521,4520,1,0,0,0,4521,4522,1,0,0,0,4522,4523,1,0,0,0,4523,
+		4530,3,550,275,0,4524,4525,5,773,0,0,4525,4526,5,215,0,0,4526,4527,5,391,
+		0,0,4527,4528,5,203,0,0,4528,4530,3,1008,504,0,4529,4518,1,0,0,0,4529,
+		4524,1,0,0,0,4530,4538,1,0,0,0,4531,4532,5,427,0,0,4532,4533,5,383,0,0,
+		4533,4534,3,1026,513,0,4534,4535,5,203,0,0,4535,4536,3,1008,504,0,4536,
+		4538,1,0,0,0,4537,4504,1,0,0,0,4537,4509,1,0,0,0,4537,4514,1,0,0,0,4537,
+		4531,1,0,0,0,4538,541,1,0,0,0,4539,4540,4,271,96,0,4540,4542,5,383,0,0,
+		4541,4543,3,544,272,0,4542,4541,1,0,0,0,4542,4543,1,0,0,0,4543,4544,1,
+		0,0,0,4544,4554,3,550,275,0,4545,4551,4,271,97,0,4546,4548,5,383,0,0,4547,
+		4549,3,544,272,0,4548,4547,1,0,0,0,4548,4549,1,0,0,0,4549,4550,1,0,0,0,
+		4550,4552,3,550,275,0,4551,4546,1,0,0,0,4551,4552,1,0,0,0,4552,4554,1,
+		0,0,0,4553,4539,1,0,0,0,4553,4545,1,0,0,0,4554,543,1,0,0,0,4555,4556,7,
+		51,0,0,4556,545,1,0,0,0,4557,4562,3,548,274,0,4558,4559,5,773,0,0,4559,
+		4561,3,548,274,0,4560,4558,1,0,0,0,4561,4564,1,0,0,0,4562,4560,1,0,0,0,
+		4562,4563,1,0,0,0,4563,547,1,0,0,0,4564,4562,1,0,0,0,4565,4576,4,274,98,
+		0,4566,4568,3,1184,592,0,4567,4569,3,1044,522,0,4568,4567,1,0,0,0,4568,
+		4569,1,0,0,0,4569,4577,1,0,0,0,4570,4574,3,1184,592,0,4571,4575,5,784,
+		0,0,4572,4573,5,783,0,0,4573,4575,3,1180,590,0,4574,4571,1,0,0,0,4574,
+		4572,1,0,0,0,4575,4577,1,0,0,0,4576,4566,1,0,0,0,4576,4570,1,0,0,0,4577,
+		4607,1,0,0,0,4578,4580,7,52,0,0,4579,4581,3,1044,522,0,4580,4579,1,0,0,
+		0,4580,4581,1,0,0,0,4581,4607,1,0,0,0,4582,4607,7,53,0,0,4583,4584,5,215,
+		0,0,4584,4607,5,391,0,0,4585,4586,5,509,0,0,4586,4607,5,110,0,0,4587,4591,
+		5,97,0,0,4588,4589,5,577,0,0,4589,4592,5,571,0,0,4590,4592,7,54,0,0,4591,
+		4588,1,0,0,0,4591,4590,1,0,0,0,4591,4592,1,0,0,0,4592,4607,1,0,0,0,4593,
+		4594,5,287,0,0,4594,4607,5,571,0,0,4595,4596,5,459,0,0,4596,4607,7,55,
+		0,0,4597,4598,5,509,0,0,4598,4607,5,636,0,0,4599,4601,5,11,0,0,4600,4602,
+		5,483,0,0,4601,4600,1,0,0,0,4601,4602,1,0,0,0,4602,4607,1,0,0,0,4603,4604,
+		4,274,99,0,4604,4605,7,56,0,0,4605,4607,5,659,0,0,4606,4565,1,0,0,0,4606,
+		4578,1,0,0,0,4606,4582,1,0,0,0,4606,4583,1,0,0,0,4606,4585,1,0,0,0,4606,
+		4587,1,0,0,0,4606,4593,1,0,0,0,4606,4595,1,0,0,0,4606,4597,1,0,0,0,4606,
+		4599,1,0,0,0,4606,4603,1,0,0,0,4607,549,1,0,0,0,4608,4611,5,760,0,0,4609,
+		4610,5,772,0,0,4610,4612,5,760,0,0,4611,4609,1,0,0,0,4611,4612,1,0,0,0,
+		4612,4625,1,0,0,0,4613,4616,3,1058,529,0,4614,4615,5,772,0,0,4615,4617,
+		5,760,0,0,4616,4614,1,0,0,0,4616,4617,1,0,0,0,4617,4625,1,0,0,0,4618,4625,
+		3,1102,551,0,4619,4620,4,275,100,0,4620,4621,3,1058,529,0,4621,4622,5,
+		772,0,0,4622,4623,3,1102,551,0,4623,4625,1,0,0,0,4624,4608,1,0,0,0,4624,
+		4613,1,0,0,0,4624,4618,1,0,0,0,4624,4619,1,0,0,0,4625,551,1,0,0,0,4626,
+		4633,3,554,277,0,4627,4629,5,15,0,0,4628,4627,1,0,0,0,4628,4629,1,0,0,
+		0,4629,4630,1,0,0,0,4630,4632,3,554,277,0,4631,4628,1,0,0,0,4632,4635,
+		1,0,0,0,4633,4631,1,0,0,0,4633,4634,1,0,0,0,4634,553,1,0,0,0,4635,4633,
+		1,0,0,0,4636,4637,5,63,0,0,4637,4643,3,1156,578,0,4638,4639,5,259,0,0,
+		4639,4643,3,1156,578,0,4640,4641,5,559,0,0,4641,4643,3,1156,578,0,4642,
+		4636,1,0,0,0,4642,4638,1,0,0,0,4642,4640,1,0,0,0,4643,555,1,0,0,0,4644,
+		4645,5,215,0,0,4645,4655,5,391,0,0,4646,4647,5,322,0,0,4647,4655,3,1140,
+		570,0,4648,4649,5,327,0,0,4649,4655,3,1140,570,0,4650,4651,5,321,0,0,4651,
+		4655,3,1140,570,0,4652,4653,5,328,0,0,4653,4655,3,1140,570,0,4654,4644,
+		1,0,0,0,4654,4646,1,0,0,0,4654,4648,1,0,0,0,4654,4650,1,0,0,0,4654,4652,
+		1,0,0,0,4655,557,1,0,0,0,4656,4657,5,506,0,0,4657,4658,5,659,0,0,4658,
+		4680,3,560,280,0,4659,4660,5,506,0,0,4660,4661,5,659,0,0,4661,4680,7,57,
+		0,0,4662,4663,5,506,0,0,4663,4664,5,128,0,0,4664,4668,5,659,0,0,4665,4669,
 		3,560,280,0,4666,4669,5,369,0,0,4667,4669,5,10,0,0,4668,4665,1,0,0,0,4668,
 		4666,1,0,0,0,4668,4667,1,0,0,0,4669,4670,1,0,0,0,4670,4671,5,590,0,0,4671,
 		4680,3,560,280,0,4672,4673,5,506,0,0,4673,4674,5,659,0,0,4674,4677,5,10,
@@ -15979,222 +26628,333 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		1,0,0,0,4679,4672,1,0,0,0,4680,559,1,0,0,0,4681,4686,3,562,281,0,4682,
 		4683,5,773,0,0,4683,4685,3,562,281,0,4684,4682,1,0,0,0,4685,4688,1,0,0,
 		0,4686,4684,1,0,0,0,4686,4687,1,0,0,0,4687,561,1,0,0,0,4688,4686,1,0,0,
-		0,4689,4693,3,1184,592,0,4690,4691,5,783,0,0,4691,4694,3,1172,586,0,4692,
+		0,4689,4693,3,1184,592,0,4690,4691,5,783,0,0,4691,4694,3,1180,590,0,4692,
 		4694,5,784,0,0,4693,4690,1,0,0,0,4693,4692,1,0,0,0,4693,4694,1,0,0,0,4694,
 		563,1,0,0,0,4695,4697,5,14,0,0,4696,4698,3,1034,517,0,4697,4696,1,0,0,
 		0,4697,4698,1,0,0,0,4698,4699,1,0,0,0,4699,4700,5,574,0,0,4700,4703,3,
-		1100,550,0,4701,4702,4,282,58,0,4702,4704,3,566,283,0,4703,4701,1,0,0,
+		1104,552,0,4701,4702,4,282,101,0,4702,4704,3,566,283,0,4703,4701,1,0,0,
 		0,4703,4704,1,0,0,0,4704,4739,1,0,0,0,4705,4706,5,62,0,0,4706,4707,5,574,
-		0,0,4707,4711,3,1100,550,0,4708,4710,3,568,284,0,4709,4708,1,0,0,0,4710,
+		0,0,4707,4711,3,1104,552,0,4708,4710,3,568,284,0,4709,4708,1,0,0,0,4710,
 		4713,1,0,0,0,4711,4709,1,0,0,0,4711,4712,1,0,0,0,4712,4739,1,0,0,0,4713,
-		4711,1,0,0,0,4714,4715,5,61,0,0,4715,4716,5,574,0,0,4716,4718,3,1100,550,
-		0,4717,4719,7,40,0,0,4718,4717,1,0,0,0,4718,4719,1,0,0,0,4719,4739,1,0,
+		4711,1,0,0,0,4714,4715,5,61,0,0,4715,4716,5,574,0,0,4716,4718,3,1104,552,
+		0,4717,4719,7,58,0,0,4718,4717,1,0,0,0,4718,4719,1,0,0,0,4719,4739,1,0,
 		0,0,4720,4722,5,388,0,0,4721,4723,3,1034,517,0,4722,4721,1,0,0,0,4722,
-		4723,1,0,0,0,4723,4724,1,0,0,0,4724,4725,5,574,0,0,4725,4739,3,1100,550,
+		4723,1,0,0,0,4723,4724,1,0,0,0,4724,4725,5,574,0,0,4725,4739,3,1104,552,
 		0,4726,4728,5,455,0,0,4727,4729,3,1034,517,0,4728,4727,1,0,0,0,4728,4729,
-		1,0,0,0,4729,4730,1,0,0,0,4730,4731,5,574,0,0,4731,4735,3,1100,550,0,4732,
+		1,0,0,0,4729,4730,1,0,0,0,4730,4731,5,574,0,0,4731,4735,3,1104,552,0,4732,
 		4734,3,570,285,0,4733,4732,1,0,0,0,4734,4737,1,0,0,0,4735,4733,1,0,0,0,
 		4735,4736,1,0,0,0,4736,4739,1,0,0,0,4737,4735,1,0,0,0,4738,4695,1,0,0,
 		0,4738,4705,1,0,0,0,4738,4714,1,0,0,0,4738,4720,1,0,0,0,4738,4726,1,0,
 		0,0,4739,565,1,0,0,0,4740,4741,5,614,0,0,4741,4742,5,674,0,0,4742,4743,
-		5,383,0,0,4743,4747,3,1126,563,0,4744,4745,5,645,0,0,4745,4746,5,747,0,
+		5,383,0,0,4743,4747,3,1130,565,0,4744,4745,5,645,0,0,4745,4746,5,747,0,
 		0,4746,4748,5,675,0,0,4747,4744,1,0,0,0,4747,4748,1,0,0,0,4748,4754,1,
 		0,0,0,4749,4750,5,148,0,0,4750,4751,5,674,0,0,4751,4752,5,383,0,0,4752,
-		4754,3,1126,563,0,4753,4740,1,0,0,0,4753,4749,1,0,0,0,4754,567,1,0,0,0,
-		4755,4756,5,200,0,0,4756,4759,5,615,0,0,4757,4759,7,41,0,0,4758,4755,1,
-		0,0,0,4758,4757,1,0,0,0,4759,569,1,0,0,0,4760,4761,7,42,0,0,4761,571,1,
-		0,0,0,4935,5155,5,509,0,0,4936,4937,4,299,59,0,4937,5156,5,22,0,0,4938,
-		4940,5,110,0,0,4939,4941,3,1030,515,0,4940,4939,1,0,0,0,4940,4941,1,0,
-		0,0,4941,5156,1,0,0,0,4942,4944,3,600,300,0,4943,4942,1,0,0,0,4943,4944,
-		1,0,0,0,4944,4945,1,0,0,0,4945,4947,5,571,0,0,4946,4948,3,606,303,0,4947,
-		4946,1,0,0,0,4947,4948,1,0,0,0,4948,4950,1,0,0,0,4949,4951,3,1030,515,
-		0,4950,4949,1,0,0,0,4950,4951,1,0,0,0,4951,5156,1,0,0,0,4952,4954,5,204,
-		0,0,4953,4952,1,0,0,0,4953,4954,1,0,0,0,4954,4955,1,0,0,0,4955,4957,5,
-		593,0,0,4956,4958,3,606,303,0,4957,4956,1,0,0,0,4957,4958,1,0,0,0,4958,
-		4960,1,0,0,0,4959,4961,3,1030,515,0,4960,4959,1,0,0,0,4960,4961,1,0,0,
-		0,4961,5156,1,0,0,0,4962,4964,5,169,0,0,4963,4965,3,606,303,0,4964,4963,
-		1,0,0,0,4964,4965,1,0,0,0,4965,4967,1,0,0,0,4966,4968,3,1030,515,0,4967,
-		4966,1,0,0,0,4967,4968,1,0,0,0,4968,5156,1,0,0,0,4969,4970,5,574,0,0,4970,
-		4972,5,547,0,0,4971,4973,3,606,303,0,4972,4971,1,0,0,0,4972,4973,1,0,0,
-		0,4973,4975,1,0,0,0,4974,4976,3,1030,515,0,4975,4974,1,0,0,0,4975,4976,
-		1,0,0,0,4976,5156,1,0,0,0,4977,4978,5,387,0,0,4978,4980,5,571,0,0,4979,
-		4981,3,606,303,0,4980,4979,1,0,0,0,4980,4981,1,0,0,0,4981,4983,1,0,0,0,
-		4982,4984,3,1030,515,0,4983,4982,1,0,0,0,4983,4984,1,0,0,0,4984,5156,1,
-		0,0,0,4985,5156,5,408,0,0,4986,4989,5,163,0,0,4987,4990,3,1090,545,0,4988,
-		4990,5,10,0,0,4989,4987,1,0,0,0,4989,4988,1,0,0,0,4990,4991,1,0,0,0,4991,
-		5156,7,43,0,0,4992,4994,3,600,300,0,4993,4992,1,0,0,0,4993,4994,1,0,0,
-		0,4994,4995,1,0,0,0,4995,4996,5,71,0,0,4996,4997,7,44,0,0,4997,4999,3,
-		1098,549,0,4998,5000,3,606,303,0,4999,4998,1,0,0,0,4999,5000,1,0,0,0,5000,
-		5002,1,0,0,0,5001,5003,3,1030,515,0,5002,5001,1,0,0,0,5002,5003,1,0,0,
-		0,5003,5156,1,0,0,0,5004,5005,7,27,0,0,5005,5156,5,289,0,0,5006,5013,5,
-		514,0,0,5007,5014,5,225,0,0,5008,5009,5,547,0,0,5009,5011,3,602,301,0,
-		5010,5012,3,782,391,0,5011,5010,1,0,0,0,5011,5012,1,0,0,0,5012,5014,1,
-		0,0,0,5013,5007,1,0,0,0,5013,5008,1,0,0,0,5014,5156,1,0,0,0,5015,5016,
-		7,45,0,0,5016,5019,5,169,0,0,5017,5018,5,251,0,0,5018,5020,3,1152,576,
-		0,5019,5017,1,0,0,0,5019,5020,1,0,0,0,5020,5023,1,0,0,0,5021,5022,5,203,
-		0,0,5022,5024,3,1140,570,0,5023,5021,1,0,0,0,5023,5024,1,0,0,0,5024,5026,
-		1,0,0,0,5025,5027,3,284,142,0,5026,5025,1,0,0,0,5026,5027,1,0,0,0,5027,
-		5029,1,0,0,0,5028,5030,3,782,391,0,5029,5028,1,0,0,0,5029,5030,1,0,0,0,
-		5030,5156,1,0,0,0,5031,5032,4,299,60,0,5032,5034,5,180,0,0,5033,5031,1,
-		0,0,0,5033,5034,1,0,0,0,5034,5035,1,0,0,0,5035,5036,7,46,0,0,5036,5037,
-		3,604,302,0,5037,5039,3,1098,549,0,5038,5040,3,606,303,0,5039,5038,1,0,
-		0,0,5039,5040,1,0,0,0,5040,5042,1,0,0,0,5041,5043,3,348,174,0,5042,5041,
-		1,0,0,0,5042,5043,1,0,0,0,5043,5156,1,0,0,0,5044,5046,5,553,0,0,5045,5044,
-		1,0,0,0,5045,5046,1,0,0,0,5046,5047,1,0,0,0,5047,5156,5,162,0,0,5048,5049,
-		5,95,0,0,5049,5050,5,776,0,0,5050,5051,5,760,0,0,5051,5052,5,777,0,0,5052,
-		5156,7,47,0,0,5053,5055,5,639,0,0,5054,5056,3,284,142,0,5055,5054,1,0,
-		0,0,5055,5056,1,0,0,0,5056,5156,1,0,0,0,5057,5059,5,166,0,0,5058,5060,
-		3,284,142,0,5059,5058,1,0,0,0,5059,5060,1,0,0,0,5060,5156,1,0,0,0,5061,
-		5156,5,426,0,0,5062,5071,5,425,0,0,5063,5068,3,608,304,0,5064,5065,5,773,
-		0,0,5065,5067,3,608,304,0,5066,5064,1,0,0,0,5067,5070,1,0,0,0,5068,5066,
-		1,0,0,0,5068,5069,1,0,0,0,5069,5072,1,0,0,0,5070,5068,1,0,0,0,5071,5063,
-		1,0,0,0,5071,5072,1,0,0,0,5072,5076,1,0,0,0,5073,5074,5,200,0,0,5074,5075,
-		5,430,0,0,5075,5077,5,747,0,0,5076,5073,1,0,0,0,5076,5077,1,0,0,0,5077,
-		5079,1,0,0,0,5078,5080,3,284,142,0,5079,5078,1,0,0,0,5079,5080,1,0,0,0,
-		5080,5156,1,0,0,0,5081,5083,3,1192,596,0,5082,5081,1,0,0,0,5082,5083,1,
-		0,0,0,5083,5084,1,0,0,0,5084,5086,7,48,0,0,5085,5087,3,1030,515,0,5086,
-		5085,1,0,0,0,5086,5087,1,0,0,0,5087,5156,1,0,0,0,5088,5090,5,204,0,0,5089,
-		5088,1,0,0,0,5089,5090,1,0,0,0,5090,5091,1,0,0,0,5091,5156,5,424,0,0,5092,
-		5094,3,758,379,0,5093,5095,3,1030,515,0,5094,5093,1,0,0,0,5094,5095,1,
-		0,0,0,5095,5156,1,0,0,0,5096,5098,5,70,0,0,5097,5099,3,1030,515,0,5098,
-		5097,1,0,0,0,5098,5099,1,0,0,0,5099,5156,1,0,0,0,5100,5101,4,299,61,0,
-		5101,5156,5,93,0,0,5102,5156,5,421,0,0,5103,5106,5,216,0,0,5104,5105,5,
-		200,0,0,5105,5107,3,1026,513,0,5106,5104,1,0,0,0,5106,5107,1,0,0,0,5107,
-		5156,1,0,0,0,5108,5109,5,216,0,0,5109,5110,5,200,0,0,5110,5111,3,1026,
-		513,0,5111,5112,5,621,0,0,5112,5113,3,1008,504,0,5113,5156,1,0,0,0,5114,
-		5115,5,316,0,0,5115,5156,5,547,0,0,5116,5137,5,97,0,0,5117,5119,5,109,
-		0,0,5118,5120,3,980,490,0,5119,5118,1,0,0,0,5119,5120,1,0,0,0,5120,5121,
-		1,0,0,0,5121,5138,3,1054,527,0,5122,5123,5,170,0,0,5123,5138,3,1082,541,
-		0,5124,5125,5,206,0,0,5125,5138,3,1062,531,0,5126,5127,5,422,0,0,5127,
-		5138,3,1058,529,0,5128,5129,5,574,0,0,5129,5138,3,1098,549,0,5130,5131,
-		5,594,0,0,5131,5138,3,1066,533,0,5132,5133,5,636,0,0,5133,5138,3,1070,
-		535,0,5134,5135,4,299,62,0,5135,5136,5,618,0,0,5136,5138,3,1026,513,0,
-		5137,5117,1,0,0,0,5137,5122,1,0,0,0,5137,5124,1,0,0,0,5137,5126,1,0,0,
-		0,5137,5128,1,0,0,0,5137,5130,1,0,0,0,5137,5132,1,0,0,0,5137,5134,1,0,
-		0,0,5138,5156,1,0,0,0,5139,5140,5,422,0,0,5140,5142,5,547,0,0,5141,5143,
-		3,1030,515,0,5142,5141,1,0,0,0,5142,5143,1,0,0,0,5143,5156,1,0,0,0,5144,
-		5145,5,206,0,0,5145,5147,5,547,0,0,5146,5148,3,1030,515,0,5147,5146,1,
-		0,0,0,5147,5148,1,0,0,0,5148,5156,1,0,0,0,5149,5150,5,422,0,0,5150,5151,
-		5,68,0,0,5151,5156,3,1058,529,0,5152,5153,5,206,0,0,5153,5154,5,68,0,0,
-		5154,5156,3,1062,531,0,5155,4936,1,0,0,0,5155,4938,1,0,0,0,5155,4943,1,
-		0,0,0,5155,4953,1,0,0,0,5155,4962,1,0,0,0,5155,4969,1,0,0,0,5155,4977,
-		1,0,0,0,5155,4985,1,0,0,0,5155,4986,1,0,0,0,5155,4993,1,0,0,0,5155,5004,
-		1,0,0,0,5155,5006,1,0,0,0,5155,5015,1,0,0,0,5155,5033,1,0,0,0,5155,5045,
-		1,0,0,0,5155,5048,1,0,0,0,5155,5053,1,0,0,0,5155,5057,1,0,0,0,5155,5061,
-		1,0,0,0,5155,5062,1,0,0,0,5155,5082,1,0,0,0,5155,5089,1,0,0,0,5155,5092,
-		1,0,0,0,5155,5096,1,0,0,0,5155,5100,1,0,0,0,5155,5102,1,0,0,0,5155,5103,
-		1,0,0,0,5155,5108,1,0,0,0,5155,5114,1,0,0,0,5155,5116,1,0,0,0,5155,5139,
-		1,0,0,0,5155,5144,1,0,0,0,5155,5149,1,0,0,0,5155,5152,1,0,0,0,5156,599,
-		1,0,0,0,5157,5164,5,204,0,0,5158,5159,4,300,63,0,5159,5161,5,180,0,0,5160,
-		5162,5,204,0,0,5161,5160,1,0,0,0,5161,5162,1,0,0,0,5162,5164,1,0,0,0,5163,
-		5157,1,0,0,0,5163,5158,1,0,0,0,5164,601,1,0,0,0,5165,5167,4,301,64,0,5166,
-		5168,5,370,0,0,5167,5166,1,0,0,0,5167,5168,1,0,0,0,5168,5171,1,0,0,0,5169,
-		5171,1,0,0,0,5170,5165,1,0,0,0,5170,5169,1,0,0,0,5171,603,1,0,0,0,5172,
-		5173,7,44,0,0,5173,605,1,0,0,0,5174,5175,3,604,302,0,5175,5176,3,1124,
-		562,0,5176,607,1,0,0,0,5177,5178,5,40,0,0,5178,5185,5,255,0,0,5179,5180,
-		5,91,0,0,5180,5185,5,568,0,0,5181,5182,5,400,0,0,5182,5185,5,185,0,0,5183,
-		5185,7,49,0,0,5184,5177,1,0,0,0,5184,5179,1,0,0,0,5184,5181,1,0,0,0,5184,
-		5183,1,0,0,0,5185,609,1,0,0,0,5344,5345,5,97,0,0,5345,5346,5,709,0,0,5346,
-		5347,5,217,0,0,5347,5348,3,1124,562,0,5348,5350,5,599,0,0,5349,5351,3,
-		1190,595,0,5350,5349,1,0,0,0,5350,5351,1,0,0,0,5351,5352,1,0,0,0,5352,
-		5354,7,50,0,0,5353,5355,3,646,323,0,5354,5353,1,0,0,0,5354,5355,1,0,0,
-		0,5355,5357,1,0,0,0,5356,5358,3,650,325,0,5357,5356,1,0,0,0,5357,5358,
-		1,0,0,0,5358,5360,1,0,0,0,5359,5361,3,652,326,0,5360,5359,1,0,0,0,5360,
-		5361,1,0,0,0,5361,645,1,0,0,0,5362,5364,5,711,0,0,5363,5365,3,1190,595,
-		0,5364,5363,1,0,0,0,5364,5365,1,0,0,0,5365,5366,1,0,0,0,5366,5373,3,648,
-		324,0,5367,5369,5,773,0,0,5368,5367,1,0,0,0,5368,5369,1,0,0,0,5369,5370,
-		1,0,0,0,5370,5372,3,648,324,0,5371,5368,1,0,0,0,5372,5375,1,0,0,0,5373,
-		5371,1,0,0,0,5373,5374,1,0,0,0,5374,647,1,0,0,0,5375,5373,1,0,0,0,5376,
-		5379,5,747,0,0,5377,5378,5,759,0,0,5378,5380,5,747,0,0,5379,5377,1,0,0,
-		0,5379,5380,1,0,0,0,5380,649,1,0,0,0,5381,5383,5,708,0,0,5382,5384,3,1190,
-		595,0,5383,5382,1,0,0,0,5383,5384,1,0,0,0,5384,5385,1,0,0,0,5385,5386,
-		5,747,0,0,5386,651,1,0,0,0,5387,5388,7,51,0,0,5388,653,1,0,0,0,5389,5390,
-		5,11,0,0,5390,5391,5,709,0,0,5391,5392,5,217,0,0,5392,5394,3,1118,559,
-		0,5393,5395,3,646,323,0,5394,5393,1,0,0,0,5394,5395,1,0,0,0,5395,5397,
-		1,0,0,0,5396,5398,3,650,325,0,5397,5396,1,0,0,0,5397,5398,1,0,0,0,5398,
-		5400,1,0,0,0,5399,5401,3,652,326,0,5400,5399,1,0,0,0,5400,5401,1,0,0,0,
-		5401,5403,1,0,0,0,5402,5404,5,198,0,0,5403,5402,1,0,0,0,5403,5404,1,0,
-		0,0,5404,655,1,0,0,0,5405,5406,5,506,0,0,5406,5407,5,709,0,0,5407,5408,
-		5,217,0,0,5408,5411,3,1124,562,0,5409,5410,5,200,0,0,5410,5412,3,658,329,
-		0,5411,5409,1,0,0,0,5411,5412,1,0,0,0,5412,657,1,0,0,0,5413,5420,3,1138,
-		569,0,5414,5416,5,773,0,0,5415,5414,1,0,0,0,5415,5416,1,0,0,0,5416,5417,
-		1,0,0,0,5417,5419,3,1138,569,0,5418,5415,1,0,0,0,5419,5422,1,0,0,0,5420,
-		5418,1,0,0,0,5420,5421,1,0,0,0,5421,659,1,0,0,0,5422,5420,1,0,0,0,5423,
-		5424,5,148,0,0,5424,5425,5,709,0,0,5425,5426,5,217,0,0,5426,5428,3,1118,
-		559,0,5427,5429,5,198,0,0,5428,5427,1,0,0,0,5428,5429,1,0,0,0,5429,661,
-		1,0,0,0,5430,5437,3,664,332,0,5431,5437,3,666,333,0,5432,5437,3,670,335,
-		0,5433,5437,3,672,336,0,5434,5435,4,331,65,0,5435,5437,3,674,337,0,5436,
-		5430,1,0,0,0,5436,5431,1,0,0,0,5436,5432,1,0,0,0,5436,5433,1,0,0,0,5436,
-		5434,1,0,0,0,5437,663,1,0,0,0,5438,5439,7,52,0,0,5439,5442,3,1098,549,
-		0,5440,5443,3,1152,576,0,5441,5443,3,1044,522,0,5442,5440,1,0,0,0,5442,
-		5441,1,0,0,0,5442,5443,1,0,0,0,5443,665,1,0,0,0,5444,5460,7,52,0,0,5445,
-		5446,4,333,66,0,5446,5461,5,180,0,0,5447,5448,4,333,67,0,5448,5461,5,404,
-		0,0,5449,5450,4,333,68,0,5450,5451,5,201,0,0,5451,5452,5,750,0,0,5452,
-		5461,3,1172,586,0,5453,5454,4,333,69,0,5454,5461,5,14,0,0,5455,5456,4,
-		333,70,0,5456,5457,5,14,0,0,5457,5458,5,201,0,0,5458,5459,5,750,0,0,5459,
-		5461,3,1172,586,0,5460,5445,1,0,0,0,5460,5447,1,0,0,0,5460,5449,1,0,0,
-		0,5460,5453,1,0,0,0,5460,5455,1,0,0,0,5460,5461,1,0,0,0,5461,5462,1,0,
-		0,0,5462,5463,3,668,334,0,5463,667,1,0,0,0,5464,5477,3,266,133,0,5465,
-		5470,4,334,71,0,5466,5471,3,220,110,0,5467,5471,3,232,116,0,5468,5471,
-		3,264,132,0,5469,5471,3,416,208,0,5470,5466,1,0,0,0,5470,5467,1,0,0,0,
-		5470,5468,1,0,0,0,5470,5469,1,0,0,0,5471,5477,1,0,0,0,5472,5473,4,334,
-		72,0,5473,5474,5,200,0,0,5474,5475,5,84,0,0,5475,5477,3,1138,569,0,5476,
-		5464,1,0,0,0,5476,5465,1,0,0,0,5476,5472,1,0,0,0,5477,669,1,0,0,0,5478,
-		5479,5,222,0,0,5479,5480,3,1172,586,0,5480,671,1,0,0,0,5481,5482,5,620,
-		0,0,5482,5483,3,1124,562,0,5483,673,1,0,0,0,5484,5485,5,714,0,0,5485,675,
-		1,0,0,0,5486,5487,6,338,-1,0,5487,5493,3,678,339,0,5488,5490,5,257,0,0,
-		5489,5491,3,760,380,0,5490,5489,1,0,0,0,5490,5491,1,0,0,0,5491,5492,1,
-		0,0,0,5492,5494,7,53,0,0,5493,5488,1,0,0,0,5493,5494,1,0,0,0,5494,5498,
-		1,0,0,0,5495,5496,5,371,0,0,5496,5498,3,676,338,4,5497,5486,1,0,0,0,5497,
-		5495,1,0,0,0,5498,5510,1,0,0,0,5499,5500,10,3,0,0,5500,5501,7,54,0,0,5501,
-		5509,3,676,338,4,5502,5503,10,2,0,0,5503,5504,5,654,0,0,5504,5509,3,676,
-		338,3,5505,5506,10,1,0,0,5506,5507,7,55,0,0,5507,5509,3,676,338,2,5508,
-		5499,1,0,0,0,5508,5502,1,0,0,0,5508,5505,1,0,0,0,5509,5512,1,0,0,0,5510,
-		5508,1,0,0,0,5510,5511,1,0,0,0,5511,677,1,0,0,0,5512,5510,1,0,0,0,5513,
-		5514,6,339,-1,0,5514,5515,3,682,341,0,5515,5533,1,0,0,0,5516,5517,10,3,
-		0,0,5517,5519,5,257,0,0,5518,5520,3,760,380,0,5519,5518,1,0,0,0,5519,5520,
-		1,0,0,0,5520,5521,1,0,0,0,5521,5532,5,376,0,0,5522,5523,10,2,0,0,5523,
-		5524,3,680,340,0,5524,5525,3,682,341,0,5525,5532,1,0,0,0,5526,5527,10,
-		1,0,0,5527,5528,3,680,340,0,5528,5529,7,56,0,0,5529,5530,3,280,140,0,5530,
-		5532,1,0,0,0,5531,5516,1,0,0,0,5531,5522,1,0,0,0,5531,5526,1,0,0,0,5532,
-		5535,1,0,0,0,5533,5531,1,0,0,0,5533,5534,1,0,0,0,5534,679,1,0,0,0,5535,
-		5533,1,0,0,0,5536,5537,7,57,0,0,5537,681,1,0,0,0,5538,5552,3,686,343,0,
-		5539,5541,3,760,380,0,5540,5539,1,0,0,0,5540,5541,1,0,0,0,5541,5542,1,
-		0,0,0,5542,5553,3,684,342,0,5543,5544,4,341,79,0,5544,5546,5,733,0,0,5545,
-		5547,5,668,0,0,5546,5545,1,0,0,0,5546,5547,1,0,0,0,5547,5548,1,0,0,0,5548,
-		5553,3,772,386,0,5549,5550,5,521,0,0,5550,5551,5,275,0,0,5551,5553,3,686,
-		343,0,5552,5540,1,0,0,0,5552,5543,1,0,0,0,5552,5549,1,0,0,0,5552,5553,
-		1,0,0,0,5553,683,1,0,0,0,5554,5560,5,251,0,0,5555,5561,3,280,140,0,5556,
-		5557,5,776,0,0,5557,5558,3,756,378,0,5558,5559,5,777,0,0,5559,5561,1,0,
-		0,0,5560,5555,1,0,0,0,5560,5556,1,0,0,0,5561,5576,1,0,0,0,5562,5563,5,
-		30,0,0,5563,5564,3,686,343,0,5564,5565,5,15,0,0,5565,5566,3,682,341,0,
-		5566,5576,1,0,0,0,5567,5568,5,275,0,0,5568,5571,3,688,344,0,5569,5570,
-		5,168,0,0,5570,5572,3,688,344,0,5571,5569,1,0,0,0,5571,5572,1,0,0,0,5572,
-		5576,1,0,0,0,5573,5574,5,444,0,0,5574,5576,3,686,343,0,5575,5554,1,0,0,
-		0,5575,5562,1,0,0,0,5575,5567,1,0,0,0,5575,5573,1,0,0,0,5576,685,1,0,0,
-		0,5577,5578,6,343,-1,0,5578,5579,3,688,344,0,5579,5606,1,0,0,0,5580,5581,
-		10,7,0,0,5581,5582,5,769,0,0,5582,5605,3,686,343,8,5583,5584,10,6,0,0,
-		5584,5585,7,58,0,0,5585,5605,3,686,343,7,5586,5587,10,5,0,0,5587,5588,
-		7,59,0,0,5588,5605,3,686,343,6,5589,5590,10,3,0,0,5590,5591,7,60,0,0,5591,
-		5605,3,686,343,4,5592,5593,10,2,0,0,5593,5594,5,768,0,0,5594,5605,3,686,
-		343,3,5595,5596,10,1,0,0,5596,5597,5,771,0,0,5597,5605,3,686,343,2,5598,
-		5599,10,4,0,0,5599,5600,7,59,0,0,5600,5601,5,247,0,0,5601,5602,3,676,338,
-		0,5602,5603,3,764,382,0,5603,5605,1,0,0,0,5604,5580,1,0,0,0,5604,5583,
-		1,0,0,0,5604,5586,1,0,0,0,5604,5589,1,0,0,0,5604,5592,1,0,0,0,5604,5595,
-		1,0,0,0,5604,5598,1,0,0,0,5605,5608,1,0,0,0,5606,5604,1,0,0,0,5606,5607,
-		1,0,0,0,5607,687,1,0,0,0,5608,5606,1,0,0,0,5609,5610,6,344,-1,0,5610,5614,
-		3,740,370,0,5611,5612,3,1190,595,0,5612,5613,3,676,338,0,5613,5615,1,0,
-		0,0,5614,5611,1,0,0,0,5614,5615,1,0,0,0,5615,5719,1,0,0,0,5616,5618,3,
-		1044,522,0,5617,5619,3,692,346,0,5618,5617,1,0,0,0,5618,5619,1,0,0,0,5619,
-		5719,1,0,0,0,5620,5719,3,716,358,0,5621,5719,3,734,367,0,5622,5719,3,1144,
-		572,0,5623,5719,5,787,0,0,5624,5719,3,694,347,0,5625,5626,4,344,87,0,5626,
-		5719,3,696,348,0,5627,5628,4,344,88,0,5628,5719,3,698,349,0,5629,5630,
-		7,61,0,0,5630,5719,3,688,344,14,5631,5632,3,762,381,0,5632,5633,3,688,
+		4754,3,1130,565,0,4753,4740,1,0,0,0,4753,4749,1,0,0,0,4754,567,1,0,0,0,
+		4755,4756,5,200,0,0,4756,4759,5,615,0,0,4757,4759,7,59,0,0,4758,4755,1,
+		0,0,0,4758,4757,1,0,0,0,4759,569,1,0,0,0,4760,4761,7,60,0,0,4761,571,1,
+		0,0,0,4762,4763,5,245,0,0,4763,4764,5,664,0,0,4764,4780,3,1164,582,0,4765,
+		4766,5,607,0,0,4766,4767,5,410,0,0,4767,4780,3,1118,559,0,4768,4769,4,
+		286,103,0,4769,4770,5,607,0,0,4770,4771,5,664,0,0,4771,4776,3,1120,560,
+		0,4772,4773,5,773,0,0,4773,4775,3,1120,560,0,4774,4772,1,0,0,0,4775,4778,
+		1,0,0,0,4776,4774,1,0,0,0,4776,4777,1,0,0,0,4777,4780,1,0,0,0,4778,4776,
+		1,0,0,0,4779,4339,1,0,0,0,4779,4345,1,0,0,0,4779,4765,1,0,0,0,4779,4768,
+		1,0,0,0,4780,573,1,0,0,0,4781,4782,5,506,0,0,4782,4783,3,576,288,0,4783,
+		575,1,0,0,0,4784,4787,5,406,0,0,4785,4786,5,200,0,0,4786,4788,3,1026,513,
+		0,4787,4785,1,0,0,0,4787,4788,1,0,0,0,4788,4789,1,0,0,0,4789,4809,3,1190,
+		595,0,4790,4792,3,1156,578,0,4791,4793,3,1022,511,0,4792,4791,1,0,0,0,
+		4792,4793,1,0,0,0,4793,4795,1,0,0,0,4794,4796,3,1018,509,0,4795,4794,1,
+		0,0,0,4795,4796,1,0,0,0,4796,4810,1,0,0,0,4797,4798,4,288,104,0,4798,4799,
+		5,406,0,0,4799,4800,5,776,0,0,4800,4801,3,1156,578,0,4801,4802,5,777,0,
+		0,4802,4810,1,0,0,0,4803,4804,4,288,105,0,4804,4805,5,382,0,0,4805,4806,
+		5,776,0,0,4806,4807,3,1156,578,0,4807,4808,5,777,0,0,4808,4810,1,0,0,0,
+		4809,4790,1,0,0,0,4809,4797,1,0,0,0,4809,4803,1,0,0,0,4810,4834,1,0,0,
+		0,4811,4812,4,288,106,0,4812,4815,5,406,0,0,4813,4814,5,200,0,0,4814,4816,
+		3,1026,513,0,4815,4813,1,0,0,0,4815,4816,1,0,0,0,4816,4817,1,0,0,0,4817,
+		4818,5,590,0,0,4818,4820,5,734,0,0,4819,4821,3,1022,511,0,4820,4819,1,
+		0,0,0,4820,4821,1,0,0,0,4821,4823,1,0,0,0,4822,4824,3,1018,509,0,4823,
+		4822,1,0,0,0,4823,4824,1,0,0,0,4824,4834,1,0,0,0,4825,4826,5,592,0,0,4826,
+		4834,3,578,289,0,4827,4828,3,1192,596,0,4828,4829,3,592,296,0,4829,4834,
+		1,0,0,0,4830,4831,3,586,293,0,4831,4832,3,584,292,0,4832,4834,1,0,0,0,
+		4833,4784,1,0,0,0,4833,4811,1,0,0,0,4833,4825,1,0,0,0,4833,4827,1,0,0,
+		0,4833,4830,1,0,0,0,4834,577,1,0,0,0,4835,4838,3,580,290,0,4836,4837,5,
+		773,0,0,4837,4839,3,582,291,0,4838,4836,1,0,0,0,4838,4839,1,0,0,0,4839,
+		4846,1,0,0,0,4840,4843,3,582,291,0,4841,4842,5,773,0,0,4842,4844,3,580,
+		290,0,4843,4841,1,0,0,0,4843,4844,1,0,0,0,4844,4846,1,0,0,0,4845,4835,
+		1,0,0,0,4845,4840,1,0,0,0,4846,579,1,0,0,0,4847,4848,5,435,0,0,4848,4849,
+		7,39,0,0,4849,581,1,0,0,0,4850,4851,5,258,0,0,4851,4857,5,274,0,0,4852,
+		4853,5,456,0,0,4853,4858,5,435,0,0,4854,4855,5,435,0,0,4855,4858,7,61,
+		0,0,4856,4858,5,500,0,0,4857,4852,1,0,0,0,4857,4854,1,0,0,0,4857,4856,
+		1,0,0,0,4858,583,1,0,0,0,4859,4860,5,773,0,0,4860,4862,3,588,294,0,4861,
+		4859,1,0,0,0,4862,4865,1,0,0,0,4863,4861,1,0,0,0,4863,4864,1,0,0,0,4864,
+		585,1,0,0,0,4865,4863,1,0,0,0,4866,4867,3,746,373,0,4867,4868,3,1190,595,
+		0,4868,4869,3,596,298,0,4869,4894,1,0,0,0,4870,4874,3,758,379,0,4871,4875,
+		3,936,468,0,4872,4873,4,293,107,0,4873,4875,5,128,0,0,4874,4871,1,0,0,
+		0,4874,4872,1,0,0,0,4875,4894,1,0,0,0,4876,4877,3,742,371,0,4877,4878,
+		3,1190,595,0,4878,4879,3,676,338,0,4879,4894,1,0,0,0,4880,4881,3,590,295,
+		0,4881,4882,3,1190,595,0,4882,4883,3,596,298,0,4883,4894,1,0,0,0,4884,
+		4891,5,356,0,0,4885,4887,3,936,468,0,4886,4888,3,986,493,0,4887,4886,1,
+		0,0,0,4887,4888,1,0,0,0,4888,4892,1,0,0,0,4889,4890,4,293,108,0,4890,4892,
+		5,128,0,0,4891,4885,1,0,0,0,4891,4889,1,0,0,0,4892,4894,1,0,0,0,4893,4866,
+		1,0,0,0,4893,4870,1,0,0,0,4893,4876,1,0,0,0,4893,4880,1,0,0,0,4893,4884,
+		1,0,0,0,4894,587,1,0,0,0,4895,4896,3,1192,596,0,4896,4897,3,746,373,0,
+		4897,4898,3,1190,595,0,4898,4899,3,596,298,0,4899,4902,1,0,0,0,4900,4902,
+		3,586,293,0,4901,4895,1,0,0,0,4901,4900,1,0,0,0,4902,589,1,0,0,0,4903,
+		4905,5,785,0,0,4904,4906,3,1196,598,0,4905,4904,1,0,0,0,4905,4906,1,0,
+		0,0,4906,4907,1,0,0,0,4907,4908,3,746,373,0,4908,591,1,0,0,0,4909,4910,
+		3,594,297,0,4910,4911,3,584,292,0,4911,4915,1,0,0,0,4912,4913,5,592,0,
+		0,4913,4915,3,578,289,0,4914,4909,1,0,0,0,4914,4912,1,0,0,0,4915,593,1,
+		0,0,0,4916,4917,3,746,373,0,4917,4918,3,1190,595,0,4918,4919,3,596,298,
+		0,4919,595,1,0,0,0,4920,4928,3,676,338,0,4921,4928,5,128,0,0,4922,4928,
+		5,383,0,0,4923,4928,5,10,0,0,4924,4928,5,32,0,0,4925,4928,5,487,0,0,4926,
+		4928,5,710,0,0,4927,4920,1,0,0,0,4927,4921,1,0,0,0,4927,4922,1,0,0,0,4927,
+		4923,1,0,0,0,4927,4924,1,0,0,0,4927,4925,1,0,0,0,4927,4926,1,0,0,0,4928,
+		597,1,0,0,0,4929,4930,5,33,0,0,4930,5218,3,1160,580,0,4931,4932,5,47,0,
+		0,4932,4933,5,236,0,0,4933,4934,3,612,306,0,4934,5188,5,251,0,0,4935,5155,
+		5,509,0,0,4936,4937,4,299,109,0,4937,5156,5,22,0,0,4938,4940,5,110,0,0,
+		4939,4941,3,1030,515,0,4940,4939,1,0,0,0,4940,4941,1,0,0,0,4941,5156,1,
+		0,0,0,4942,4944,3,600,300,0,4943,4942,1,0,0,0,4943,4944,1,0,0,0,4944,4945,
+		1,0,0,0,4945,4947,5,571,0,0,4946,4948,3,606,303,0,4947,4946,1,0,0,0,4947,
+		4948,1,0,0,0,4948,4950,1,0,0,0,4949,4951,3,1030,515,0,4950,4949,1,0,0,
+		0,4950,4951,1,0,0,0,4951,5156,1,0,0,0,4952,4954,5,204,0,0,4953,4952,1,
+		0,0,0,4953,4954,1,0,0,0,4954,4955,1,0,0,0,4955,4957,5,593,0,0,4956,4958,
+		3,606,303,0,4957,4956,1,0,0,0,4957,4958,1,0,0,0,4958,4960,1,0,0,0,4959,
+		4961,3,1030,515,0,4960,4959,1,0,0,0,4960,4961,1,0,0,0,4961,5156,1,0,0,
+		0,4962,4964,5,169,0,0,4963,4965,3,606,303,0,4964,4963,1,0,0,0,4964,4965,
+		1,0,0,0,4965,4967,1,0,0,0,4966,4968,3,1030,515,0,4967,4966,1,0,0,0,4967,
+		4968,1,0,0,0,4968,5156,1,0,0,0,4969,4970,5,574,0,0,4970,4972,5,547,0,0,
+		4971,4973,3,606,303,0,4972,4971,1,0,0,0,4972,4973,1,0,0,0,4973,4975,1,
+		0,0,0,4974,4976,3,1030,515,0,4975,4974,1,0,0,0,4975,4976,1,0,0,0,4976,
+		5156,1,0,0,0,4977,4978,5,387,0,0,4978,4980,5,571,0,0,4979,4981,3,606,303,
+		0,4980,4979,1,0,0,0,4980,4981,1,0,0,0,4981,4983,1,0,0,0,4982,4984,3,1030,
+		515,0,4983,4982,1,0,0,0,4983,4984,1,0,0,0,4984,5156,1,0,0,0,4985,5156,
+		5,408,0,0,4986,4989,5,163,0,0,4987,4990,3,1094,547,0,4988,4990,5,10,0,
+		0,4989,4987,1,0,0,0,4989,4988,1,0,0,0,4990,4991,1,0,0,0,4991,5156,7,62,
+		0,0,4992,4994,3,600,300,0,4993,4992,1,0,0,0,4993,4994,1,0,0,0,4994,4995,
+		1,0,0,0,4995,4996,5,71,0,0,4996,4997,7,63,0,0,4997,4999,3,1102,551,0,4998,
+		5000,3,606,303,0,4999,4998,1,0,0,0,4999,5000,1,0,0,0,5000,5002,1,0,0,0,
+		5001,5003,3,1030,515,0,5002,5001,1,0,0,0,5002,5003,1,0,0,0,5003,5156,1,
+		0,0,0,5004,5005,7,43,0,0,5005,5156,5,289,0,0,5006,5013,5,514,0,0,5007,
+		5014,5,225,0,0,5008,5009,5,547,0,0,5009,5011,3,602,301,0,5010,5012,3,782,
+		391,0,5011,5010,1,0,0,0,5011,5012,1,0,0,0,5012,5014,1,0,0,0,5013,5007,
+		1,0,0,0,5013,5008,1,0,0,0,5014,5156,1,0,0,0,5015,5016,7,64,0,0,5016,5019,
+		5,169,0,0,5017,5018,5,251,0,0,5018,5020,3,1156,578,0,5019,5017,1,0,0,0,
+		5019,5020,1,0,0,0,5020,5023,1,0,0,0,5021,5022,5,203,0,0,5022,5024,3,1144,
+		572,0,5023,5021,1,0,0,0,5023,5024,1,0,0,0,5024,5026,1,0,0,0,5025,5027,
+		3,284,142,0,5026,5025,1,0,0,0,5026,5027,1,0,0,0,5027,5029,1,0,0,0,5028,
+		5030,3,782,391,0,5029,5028,1,0,0,0,5029,5030,1,0,0,0,5030,5156,1,0,0,0,
+		5031,5032,4,299,110,0,5032,5034,5,180,0,0,5033,5031,1,0,0,0,5033,5034,
+		1,0,0,0,5034,5035,1,0,0,0,5035,5036,7,65,0,0,5036,5037,3,604,302,0,5037,
+		5039,3,1102,551,0,5038,5040,3,606,303,0,5039,5038,1,0,0,0,5039,5040,1,
+		0,0,0,5040,5042,1,0,0,0,5041,5043,3,358,179,0,5042,5041,1,0,0,0,5042,5043,
+		1,0,0,0,5043,5156,1,0,0,0,5044,5046,5,553,0,0,5045,5044,1,0,0,0,5045,5046,
+		1,0,0,0,5046,5047,1,0,0,0,5047,5156,5,162,0,0,5048,5049,5,95,0,0,5049,
+		5050,5,776,0,0,5050,5051,5,760,0,0,5051,5052,5,777,0,0,5052,5156,7,66,
+		0,0,5053,5055,5,639,0,0,5054,5056,3,284,142,0,5055,5054,1,0,0,0,5055,5056,
+		1,0,0,0,5056,5156,1,0,0,0,5057,5059,5,166,0,0,5058,5060,3,284,142,0,5059,
+		5058,1,0,0,0,5059,5060,1,0,0,0,5060,5156,1,0,0,0,5061,5156,5,426,0,0,5062,
+		5071,5,425,0,0,5063,5068,3,608,304,0,5064,5065,5,773,0,0,5065,5067,3,608,
+		304,0,5066,5064,1,0,0,0,5067,5070,1,0,0,0,5068,5066,1,0,0,0,5068,5069,
+		1,0,0,0,5069,5072,1,0,0,0,5070,5068,1,0,0,0,5071,5063,1,0,0,0,5071,5072,
+		1,0,0,0,5072,5076,1,0,0,0,5073,5074,5,200,0,0,5074,5075,5,430,0,0,5075,
+		5077,5,747,0,0,5076,5073,1,0,0,0,5076,5077,1,0,0,0,5077,5079,1,0,0,0,5078,
+		5080,3,284,142,0,5079,5078,1,0,0,0,5079,5080,1,0,0,0,5080,5156,1,0,0,0,
+		5081,5083,3,1192,596,0,5082,5081,1,0,0,0,5082,5083,1,0,0,0,5083,5084,1,
+		0,0,0,5084,5086,7,67,0,0,5085,5087,3,1030,515,0,5086,5085,1,0,0,0,5086,
+		5087,1,0,0,0,5087,5156,1,0,0,0,5088,5090,5,204,0,0,5089,5088,1,0,0,0,5089,
+		5090,1,0,0,0,5090,5091,1,0,0,0,5091,5156,5,424,0,0,5092,5094,3,758,379,
+		0,5093,5095,3,1030,515,0,5094,5093,1,0,0,0,5094,5095,1,0,0,0,5095,5156,
+		1,0,0,0,5096,5098,5,70,0,0,5097,5099,3,1030,515,0,5098,5097,1,0,0,0,5098,
+		5099,1,0,0,0,5099,5156,1,0,0,0,5100,5101,4,299,111,0,5101,5156,5,93,0,
+		0,5102,5156,5,421,0,0,5103,5106,5,216,0,0,5104,5105,5,200,0,0,5105,5107,
+		3,1026,513,0,5106,5104,1,0,0,0,5106,5107,1,0,0,0,5107,5156,1,0,0,0,5108,
+		5109,5,216,0,0,5109,5110,5,200,0,0,5110,5111,3,1026,513,0,5111,5112,5,
+		621,0,0,5112,5113,3,1008,504,0,5113,5156,1,0,0,0,5114,5115,5,316,0,0,5115,
+		5156,5,547,0,0,5116,5137,5,97,0,0,5117,5119,5,109,0,0,5118,5120,3,980,
+		490,0,5119,5118,1,0,0,0,5119,5120,1,0,0,0,5120,5121,1,0,0,0,5121,5138,
+		3,1058,529,0,5122,5123,5,170,0,0,5123,5138,3,1086,543,0,5124,5125,5,206,
+		0,0,5125,5138,3,1066,533,0,5126,5127,5,422,0,0,5127,5138,3,1062,531,0,
+		5128,5129,5,574,0,0,5129,5138,3,1102,551,0,5130,5131,5,594,0,0,5131,5138,
+		3,1070,535,0,5132,5133,5,636,0,0,5133,5138,3,1074,537,0,5134,5135,4,299,
+		112,0,5135,5136,5,618,0,0,5136,5138,3,1026,513,0,5137,5117,1,0,0,0,5137,
+		5122,1,0,0,0,5137,5124,1,0,0,0,5137,5126,1,0,0,0,5137,5128,1,0,0,0,5137,
+		5130,1,0,0,0,5137,5132,1,0,0,0,5137,5134,1,0,0,0,5138,5156,1,0,0,0,5139,
+		5140,5,422,0,0,5140,5142,5,547,0,0,5141,5143,3,1030,515,0,5142,5141,1,
+		0,0,0,5142,5143,1,0,0,0,5143,5156,1,0,0,0,5144,5145,5,206,0,0,5145,5147,
+		5,547,0,0,5146,5148,3,1030,515,0,5147,5146,1,0,0,0,5147,5148,1,0,0,0,5148,
+		5156,1,0,0,0,5149,5150,5,422,0,0,5150,5151,5,68,0,0,5151,5156,3,1062,531,
+		0,5152,5153,5,206,0,0,5153,5154,5,68,0,0,5154,5156,3,1066,533,0,5155,4936,
+		1,0,0,0,5155,4938,1,0,0,0,5155,4943,1,0,0,0,5155,4953,1,0,0,0,5155,4962,
+		1,0,0,0,5155,4969,1,0,0,0,5155,4977,1,0,0,0,5155,4985,1,0,0,0,5155,4986,
+		1,0,0,0,5155,4993,1,0,0,0,5155,5004,1,0,0,0,5155,5006,1,0,0,0,5155,5015,
+		1,0,0,0,5155,5033,1,0,0,0,5155,5045,1,0,0,0,5155,5048,1,0,0,0,5155,5053,
+		1,0,0,0,5155,5057,1,0,0,0,5155,5061,1,0,0,0,5155,5062,1,0,0,0,5155,5082,
+		1,0,0,0,5155,5089,1,0,0,0,5155,5092,1,0,0,0,5155,5096,1,0,0,0,5155,5100,
+		1,0,0,0,5155,5102,1,0,0,0,5155,5103,1,0,0,0,5155,5108,1,0,0,0,5155,5114,
+		1,0,0,0,5155,5116,1,0,0,0,5155,5139,1,0,0,0,5155,5144,1,0,0,0,5155,5149,
+		1,0,0,0,5155,5152,1,0,0,0,5156,599,1,0,0,0,5157,5164,5,204,0,0,5158,5159,
+		4,300,113,0,5159,5161,5,180,0,0,5160,5162,5,204,0,0,5161,5160,1,0,0,0,
+		5161,5162,1,0,0,0,5162,5164,1,0,0,0,5163,5157,1,0,0,0,5163,5158,1,0,0,
+		0,5164,601,1,0,0,0,5165,5167,4,301,114,0,5166,5168,5,370,0,0,5167,5166,
+		1,0,0,0,5167,5168,1,0,0,0,5168,5171,1,0,0,0,5169,5171,1,0,0,0,5170,5165,
+		1,0,0,0,5170,5169,1,0,0,0,5171,603,1,0,0,0,5172,5173,7,63,0,0,5173,605,
+		1,0,0,0,5174,5175,3,604,302,0,5175,5176,3,1128,564,0,5176,607,1,0,0,0,
+		5177,5178,5,40,0,0,5178,5185,5,255,0,0,5179,5180,5,91,0,0,5180,5185,5,
+		568,0,0,5181,5182,5,400,0,0,5182,5185,5,185,0,0,5183,5185,7,68,0,0,5184,
+		5177,1,0,0,0,5184,5179,1,0,0,0,5184,5181,1,0,0,0,5184,5183,1,0,0,0,5185,
+		609,1,0,0,0,5186,5189,3,1128,564,0,5187,5189,5,128,0,0,5188,5186,1,0,0,
+		0,5188,5187,1,0,0,0,5189,5218,1,0,0,0,5190,5192,5,196,0,0,5191,5193,3,
+		1034,517,0,5192,5191,1,0,0,0,5192,5193,1,0,0,0,5193,5203,1,0,0,0,5194,
+		5204,3,630,315,0,5195,5200,3,626,313,0,5196,5197,5,773,0,0,5197,5199,3,
+		626,313,0,5198,5196,1,0,0,0,5199,5202,1,0,0,0,5200,5198,1,0,0,0,5200,5201,
+		1,0,0,0,5201,5204,1,0,0,0,5202,5200,1,0,0,0,5203,5194,1,0,0,0,5203,5195,
+		1,0,0,0,5204,5218,1,0,0,0,5205,5207,5,266,0,0,5206,5208,7,69,0,0,5207,
+		5206,1,0,0,0,5207,5208,1,0,0,0,5208,5209,1,0,0,0,5209,5218,3,676,338,0,
+		5210,5211,5,281,0,0,5211,5212,5,236,0,0,5212,5213,5,248,0,0,5213,5214,
+		5,47,0,0,5214,5218,3,634,317,0,5215,5216,4,305,115,0,5216,5218,5,510,0,
+		0,5217,4929,1,0,0,0,5217,4931,1,0,0,0,5217,5190,1,0,0,0,5217,5205,1,0,
+		0,0,5217,5210,1,0,0,0,5217,5215,1,0,0,0,5218,611,1,0,0,0,5219,5222,3,614,
+		307,0,5220,5222,3,618,309,0,5221,5219,1,0,0,0,5221,5220,1,0,0,0,5222,613,
+		1,0,0,0,5223,5228,3,616,308,0,5224,5225,5,773,0,0,5225,5227,3,616,308,
+		0,5226,5224,1,0,0,0,5227,5230,1,0,0,0,5228,5226,1,0,0,0,5228,5229,1,0,
+		0,0,5229,615,1,0,0,0,5230,5228,1,0,0,0,5231,5233,3,1102,551,0,5232,5234,
+		3,620,310,0,5233,5232,1,0,0,0,5233,5234,1,0,0,0,5234,617,1,0,0,0,5235,
+		5236,3,1102,551,0,5236,5237,5,405,0,0,5237,5238,5,776,0,0,5238,5239,3,
+		52,26,0,5239,5241,5,777,0,0,5240,5242,3,620,310,0,5241,5240,1,0,0,0,5241,
+		5242,1,0,0,0,5242,619,1,0,0,0,5243,5244,3,406,203,0,5244,5246,5,776,0,
+		0,5245,5247,3,624,312,0,5246,5245,1,0,0,0,5246,5247,1,0,0,0,5247,5248,
+		1,0,0,0,5248,5249,5,777,0,0,5249,621,1,0,0,0,5250,5253,3,1128,564,0,5251,
+		5253,5,420,0,0,5252,5250,1,0,0,0,5252,5251,1,0,0,0,5253,623,1,0,0,0,5254,
+		5259,3,622,311,0,5255,5256,5,773,0,0,5256,5258,3,622,311,0,5257,5255,1,
+		0,0,0,5258,5261,1,0,0,0,5259,5257,1,0,0,0,5259,5260,1,0,0,0,5260,625,1,
+		0,0,0,5261,5259,1,0,0,0,5262,5278,7,70,0,0,5263,5265,3,628,314,0,5264,
+		5263,1,0,0,0,5264,5265,1,0,0,0,5265,5266,1,0,0,0,5266,5278,5,289,0,0,5267,
+		5268,5,445,0,0,5268,5270,5,289,0,0,5269,5271,3,782,391,0,5270,5269,1,0,
+		0,0,5270,5271,1,0,0,0,5271,5278,1,0,0,0,5272,5273,4,313,116,0,5273,5274,
+		5,430,0,0,5274,5278,5,47,0,0,5275,5276,4,313,117,0,5276,5278,5,389,0,0,
+		5277,5262,1,0,0,0,5277,5264,1,0,0,0,5277,5267,1,0,0,0,5277,5272,1,0,0,
+		0,5277,5275,1,0,0,0,5278,627,1,0,0,0,5279,5280,7,71,0,0,5280,629,1,0,0,
+		0,5281,5289,7,18,0,0,5282,5283,5,645,0,0,5283,5284,5,435,0,0,5284,5290,
+		5,287,0,0,5285,5287,3,1130,565,0,5286,5288,3,632,316,0,5287,5286,1,0,0,
+		0,5287,5288,1,0,0,0,5288,5290,1,0,0,0,5289,5282,1,0,0,0,5289,5285,1,0,
+		0,0,5289,5290,1,0,0,0,5290,631,1,0,0,0,5291,5292,4,316,118,0,5292,5293,
+		5,200,0,0,5293,5298,5,179,0,0,5294,5295,5,645,0,0,5295,5296,5,435,0,0,
+		5296,5298,5,287,0,0,5297,5291,1,0,0,0,5297,5294,1,0,0,0,5298,633,1,0,0,
+		0,5299,5300,3,1102,551,0,5300,5302,3,640,320,0,5301,5303,3,620,310,0,5302,
+		5301,1,0,0,0,5302,5303,1,0,0,0,5303,5306,1,0,0,0,5304,5305,5,232,0,0,5305,
+		5307,5,270,0,0,5306,5304,1,0,0,0,5306,5307,1,0,0,0,5307,5310,1,0,0,0,5308,
+		5310,3,636,318,0,5309,5299,1,0,0,0,5309,5308,1,0,0,0,5310,635,1,0,0,0,
+		5311,5316,3,638,319,0,5312,5313,5,773,0,0,5313,5315,3,638,319,0,5314,5312,
+		1,0,0,0,5315,5318,1,0,0,0,5316,5314,1,0,0,0,5316,5317,1,0,0,0,5317,637,
+		1,0,0,0,5318,5316,1,0,0,0,5319,5321,3,1102,551,0,5320,5322,3,620,310,0,
+		5321,5320,1,0,0,0,5321,5322,1,0,0,0,5322,5325,1,0,0,0,5323,5324,5,232,
+		0,0,5324,5326,5,270,0,0,5325,5323,1,0,0,0,5325,5326,1,0,0,0,5326,639,1,
+		0,0,0,5327,5328,5,405,0,0,5328,5329,5,776,0,0,5329,5330,3,52,26,0,5330,
+		5331,5,777,0,0,5331,641,1,0,0,0,5332,5337,3,644,322,0,5333,5337,3,654,
+		327,0,5334,5337,3,656,328,0,5335,5337,3,660,330,0,5336,5332,1,0,0,0,5336,
+		5333,1,0,0,0,5336,5334,1,0,0,0,5336,5335,1,0,0,0,5337,643,1,0,0,0,5338,
+		5339,5,26,0,0,5339,5341,5,776,0,0,5340,5342,5,143,0,0,5341,5340,1,0,0,
+		0,5341,5342,1,0,0,0,5342,5343,1,0,0,0,5343,5742,3,708,354,0,5344,5345,
+		5,97,0,0,5345,5346,5,709,0,0,5346,5347,5,217,0,0,5347,5348,3,1128,564,
+		0,5348,5350,5,599,0,0,5349,5351,3,1190,595,0,5350,5349,1,0,0,0,5350,5351,
+		1,0,0,0,5351,5352,1,0,0,0,5352,5354,7,72,0,0,5353,5355,3,646,323,0,5354,
+		5353,1,0,0,0,5354,5355,1,0,0,0,5355,5357,1,0,0,0,5356,5358,3,650,325,0,
+		5357,5356,1,0,0,0,5357,5358,1,0,0,0,5358,5360,1,0,0,0,5359,5361,3,652,
+		326,0,5360,5359,1,0,0,0,5360,5361,1,0,0,0,5361,645,1,0,0,0,5362,5364,5,
+		711,0,0,5363,5365,3,1190,595,0,5364,5363,1,0,0,0,5364,5365,1,0,0,0,5365,
+		5366,1,0,0,0,5366,5373,3,648,324,0,5367,5369,5,773,0,0,5368,5367,1,0,0,
+		0,5368,5369,1,0,0,0,5369,5370,1,0,0,0,5370,5372,3,648,324,0,5371,5368,
+		1,0,0,0,5372,5375,1,0,0,0,5373,5371,1,0,0,0,5373,5374,1,0,0,0,5374,647,
+		1,0,0,0,5375,5373,1,0,0,0,5376,5379,5,747,0,0,5377,5378,5,759,0,0,5378,
+		5380,5,747,0,0,5379,5377,1,0,0,0,5379,5380,1,0,0,0,5380,649,1,0,0,0,5381,
+		5383,5,708,0,0,5382,5384,3,1190,595,0,5383,5382,1,0,0,0,5383,5384,1,0,
+		0,0,5384,5385,1,0,0,0,5385,5386,5,747,0,0,5386,651,1,0,0,0,5387,5388,7,
+		73,0,0,5388,653,1,0,0,0,5389,5390,5,11,0,0,5390,5391,5,709,0,0,5391,5392,
+		5,217,0,0,5392,5394,3,1122,561,0,5393,5395,3,646,323,0,5394,5393,1,0,0,
+		0,5394,5395,1,0,0,0,5395,5397,1,0,0,0,5396,5398,3,650,325,0,5397,5396,
+		1,0,0,0,5397,5398,1,0,0,0,5398,5400,1,0,0,0,5399,5401,3,652,326,0,5400,
+		5399,1,0,0,0,5400,5401,1,0,0,0,5401,5403,1,0,0,0,5402,5404,5,198,0,0,5403,
+		5402,1,0,0,0,5403,5404,1,0,0,0,5404,655,1,0,0,0,5405,5406,5,506,0,0,5406,
+		5407,5,709,0,0,5407,5408,5,217,0,0,5408,5411,3,1128,564,0,5409,5410,5,
+		200,0,0,5410,5412,3,658,329,0,5411,5409,1,0,0,0,5411,5412,1,0,0,0,5412,
+		657,1,0,0,0,5413,5420,3,1142,571,0,5414,5416,5,773,0,0,5415,5414,1,0,0,
+		0,5415,5416,1,0,0,0,5416,5417,1,0,0,0,5417,5419,3,1142,571,0,5418,5415,
+		1,0,0,0,5419,5422,1,0,0,0,5420,5418,1,0,0,0,5420,5421,1,0,0,0,5421,659,
+		1,0,0,0,5422,5420,1,0,0,0,5423,5424,5,148,0,0,5424,5425,5,709,0,0,5425,
+		5426,5,217,0,0,5426,5428,3,1122,561,0,5427,5429,5,198,0,0,5428,5427,1,
+		0,0,0,5428,5429,1,0,0,0,5429,661,1,0,0,0,5430,5437,3,664,332,0,5431,5437,
+		3,666,333,0,5432,5437,3,670,335,0,5433,5437,3,672,336,0,5434,5435,4,331,
+		119,0,5435,5437,3,674,337,0,5436,5430,1,0,0,0,5436,5431,1,0,0,0,5436,5432,
+		1,0,0,0,5436,5433,1,0,0,0,5436,5434,1,0,0,0,5437,663,1,0,0,0,5438,5439,
+		7,74,0,0,5439,5442,3,1102,551,0,5440,5443,3,1156,578,0,5441,5443,3,1046,
+		523,0,5442,5440,1,0,0,0,5442,5441,1,0,0,0,5442,5443,1,0,0,0,5443,665,1,
+		0,0,0,5444,5460,7,74,0,0,5445,5446,4,333,120,0,5446,5461,5,180,0,0,5447,
+		5448,4,333,121,0,5448,5461,5,404,0,0,5449,5450,4,333,122,0,5450,5451,5,
+		201,0,0,5451,5452,5,750,0,0,5452,5461,3,1180,590,0,5453,5454,4,333,123,
+		0,5454,5461,5,14,0,0,5455,5456,4,333,124,0,5456,5457,5,14,0,0,5457,5458,
+		5,201,0,0,5458,5459,5,750,0,0,5459,5461,3,1180,590,0,5460,5445,1,0,0,0,
+		5460,5447,1,0,0,0,5460,5449,1,0,0,0,5460,5453,1,0,0,0,5460,5455,1,0,0,
+		0,5460,5461,1,0,0,0,5461,5462,1,0,0,0,5462,5463,3,668,334,0,5463,667,1,
+		0,0,0,5464,5477,3,266,133,0,5465,5470,4,334,125,0,5466,5471,3,220,110,
+		0,5467,5471,3,232,116,0,5468,5471,3,264,132,0,5469,5471,3,416,208,0,5470,
+		5466,1,0,0,0,5470,5467,1,0,0,0,5470,5468,1,0,0,0,5470,5469,1,0,0,0,5471,
+		5477,1,0,0,0,5472,5473,4,334,126,0,5473,5474,5,200,0,0,5474,5475,5,84,
+		0,0,5475,5477,3,1142,571,0,5476,5464,1,0,0,0,5476,5465,1,0,0,0,5476,5472,
+		1,0,0,0,5477,669,1,0,0,0,5478,5479,5,222,0,0,5479,5480,3,1180,590,0,5480,
+		671,1,0,0,0,5481,5482,5,620,0,0,5482,5483,3,1128,564,0,5483,673,1,0,0,
+		0,5484,5485,5,714,0,0,5485,675,1,0,0,0,5486,5487,6,338,-1,0,5487,5493,
+		3,678,339,0,5488,5490,5,257,0,0,5489,5491,3,760,380,0,5490,5489,1,0,0,
+		0,5490,5491,1,0,0,0,5491,5492,1,0,0,0,5492,5494,7,75,0,0,5493,5488,1,0,
+		0,0,5493,5494,1,0,0,0,5494,5498,1,0,0,0,5495,5496,5,371,0,0,5496,5498,
+		3,676,338,4,5497,5486,1,0,0,0,5497,5495,1,0,0,0,5498,5510,1,0,0,0,5499,
+		5500,10,3,0,0,5500,5501,7,76,0,0,5501,5509,3,676,338,4,5502,5503,10,2,
+		0,0,5503,5504,5,654,0,0,5504,5509,3,676,338,3,5505,5506,10,1,0,0,5506,
+		5507,7,77,0,0,5507,5509,3,676,338,2,5508,5499,1,0,0,0,5508,5502,1,0,0,
+		0,5508,5505,1,0,0,0,5509,5512,1,0,0,0,5510,5508,1,0,0,0,5510,5511,1,0,
+		0,0,5511,677,1,0,0,0,5512,5510,1,0,0,0,5513,5514,6,339,-1,0,5514,5515,
+		3,682,341,0,5515,5533,1,0,0,0,5516,5517,10,3,0,0,5517,5519,5,257,0,0,5518,
+		5520,3,760,380,0,5519,5518,1,0,0,0,5519,5520,1,0,0,0,5520,5521,1,0,0,0,
+		5521,5532,5,376,0,0,5522,5523,10,2,0,0,5523,5524,3,680,340,0,5524,5525,
+		3,682,341,0,5525,5532,1,0,0,0,5526,5527,10,1,0,0,5527,5528,3,680,340,0,
+		5528,5529,7,78,0,0,5529,5530,3,280,140,0,5530,5532,1,0,0,0,5531,5516,1,
+		0,0,0,5531,5522,1,0,0,0,5531,5526,1,0,0,0,5532,5535,1,0,0,0,5533,5531,
+		1,0,0,0,5533,5534,1,0,0,0,5534,679,1,0,0,0,5535,5533,1,0,0,0,5536,5537,
+		7,79,0,0,5537,681,1,0,0,0,5538,5552,3,686,343,0,5539,5541,3,760,380,0,
+		5540,5539,1,0,0,0,5540,5541,1,0,0,0,5541,5542,1,0,0,0,5542,5553,3,684,
+		342,0,5543,5544,4,341,133,0,5544,5546,5,733,0,0,5545,5547,5,668,0,0,5546,
+		5545,1,0,0,0,5546,5547,1,0,0,0,5547,5548,1,0,0,0,5548,5553,3,772,386,0,
+		5549,5550,5,521,0,0,5550,5551,5,275,0,0,5551,5553,3,686,343,0,5552,5540,
+		1,0,0,0,5552,5543,1,0,0,0,5552,5549,1,0,0,0,5552,5553,1,0,0,0,5553,683,
+		1,0,0,0,5554,5560,5,251,0,0,5555,5561,3,280,140,0,5556,5557,5,776,0,0,
+		5557,5558,3,756,378,0,5558,5559,5,777,0,0,5559,5561,1,0,0,0,5560,5555,
+		1,0,0,0,5560,5556,1,0,0,0,5561,5576,1,0,0,0,5562,5563,5,30,0,0,5563,5564,
+		3,686,343,0,5564,5565,5,15,0,0,5565,5566,3,682,341,0,5566,5576,1,0,0,0,
+		5567,5568,5,275,0,0,5568,5571,3,688,344,0,5569,5570,5,168,0,0,5570,5572,
+		3,688,344,0,5571,5569,1,0,0,0,5571,5572,1,0,0,0,5572,5576,1,0,0,0,5573,
+		5574,5,444,0,0,5574,5576,3,686,343,0,5575,5554,1,0,0,0,5575,5562,1,0,0,
+		0,5575,5567,1,0,0,0,5575,5573,1,0,0,0,5576,685,1,0,0,0,5577,5578,6,343,
+		-1,0,5578,5579,3,688,344,0,5579,5606,1,0,0,0,5580,5581,10,7,0,0,5581,5582,
+		5,769,0,0,5582,5605,3,686,343,8,5583,5584,10,6,0,0,5584,5585,7,80,0,0,
+		5585,5605,3,686,343,7,5586,5587,10,5,0,0,5587,5588,7,81,0,0,5588,5605,
+		3,686,343,6,5589,5590,10,3,0,0,5590,5591,7,82,0,0,5591,5605,3,686,343,
+		4,5592,5593,10,2,0,0,5593,5594,5,768,0,0,5594,5605,3,686,343,3,5595,5596,
+		10,1,0,0,5596,5597,5,771,0,0,5597,5605,3,686,343,2,5598,5599,10,4,0,0,
+		5599,5600,7,81,0,0,5600,5601,5,247,0,0,5601,5602,3,676,338,0,5602,5603,
+		3,764,382,0,5603,5605,1,0,0,0,5604,5580,1,0,0,0,5604,5583,1,0,0,0,5604,
+		5586,1,0,0,0,5604,5589,1,0,0,0,5604,5592,1,0,0,0,5604,5595,1,0,0,0,5604,
+		5598,1,0,0,0,5605,5608,1,0,0,0,5606,5604,1,0,0,0,5606,5607,1,0,0,0,5607,
+		687,1,0,0,0,5608,5606,1,0,0,0,5609,5610,6,344,-1,0,5610,5614,3,740,370,
+		0,5611,5612,3,1190,595,0,5612,5613,3,676,338,0,5613,5615,1,0,0,0,5614,
+		5611,1,0,0,0,5614,5615,1,0,0,0,5615,5719,1,0,0,0,5616,5618,3,1046,523,
+		0,5617,5619,3,692,346,0,5618,5617,1,0,0,0,5618,5619,1,0,0,0,5619,5719,
+		1,0,0,0,5620,5719,3,716,358,0,5621,5719,3,734,367,0,5622,5719,3,1148,574,
+		0,5623,5719,5,787,0,0,5624,5719,3,694,347,0,5625,5626,4,344,141,0,5626,
+		5719,3,696,348,0,5627,5628,4,344,142,0,5628,5719,3,698,349,0,5629,5630,
+		7,83,0,0,5630,5719,3,688,344,14,5631,5632,3,762,381,0,5632,5633,3,688,
 		344,13,5633,5719,1,0,0,0,5634,5636,5,487,0,0,5635,5634,1,0,0,0,5635,5636,
 		1,0,0,0,5636,5637,1,0,0,0,5637,5638,5,776,0,0,5638,5639,3,756,378,0,5639,
 		5640,5,777,0,0,5640,5719,1,0,0,0,5641,5643,5,174,0,0,5642,5641,1,0,0,0,
 		5642,5643,1,0,0,0,5643,5644,1,0,0,0,5644,5719,3,280,140,0,5645,5646,5,
-		778,0,0,5646,5647,3,1124,562,0,5647,5648,3,676,338,0,5648,5649,5,779,0,
+		778,0,0,5646,5647,3,1128,564,0,5647,5648,3,676,338,0,5648,5649,5,779,0,
 		0,5649,5719,1,0,0,0,5650,5651,5,320,0,0,5651,5652,3,710,355,0,5652,5653,
 		5,7,0,0,5653,5654,5,776,0,0,5654,5656,3,686,343,0,5655,5657,3,714,357,
 		0,5656,5655,1,0,0,0,5656,5657,1,0,0,0,5657,5658,1,0,0,0,5658,5659,5,777,
@@ -16211,9 +26971,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		5692,5693,3,754,377,0,5693,5694,5,777,0,0,5694,5719,1,0,0,0,5695,5696,
 		5,94,0,0,5696,5697,5,776,0,0,5697,5698,3,676,338,0,5698,5699,5,621,0,0,
 		5699,5700,3,936,468,0,5700,5701,5,777,0,0,5701,5719,1,0,0,0,5702,5703,
-		5,128,0,0,5703,5704,5,776,0,0,5704,5705,3,1132,566,0,5705,5706,5,777,0,
+		5,128,0,0,5703,5704,5,776,0,0,5704,5705,3,1136,568,0,5705,5706,5,777,0,
 		0,5706,5719,1,0,0,0,5707,5708,5,626,0,0,5708,5709,5,776,0,0,5709,5710,
-		3,1132,566,0,5710,5711,5,777,0,0,5711,5719,1,0,0,0,5712,5713,5,247,0,0,
+		3,1136,568,0,5710,5711,5,777,0,0,5711,5719,1,0,0,0,5712,5713,5,247,0,0,
 		5713,5714,3,676,338,0,5714,5715,3,764,382,0,5715,5716,5,758,0,0,5716,5717,
 		3,676,338,0,5717,5719,1,0,0,0,5718,5609,1,0,0,0,5718,5616,1,0,0,0,5718,
 		5620,1,0,0,0,5718,5621,1,0,0,0,5718,5622,1,0,0,0,5718,5623,1,0,0,0,5718,
@@ -16223,206 +26983,434 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		5688,1,0,0,0,5718,5695,1,0,0,0,5718,5702,1,0,0,0,5718,5707,1,0,0,0,5718,
 		5712,1,0,0,0,5719,5728,1,0,0,0,5720,5721,10,15,0,0,5721,5722,5,746,0,0,
 		5722,5727,3,688,344,16,5723,5724,10,21,0,0,5724,5725,5,69,0,0,5725,5727,
-		3,1172,586,0,5726,5720,1,0,0,0,5726,5723,1,0,0,0,5727,5730,1,0,0,0,5728,
+		3,1180,590,0,5726,5720,1,0,0,0,5726,5723,1,0,0,0,5727,5730,1,0,0,0,5728,
 		5726,1,0,0,0,5728,5729,1,0,0,0,5729,689,1,0,0,0,5730,5728,1,0,0,0,5731,
-		5732,4,345,91,0,5732,5733,5,731,0,0,5733,691,1,0,0,0,5734,5735,4,346,92,
-		0,5735,5736,5,781,0,0,5736,5741,3,1150,575,0,5737,5738,4,346,93,0,5738,
-		5739,5,782,0,0,5739,5741,3,1150,575,0,5740,5734,1,0,0,0,5740,5737,1,0,
-		0,0,5741,693,1,0,0,0,6271,6272,4,359,94,0,6272,6273,5,90,0,0,6273,6274,
-		5,776,0,0,6274,6275,3,676,338,0,6275,6276,5,773,0,0,6276,6277,3,676,338,
-		0,6277,6278,5,777,0,0,6278,6303,1,0,0,0,6279,6280,5,211,0,0,6280,6282,
-		5,776,0,0,6281,6283,3,756,378,0,6282,6281,1,0,0,0,6282,6283,1,0,0,0,6283,
-		6284,1,0,0,0,6284,6303,5,777,0,0,6285,6286,5,279,0,0,6286,6303,3,768,384,
-		0,6287,6288,5,351,0,0,6288,6303,3,768,384,0,6289,6290,5,352,0,0,6290,6303,
-		3,768,384,0,6291,6292,5,353,0,0,6292,6303,3,768,384,0,6293,6294,5,411,
-		0,0,6294,6295,5,776,0,0,6295,6296,3,676,338,0,6296,6297,5,773,0,0,6297,
-		6298,3,676,338,0,6298,6299,5,777,0,0,6299,6303,1,0,0,0,6300,6301,5,412,
-		0,0,6301,6303,3,768,384,0,6302,6271,1,0,0,0,6302,6279,1,0,0,0,6302,6285,
-		1,0,0,0,6302,6287,1,0,0,0,6302,6289,1,0,0,0,6302,6291,1,0,0,0,6302,6293,
-		1,0,0,0,6302,6300,1,0,0,0,6303,719,1,0,0,0,6304,6306,5,776,0,0,6305,6307,
-		3,722,361,0,6306,6305,1,0,0,0,6306,6307,1,0,0,0,6307,6308,1,0,0,0,6308,
-		6309,5,777,0,0,6309,721,1,0,0,0,6310,6311,4,361,95,0,6311,6312,5,747,0,
-		0,6312,723,1,0,0,0,6313,6326,5,274,0,0,6314,6315,3,1138,569,0,6315,6316,
-		5,759,0,0,6316,6317,3,1138,569,0,6317,6327,1,0,0,0,6318,6323,3,726,363,
-		0,6319,6320,5,773,0,0,6320,6322,3,726,363,0,6321,6319,1,0,0,0,6322,6325,
-		1,0,0,0,6323,6321,1,0,0,0,6323,6324,1,0,0,0,6324,6327,1,0,0,0,6325,6323,
-		1,0,0,0,6326,6314,1,0,0,0,6326,6318,1,0,0,0,6327,725,1,0,0,0,6328,6334,
-		3,1138,569,0,6329,6331,7,62,0,0,6330,6332,5,476,0,0,6331,6330,1,0,0,0,
-		6331,6332,1,0,0,0,6332,6335,1,0,0,0,6333,6335,5,476,0,0,6334,6329,1,0,
-		0,0,6334,6333,1,0,0,0,6334,6335,1,0,0,0,6335,727,1,0,0,0,6336,6337,7,63,
-		0,0,6337,729,1,0,0,0,6338,6339,5,595,0,0,6339,6363,5,776,0,0,6340,6343,
-		3,676,338,0,6341,6342,5,203,0,0,6342,6344,3,676,338,0,6343,6341,1,0,0,
-		0,6343,6344,1,0,0,0,6344,6364,1,0,0,0,6345,6347,5,269,0,0,6346,6348,3,
-		676,338,0,6347,6346,1,0,0,0,6347,6348,1,0,0,0,6348,6349,1,0,0,0,6349,6350,
-		5,203,0,0,6350,6364,3,676,338,0,6351,6353,5,591,0,0,6352,6354,3,676,338,
-		0,6353,6352,1,0,0,0,6353,6354,1,0,0,0,6354,6355,1,0,0,0,6355,6356,5,203,
-		0,0,6356,6364,3,676,338,0,6357,6359,5,43,0,0,6358,6360,3,676,338,0,6359,
-		6358,1,0,0,0,6359,6360,1,0,0,0,6360,6361,1,0,0,0,6361,6362,5,203,0,0,6362,
-		6364,3,676,338,0,6363,6340,1,0,0,0,6363,6345,1,0,0,0,6363,6351,1,0,0,0,
-		6363,6357,1,0,0,0,6364,6365,1,0,0,0,6365,6366,5,777,0,0,6366,731,1,0,0,
-		0,6367,6368,5,562,0,0,6368,6369,5,776,0,0,6369,6382,3,676,338,0,6370,6371,
-		5,773,0,0,6371,6374,3,676,338,0,6372,6373,5,773,0,0,6373,6375,3,676,338,
-		0,6374,6372,1,0,0,0,6374,6375,1,0,0,0,6375,6383,1,0,0,0,6376,6377,5,203,
-		0,0,6377,6380,3,676,338,0,6378,6379,5,200,0,0,6379,6381,3,676,338,0,6380,
-		6378,1,0,0,0,6380,6381,1,0,0,0,6381,6383,1,0,0,0,6382,6370,1,0,0,0,6382,
-		6376,1,0,0,0,6383,6384,1,0,0,0,6384,6385,5,777,0,0,6385,733,1,0,0,0,6386,
-		6387,3,1122,561,0,6387,6389,5,776,0,0,6388,6390,3,736,368,0,6389,6388,
-		1,0,0,0,6389,6390,1,0,0,0,6390,6391,1,0,0,0,6391,6392,5,777,0,0,6392,6401,
-		1,0,0,0,6393,6394,3,1130,565,0,6394,6396,5,776,0,0,6395,6397,3,756,378,
-		0,6396,6395,1,0,0,0,6396,6397,1,0,0,0,6397,6398,1,0,0,0,6398,6399,5,777,
-		0,0,6399,6401,1,0,0,0,6400,6386,1,0,0,0,6400,6393,1,0,0,0,6401,735,1,0,
-		0,0,6402,6407,3,738,369,0,6403,6404,5,773,0,0,6404,6406,3,738,369,0,6405,
-		6403,1,0,0,0,6406,6409,1,0,0,0,6407,6405,1,0,0,0,6407,6408,1,0,0,0,6408,
-		737,1,0,0,0,6409,6407,1,0,0,0,6410,6412,3,676,338,0,6411,6413,3,346,173,
-		0,6412,6411,1,0,0,0,6412,6413,1,0,0,0,6413,739,1,0,0,0,6414,6417,3,742,
-		371,0,6415,6417,3,744,372,0,6416,6414,1,0,0,0,6416,6415,1,0,0,0,6417,741,
-		1,0,0,0,6418,6419,5,783,0,0,6419,6422,3,1172,586,0,6420,6422,5,784,0,0,
-		6421,6418,1,0,0,0,6421,6420,1,0,0,0,6422,743,1,0,0,0,6423,6425,5,785,0,
-		0,6424,6426,3,1194,597,0,6425,6424,1,0,0,0,6425,6426,1,0,0,0,6426,6427,
-		1,0,0,0,6427,6429,3,1172,586,0,6428,6430,3,1134,567,0,6429,6428,1,0,0,
-		0,6429,6430,1,0,0,0,6430,745,1,0,0,0,6431,6432,4,373,96,0,6432,6434,3,
-		1124,562,0,6433,6435,3,1134,567,0,6434,6433,1,0,0,0,6434,6435,1,0,0,0,
-		6435,6442,1,0,0,0,6436,6437,4,373,97,0,6437,6439,3,1174,587,0,6438,6440,
-		3,1134,567,0,6439,6438,1,0,0,0,6439,6440,1,0,0,0,6440,6442,1,0,0,0,6441,
-		6431,1,0,0,0,6441,6436,1,0,0,0,6442,6446,1,0,0,0,6443,6444,5,128,0,0,6444,
-		6446,3,1134,567,0,6445,6441,1,0,0,0,6445,6443,1,0,0,0,6446,747,1,0,0,0,
-		6447,6448,5,642,0,0,6448,6449,3,676,338,0,6449,749,1,0,0,0,6450,6451,5,
-		582,0,0,6451,6452,3,676,338,0,6452,751,1,0,0,0,6453,6454,5,154,0,0,6454,
-		6455,3,676,338,0,6455,753,1,0,0,0,6599,6600,3,784,392,0,6600,6601,5,774,
-		0,0,6601,6603,1,0,0,0,6602,6599,1,0,0,0,6603,6604,1,0,0,0,6604,6602,1,
-		0,0,0,6604,6605,1,0,0,0,6605,795,1,0,0,0,6606,6608,5,51,0,0,6607,6609,
-		3,676,338,0,6608,6607,1,0,0,0,6608,6609,1,0,0,0,6609,6613,1,0,0,0,6610,
-		6611,3,748,374,0,6611,6612,3,792,396,0,6612,6614,1,0,0,0,6613,6610,1,0,
-		0,0,6614,6615,1,0,0,0,6615,6613,1,0,0,0,6615,6616,1,0,0,0,6616,6618,1,
-		0,0,0,6617,6619,3,798,399,0,6618,6617,1,0,0,0,6618,6619,1,0,0,0,6619,6620,
-		1,0,0,0,6620,6621,5,159,0,0,6621,6622,5,51,0,0,6622,797,1,0,0,0,6623,6624,
-		5,154,0,0,6624,6625,3,794,397,0,6625,799,1,0,0,0,6626,6627,3,804,402,0,
-		6627,6629,3,806,403,0,6628,6630,3,1108,554,0,6629,6628,1,0,0,0,6629,6630,
-		1,0,0,0,6630,801,1,0,0,0,6631,6632,3,806,403,0,6632,803,1,0,0,0,6633,6634,
-		3,1106,553,0,6634,6635,5,775,0,0,6635,805,1,0,0,0,6636,6638,5,29,0,0,6637,
-		6639,3,818,409,0,6638,6637,1,0,0,0,6638,6639,1,0,0,0,6639,6641,1,0,0,0,
-		6640,6642,3,794,397,0,6641,6640,1,0,0,0,6641,6642,1,0,0,0,6642,6643,1,
-		0,0,0,6643,6644,5,159,0,0,6644,807,1,0,0,0,6645,6646,3,804,402,0,6646,
-		6648,3,810,405,0,6647,6649,3,1108,554,0,6648,6647,1,0,0,0,6648,6649,1,
-		0,0,0,6649,809,1,0,0,0,6650,6654,3,812,406,0,6651,6654,3,814,407,0,6652,
-		6654,3,816,408,0,6653,6650,1,0,0,0,6653,6651,1,0,0,0,6653,6652,1,0,0,0,
-		6654,811,1,0,0,0,6655,6656,5,294,0,0,6656,6657,3,794,397,0,6657,6658,5,
-		159,0,0,6658,6659,5,294,0,0,6659,813,1,0,0,0,6660,6661,5,644,0,0,6661,
-		6662,3,676,338,0,6662,6663,5,147,0,0,6663,6664,3,794,397,0,6664,6665,5,
-		159,0,0,6665,6666,5,644,0,0,6666,815,1,0,0,0,6667,6668,5,457,0,0,6668,
-		6669,3,794,397,0,6669,6670,5,613,0,0,6670,6671,3,676,338,0,6671,6672,5,
-		159,0,0,6672,6673,5,457,0,0,6673,817,1,0,0,0,6674,6675,3,820,410,0,6675,
-		6676,5,774,0,0,6676,6678,1,0,0,0,6677,6674,1,0,0,0,6678,6679,1,0,0,0,6679,
-		6677,1,0,0,0,6679,6680,1,0,0,0,6680,819,1,0,0,0,6681,6686,3,822,411,0,
-		6682,6686,3,824,412,0,6683,6686,3,830,415,0,6684,6686,3,834,417,0,6685,
-		6681,1,0,0,0,6685,6682,1,0,0,0,6685,6683,1,0,0,0,6685,6684,1,0,0,0,6686,
-		821,1,0,0,0,6687,6688,5,127,0,0,6688,6689,3,1126,563,0,6689,6691,3,914,
-		457,0,6690,6692,3,986,493,0,6691,6690,1,0,0,0,6691,6692,1,0,0,0,6692,6695,
-		1,0,0,0,6693,6694,5,128,0,0,6694,6696,3,676,338,0,6695,6693,1,0,0,0,6695,
-		6696,1,0,0,0,6696,823,1,0,0,0,6697,6698,5,127,0,0,6698,6699,3,1124,562,
-		0,6699,6700,5,83,0,0,6700,6701,5,200,0,0,6701,6702,3,826,413,0,6702,825,
-		1,0,0,0,6703,6706,3,1136,568,0,6704,6706,3,828,414,0,6705,6703,1,0,0,0,
-		6705,6704,1,0,0,0,6706,827,1,0,0,0,6707,6709,5,526,0,0,6708,6710,5,627,
-		0,0,6709,6708,1,0,0,0,6709,6710,1,0,0,0,6710,6711,1,0,0,0,6711,6712,3,
-		1156,578,0,6712,829,1,0,0,0,6713,6714,5,127,0,0,6714,6715,7,64,0,0,6715,
-		6716,5,219,0,0,6716,6717,5,200,0,0,6717,6722,3,832,416,0,6718,6719,5,773,
-		0,0,6719,6721,3,832,416,0,6720,6718,1,0,0,0,6721,6724,1,0,0,0,6722,6720,
-		1,0,0,0,6722,6723,1,0,0,0,6723,6725,1,0,0,0,6724,6722,1,0,0,0,6725,6726,
-		3,784,392,0,6726,831,1,0,0,0,6727,6735,3,826,413,0,6728,6735,3,1124,562,
-		0,6729,6735,5,527,0,0,6730,6731,3,760,380,0,6731,6732,5,202,0,0,6732,6735,
-		1,0,0,0,6733,6735,5,525,0,0,6734,6727,1,0,0,0,6734,6728,1,0,0,0,6734,6729,
-		1,0,0,0,6734,6730,1,0,0,0,6734,6733,1,0,0,0,6735,833,1,0,0,0,6736,6737,
-		5,127,0,0,6737,6738,3,1124,562,0,6738,6739,5,106,0,0,6739,6740,5,200,0,
-		0,6740,6741,3,266,133,0,6741,835,1,0,0,0,6742,6743,5,260,0,0,6743,6744,
-		3,1108,554,0,6744,837,1,0,0,0,6745,6746,5,271,0,0,6746,6747,3,1108,554,
-		0,6747,839,1,0,0,0,6748,6752,5,207,0,0,6749,6753,5,101,0,0,6750,6751,4,
-		420,98,0,6751,6753,5,540,0,0,6752,6749,1,0,0,0,6752,6750,1,0,0,0,6752,
-		6753,1,0,0,0,6753,6754,1,0,0,0,6754,6773,5,138,0,0,6755,6760,3,844,422,
-		0,6756,6757,5,773,0,0,6757,6759,3,844,422,0,6758,6756,1,0,0,0,6759,6762,
-		1,0,0,0,6760,6758,1,0,0,0,6760,6761,1,0,0,0,6761,6774,1,0,0,0,6762,6760,
-		1,0,0,0,6763,6764,5,83,0,0,6764,6765,3,842,421,0,6765,6770,3,846,423,0,
-		6766,6767,5,773,0,0,6767,6769,3,846,423,0,6768,6766,1,0,0,0,6769,6772,
-		1,0,0,0,6770,6768,1,0,0,0,6770,6771,1,0,0,0,6771,6774,1,0,0,0,6772,6770,
-		1,0,0,0,6773,6755,1,0,0,0,6773,6763,1,0,0,0,6774,841,1,0,0,0,6775,6779,
-		3,1144,572,0,6776,6779,3,740,370,0,6777,6779,3,1130,565,0,6778,6775,1,
-		0,0,0,6778,6776,1,0,0,0,6778,6777,1,0,0,0,6779,843,1,0,0,0,6780,6783,3,
-		740,370,0,6781,6783,3,1124,562,0,6782,6780,1,0,0,0,6782,6781,1,0,0,0,6783,
-		6784,1,0,0,0,6784,6785,5,750,0,0,6785,6786,7,65,0,0,6786,845,1,0,0,0,6787,
-		6790,3,740,370,0,6788,6790,3,1124,562,0,6789,6787,1,0,0,0,6789,6788,1,
-		0,0,0,6790,6791,1,0,0,0,6791,6794,5,750,0,0,6792,6795,3,848,424,0,6793,
-		6795,5,473,0,0,6794,6792,1,0,0,0,6794,6793,1,0,0,0,6795,847,1,0,0,0,6796,
-		6797,7,66,0,0,6797,849,1,0,0,0,6798,6801,5,511,0,0,6799,6802,3,1124,562,
-		0,6800,6802,3,828,414,0,6801,6799,1,0,0,0,6801,6800,1,0,0,0,6802,6812,
-		1,0,0,0,6803,6804,5,506,0,0,6804,6809,3,854,427,0,6805,6806,5,773,0,0,
-		6806,6808,3,854,427,0,6807,6805,1,0,0,0,6808,6811,1,0,0,0,6809,6807,1,
-		0,0,0,6809,6810,1,0,0,0,6810,6813,1,0,0,0,6811,6809,1,0,0,0,6812,6803,
-		1,0,0,0,6812,6813,1,0,0,0,6813,851,1,0,0,0,6814,6817,5,469,0,0,6815,6818,
-		3,1124,562,0,6816,6818,3,828,414,0,6817,6815,1,0,0,0,6817,6816,1,0,0,0,
-		6817,6818,1,0,0,0,6818,6828,1,0,0,0,6819,6820,5,506,0,0,6820,6825,3,854,
-		427,0,6821,6822,5,773,0,0,6822,6824,3,854,427,0,6823,6821,1,0,0,0,6824,
-		6827,1,0,0,0,6825,6823,1,0,0,0,6825,6826,1,0,0,0,6826,6829,1,0,0,0,6827,
-		6825,1,0,0,0,6828,6819,1,0,0,0,6828,6829,1,0,0,0,6829,853,1,0,0,0,6830,
-		6831,3,848,424,0,6831,6832,5,750,0,0,6832,6833,3,842,421,0,6833,855,1,
-		0,0,0,6834,6835,5,387,0,0,6835,6836,3,1124,562,0,6836,857,1,0,0,0,6837,
-		6838,5,66,0,0,6838,6839,3,1124,562,0,6839,859,1,0,0,0,6840,6845,5,186,
-		0,0,6841,6843,5,367,0,0,6842,6841,1,0,0,0,6842,6843,1,0,0,0,6843,6844,
-		1,0,0,0,6844,6846,5,203,0,0,6845,6842,1,0,0,0,6845,6846,1,0,0,0,6846,6847,
-		1,0,0,0,6847,6848,3,1124,562,0,6848,6849,5,248,0,0,6849,6850,3,1126,563,
-		0,6850,861,1,0,0,0,6851,6852,5,21,0,0,6852,6865,3,676,338,0,6853,6854,
-		5,171,0,0,6854,6855,3,676,338,0,6855,6858,3,764,382,0,6856,6857,5,542,
-		0,0,6857,6859,3,676,338,0,6858,6856,1,0,0,0,6858,6859,1,0,0,0,6859,6862,
-		1,0,0,0,6860,6861,5,160,0,0,6861,6863,3,676,338,0,6862,6860,1,0,0,0,6862,
-		6863,1,0,0,0,6863,6865,1,0,0,0,6864,6851,1,0,0,0,6864,6853,1,0,0,0,6865,
-		863,1,0,0,0,6866,6867,3,1038,519,0,6867,6869,3,876,438,0,6868,6870,3,866,
-		433,0,6869,6868,1,0,0,0,6869,6870,1,0,0,0,6870,865,1,0,0,0,6871,6872,4,
-		433,99,0,6872,6875,3,868,434,0,6873,6875,3,886,443,0,6874,6871,1,0,0,0,
-		6874,6873,1,0,0,0,6875,867,1,0,0,0,6876,6877,5,62,0,0,6877,6878,3,770,
-		385,0,6878,869,1,0,0,0,6879,6881,5,371,0,0,6880,6879,1,0,0,0,6880,6881,
-		1,0,0,0,6881,6882,1,0,0,0,6882,6883,5,729,0,0,6883,871,1,0,0,0,6884,6886,
-		7,67,0,0,6885,6887,3,108,54,0,6886,6885,1,0,0,0,6886,6887,1,0,0,0,6887,
-		6888,1,0,0,0,6888,6892,3,898,449,0,6889,6891,3,902,451,0,6890,6889,1,0,
-		0,0,6891,6894,1,0,0,0,6892,6890,1,0,0,0,6892,6893,1,0,0,0,6893,6960,1,
-		0,0,0,6894,6892,1,0,0,0,6895,6897,5,205,0,0,6896,6898,3,406,203,0,6897,
-		6896,1,0,0,0,6897,6898,1,0,0,0,6898,6900,1,0,0,0,6899,6901,3,1048,524,
-		0,6900,6899,1,0,0,0,6900,6901,1,0,0,0,6901,6902,1,0,0,0,6902,6906,3,898,
-		449,0,6903,6905,3,910,455,0,6904,6903,1,0,0,0,6905,6908,1,0,0,0,6906,6904,
-		1,0,0,0,6906,6907,1,0,0,0,6907,6960,1,0,0,0,6908,6906,1,0,0,0,6909,6911,
-		5,523,0,0,6910,6912,3,406,203,0,6911,6910,1,0,0,0,6911,6912,1,0,0,0,6912,
-		6914,1,0,0,0,6913,6915,3,1048,524,0,6914,6913,1,0,0,0,6914,6915,1,0,0,
-		0,6915,6916,1,0,0,0,6916,6920,3,898,449,0,6917,6919,3,912,456,0,6918,6917,
-		1,0,0,0,6919,6922,1,0,0,0,6920,6918,1,0,0,0,6920,6921,1,0,0,0,6921,6960,
-		1,0,0,0,6922,6920,1,0,0,0,6923,6925,3,874,437,0,6924,6923,1,0,0,0,6924,
-		6925,1,0,0,0,6925,6957,1,0,0,0,6926,6927,5,420,0,0,6927,6933,5,265,0,0,
-		6928,6930,5,609,0,0,6929,6931,3,406,203,0,6930,6929,1,0,0,0,6930,6931,
-		1,0,0,0,6931,6933,1,0,0,0,6932,6926,1,0,0,0,6932,6928,1,0,0,0,6933,6935,
-		1,0,0,0,6934,6936,3,108,54,0,6935,6934,1,0,0,0,6935,6936,1,0,0,0,6936,
-		6937,1,0,0,0,6937,6941,3,898,449,0,6938,6940,3,902,451,0,6939,6938,1,0,
-		0,0,6940,6943,1,0,0,0,6941,6939,1,0,0,0,6941,6942,1,0,0,0,6942,6958,1,
-		0,0,0,6943,6941,1,0,0,0,6944,6945,5,199,0,0,6945,6947,5,265,0,0,6946,6948,
-		3,1048,524,0,6947,6946,1,0,0,0,6947,6948,1,0,0,0,6948,6949,1,0,0,0,6949,
-		6950,3,890,445,0,6950,6951,3,886,443,0,6951,6958,1,0,0,0,6952,6955,3,868,
-		434,0,6953,6954,4,436,100,0,6954,6956,3,870,435,0,6955,6953,1,0,0,0,6955,
-		6956,1,0,0,0,6956,6958,1,0,0,0,6957,6932,1,0,0,0,6957,6944,1,0,0,0,6957,
-		6952,1,0,0,0,6958,6960,1,0,0,0,6959,6884,1,0,0,0,6959,6895,1,0,0,0,6959,
-		6909,1,0,0,0,6959,6924,1,0,0,0,6960,873,1,0,0,0,6961,6963,5,86,0,0,6962,
-		6964,3,1124,562,0,6963,6962,1,0,0,0,6963,6964,1,0,0,0,6964,875,1,0,0,0,
-		6965,7001,3,914,457,0,6966,6968,3,878,439,0,6967,6966,1,0,0,0,6968,6971,
-		1,0,0,0,6969,6967,1,0,0,0,6969,6970,1,0,0,0,6970,7002,1,0,0,0,6971,6969,
-		1,0,0,0,6972,6974,4,438,101,0,6973,6975,3,986,493,0,6974,6973,1,0,0,0,
-		6974,6975,1,0,0,0,6975,6978,1,0,0,0,6976,6977,5,209,0,0,6977,6979,5,12,
-		0,0,6978,6976,1,0,0,0,6978,6979,1,0,0,0,6979,6980,1,0,0,0,6980,6981,5,
-		17,0,0,6981,6983,3,770,385,0,6982,6984,7,68,0,0,6983,6982,1,0,0,0,6983,
-		6984,1,0,0,0,6984,6999,1,0,0,0,6985,6989,4,438,102,0,6986,6988,3,884,442,
-		0,6987,6986,1,0,0,0,6988,6991,1,0,0,0,6989,6987,1,0,0,0,6989,6990,1,0,
-		0,0,6990,7000,1,0,0,0,6991,6989,1,0,0,0,6992,6996,4,438,103,0,6993,6995,
+		5732,4,345,145,0,5732,5733,5,731,0,0,5733,691,1,0,0,0,5734,5735,4,346,
+		146,0,5735,5736,5,781,0,0,5736,5741,3,1154,577,0,5737,5738,4,346,147,0,
+		5738,5739,5,782,0,0,5739,5741,3,1154,577,0,5740,5734,1,0,0,0,5740,5737,
+		1,0,0,0,5741,693,1,0,0,0,5742,5745,5,777,0,0,5743,5744,4,347,148,0,5744,
+		5746,3,700,350,0,5745,5743,1,0,0,0,5745,5746,1,0,0,0,5746,5824,1,0,0,0,
+		5747,5748,7,84,0,0,5748,5749,5,776,0,0,5749,5750,3,708,354,0,5750,5753,
+		5,777,0,0,5751,5752,4,347,149,0,5752,5754,3,700,350,0,5753,5751,1,0,0,
+		0,5753,5754,1,0,0,0,5754,5824,1,0,0,0,5755,5756,4,347,150,0,5756,5824,
+		3,706,353,0,5757,5758,5,95,0,0,5758,5760,5,776,0,0,5759,5761,5,10,0,0,
+		5760,5759,1,0,0,0,5760,5761,1,0,0,0,5761,5762,1,0,0,0,5762,5763,5,760,
+		0,0,5763,5766,5,777,0,0,5764,5765,4,347,151,0,5765,5767,3,700,350,0,5766,
+		5764,1,0,0,0,5766,5767,1,0,0,0,5767,5824,1,0,0,0,5768,5769,5,95,0,0,5769,
+		5773,5,776,0,0,5770,5774,3,708,354,0,5771,5772,5,143,0,0,5772,5774,3,756,
+		378,0,5773,5770,1,0,0,0,5773,5771,1,0,0,0,5774,5775,1,0,0,0,5775,5778,
+		5,777,0,0,5776,5777,4,347,152,0,5777,5779,3,700,350,0,5778,5776,1,0,0,
+		0,5778,5779,1,0,0,0,5779,5824,1,0,0,0,5780,5781,7,85,0,0,5781,5783,5,776,
+		0,0,5782,5784,5,143,0,0,5783,5782,1,0,0,0,5783,5784,1,0,0,0,5784,5785,
+		1,0,0,0,5785,5786,3,708,354,0,5786,5789,5,777,0,0,5787,5788,4,347,153,
+		0,5788,5790,3,700,350,0,5789,5787,1,0,0,0,5789,5790,1,0,0,0,5790,5824,
+		1,0,0,0,5791,5792,7,86,0,0,5792,5793,5,776,0,0,5793,5794,3,708,354,0,5794,
+		5797,5,777,0,0,5795,5796,4,347,154,0,5796,5798,3,700,350,0,5797,5795,1,
+		0,0,0,5797,5798,1,0,0,0,5798,5824,1,0,0,0,5799,5800,5,564,0,0,5800,5801,
+		5,776,0,0,5801,5802,5,143,0,0,5802,5803,3,708,354,0,5803,5806,5,777,0,
+		0,5804,5805,4,347,155,0,5805,5807,3,700,350,0,5806,5804,1,0,0,0,5806,5807,
+		1,0,0,0,5807,5824,1,0,0,0,5808,5809,5,218,0,0,5809,5811,5,776,0,0,5810,
+		5812,5,143,0,0,5811,5810,1,0,0,0,5811,5812,1,0,0,0,5812,5813,1,0,0,0,5813,
+		5815,3,756,378,0,5814,5816,3,328,164,0,5815,5814,1,0,0,0,5815,5816,1,0,
+		0,0,5816,5819,1,0,0,0,5817,5818,5,499,0,0,5818,5820,3,1156,578,0,5819,
+		5817,1,0,0,0,5819,5820,1,0,0,0,5820,5821,1,0,0,0,5821,5822,5,777,0,0,5822,
+		5824,1,0,0,0,5823,5338,1,0,0,0,5823,5747,1,0,0,0,5823,5755,1,0,0,0,5823,
+		5757,1,0,0,0,5823,5768,1,0,0,0,5823,5780,1,0,0,0,5823,5791,1,0,0,0,5823,
+		5799,1,0,0,0,5823,5808,1,0,0,0,5824,695,1,0,0,0,5825,5826,5,672,0,0,5826,
+		5827,5,776,0,0,5827,5828,3,756,378,0,5828,5829,5,777,0,0,5829,697,1,0,
+		0,0,5830,5831,7,87,0,0,5831,5832,3,1188,594,0,5832,5833,3,700,350,0,5833,
+		5873,1,0,0,0,5834,5835,5,688,0,0,5835,5836,3,772,386,0,5836,5837,3,700,
+		350,0,5837,5873,1,0,0,0,5838,5839,7,88,0,0,5839,5840,5,776,0,0,5840,5842,
+		3,676,338,0,5841,5843,3,702,351,0,5842,5841,1,0,0,0,5842,5843,1,0,0,0,
+		5843,5844,1,0,0,0,5844,5846,5,777,0,0,5845,5847,3,704,352,0,5846,5845,
+		1,0,0,0,5846,5847,1,0,0,0,5847,5848,1,0,0,0,5848,5849,3,700,350,0,5849,
+		5873,1,0,0,0,5850,5851,7,89,0,0,5851,5853,3,770,385,0,5852,5854,3,704,
+		352,0,5853,5852,1,0,0,0,5853,5854,1,0,0,0,5854,5855,1,0,0,0,5855,5856,
+		3,700,350,0,5856,5873,1,0,0,0,5857,5858,5,687,0,0,5858,5859,5,776,0,0,
+		5859,5860,3,676,338,0,5860,5861,5,773,0,0,5861,5862,3,688,344,0,5862,5865,
+		5,777,0,0,5863,5864,5,203,0,0,5864,5866,7,90,0,0,5865,5863,1,0,0,0,5865,
+		5866,1,0,0,0,5866,5868,1,0,0,0,5867,5869,3,704,352,0,5868,5867,1,0,0,0,
+		5868,5869,1,0,0,0,5869,5870,1,0,0,0,5870,5871,3,700,350,0,5871,5873,1,
+		0,0,0,5872,5830,1,0,0,0,5872,5834,1,0,0,0,5872,5838,1,0,0,0,5872,5850,
+		1,0,0,0,5872,5857,1,0,0,0,5873,699,1,0,0,0,5874,5877,5,691,0,0,5875,5878,
+		3,1124,562,0,5876,5878,3,302,151,0,5877,5875,1,0,0,0,5877,5876,1,0,0,0,
+		5878,701,1,0,0,0,5879,5882,5,773,0,0,5880,5883,3,1144,572,0,5881,5883,
+		5,787,0,0,5882,5880,1,0,0,0,5882,5881,1,0,0,0,5883,5886,1,0,0,0,5884,5885,
+		5,773,0,0,5885,5887,3,676,338,0,5886,5884,1,0,0,0,5886,5887,1,0,0,0,5887,
+		703,1,0,0,0,5888,5889,7,91,0,0,5889,5890,5,689,0,0,5890,705,1,0,0,0,5891,
+		5892,5,665,0,0,5892,5893,5,776,0,0,5893,5894,3,708,354,0,5894,5896,5,777,
+		0,0,5895,5897,3,700,350,0,5896,5895,1,0,0,0,5896,5897,1,0,0,0,5897,5908,
+		1,0,0,0,5898,5899,5,666,0,0,5899,5900,5,776,0,0,5900,5901,3,708,354,0,
+		5901,5902,5,773,0,0,5902,5903,3,708,354,0,5903,5905,5,777,0,0,5904,5906,
+		3,700,350,0,5905,5904,1,0,0,0,5905,5906,1,0,0,0,5906,5908,1,0,0,0,5907,
+		5891,1,0,0,0,5907,5898,1,0,0,0,5908,707,1,0,0,0,5909,5911,5,10,0,0,5910,
+		5909,1,0,0,0,5910,5911,1,0,0,0,5911,5912,1,0,0,0,5912,5913,3,676,338,0,
+		5913,709,1,0,0,0,5914,5920,3,712,356,0,5915,5916,5,776,0,0,5916,5917,3,
+		712,356,0,5917,5918,5,777,0,0,5918,5920,1,0,0,0,5919,5914,1,0,0,0,5919,
+		5915,1,0,0,0,5920,711,1,0,0,0,5921,5926,3,1136,568,0,5922,5923,5,773,0,
+		0,5923,5925,3,1136,568,0,5924,5922,1,0,0,0,5925,5928,1,0,0,0,5926,5924,
+		1,0,0,0,5926,5927,1,0,0,0,5927,713,1,0,0,0,5928,5926,1,0,0,0,5929,5930,
+		5,251,0,0,5930,5931,5,41,0,0,5931,5945,5,346,0,0,5932,5933,5,251,0,0,5933,
+		5934,5,359,0,0,5934,5935,5,267,0,0,5935,5939,5,346,0,0,5936,5937,5,645,
+		0,0,5937,5938,5,430,0,0,5938,5940,5,176,0,0,5939,5936,1,0,0,0,5939,5940,
+		1,0,0,0,5940,5945,1,0,0,0,5941,5942,5,645,0,0,5942,5943,5,430,0,0,5943,
+		5945,5,176,0,0,5944,5929,1,0,0,0,5944,5932,1,0,0,0,5944,5941,1,0,0,0,5945,
+		715,1,0,0,0,5946,5947,5,60,0,0,5947,5948,5,776,0,0,5948,5951,3,756,378,
+		0,5949,5950,5,621,0,0,5950,5952,3,936,468,0,5951,5949,1,0,0,0,5951,5952,
+		1,0,0,0,5952,5953,1,0,0,0,5953,5954,5,777,0,0,5954,6220,1,0,0,0,5955,5957,
+		5,105,0,0,5956,5958,3,1188,594,0,5957,5956,1,0,0,0,5957,5958,1,0,0,0,5958,
+		6220,1,0,0,0,5959,5960,5,116,0,0,5960,6220,3,770,385,0,5961,5962,5,122,
+		0,0,5962,6220,3,770,385,0,5963,5964,5,229,0,0,5964,6220,3,770,385,0,5965,
+		5966,5,242,0,0,5966,5967,5,776,0,0,5967,5968,3,676,338,0,5968,5969,5,773,
+		0,0,5969,5970,3,676,338,0,5970,5971,5,773,0,0,5971,5972,3,676,338,0,5972,
+		5973,5,773,0,0,5973,5974,3,676,338,0,5974,5975,5,777,0,0,5975,6220,1,0,
+		0,0,5976,5977,5,247,0,0,5977,5978,5,776,0,0,5978,5981,3,676,338,0,5979,
+		5980,5,773,0,0,5980,5982,3,676,338,0,5981,5979,1,0,0,0,5982,5983,1,0,0,
+		0,5983,5981,1,0,0,0,5983,5984,1,0,0,0,5984,5985,1,0,0,0,5985,5986,5,777,
+		0,0,5986,6220,1,0,0,0,5987,5988,5,272,0,0,5988,5989,5,776,0,0,5989,5990,
+		3,676,338,0,5990,5991,5,773,0,0,5991,5992,3,676,338,0,5992,5993,5,777,
+		0,0,5993,6220,1,0,0,0,5994,5995,5,343,0,0,5995,6220,3,770,385,0,5996,5997,
+		5,350,0,0,5997,6220,3,770,385,0,5998,5999,5,478,0,0,5999,6000,5,776,0,
+		0,6000,6001,3,676,338,0,6001,6002,5,773,0,0,6002,6003,3,676,338,0,6003,
+		6004,5,777,0,0,6004,6220,1,0,0,0,6005,6006,5,495,0,0,6006,6220,3,770,385,
+		0,6007,6008,5,586,0,0,6008,6220,3,770,385,0,6009,6010,5,585,0,0,6010,6011,
+		5,776,0,0,6011,6014,3,676,338,0,6012,6013,5,773,0,0,6013,6015,3,676,338,
+		0,6014,6012,1,0,0,0,6014,6015,1,0,0,0,6015,6016,1,0,0,0,6016,6017,5,777,
+		0,0,6017,6220,1,0,0,0,6018,6220,3,730,365,0,6019,6020,5,618,0,0,6020,6220,
+		3,1188,594,0,6021,6022,5,626,0,0,6022,6220,3,770,385,0,6023,6024,5,656,
+		0,0,6024,6220,3,770,385,0,6025,6026,7,92,0,0,6026,6027,5,776,0,0,6027,
+		6028,3,676,338,0,6028,6034,5,773,0,0,6029,6035,3,676,338,0,6030,6031,5,
+		247,0,0,6031,6032,3,676,338,0,6032,6033,3,764,382,0,6033,6035,1,0,0,0,
+		6034,6029,1,0,0,0,6034,6030,1,0,0,0,6035,6036,1,0,0,0,6036,6037,5,777,
+		0,0,6037,6220,1,0,0,0,6038,6040,5,100,0,0,6039,6041,3,1188,594,0,6040,
+		6039,1,0,0,0,6040,6041,1,0,0,0,6041,6220,1,0,0,0,6042,6044,5,108,0,0,6043,
+		6045,3,720,360,0,6044,6043,1,0,0,0,6044,6045,1,0,0,0,6045,6220,1,0,0,0,
+		6046,6047,7,93,0,0,6047,6048,5,776,0,0,6048,6049,3,676,338,0,6049,6050,
+		5,773,0,0,6050,6051,5,247,0,0,6051,6052,3,676,338,0,6052,6053,3,764,382,
+		0,6053,6054,5,777,0,0,6054,6220,1,0,0,0,6055,6056,5,182,0,0,6056,6057,
+		5,776,0,0,6057,6058,3,764,382,0,6058,6059,5,203,0,0,6059,6060,3,676,338,
+		0,6060,6061,5,777,0,0,6061,6220,1,0,0,0,6062,6063,5,213,0,0,6063,6064,
+		5,776,0,0,6064,6065,3,728,364,0,6065,6066,5,773,0,0,6066,6067,3,676,338,
+		0,6067,6068,5,777,0,0,6068,6220,1,0,0,0,6069,6071,5,372,0,0,6070,6072,
+		3,720,360,0,6071,6070,1,0,0,0,6071,6072,1,0,0,0,6072,6220,1,0,0,0,6073,
+		6074,5,414,0,0,6074,6075,5,776,0,0,6075,6076,3,686,343,0,6076,6077,5,251,
+		0,0,6077,6078,3,676,338,0,6078,6079,5,777,0,0,6079,6220,1,0,0,0,6080,6220,
+		3,732,366,0,6081,6083,5,569,0,0,6082,6084,3,720,360,0,6083,6082,1,0,0,
+		0,6083,6084,1,0,0,0,6084,6220,1,0,0,0,6085,6086,7,94,0,0,6086,6087,5,776,
+		0,0,6087,6088,3,766,383,0,6088,6089,5,773,0,0,6089,6090,3,676,338,0,6090,
+		6091,5,773,0,0,6091,6092,3,676,338,0,6092,6093,5,777,0,0,6093,6220,1,0,
+		0,0,6094,6096,5,622,0,0,6095,6097,3,1188,594,0,6096,6095,1,0,0,0,6096,
+		6097,1,0,0,0,6097,6220,1,0,0,0,6098,6100,5,624,0,0,6099,6101,3,720,360,
+		0,6100,6099,1,0,0,0,6100,6101,1,0,0,0,6101,6220,1,0,0,0,6102,6104,5,623,
+		0,0,6103,6105,3,720,360,0,6104,6103,1,0,0,0,6104,6105,1,0,0,0,6105,6220,
+		1,0,0,0,6106,6107,5,19,0,0,6107,6220,3,770,385,0,6108,6109,5,58,0,0,6109,
+		6220,3,770,385,0,6110,6111,5,67,0,0,6111,6220,3,768,384,0,6112,6113,5,
+		70,0,0,6113,6220,3,770,385,0,6114,6115,5,109,0,0,6115,6220,3,1188,594,
+		0,6116,6117,5,231,0,0,6117,6118,5,776,0,0,6118,6119,3,676,338,0,6119,6120,
+		5,773,0,0,6120,6121,3,676,338,0,6121,6122,5,773,0,0,6122,6123,3,676,338,
+		0,6123,6124,5,777,0,0,6124,6220,1,0,0,0,6125,6126,5,201,0,0,6126,6127,
+		5,776,0,0,6127,6128,3,676,338,0,6128,6129,5,773,0,0,6129,6132,3,676,338,
+		0,6130,6131,5,773,0,0,6131,6133,3,676,338,0,6132,6130,1,0,0,0,6132,6133,
+		1,0,0,0,6133,6134,1,0,0,0,6134,6135,5,777,0,0,6135,6220,1,0,0,0,6136,6137,
+		5,337,0,0,6137,6220,3,770,385,0,6138,6139,5,349,0,0,6139,6140,5,776,0,
+		0,6140,6141,3,676,338,0,6141,6142,5,773,0,0,6142,6143,3,676,338,0,6143,
+		6144,5,777,0,0,6144,6220,1,0,0,0,6145,6146,4,358,156,0,6146,6147,5,382,
+		0,0,6147,6148,5,776,0,0,6148,6149,3,1160,580,0,6149,6150,5,777,0,0,6150,
+		6220,1,0,0,0,6151,6152,4,358,157,0,6152,6153,5,406,0,0,6153,6220,3,770,
+		385,0,6154,6155,5,429,0,0,6155,6220,3,770,385,0,6156,6157,5,457,0,0,6157,
+		6158,5,776,0,0,6158,6159,3,676,338,0,6159,6160,5,773,0,0,6160,6161,3,676,
+		338,0,6161,6162,5,777,0,0,6162,6220,1,0,0,0,6163,6164,5,458,0,0,6164,6165,
+		5,776,0,0,6165,6166,3,676,338,0,6166,6167,5,773,0,0,6167,6168,3,676,338,
+		0,6168,6169,5,773,0,0,6169,6170,3,676,338,0,6170,6171,5,777,0,0,6171,6220,
+		1,0,0,0,6172,6173,5,476,0,0,6173,6220,3,770,385,0,6174,6175,5,485,0,0,
+		6175,6220,3,1188,594,0,6176,6177,5,597,0,0,6177,6178,5,776,0,0,6178,6179,
+		3,676,338,0,6179,6180,5,773,0,0,6180,6181,3,676,338,0,6181,6182,5,777,
+		0,0,6182,6220,1,0,0,0,6183,6184,5,640,0,0,6184,6185,5,776,0,0,6185,6188,
+		3,676,338,0,6186,6187,5,773,0,0,6187,6189,3,676,338,0,6188,6186,1,0,0,
+		0,6188,6189,1,0,0,0,6189,6190,1,0,0,0,6190,6191,5,777,0,0,6191,6220,1,
+		0,0,0,6192,6193,5,641,0,0,6193,6194,5,776,0,0,6194,6214,3,676,338,0,6195,
+		6196,5,17,0,0,6196,6197,5,60,0,0,6197,6199,3,932,466,0,6198,6195,1,0,0,
+		0,6198,6199,1,0,0,0,6199,6202,1,0,0,0,6200,6201,4,358,158,0,6201,6203,
+		3,724,362,0,6202,6200,1,0,0,0,6202,6203,1,0,0,0,6203,6215,1,0,0,0,6204,
+		6205,5,17,0,0,6205,6206,5,32,0,0,6206,6215,3,932,466,0,6207,6208,5,773,
+		0,0,6208,6209,3,1140,570,0,6209,6210,5,773,0,0,6210,6211,3,1140,570,0,
+		6211,6212,5,773,0,0,6212,6213,3,1140,570,0,6213,6215,1,0,0,0,6214,6198,
+		1,0,0,0,6214,6204,1,0,0,0,6214,6207,1,0,0,0,6215,6216,1,0,0,0,6216,6217,
+		5,777,0,0,6217,6220,1,0,0,0,6218,6220,3,718,359,0,6219,5946,1,0,0,0,6219,
+		5955,1,0,0,0,6219,5959,1,0,0,0,6219,5961,1,0,0,0,6219,5963,1,0,0,0,6219,
+		5965,1,0,0,0,6219,5976,1,0,0,0,6219,5987,1,0,0,0,6219,5994,1,0,0,0,6219,
+		5996,1,0,0,0,6219,5998,1,0,0,0,6219,6005,1,0,0,0,6219,6007,1,0,0,0,6219,
+		6009,1,0,0,0,6219,6018,1,0,0,0,6219,6019,1,0,0,0,6219,6021,1,0,0,0,6219,
+		6023,1,0,0,0,6219,6025,1,0,0,0,6219,6038,1,0,0,0,6219,6042,1,0,0,0,6219,
+		6046,1,0,0,0,6219,6055,1,0,0,0,6219,6062,1,0,0,0,6219,6069,1,0,0,0,6219,
+		6073,1,0,0,0,6219,6080,1,0,0,0,6219,6081,1,0,0,0,6219,6085,1,0,0,0,6219,
+		6094,1,0,0,0,6219,6098,1,0,0,0,6219,6102,1,0,0,0,6219,6106,1,0,0,0,6219,
+		6108,1,0,0,0,6219,6110,1,0,0,0,6219,6112,1,0,0,0,6219,6114,1,0,0,0,6219,
+		6116,1,0,0,0,6219,6125,1,0,0,0,6219,6136,1,0,0,0,6219,6138,1,0,0,0,6219,
+		6145,1,0,0,0,6219,6151,1,0,0,0,6219,6154,1,0,0,0,6219,6156,1,0,0,0,6219,
+		6163,1,0,0,0,6219,6172,1,0,0,0,6219,6174,1,0,0,0,6219,6176,1,0,0,0,6219,
+		6183,1,0,0,0,6219,6192,1,0,0,0,6219,6218,1,0,0,0,6220,717,1,0,0,0,6221,
+		6223,5,32,0,0,6222,6224,3,922,461,0,6223,6222,1,0,0,0,6223,6224,1,0,0,
+		0,6224,6267,1,0,0,0,6225,6227,5,60,0,0,6226,6228,3,922,461,0,6227,6226,
+		1,0,0,0,6227,6228,1,0,0,0,6228,6230,1,0,0,0,6229,6231,3,926,463,0,6230,
+		6229,1,0,0,0,6230,6231,1,0,0,0,6231,6267,1,0,0,0,6232,6234,3,918,459,0,
+		6233,6235,3,922,461,0,6234,6233,1,0,0,0,6234,6235,1,0,0,0,6235,6267,1,
+		0,0,0,6236,6238,5,512,0,0,6237,6239,5,249,0,0,6238,6237,1,0,0,0,6238,6239,
+		1,0,0,0,6239,6267,1,0,0,0,6240,6242,5,612,0,0,6241,6243,5,249,0,0,6242,
+		6241,1,0,0,0,6242,6243,1,0,0,0,6243,6267,1,0,0,0,6244,6267,5,116,0,0,6245,
+		6247,5,586,0,0,6246,6248,3,934,467,0,6247,6246,1,0,0,0,6247,6248,1,0,0,
+		0,6248,6267,1,0,0,0,6249,6251,5,113,0,0,6250,6252,3,934,467,0,6251,6250,
+		1,0,0,0,6251,6252,1,0,0,0,6252,6267,1,0,0,0,6253,6255,5,126,0,0,6254,6256,
+		3,1174,587,0,6255,6254,1,0,0,0,6255,6256,1,0,0,0,6256,6267,1,0,0,0,6257,
+		6258,4,377,163,0,6258,6267,5,262,0,0,6259,6260,4,377,164,0,6260,6267,3,
+		920,460,0,6261,6262,4,377,165,0,6262,6264,5,195,0,0,6263,6265,3,1176,588,
+		0,6264,6263,1,0,0,0,6264,6265,1,0,0,0,6265,6267,1,0,0,0,6266,6221,1,0,
+		0,0,6266,6225,1,0,0,0,6266,6232,1,0,0,0,6266,6236,1,0,0,0,6266,6240,1,
+		0,0,0,6266,6244,1,0,0,0,6266,6245,1,0,0,0,6266,6249,1,0,0,0,6266,6253,
+		1,0,0,0,6266,6257,1,0,0,0,6266,6259,1,0,0,0,6266,6261,1,0,0,0,6267,755,
+		1,0,0,0,6268,6458,3,676,338,0,6269,6270,5,773,0,0,6270,6457,3,676,338,
+		0,6271,6272,4,359,159,0,6272,6273,5,90,0,0,6273,6274,5,776,0,0,6274,6275,
+		3,676,338,0,6275,6276,5,773,0,0,6276,6277,3,676,338,0,6277,6278,5,777,
+		0,0,6278,6303,1,0,0,0,6279,6280,5,211,0,0,6280,6282,5,776,0,0,6281,6283,
+		3,756,378,0,6282,6281,1,0,0,0,6282,6283,1,0,0,0,6283,6284,1,0,0,0,6284,
+		6303,5,777,0,0,6285,6286,5,279,0,0,6286,6303,3,768,384,0,6287,6288,5,351,
+		0,0,6288,6303,3,768,384,0,6289,6290,5,352,0,0,6290,6303,3,768,384,0,6291,
+		6292,5,353,0,0,6292,6303,3,768,384,0,6293,6294,5,411,0,0,6294,6295,5,776,
+		0,0,6295,6296,3,676,338,0,6296,6297,5,773,0,0,6297,6298,3,676,338,0,6298,
+		6299,5,777,0,0,6299,6303,1,0,0,0,6300,6301,5,412,0,0,6301,6303,3,768,384,
+		0,6302,6271,1,0,0,0,6302,6279,1,0,0,0,6302,6285,1,0,0,0,6302,6287,1,0,
+		0,0,6302,6289,1,0,0,0,6302,6291,1,0,0,0,6302,6293,1,0,0,0,6302,6300,1,
+		0,0,0,6303,719,1,0,0,0,6304,6306,5,776,0,0,6305,6307,3,722,361,0,6306,
+		6305,1,0,0,0,6306,6307,1,0,0,0,6307,6308,1,0,0,0,6308,6309,5,777,0,0,6309,
+		721,1,0,0,0,6310,6311,4,361,160,0,6311,6312,5,747,0,0,6312,723,1,0,0,0,
+		6313,6326,5,274,0,0,6314,6315,3,1142,571,0,6315,6316,5,759,0,0,6316,6317,
+		3,1142,571,0,6317,6327,1,0,0,0,6318,6323,3,726,363,0,6319,6320,5,773,0,
+		0,6320,6322,3,726,363,0,6321,6319,1,0,0,0,6322,6325,1,0,0,0,6323,6321,
+		1,0,0,0,6323,6324,1,0,0,0,6324,6327,1,0,0,0,6325,6323,1,0,0,0,6326,6314,
+		1,0,0,0,6326,6318,1,0,0,0,6327,725,1,0,0,0,6328,6334,3,1142,571,0,6329,
+		6331,7,33,0,0,6330,6332,5,476,0,0,6331,6330,1,0,0,0,6331,6332,1,0,0,0,
+		6332,6335,1,0,0,0,6333,6335,5,476,0,0,6334,6329,1,0,0,0,6334,6333,1,0,
+		0,0,6334,6335,1,0,0,0,6335,727,1,0,0,0,6336,6337,7,95,0,0,6337,729,1,0,
+		0,0,6338,6339,5,595,0,0,6339,6363,5,776,0,0,6340,6343,3,676,338,0,6341,
+		6342,5,203,0,0,6342,6344,3,676,338,0,6343,6341,1,0,0,0,6343,6344,1,0,0,
+		0,6344,6364,1,0,0,0,6345,6347,5,269,0,0,6346,6348,3,676,338,0,6347,6346,
+		1,0,0,0,6347,6348,1,0,0,0,6348,6349,1,0,0,0,6349,6350,5,203,0,0,6350,6364,
+		3,676,338,0,6351,6353,5,591,0,0,6352,6354,3,676,338,0,6353,6352,1,0,0,
+		0,6353,6354,1,0,0,0,6354,6355,1,0,0,0,6355,6356,5,203,0,0,6356,6364,3,
+		676,338,0,6357,6359,5,43,0,0,6358,6360,3,676,338,0,6359,6358,1,0,0,0,6359,
+		6360,1,0,0,0,6360,6361,1,0,0,0,6361,6362,5,203,0,0,6362,6364,3,676,338,
+		0,6363,6340,1,0,0,0,6363,6345,1,0,0,0,6363,6351,1,0,0,0,6363,6357,1,0,
+		0,0,6364,6365,1,0,0,0,6365,6366,5,777,0,0,6366,731,1,0,0,0,6367,6368,5,
+		562,0,0,6368,6369,5,776,0,0,6369,6382,3,676,338,0,6370,6371,5,773,0,0,
+		6371,6374,3,676,338,0,6372,6373,5,773,0,0,6373,6375,3,676,338,0,6374,6372,
+		1,0,0,0,6374,6375,1,0,0,0,6375,6383,1,0,0,0,6376,6377,5,203,0,0,6377,6380,
+		3,676,338,0,6378,6379,5,200,0,0,6379,6381,3,676,338,0,6380,6378,1,0,0,
+		0,6380,6381,1,0,0,0,6381,6383,1,0,0,0,6382,6370,1,0,0,0,6382,6376,1,0,
+		0,0,6383,6384,1,0,0,0,6384,6385,5,777,0,0,6385,733,1,0,0,0,6386,6387,3,
+		1126,563,0,6387,6389,5,776,0,0,6388,6390,3,736,368,0,6389,6388,1,0,0,0,
+		6389,6390,1,0,0,0,6390,6391,1,0,0,0,6391,6392,5,777,0,0,6392,6401,1,0,
+		0,0,6393,6394,3,1134,567,0,6394,6396,5,776,0,0,6395,6397,3,756,378,0,6396,
+		6395,1,0,0,0,6396,6397,1,0,0,0,6397,6398,1,0,0,0,6398,6399,5,777,0,0,6399,
+		6401,1,0,0,0,6400,6386,1,0,0,0,6400,6393,1,0,0,0,6401,735,1,0,0,0,6402,
+		6407,3,738,369,0,6403,6404,5,773,0,0,6404,6406,3,738,369,0,6405,6403,1,
+		0,0,0,6406,6409,1,0,0,0,6407,6405,1,0,0,0,6407,6408,1,0,0,0,6408,737,1,
+		0,0,0,6409,6407,1,0,0,0,6410,6412,3,676,338,0,6411,6413,3,356,178,0,6412,
+		6411,1,0,0,0,6412,6413,1,0,0,0,6413,739,1,0,0,0,6414,6417,3,742,371,0,
+		6415,6417,3,744,372,0,6416,6414,1,0,0,0,6416,6415,1,0,0,0,6417,741,1,0,
+		0,0,6418,6419,5,783,0,0,6419,6422,3,1180,590,0,6420,6422,5,784,0,0,6421,
+		6418,1,0,0,0,6421,6420,1,0,0,0,6422,743,1,0,0,0,6423,6425,5,785,0,0,6424,
+		6426,3,1194,597,0,6425,6424,1,0,0,0,6425,6426,1,0,0,0,6426,6427,1,0,0,
+		0,6427,6429,3,1180,590,0,6428,6430,3,1138,569,0,6429,6428,1,0,0,0,6429,
+		6430,1,0,0,0,6430,745,1,0,0,0,6431,6432,4,373,161,0,6432,6434,3,1128,564,
+		0,6433,6435,3,1138,569,0,6434,6433,1,0,0,0,6434,6435,1,0,0,0,6435,6442,
+		1,0,0,0,6436,6437,4,373,162,0,6437,6439,3,1182,591,0,6438,6440,3,1138,
+		569,0,6439,6438,1,0,0,0,6439,6440,1,0,0,0,6440,6442,1,0,0,0,6441,6431,
+		1,0,0,0,6441,6436,1,0,0,0,6442,6446,1,0,0,0,6443,6444,5,128,0,0,6444,6446,
+		3,1138,569,0,6445,6441,1,0,0,0,6445,6443,1,0,0,0,6446,747,1,0,0,0,6447,
+		6448,5,642,0,0,6448,6449,3,676,338,0,6449,749,1,0,0,0,6450,6451,5,582,
+		0,0,6451,6452,3,676,338,0,6452,751,1,0,0,0,6453,6454,5,154,0,0,6454,6455,
+		3,676,338,0,6455,753,1,0,0,0,6456,6269,1,0,0,0,6457,6460,1,0,0,0,6458,
+		6456,1,0,0,0,6458,6459,1,0,0,0,6459,757,1,0,0,0,6460,6458,1,0,0,0,6461,
+		6462,5,60,0,0,6462,6465,5,506,0,0,6463,6465,5,58,0,0,6464,6461,1,0,0,0,
+		6464,6463,1,0,0,0,6465,759,1,0,0,0,6466,6467,7,96,0,0,6467,761,1,0,0,0,
+		6468,6469,7,97,0,0,6469,763,1,0,0,0,6470,6473,3,766,383,0,6471,6473,7,
+		98,0,0,6472,6470,1,0,0,0,6472,6471,1,0,0,0,6473,765,1,0,0,0,6474,6475,
+		7,99,0,0,6475,767,1,0,0,0,6476,6477,5,776,0,0,6477,6478,3,756,378,0,6478,
+		6479,5,777,0,0,6479,769,1,0,0,0,6480,6481,5,776,0,0,6481,6482,3,676,338,
+		0,6482,6483,5,777,0,0,6483,771,1,0,0,0,6484,6485,5,776,0,0,6485,6486,3,
+		688,344,0,6486,6487,5,777,0,0,6487,773,1,0,0,0,6488,6493,3,776,388,0,6489,
+		6490,5,773,0,0,6490,6492,3,776,388,0,6491,6489,1,0,0,0,6492,6495,1,0,0,
+		0,6493,6491,1,0,0,0,6493,6494,1,0,0,0,6494,775,1,0,0,0,6495,6493,1,0,0,
+		0,6496,6498,3,676,338,0,6497,6499,3,330,165,0,6498,6497,1,0,0,0,6498,6499,
+		1,0,0,0,6499,777,1,0,0,0,6500,6505,3,780,390,0,6501,6502,5,773,0,0,6502,
+		6504,3,780,390,0,6503,6501,1,0,0,0,6504,6507,1,0,0,0,6505,6503,1,0,0,0,
+		6505,6506,1,0,0,0,6506,779,1,0,0,0,6507,6505,1,0,0,0,6508,6509,3,676,338,
+		0,6509,781,1,0,0,0,6510,6511,4,391,166,0,6511,6512,5,200,0,0,6512,6513,
+		5,57,0,0,6513,6514,3,1162,581,0,6514,783,1,0,0,0,6515,6529,3,2,1,0,6516,
+		6529,3,786,393,0,6517,6529,3,788,394,0,6518,6529,3,796,398,0,6519,6529,
+		3,800,400,0,6520,6529,3,802,401,0,6521,6529,3,808,404,0,6522,6529,3,810,
+		405,0,6523,6529,3,838,419,0,6524,6529,3,836,418,0,6525,6529,3,856,428,
+		0,6526,6529,3,860,430,0,6527,6529,3,858,429,0,6528,6515,1,0,0,0,6528,6516,
+		1,0,0,0,6528,6517,1,0,0,0,6528,6518,1,0,0,0,6528,6519,1,0,0,0,6528,6520,
+		1,0,0,0,6528,6521,1,0,0,0,6528,6522,1,0,0,0,6528,6523,1,0,0,0,6528,6524,
+		1,0,0,0,6528,6525,1,0,0,0,6528,6526,1,0,0,0,6528,6527,1,0,0,0,6529,785,
+		1,0,0,0,6530,6531,5,475,0,0,6531,6532,3,676,338,0,6532,787,1,0,0,0,6533,
+		6534,5,231,0,0,6534,6535,3,790,395,0,6535,6536,5,159,0,0,6536,6537,5,231,
+		0,0,6537,789,1,0,0,0,6538,6539,3,676,338,0,6539,6544,3,792,396,0,6540,
+		6541,5,155,0,0,6541,6545,3,790,395,0,6542,6543,5,154,0,0,6543,6545,3,794,
+		397,0,6544,6540,1,0,0,0,6544,6542,1,0,0,0,6544,6545,1,0,0,0,6545,791,1,
+		0,0,0,6546,6547,5,582,0,0,6547,6548,3,794,397,0,6548,793,1,0,0,0,6549,
+		6551,5,264,0,0,6550,6552,5,750,0,0,6551,6550,1,0,0,0,6551,6552,1,0,0,0,
+		6552,6553,1,0,0,0,6553,6559,3,1140,570,0,6554,6555,5,75,0,0,6555,6559,
+		3,1160,580,0,6556,6557,4,452,180,0,6557,6559,3,906,453,0,6558,6549,1,0,
+		0,0,6558,6554,1,0,0,0,6558,6556,1,0,0,0,6559,905,1,0,0,0,6560,6561,7,100,
+		0,0,6561,907,1,0,0,0,6562,6563,7,101,0,0,6563,6564,3,900,450,0,6564,909,
+		1,0,0,0,6565,6570,3,904,452,0,6566,6567,5,645,0,0,6567,6568,5,401,0,0,
+		6568,6570,3,1128,564,0,6569,6565,1,0,0,0,6569,6566,1,0,0,0,6570,911,1,
+		0,0,0,6571,6572,3,904,452,0,6572,913,1,0,0,0,6573,6574,3,916,458,0,6574,
+		6575,5,0,0,1,6575,915,1,0,0,0,6576,6578,7,102,0,0,6577,6579,3,922,461,
+		0,6578,6577,1,0,0,0,6578,6579,1,0,0,0,6579,6581,1,0,0,0,6580,6582,3,924,
+		462,0,6581,6580,1,0,0,0,6581,6582,1,0,0,0,6582,7278,1,0,0,0,6583,6585,
+		3,920,460,0,6584,6586,3,1178,589,0,6585,6584,1,0,0,0,6585,6586,1,0,0,0,
+		6586,6588,1,0,0,0,6587,6589,3,924,462,0,6588,6587,1,0,0,0,6588,6589,1,
+		0,0,0,6589,7278,1,0,0,0,6590,6592,7,103,0,0,6591,6593,3,1174,587,0,6592,
+		6591,1,0,0,0,6592,6593,1,0,0,0,6593,6595,1,0,0,0,6594,6596,3,924,462,0,
+		6595,6594,1,0,0,0,6595,6596,1,0,0,0,6596,7278,1,0,0,0,6597,7159,5,37,0,
+		0,6598,7160,3,922,461,0,6599,6600,3,784,392,0,6600,6601,5,774,0,0,6601,
+		6603,1,0,0,0,6602,6599,1,0,0,0,6603,6604,1,0,0,0,6604,6602,1,0,0,0,6604,
+		6605,1,0,0,0,6605,795,1,0,0,0,6606,6608,5,51,0,0,6607,6609,3,676,338,0,
+		6608,6607,1,0,0,0,6608,6609,1,0,0,0,6609,6613,1,0,0,0,6610,6611,3,748,
+		374,0,6611,6612,3,792,396,0,6612,6614,1,0,0,0,6613,6610,1,0,0,0,6614,6615,
+		1,0,0,0,6615,6613,1,0,0,0,6615,6616,1,0,0,0,6616,6618,1,0,0,0,6617,6619,
+		3,798,399,0,6618,6617,1,0,0,0,6618,6619,1,0,0,0,6619,6620,1,0,0,0,6620,
+		6621,5,159,0,0,6621,6622,5,51,0,0,6622,797,1,0,0,0,6623,6624,5,154,0,0,
+		6624,6625,3,794,397,0,6625,799,1,0,0,0,6626,6627,3,804,402,0,6627,6629,
+		3,806,403,0,6628,6630,3,1112,556,0,6629,6628,1,0,0,0,6629,6630,1,0,0,0,
+		6630,801,1,0,0,0,6631,6632,3,806,403,0,6632,803,1,0,0,0,6633,6634,3,1110,
+		555,0,6634,6635,5,775,0,0,6635,805,1,0,0,0,6636,6638,5,29,0,0,6637,6639,
+		3,818,409,0,6638,6637,1,0,0,0,6638,6639,1,0,0,0,6639,6641,1,0,0,0,6640,
+		6642,3,794,397,0,6641,6640,1,0,0,0,6641,6642,1,0,0,0,6642,6643,1,0,0,0,
+		6643,6644,5,159,0,0,6644,807,1,0,0,0,6645,6646,3,804,402,0,6646,6648,3,
+		810,405,0,6647,6649,3,1112,556,0,6648,6647,1,0,0,0,6648,6649,1,0,0,0,6649,
+		809,1,0,0,0,6650,6654,3,812,406,0,6651,6654,3,814,407,0,6652,6654,3,816,
+		408,0,6653,6650,1,0,0,0,6653,6651,1,0,0,0,6653,6652,1,0,0,0,6654,811,1,
+		0,0,0,6655,6656,5,294,0,0,6656,6657,3,794,397,0,6657,6658,5,159,0,0,6658,
+		6659,5,294,0,0,6659,813,1,0,0,0,6660,6661,5,644,0,0,6661,6662,3,676,338,
+		0,6662,6663,5,147,0,0,6663,6664,3,794,397,0,6664,6665,5,159,0,0,6665,6666,
+		5,644,0,0,6666,815,1,0,0,0,6667,6668,5,457,0,0,6668,6669,3,794,397,0,6669,
+		6670,5,613,0,0,6670,6671,3,676,338,0,6671,6672,5,159,0,0,6672,6673,5,457,
+		0,0,6673,817,1,0,0,0,6674,6675,3,820,410,0,6675,6676,5,774,0,0,6676,6678,
+		1,0,0,0,6677,6674,1,0,0,0,6678,6679,1,0,0,0,6679,6677,1,0,0,0,6679,6680,
+		1,0,0,0,6680,819,1,0,0,0,6681,6686,3,822,411,0,6682,6686,3,824,412,0,6683,
+		6686,3,830,415,0,6684,6686,3,834,417,0,6685,6681,1,0,0,0,6685,6682,1,0,
+		0,0,6685,6683,1,0,0,0,6685,6684,1,0,0,0,6686,821,1,0,0,0,6687,6688,5,127,
+		0,0,6688,6689,3,1130,565,0,6689,6691,3,916,458,0,6690,6692,3,986,493,0,
+		6691,6690,1,0,0,0,6691,6692,1,0,0,0,6692,6695,1,0,0,0,6693,6694,5,128,
+		0,0,6694,6696,3,676,338,0,6695,6693,1,0,0,0,6695,6696,1,0,0,0,6696,823,
+		1,0,0,0,6697,6698,5,127,0,0,6698,6699,3,1128,564,0,6699,6700,5,83,0,0,
+		6700,6701,5,200,0,0,6701,6702,3,826,413,0,6702,825,1,0,0,0,6703,6706,3,
+		1140,570,0,6704,6706,3,828,414,0,6705,6703,1,0,0,0,6705,6704,1,0,0,0,6706,
+		827,1,0,0,0,6707,6709,5,526,0,0,6708,6710,5,627,0,0,6709,6708,1,0,0,0,
+		6709,6710,1,0,0,0,6710,6711,1,0,0,0,6711,6712,3,1160,580,0,6712,829,1,
+		0,0,0,6713,6714,5,127,0,0,6714,6715,7,104,0,0,6715,6716,5,219,0,0,6716,
+		6717,5,200,0,0,6717,6722,3,832,416,0,6718,6719,5,773,0,0,6719,6721,3,832,
+		416,0,6720,6718,1,0,0,0,6721,6724,1,0,0,0,6722,6720,1,0,0,0,6722,6723,
+		1,0,0,0,6723,6725,1,0,0,0,6724,6722,1,0,0,0,6725,6726,3,784,392,0,6726,
+		831,1,0,0,0,6727,6735,3,826,413,0,6728,6735,3,1128,564,0,6729,6735,5,527,
+		0,0,6730,6731,3,760,380,0,6731,6732,5,202,0,0,6732,6735,1,0,0,0,6733,6735,
+		5,525,0,0,6734,6727,1,0,0,0,6734,6728,1,0,0,0,6734,6729,1,0,0,0,6734,6730,
+		1,0,0,0,6734,6733,1,0,0,0,6735,833,1,0,0,0,6736,6737,5,127,0,0,6737,6738,
+		3,1128,564,0,6738,6739,5,106,0,0,6739,6740,5,200,0,0,6740,6741,3,266,133,
+		0,6741,835,1,0,0,0,6742,6743,5,260,0,0,6743,6744,3,1112,556,0,6744,837,
+		1,0,0,0,6745,6746,5,271,0,0,6746,6747,3,1112,556,0,6747,839,1,0,0,0,6748,
+		6752,5,207,0,0,6749,6753,5,101,0,0,6750,6751,4,420,167,0,6751,6753,5,540,
+		0,0,6752,6749,1,0,0,0,6752,6750,1,0,0,0,6752,6753,1,0,0,0,6753,6754,1,
+		0,0,0,6754,6773,5,138,0,0,6755,6760,3,844,422,0,6756,6757,5,773,0,0,6757,
+		6759,3,844,422,0,6758,6756,1,0,0,0,6759,6762,1,0,0,0,6760,6758,1,0,0,0,
+		6760,6761,1,0,0,0,6761,6774,1,0,0,0,6762,6760,1,0,0,0,6763,6764,5,83,0,
+		0,6764,6765,3,842,421,0,6765,6770,3,846,423,0,6766,6767,5,773,0,0,6767,
+		6769,3,846,423,0,6768,6766,1,0,0,0,6769,6772,1,0,0,0,6770,6768,1,0,0,0,
+		6770,6771,1,0,0,0,6771,6774,1,0,0,0,6772,6770,1,0,0,0,6773,6755,1,0,0,
+		0,6773,6763,1,0,0,0,6774,841,1,0,0,0,6775,6779,3,1148,574,0,6776,6779,
+		3,740,370,0,6777,6779,3,1134,567,0,6778,6775,1,0,0,0,6778,6776,1,0,0,0,
+		6778,6777,1,0,0,0,6779,843,1,0,0,0,6780,6783,3,740,370,0,6781,6783,3,1128,
+		564,0,6782,6780,1,0,0,0,6782,6781,1,0,0,0,6783,6784,1,0,0,0,6784,6785,
+		5,750,0,0,6785,6786,7,105,0,0,6786,845,1,0,0,0,6787,6790,3,740,370,0,6788,
+		6790,3,1128,564,0,6789,6787,1,0,0,0,6789,6788,1,0,0,0,6790,6791,1,0,0,
+		0,6791,6794,5,750,0,0,6792,6795,3,848,424,0,6793,6795,5,473,0,0,6794,6792,
+		1,0,0,0,6794,6793,1,0,0,0,6795,847,1,0,0,0,6796,6797,7,106,0,0,6797,849,
+		1,0,0,0,6798,6801,5,511,0,0,6799,6802,3,1128,564,0,6800,6802,3,828,414,
+		0,6801,6799,1,0,0,0,6801,6800,1,0,0,0,6802,6812,1,0,0,0,6803,6804,5,506,
+		0,0,6804,6809,3,854,427,0,6805,6806,5,773,0,0,6806,6808,3,854,427,0,6807,
+		6805,1,0,0,0,6808,6811,1,0,0,0,6809,6807,1,0,0,0,6809,6810,1,0,0,0,6810,
+		6813,1,0,0,0,6811,6809,1,0,0,0,6812,6803,1,0,0,0,6812,6813,1,0,0,0,6813,
+		851,1,0,0,0,6814,6817,5,469,0,0,6815,6818,3,1128,564,0,6816,6818,3,828,
+		414,0,6817,6815,1,0,0,0,6817,6816,1,0,0,0,6817,6818,1,0,0,0,6818,6828,
+		1,0,0,0,6819,6820,5,506,0,0,6820,6825,3,854,427,0,6821,6822,5,773,0,0,
+		6822,6824,3,854,427,0,6823,6821,1,0,0,0,6824,6827,1,0,0,0,6825,6823,1,
+		0,0,0,6825,6826,1,0,0,0,6826,6829,1,0,0,0,6827,6825,1,0,0,0,6828,6819,
+		1,0,0,0,6828,6829,1,0,0,0,6829,853,1,0,0,0,6830,6831,3,848,424,0,6831,
+		6832,5,750,0,0,6832,6833,3,842,421,0,6833,855,1,0,0,0,6834,6835,5,387,
+		0,0,6835,6836,3,1128,564,0,6836,857,1,0,0,0,6837,6838,5,66,0,0,6838,6839,
+		3,1128,564,0,6839,859,1,0,0,0,6840,6845,5,186,0,0,6841,6843,5,367,0,0,
+		6842,6841,1,0,0,0,6842,6843,1,0,0,0,6843,6844,1,0,0,0,6844,6846,5,203,
+		0,0,6845,6842,1,0,0,0,6845,6846,1,0,0,0,6846,6847,1,0,0,0,6847,6848,3,
+		1128,564,0,6848,6849,5,248,0,0,6849,6850,3,1130,565,0,6850,861,1,0,0,0,
+		6851,6852,5,21,0,0,6852,6865,3,676,338,0,6853,6854,5,171,0,0,6854,6855,
+		3,676,338,0,6855,6858,3,764,382,0,6856,6857,5,542,0,0,6857,6859,3,676,
+		338,0,6858,6856,1,0,0,0,6858,6859,1,0,0,0,6859,6862,1,0,0,0,6860,6861,
+		5,160,0,0,6861,6863,3,676,338,0,6862,6860,1,0,0,0,6862,6863,1,0,0,0,6863,
+		6865,1,0,0,0,6864,6851,1,0,0,0,6864,6853,1,0,0,0,6865,863,1,0,0,0,6866,
+		6867,3,1040,520,0,6867,6869,3,876,438,0,6868,6870,3,866,433,0,6869,6868,
+		1,0,0,0,6869,6870,1,0,0,0,6870,865,1,0,0,0,6871,6872,4,433,168,0,6872,
+		6875,3,868,434,0,6873,6875,3,886,443,0,6874,6871,1,0,0,0,6874,6873,1,0,
+		0,0,6875,867,1,0,0,0,6876,6877,5,62,0,0,6877,6878,3,770,385,0,6878,869,
+		1,0,0,0,6879,6881,5,371,0,0,6880,6879,1,0,0,0,6880,6881,1,0,0,0,6881,6882,
+		1,0,0,0,6882,6883,5,729,0,0,6883,871,1,0,0,0,6884,6886,7,38,0,0,6885,6887,
+		3,108,54,0,6886,6885,1,0,0,0,6886,6887,1,0,0,0,6887,6888,1,0,0,0,6888,
+		6892,3,898,449,0,6889,6891,3,902,451,0,6890,6889,1,0,0,0,6891,6894,1,0,
+		0,0,6892,6890,1,0,0,0,6892,6893,1,0,0,0,6893,6960,1,0,0,0,6894,6892,1,
+		0,0,0,6895,6897,5,205,0,0,6896,6898,3,406,203,0,6897,6896,1,0,0,0,6897,
+		6898,1,0,0,0,6898,6900,1,0,0,0,6899,6901,3,1050,525,0,6900,6899,1,0,0,
+		0,6900,6901,1,0,0,0,6901,6902,1,0,0,0,6902,6906,3,898,449,0,6903,6905,
+		3,910,455,0,6904,6903,1,0,0,0,6905,6908,1,0,0,0,6906,6904,1,0,0,0,6906,
+		6907,1,0,0,0,6907,6960,1,0,0,0,6908,6906,1,0,0,0,6909,6911,5,523,0,0,6910,
+		6912,3,406,203,0,6911,6910,1,0,0,0,6911,6912,1,0,0,0,6912,6914,1,0,0,0,
+		6913,6915,3,1050,525,0,6914,6913,1,0,0,0,6914,6915,1,0,0,0,6915,6916,1,
+		0,0,0,6916,6920,3,898,449,0,6917,6919,3,912,456,0,6918,6917,1,0,0,0,6919,
+		6922,1,0,0,0,6920,6918,1,0,0,0,6920,6921,1,0,0,0,6921,6960,1,0,0,0,6922,
+		6920,1,0,0,0,6923,6925,3,874,437,0,6924,6923,1,0,0,0,6924,6925,1,0,0,0,
+		6925,6957,1,0,0,0,6926,6927,5,420,0,0,6927,6933,5,265,0,0,6928,6930,5,
+		609,0,0,6929,6931,3,406,203,0,6930,6929,1,0,0,0,6930,6931,1,0,0,0,6931,
+		6933,1,0,0,0,6932,6926,1,0,0,0,6932,6928,1,0,0,0,6933,6935,1,0,0,0,6934,
+		6936,3,108,54,0,6935,6934,1,0,0,0,6935,6936,1,0,0,0,6936,6937,1,0,0,0,
+		6937,6941,3,898,449,0,6938,6940,3,902,451,0,6939,6938,1,0,0,0,6940,6943,
+		1,0,0,0,6941,6939,1,0,0,0,6941,6942,1,0,0,0,6942,6958,1,0,0,0,6943,6941,
+		1,0,0,0,6944,6945,5,199,0,0,6945,6947,5,265,0,0,6946,6948,3,1050,525,0,
+		6947,6946,1,0,0,0,6947,6948,1,0,0,0,6948,6949,1,0,0,0,6949,6950,3,890,
+		445,0,6950,6951,3,886,443,0,6951,6958,1,0,0,0,6952,6955,3,868,434,0,6953,
+		6954,4,436,169,0,6954,6956,3,870,435,0,6955,6953,1,0,0,0,6955,6956,1,0,
+		0,0,6956,6958,1,0,0,0,6957,6932,1,0,0,0,6957,6944,1,0,0,0,6957,6952,1,
+		0,0,0,6958,6960,1,0,0,0,6959,6884,1,0,0,0,6959,6895,1,0,0,0,6959,6909,
+		1,0,0,0,6959,6924,1,0,0,0,6960,873,1,0,0,0,6961,6963,5,86,0,0,6962,6964,
+		3,1128,564,0,6963,6962,1,0,0,0,6963,6964,1,0,0,0,6964,875,1,0,0,0,6965,
+		7001,3,916,458,0,6966,6968,3,878,439,0,6967,6966,1,0,0,0,6968,6971,1,0,
+		0,0,6969,6967,1,0,0,0,6969,6970,1,0,0,0,6970,7002,1,0,0,0,6971,6969,1,
+		0,0,0,6972,6974,4,438,170,0,6973,6975,3,986,493,0,6974,6973,1,0,0,0,6974,
+		6975,1,0,0,0,6975,6978,1,0,0,0,6976,6977,5,209,0,0,6977,6979,5,12,0,0,
+		6978,6976,1,0,0,0,6978,6979,1,0,0,0,6979,6980,1,0,0,0,6980,6981,5,17,0,
+		0,6981,6983,3,770,385,0,6982,6984,7,107,0,0,6983,6982,1,0,0,0,6983,6984,
+		1,0,0,0,6984,6999,1,0,0,0,6985,6989,4,438,171,0,6986,6988,3,884,442,0,
+		6987,6986,1,0,0,0,6988,6991,1,0,0,0,6989,6987,1,0,0,0,6989,6990,1,0,0,
+		0,6990,7000,1,0,0,0,6991,6989,1,0,0,0,6992,6996,4,438,172,0,6993,6995,
 		3,878,439,0,6994,6993,1,0,0,0,6995,6998,1,0,0,0,6996,6994,1,0,0,0,6996,
 		6997,1,0,0,0,6997,7000,1,0,0,0,6998,6996,1,0,0,0,6999,6985,1,0,0,0,6999,
 		6992,1,0,0,0,7000,7002,1,0,0,0,7001,6969,1,0,0,0,7001,6972,1,0,0,0,7002,
 		877,1,0,0,0,7003,7005,5,371,0,0,7004,7003,1,0,0,0,7004,7005,1,0,0,0,7005,
-		7006,1,0,0,0,7006,7056,3,1166,583,0,7007,7008,4,439,104,0,7008,7009,5,
-		371,0,0,7009,7056,5,720,0,0,7010,7018,5,128,0,0,7011,7019,3,1146,573,0,
+		7006,1,0,0,0,7006,7056,3,1170,585,0,7007,7008,4,439,173,0,7008,7009,5,
+		371,0,0,7009,7056,5,720,0,0,7010,7018,5,128,0,0,7011,7019,3,1150,575,0,
 		7012,7014,5,372,0,0,7013,7015,3,720,360,0,7014,7013,1,0,0,0,7014,7015,
-		1,0,0,0,7015,7019,1,0,0,0,7016,7017,4,439,105,0,7017,7019,3,770,385,0,
+		1,0,0,0,7015,7019,1,0,0,0,7016,7017,4,439,174,0,7017,7019,3,770,385,0,
 		7018,7011,1,0,0,0,7018,7012,1,0,0,0,7018,7016,1,0,0,0,7019,7056,1,0,0,
 		0,7020,7021,5,383,0,0,7021,7022,5,614,0,0,7022,7024,5,372,0,0,7023,7025,
 		3,720,360,0,7024,7023,1,0,0,0,7024,7025,1,0,0,0,7025,7056,1,0,0,0,7026,
@@ -16430,24 +27418,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		0,0,7030,7032,5,420,0,0,7031,7030,1,0,0,0,7031,7032,1,0,0,0,7032,7033,
 		1,0,0,0,7033,7056,5,265,0,0,7034,7036,5,609,0,0,7035,7037,5,265,0,0,7036,
 		7035,1,0,0,0,7036,7037,1,0,0,0,7037,7056,1,0,0,0,7038,7039,5,75,0,0,7039,
-		7056,3,1156,578,0,7040,7056,3,986,493,0,7041,7042,5,73,0,0,7042,7056,3,
-		880,440,0,7043,7044,5,553,0,0,7044,7056,3,882,441,0,7045,7046,4,439,106,
-		0,7046,7047,5,707,0,0,7047,7056,3,1142,571,0,7048,7050,4,439,107,0,7049,
+		7056,3,1160,580,0,7040,7056,3,986,493,0,7041,7042,5,73,0,0,7042,7056,3,
+		880,440,0,7043,7044,5,553,0,0,7044,7056,3,882,441,0,7045,7046,4,439,175,
+		0,7046,7047,5,707,0,0,7047,7056,3,1146,573,0,7048,7050,4,439,176,0,7049,
 		7051,3,874,437,0,7050,7049,1,0,0,0,7050,7051,1,0,0,0,7051,7052,1,0,0,0,
-		7052,7056,3,868,434,0,7053,7054,4,439,108,0,7054,7056,3,870,435,0,7055,
+		7052,7056,3,868,434,0,7053,7054,4,439,177,0,7054,7056,3,870,435,0,7055,
 		7004,1,0,0,0,7055,7007,1,0,0,0,7055,7010,1,0,0,0,7055,7020,1,0,0,0,7055,
 		7026,1,0,0,0,7055,7027,1,0,0,0,7055,7031,1,0,0,0,7055,7034,1,0,0,0,7055,
 		7038,1,0,0,0,7055,7040,1,0,0,0,7055,7041,1,0,0,0,7055,7043,1,0,0,0,7055,
 		7045,1,0,0,0,7055,7048,1,0,0,0,7055,7053,1,0,0,0,7056,879,1,0,0,0,7057,
-		7058,7,69,0,0,7058,881,1,0,0,0,7059,7060,7,70,0,0,7060,883,1,0,0,0,7061,
+		7058,7,108,0,0,7058,881,1,0,0,0,7059,7060,7,109,0,0,7060,883,1,0,0,0,7061,
 		7063,5,609,0,0,7062,7064,5,265,0,0,7063,7062,1,0,0,0,7063,7064,1,0,0,0,
-		7064,7076,1,0,0,0,7065,7066,5,75,0,0,7066,7076,3,1152,576,0,7067,7069,
+		7064,7076,1,0,0,0,7065,7066,5,75,0,0,7066,7076,3,1156,578,0,7067,7069,
 		3,760,380,0,7068,7067,1,0,0,0,7068,7069,1,0,0,0,7069,7070,1,0,0,0,7070,
 		7076,5,376,0,0,7071,7073,5,420,0,0,7072,7071,1,0,0,0,7072,7073,1,0,0,0,
 		7073,7074,1,0,0,0,7074,7076,5,265,0,0,7075,7061,1,0,0,0,7075,7065,1,0,
 		0,0,7075,7068,1,0,0,0,7075,7072,1,0,0,0,7076,885,1,0,0,0,7077,7078,5,443,
-		0,0,7078,7080,3,1098,549,0,7079,7081,3,1128,564,0,7080,7079,1,0,0,0,7080,
-		7081,1,0,0,0,7081,7084,1,0,0,0,7082,7083,5,320,0,0,7083,7085,7,71,0,0,
+		0,0,7078,7080,3,1102,551,0,7079,7081,3,1132,566,0,7080,7079,1,0,0,0,7080,
+		7081,1,0,0,0,7081,7084,1,0,0,0,7082,7083,5,320,0,0,7083,7085,7,110,0,0,
 		7084,7082,1,0,0,0,7084,7085,1,0,0,0,7085,7102,1,0,0,0,7086,7087,5,383,
 		0,0,7087,7088,5,614,0,0,7088,7092,3,888,444,0,7089,7090,5,383,0,0,7090,
 		7091,5,133,0,0,7091,7093,3,888,444,0,7092,7089,1,0,0,0,7092,7093,1,0,0,
@@ -16455,12 +27443,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		3,888,444,0,7097,7098,5,383,0,0,7098,7099,5,614,0,0,7099,7101,3,888,444,
 		0,7100,7097,1,0,0,0,7100,7101,1,0,0,0,7101,7103,1,0,0,0,7102,7086,1,0,
 		0,0,7102,7094,1,0,0,0,7102,7103,1,0,0,0,7103,887,1,0,0,0,7104,7110,7,2,
-		0,0,7105,7106,5,506,0,0,7106,7110,3,1166,583,0,7107,7108,5,373,0,0,7108,
+		0,0,7105,7106,5,506,0,0,7106,7110,3,1170,585,0,7107,7108,5,373,0,0,7108,
 		7110,5,3,0,0,7109,7104,1,0,0,0,7109,7105,1,0,0,0,7109,7107,1,0,0,0,7110,
 		889,1,0,0,0,7111,7112,5,776,0,0,7112,7117,3,892,446,0,7113,7114,5,773,
 		0,0,7114,7116,3,892,446,0,7115,7113,1,0,0,0,7116,7119,1,0,0,0,7117,7115,
 		1,0,0,0,7117,7118,1,0,0,0,7118,7120,1,0,0,0,7119,7117,1,0,0,0,7120,7121,
-		5,777,0,0,7121,891,1,0,0,0,7122,7124,3,1124,562,0,7123,7125,3,920,460,
+		5,777,0,0,7121,891,1,0,0,0,7122,7124,3,1128,564,0,7123,7125,3,922,461,
 		0,7124,7123,1,0,0,0,7124,7125,1,0,0,0,7125,7127,1,0,0,0,7126,7128,3,330,
 		165,0,7127,7126,1,0,0,0,7127,7128,1,0,0,0,7128,893,1,0,0,0,7129,7130,5,
 		776,0,0,7130,7135,3,896,448,0,7131,7132,5,773,0,0,7132,7134,3,896,448,
@@ -16468,272 +27456,486 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		0,0,7136,7138,1,0,0,0,7137,7135,1,0,0,0,7138,7139,5,777,0,0,7139,895,1,
 		0,0,0,7140,7146,3,892,446,0,7141,7143,3,770,385,0,7142,7144,3,330,165,
 		0,7143,7142,1,0,0,0,7143,7144,1,0,0,0,7144,7146,1,0,0,0,7145,7140,1,0,
-		0,0,7145,7141,1,0,0,0,7146,897,1,0,0,0,7147,7148,4,449,109,0,7148,7152,
-		3,894,447,0,7149,7150,4,449,110,0,7150,7152,3,890,445,0,7151,7147,1,0,
-		0,0,7151,7149,1,0,0,0,7152,899,1,0,0,0,7153,7154,7,72,0,0,7154,901,1,0,
-		0,0,7155,7158,3,904,452,0,7156,7158,3,908,454,0,7157,7155,1,0,0,0,7157,
-		7156,1,0,0,0,7158,903,1,0,0,0,7354,7356,7,73,0,0,7355,7354,1,0,0,0,7356,
-		7357,1,0,0,0,7357,7355,1,0,0,0,7357,7358,1,0,0,0,7358,925,1,0,0,0,7359,
-		7374,3,928,464,0,7360,7374,3,930,465,0,7361,7374,5,46,0,0,7362,7363,3,
-		758,379,0,7363,7365,3,936,468,0,7364,7366,5,32,0,0,7365,7364,1,0,0,0,7365,
-		7366,1,0,0,0,7366,7374,1,0,0,0,7367,7371,5,32,0,0,7368,7369,3,758,379,
-		0,7369,7370,3,936,468,0,7370,7372,1,0,0,0,7371,7368,1,0,0,0,7371,7372,
-		1,0,0,0,7372,7374,1,0,0,0,7373,7359,1,0,0,0,7373,7360,1,0,0,0,7373,7361,
-		1,0,0,0,7373,7362,1,0,0,0,7373,7367,1,0,0,0,7374,927,1,0,0,0,7375,7377,
-		5,19,0,0,7376,7378,5,32,0,0,7377,7376,1,0,0,0,7377,7378,1,0,0,0,7378,7382,
-		1,0,0,0,7379,7380,5,32,0,0,7380,7382,5,19,0,0,7381,7375,1,0,0,0,7381,7379,
-		1,0,0,0,7382,929,1,0,0,0,7383,7385,5,606,0,0,7384,7386,5,32,0,0,7385,7384,
-		1,0,0,0,7385,7386,1,0,0,0,7386,7390,1,0,0,0,7387,7388,5,32,0,0,7388,7390,
-		5,606,0,0,7389,7383,1,0,0,0,7389,7387,1,0,0,0,7390,931,1,0,0,0,7391,7392,
-		5,776,0,0,7392,7393,3,1138,569,0,7393,7394,5,777,0,0,7394,933,1,0,0,0,
-		7395,7396,5,776,0,0,7396,7397,5,747,0,0,7397,7398,5,777,0,0,7398,935,1,
-		0,0,0,7399,7404,3,1172,586,0,7400,7404,5,32,0,0,7401,7402,4,468,111,0,
-		7402,7404,5,128,0,0,7403,7399,1,0,0,0,7403,7400,1,0,0,0,7403,7401,1,0,
-		0,0,7404,937,1,0,0,0,7405,7411,3,1172,586,0,7406,7407,4,469,112,0,7407,
-		7411,5,128,0,0,7408,7409,4,469,113,0,7409,7411,5,32,0,0,7410,7405,1,0,
-		0,0,7410,7406,1,0,0,0,7410,7408,1,0,0,0,7411,939,1,0,0,0,7412,7419,3,944,
-		472,0,7413,7415,5,773,0,0,7414,7413,1,0,0,0,7414,7415,1,0,0,0,7415,7416,
-		1,0,0,0,7416,7418,3,944,472,0,7417,7414,1,0,0,0,7418,7421,1,0,0,0,7419,
-		7417,1,0,0,0,7419,7420,1,0,0,0,7420,941,1,0,0,0,7421,7419,1,0,0,0,7422,
-		7424,3,944,472,0,7423,7422,1,0,0,0,7424,7425,1,0,0,0,7425,7423,1,0,0,0,
-		7425,7426,1,0,0,0,7426,943,1,0,0,0,7427,7429,5,163,0,0,7428,7430,5,750,
-		0,0,7429,7428,1,0,0,0,7429,7430,1,0,0,0,7430,7431,1,0,0,0,7431,7557,3,
-		1090,545,0,7432,7433,4,472,114,0,7433,7435,5,721,0,0,7434,7436,3,1190,
-		595,0,7435,7434,1,0,0,0,7435,7436,1,0,0,0,7436,7439,1,0,0,0,7437,7440,
-		5,376,0,0,7438,7440,3,1172,586,0,7439,7437,1,0,0,0,7439,7438,1,0,0,0,7440,
-		7557,1,0,0,0,7441,7443,5,323,0,0,7442,7444,5,750,0,0,7443,7442,1,0,0,0,
-		7443,7444,1,0,0,0,7444,7445,1,0,0,0,7445,7557,3,1140,570,0,7446,7448,5,
-		344,0,0,7447,7449,5,750,0,0,7448,7447,1,0,0,0,7448,7449,1,0,0,0,7449,7450,
-		1,0,0,0,7450,7557,3,1140,570,0,7451,7453,5,25,0,0,7452,7454,5,750,0,0,
-		7453,7452,1,0,0,0,7453,7454,1,0,0,0,7454,7455,1,0,0,0,7455,7557,3,1136,
-		568,0,7456,7458,5,406,0,0,7457,7459,5,750,0,0,7458,7457,1,0,0,0,7458,7459,
-		1,0,0,0,7459,7460,1,0,0,0,7460,7557,3,1150,575,0,7461,7463,5,75,0,0,7462,
-		7464,5,750,0,0,7463,7462,1,0,0,0,7463,7464,1,0,0,0,7464,7465,1,0,0,0,7465,
-		7557,3,1150,575,0,7466,7467,4,472,115,0,7467,7469,5,81,0,0,7468,7470,5,
-		750,0,0,7469,7468,1,0,0,0,7469,7470,1,0,0,0,7470,7471,1,0,0,0,7471,7557,
-		3,1152,576,0,7472,7473,4,472,116,0,7473,7475,5,158,0,0,7474,7476,5,750,
-		0,0,7475,7474,1,0,0,0,7475,7476,1,0,0,0,7476,7477,1,0,0,0,7477,7557,3,
-		1152,576,0,7478,7480,5,24,0,0,7479,7481,5,750,0,0,7480,7479,1,0,0,0,7480,
-		7481,1,0,0,0,7481,7482,1,0,0,0,7482,7557,3,1140,570,0,7483,7485,5,399,
-		0,0,7484,7486,5,750,0,0,7485,7484,1,0,0,0,7485,7486,1,0,0,0,7486,7487,
-		1,0,0,0,7487,7557,3,946,473,0,7488,7490,7,74,0,0,7489,7491,5,750,0,0,7490,
-		7489,1,0,0,0,7490,7491,1,0,0,0,7491,7492,1,0,0,0,7492,7557,3,946,473,0,
-		7493,7495,7,75,0,0,7494,7496,5,750,0,0,7495,7494,1,0,0,0,7495,7496,1,0,
-		0,0,7496,7497,1,0,0,0,7497,7557,3,1136,568,0,7498,7500,5,132,0,0,7499,
-		7501,5,750,0,0,7500,7499,1,0,0,0,7500,7501,1,0,0,0,7501,7502,1,0,0,0,7502,
-		7557,3,1136,568,0,7503,7505,5,486,0,0,7504,7506,5,750,0,0,7505,7504,1,
-		0,0,0,7505,7506,1,0,0,0,7506,7507,1,0,0,0,7507,7557,7,76,0,0,7508,7510,
-		5,608,0,0,7509,7511,5,750,0,0,7510,7509,1,0,0,0,7510,7511,1,0,0,0,7511,
-		7512,1,0,0,0,7512,7513,5,776,0,0,7513,7514,3,1100,550,0,7514,7515,5,777,
-		0,0,7515,7557,1,0,0,0,7516,7557,3,952,476,0,7517,7557,3,948,474,0,7518,
-		7520,5,243,0,0,7519,7521,5,750,0,0,7520,7519,1,0,0,0,7520,7521,1,0,0,0,
-		7521,7522,1,0,0,0,7522,7557,7,77,0,0,7523,7524,5,112,0,0,7524,7526,5,139,
-		0,0,7525,7527,5,750,0,0,7526,7525,1,0,0,0,7526,7527,1,0,0,0,7527,7528,
-		1,0,0,0,7528,7557,3,1152,576,0,7529,7530,5,236,0,0,7530,7532,5,139,0,0,
-		7531,7533,5,750,0,0,7532,7531,1,0,0,0,7532,7533,1,0,0,0,7533,7534,1,0,
-		0,0,7534,7557,3,1152,576,0,7535,7541,5,572,0,0,7536,7538,4,472,117,0,7537,
-		7539,5,750,0,0,7538,7537,1,0,0,0,7538,7539,1,0,0,0,7539,7542,1,0,0,0,7540,
-		7542,1,0,0,0,7541,7536,1,0,0,0,7541,7540,1,0,0,0,7542,7543,1,0,0,0,7543,
-		7557,3,1124,562,0,7544,7545,5,553,0,0,7545,7557,7,78,0,0,7546,7548,5,84,
-		0,0,7547,7549,5,750,0,0,7548,7547,1,0,0,0,7548,7549,1,0,0,0,7549,7550,
-		1,0,0,0,7550,7557,3,1152,576,0,7551,7553,5,264,0,0,7552,7554,5,750,0,0,
-		7553,7552,1,0,0,0,7553,7554,1,0,0,0,7554,7555,1,0,0,0,7555,7557,3,1136,
-		568,0,7556,7427,1,0,0,0,7556,7432,1,0,0,0,7556,7441,1,0,0,0,7556,7446,
-		1,0,0,0,7556,7451,1,0,0,0,7556,7456,1,0,0,0,7556,7461,1,0,0,0,7556,7466,
-		1,0,0,0,7556,7472,1,0,0,0,7556,7478,1,0,0,0,7556,7483,1,0,0,0,7556,7488,
-		1,0,0,0,7556,7493,1,0,0,0,7556,7498,1,0,0,0,7556,7503,1,0,0,0,7556,7508,
-		1,0,0,0,7556,7516,1,0,0,0,7556,7517,1,0,0,0,7556,7518,1,0,0,0,7556,7523,
-		1,0,0,0,7556,7529,1,0,0,0,7556,7535,1,0,0,0,7556,7544,1,0,0,0,7556,7546,
-		1,0,0,0,7556,7551,1,0,0,0,7557,945,1,0,0,0,7558,7561,3,1136,568,0,7559,
-		7561,5,128,0,0,7560,7558,1,0,0,0,7560,7559,1,0,0,0,7561,947,1,0,0,0,7562,
-		7564,5,128,0,0,7563,7562,1,0,0,0,7563,7564,1,0,0,0,7564,7565,1,0,0,0,7565,
-		7567,5,69,0,0,7566,7568,5,750,0,0,7567,7566,1,0,0,0,7567,7568,1,0,0,0,
-		7568,7569,1,0,0,0,7569,7570,3,938,469,0,7570,949,1,0,0,0,7571,7573,5,128,
-		0,0,7572,7571,1,0,0,0,7572,7573,1,0,0,0,7573,7574,1,0,0,0,7574,7576,5,
-		158,0,0,7575,7577,5,750,0,0,7576,7575,1,0,0,0,7576,7577,1,0,0,0,7577,7578,
-		1,0,0,0,7578,7579,3,1150,575,0,7579,951,1,0,0,0,7580,7582,5,128,0,0,7581,
-		7580,1,0,0,0,7581,7582,1,0,0,0,7582,7583,1,0,0,0,7583,7585,3,758,379,0,
-		7584,7586,5,750,0,0,7585,7584,1,0,0,0,7585,7586,1,0,0,0,7586,7587,1,0,
-		0,0,7587,7588,3,936,468,0,7588,953,1,0,0,0,7589,7590,5,405,0,0,7590,7591,
-		5,45,0,0,7591,7594,3,956,478,0,7592,7593,5,404,0,0,7593,7595,3,1138,569,
-		0,7594,7592,1,0,0,0,7594,7595,1,0,0,0,7595,7597,1,0,0,0,7596,7598,3,958,
-		479,0,7597,7596,1,0,0,0,7597,7598,1,0,0,0,7598,7600,1,0,0,0,7599,7601,
-		3,962,481,0,7600,7599,1,0,0,0,7600,7601,1,0,0,0,7601,955,1,0,0,0,7602,
-		7604,5,277,0,0,7603,7602,1,0,0,0,7603,7604,1,0,0,0,7604,7605,1,0,0,0,7605,
-		7607,5,265,0,0,7606,7608,3,960,480,0,7607,7606,1,0,0,0,7607,7608,1,0,0,
-		0,7608,7609,1,0,0,0,7609,7611,5,776,0,0,7610,7612,3,1126,563,0,7611,7610,
-		1,0,0,0,7611,7612,1,0,0,0,7612,7613,1,0,0,0,7613,7636,5,777,0,0,7614,7616,
-		5,277,0,0,7615,7614,1,0,0,0,7615,7616,1,0,0,0,7616,7617,1,0,0,0,7617,7618,
-		5,220,0,0,7618,7619,5,776,0,0,7619,7620,3,686,343,0,7620,7621,5,777,0,
-		0,7621,7636,1,0,0,0,7622,7633,7,79,0,0,7623,7624,5,776,0,0,7624,7625,3,
-		686,343,0,7625,7626,5,777,0,0,7626,7634,1,0,0,0,7627,7628,5,71,0,0,7628,
-		7630,5,776,0,0,7629,7631,3,1126,563,0,7630,7629,1,0,0,0,7630,7631,1,0,
-		0,0,7631,7632,1,0,0,0,7632,7634,5,777,0,0,7633,7623,1,0,0,0,7633,7627,
-		1,0,0,0,7634,7636,1,0,0,0,7635,7603,1,0,0,0,7635,7615,1,0,0,0,7635,7622,
-		1,0,0,0,7636,957,1,0,0,0,7637,7638,5,561,0,0,7638,7640,5,45,0,0,7639,7641,
-		5,277,0,0,7640,7639,1,0,0,0,7640,7641,1,0,0,0,7641,7652,1,0,0,0,7642,7643,
-		5,220,0,0,7643,7644,5,776,0,0,7644,7645,3,686,343,0,7645,7646,5,777,0,
-		0,7646,7653,1,0,0,0,7647,7649,5,265,0,0,7648,7650,3,960,480,0,7649,7648,
-		1,0,0,0,7649,7650,1,0,0,0,7650,7651,1,0,0,0,7651,7653,3,1128,564,0,7652,
-		7642,1,0,0,0,7652,7647,1,0,0,0,7653,7656,1,0,0,0,7654,7655,5,560,0,0,7655,
-		7657,3,1138,569,0,7656,7654,1,0,0,0,7656,7657,1,0,0,0,7657,959,1,0,0,0,
-		7658,7659,4,480,118,0,7659,7660,5,9,0,0,7660,7661,5,750,0,0,7661,7662,
-		3,1138,569,0,7662,961,1,0,0,0,7663,7664,5,776,0,0,7664,7669,3,964,482,
-		0,7665,7666,5,773,0,0,7666,7668,3,964,482,0,7667,7665,1,0,0,0,7668,7671,
-		1,0,0,0,7669,7667,1,0,0,0,7669,7670,1,0,0,0,7670,7672,1,0,0,0,7671,7669,
-		1,0,0,0,7672,7673,5,777,0,0,7673,963,1,0,0,0,7674,7675,5,405,0,0,7675,
-		7686,3,1124,562,0,7676,7677,5,626,0,0,7677,7678,5,273,0,0,7678,7681,5,
-		581,0,0,7679,7682,3,972,486,0,7680,7682,5,329,0,0,7681,7679,1,0,0,0,7681,
-		7680,1,0,0,0,7682,7687,1,0,0,0,7683,7684,5,626,0,0,7684,7685,5,251,0,0,
-		7685,7687,3,966,483,0,7686,7676,1,0,0,0,7686,7683,1,0,0,0,7686,7687,1,
-		0,0,0,7687,7691,1,0,0,0,7688,7690,3,968,484,0,7689,7688,1,0,0,0,7690,7693,
-		1,0,0,0,7691,7689,1,0,0,0,7691,7692,1,0,0,0,7692,7705,1,0,0,0,7693,7691,
-		1,0,0,0,7694,7695,5,776,0,0,7695,7700,3,970,485,0,7696,7697,5,773,0,0,
-		7697,7699,3,970,485,0,7698,7696,1,0,0,0,7699,7702,1,0,0,0,7700,7698,1,
-		0,0,0,7700,7701,1,0,0,0,7701,7703,1,0,0,0,7702,7700,1,0,0,0,7703,7704,
-		5,777,0,0,7704,7706,1,0,0,0,7705,7694,1,0,0,0,7705,7706,1,0,0,0,7706,965,
-		1,0,0,0,7707,7720,3,972,486,0,7708,7709,5,776,0,0,7709,7714,3,972,486,
-		0,7710,7711,5,773,0,0,7711,7713,3,972,486,0,7712,7710,1,0,0,0,7713,7716,
-		1,0,0,0,7714,7712,1,0,0,0,7714,7715,1,0,0,0,7715,7717,1,0,0,0,7716,7714,
-		1,0,0,0,7717,7718,5,777,0,0,7718,7720,1,0,0,0,7719,7707,1,0,0,0,7719,7708,
-		1,0,0,0,7720,967,1,0,0,0,7721,7723,5,572,0,0,7722,7724,5,750,0,0,7723,
-		7722,1,0,0,0,7723,7724,1,0,0,0,7724,7725,1,0,0,0,7725,7756,3,1124,562,
-		0,7726,7728,5,553,0,0,7727,7726,1,0,0,0,7727,7728,1,0,0,0,7728,7729,1,
-		0,0,0,7729,7731,5,163,0,0,7730,7732,5,750,0,0,7731,7730,1,0,0,0,7731,7732,
-		1,0,0,0,7732,7733,1,0,0,0,7733,7756,3,1090,545,0,7734,7736,5,368,0,0,7735,
-		7737,5,750,0,0,7736,7735,1,0,0,0,7736,7737,1,0,0,0,7737,7738,1,0,0,0,7738,
-		7756,3,1138,569,0,7739,7741,7,80,0,0,7740,7742,5,750,0,0,7741,7740,1,0,
-		0,0,7741,7742,1,0,0,0,7742,7743,1,0,0,0,7743,7756,3,1138,569,0,7744,7745,
-		7,81,0,0,7745,7747,5,139,0,0,7746,7748,5,750,0,0,7747,7746,1,0,0,0,7747,
-		7748,1,0,0,0,7748,7749,1,0,0,0,7749,7756,3,1156,578,0,7750,7752,5,75,0,
-		0,7751,7753,5,750,0,0,7752,7751,1,0,0,0,7752,7753,1,0,0,0,7753,7754,1,
-		0,0,0,7754,7756,3,1156,578,0,7755,7721,1,0,0,0,7755,7727,1,0,0,0,7755,
-		7734,1,0,0,0,7755,7739,1,0,0,0,7755,7744,1,0,0,0,7755,7750,1,0,0,0,7756,
-		969,1,0,0,0,7757,7758,5,561,0,0,7758,7762,3,1172,586,0,7759,7761,3,968,
-		484,0,7760,7759,1,0,0,0,7761,7764,1,0,0,0,7762,7760,1,0,0,0,7762,7763,
-		1,0,0,0,7763,971,1,0,0,0,7764,7762,1,0,0,0,7765,7766,5,776,0,0,7766,7771,
-		3,974,487,0,7767,7768,5,773,0,0,7768,7770,3,974,487,0,7769,7767,1,0,0,
-		0,7770,7773,1,0,0,0,7771,7769,1,0,0,0,7771,7772,1,0,0,0,7772,7774,1,0,
-		0,0,7773,7771,1,0,0,0,7774,7775,5,777,0,0,7775,973,1,0,0,0,8293,8296,3,
-		1110,555,0,8294,8296,3,1150,575,0,8295,8293,1,0,0,0,8295,8294,1,0,0,0,
-		8296,1185,1,0,0,0,8297,8300,3,1142,571,0,8298,8300,3,1122,561,0,8299,8297,
-		1,0,0,0,8299,8298,1,0,0,0,8300,1187,1,0,0,0,8301,8302,5,776,0,0,8302,8303,
-		5,777,0,0,8303,1189,1,0,0,0,8304,8305,7,82,0,0,8305,1191,1,0,0,0,8306,
-		8307,7,83,0,0,8307,1193,1,0,0,0,8308,8309,5,214,0,0,8309,8315,5,772,0,
-		0,8310,8311,5,284,0,0,8311,8315,5,772,0,0,8312,8313,5,502,0,0,8313,8315,
-		5,772,0,0,8314,8308,1,0,0,0,8314,8310,1,0,0,0,8314,8312,1,0,0,0,8315,1195,
-		1,0,0,0,8316,8317,5,658,0,0,8317,8327,5,772,0,0,8318,8319,5,673,0,0,8319,
-		8327,5,772,0,0,8320,8321,5,214,0,0,8321,8327,5,772,0,0,8322,8323,5,284,
-		0,0,8323,8327,5,772,0,0,8324,8325,5,502,0,0,8325,8327,5,772,0,0,8326,8316,
-		1,0,0,0,8326,8318,1,0,0,0,8326,8320,1,0,0,0,8326,8322,1,0,0,0,8326,8324,
-		1,0,0,0,8327,1197,1,0,0,0,8328,8336,4,599,119,0,8329,8337,3,1204,602,0,
-		8330,8337,3,1216,608,0,8331,8337,5,173,0,0,8332,8333,4,599,120,0,8333,
-		8337,5,510,0,0,8334,8335,4,599,121,0,8335,8337,5,714,0,0,8336,8329,1,0,
-		0,0,8336,8330,1,0,0,0,8336,8331,1,0,0,0,8336,8332,1,0,0,0,8336,8334,1,
-		0,0,0,8337,8346,1,0,0,0,8338,8344,3,1208,604,0,8339,8344,3,1200,600,0,
-		8340,8344,3,1202,601,0,8341,8344,3,1206,603,0,8342,8344,3,1214,607,0,8343,
-		8338,1,0,0,0,8343,8339,1,0,0,0,8343,8340,1,0,0,0,8343,8341,1,0,0,0,8343,
-		8342,1,0,0,0,8344,8346,1,0,0,0,8345,8328,1,0,0,0,8345,8343,1,0,0,0,8346,
-		1199,1,0,0,0,8347,8348,7,84,0,0,8348,1201,1,0,0,0,8349,8350,7,85,0,0,8350,
-		1203,1,0,0,0,8351,8362,4,602,122,0,8352,8363,3,1218,609,0,8353,8363,5,
-		170,0,0,8354,8363,5,188,0,0,8355,8363,5,369,0,0,8356,8363,5,423,0,0,8357,
-		8363,5,427,0,0,8358,8363,5,451,0,0,8359,8363,5,459,0,0,8360,8363,5,709,
-		0,0,8361,8363,5,565,0,0,8362,8352,1,0,0,0,8362,8353,1,0,0,0,8362,8354,
-		1,0,0,0,8362,8355,1,0,0,0,8362,8356,1,0,0,0,8362,8357,1,0,0,0,8362,8358,
-		1,0,0,0,8362,8359,1,0,0,0,8362,8360,1,0,0,0,8362,8361,1,0,0,0,8363,8370,
+		0,0,7145,7141,1,0,0,0,7146,897,1,0,0,0,7147,7148,4,449,178,0,7148,7152,
+		3,894,447,0,7149,7150,4,449,179,0,7150,7152,3,890,445,0,7151,7147,1,0,
+		0,0,7151,7149,1,0,0,0,7152,899,1,0,0,0,7153,7154,7,111,0,0,7154,901,1,
+		0,0,0,7155,7158,3,904,452,0,7156,7158,3,908,454,0,7157,7155,1,0,0,0,7157,
+		7156,1,0,0,0,7158,903,1,0,0,0,7159,6598,1,0,0,0,7159,7160,1,0,0,0,7160,
+		7278,1,0,0,0,7161,7278,7,112,0,0,7162,7164,5,60,0,0,7163,7165,3,922,461,
+		0,7164,7163,1,0,0,0,7164,7165,1,0,0,0,7165,7167,1,0,0,0,7166,7168,3,926,
+		463,0,7167,7166,1,0,0,0,7167,7168,1,0,0,0,7168,7278,1,0,0,0,7169,7171,
+		3,918,459,0,7170,7172,3,922,461,0,7171,7170,1,0,0,0,7171,7172,1,0,0,0,
+		7172,7174,1,0,0,0,7173,7175,5,32,0,0,7174,7173,1,0,0,0,7174,7175,1,0,0,
+		0,7175,7278,1,0,0,0,7176,7178,5,32,0,0,7177,7179,3,922,461,0,7178,7177,
+		1,0,0,0,7178,7179,1,0,0,0,7179,7278,1,0,0,0,7180,7181,5,60,0,0,7181,7184,
+		5,633,0,0,7182,7184,5,629,0,0,7183,7180,1,0,0,0,7183,7182,1,0,0,0,7184,
+		7185,1,0,0,0,7185,7187,3,922,461,0,7186,7188,3,926,463,0,7187,7186,1,0,
+		0,0,7187,7188,1,0,0,0,7188,7278,1,0,0,0,7189,7190,5,358,0,0,7190,7200,
+		5,629,0,0,7191,7200,5,379,0,0,7192,7193,5,361,0,0,7193,7200,5,629,0,0,
+		7194,7195,5,358,0,0,7195,7196,5,60,0,0,7196,7200,5,633,0,0,7197,7198,5,
+		361,0,0,7198,7200,5,633,0,0,7199,7189,1,0,0,0,7199,7191,1,0,0,0,7199,7192,
+		1,0,0,0,7199,7194,1,0,0,0,7199,7197,1,0,0,0,7200,7201,1,0,0,0,7201,7203,
+		3,922,461,0,7202,7204,5,32,0,0,7203,7202,1,0,0,0,7203,7204,1,0,0,0,7204,
+		7278,1,0,0,0,7205,7206,5,628,0,0,7206,7278,3,922,461,0,7207,7209,5,656,
+		0,0,7208,7210,3,922,461,0,7209,7208,1,0,0,0,7209,7210,1,0,0,0,7210,7212,
+		1,0,0,0,7211,7213,3,924,462,0,7212,7211,1,0,0,0,7212,7213,1,0,0,0,7213,
+		7278,1,0,0,0,7214,7278,5,116,0,0,7215,7217,5,586,0,0,7216,7218,3,934,467,
+		0,7217,7216,1,0,0,0,7217,7218,1,0,0,0,7218,7278,1,0,0,0,7219,7221,5,585,
+		0,0,7220,7222,3,934,467,0,7221,7220,1,0,0,0,7221,7222,1,0,0,0,7222,7278,
+		1,0,0,0,7223,7225,5,113,0,0,7224,7226,3,934,467,0,7225,7224,1,0,0,0,7225,
+		7226,1,0,0,0,7226,7278,1,0,0,0,7227,7278,5,587,0,0,7228,7230,5,39,0,0,
+		7229,7231,3,922,461,0,7230,7229,1,0,0,0,7230,7231,1,0,0,0,7231,7278,1,
+		0,0,0,7232,7278,7,113,0,0,7233,7234,5,292,0,0,7234,7278,5,628,0,0,7235,
+		7239,5,292,0,0,7236,7237,5,60,0,0,7237,7240,5,633,0,0,7238,7240,5,629,
+		0,0,7239,7236,1,0,0,0,7239,7238,1,0,0,0,7239,7240,1,0,0,0,7240,7242,1,
+		0,0,0,7241,7243,3,926,463,0,7242,7241,1,0,0,0,7242,7243,1,0,0,0,7243,7278,
+		1,0,0,0,7244,7246,5,589,0,0,7245,7247,3,926,463,0,7246,7245,1,0,0,0,7246,
+		7247,1,0,0,0,7247,7278,1,0,0,0,7248,7250,5,580,0,0,7249,7251,3,922,461,
+		0,7250,7249,1,0,0,0,7250,7251,1,0,0,0,7251,7253,1,0,0,0,7252,7254,3,926,
+		463,0,7253,7252,1,0,0,0,7253,7254,1,0,0,0,7254,7278,1,0,0,0,7255,7257,
+		5,332,0,0,7256,7258,3,926,463,0,7257,7256,1,0,0,0,7257,7258,1,0,0,0,7258,
+		7278,1,0,0,0,7259,7261,5,291,0,0,7260,7262,3,926,463,0,7261,7260,1,0,0,
+		0,7261,7262,1,0,0,0,7262,7278,1,0,0,0,7263,7264,5,164,0,0,7264,7266,3,
+		1152,576,0,7265,7267,3,926,463,0,7266,7265,1,0,0,0,7266,7267,1,0,0,0,7267,
+		7278,1,0,0,0,7268,7269,5,506,0,0,7269,7271,3,1152,576,0,7270,7272,3,926,
+		463,0,7271,7270,1,0,0,0,7271,7272,1,0,0,0,7272,7278,1,0,0,0,7273,7278,
+		5,501,0,0,7274,7275,4,458,181,0,7275,7278,5,262,0,0,7276,7278,7,114,0,
+		0,7277,6576,1,0,0,0,7277,6583,1,0,0,0,7277,6590,1,0,0,0,7277,6597,1,0,
+		0,0,7277,7161,1,0,0,0,7277,7162,1,0,0,0,7277,7169,1,0,0,0,7277,7176,1,
+		0,0,0,7277,7183,1,0,0,0,7277,7199,1,0,0,0,7277,7205,1,0,0,0,7277,7207,
+		1,0,0,0,7277,7214,1,0,0,0,7277,7215,1,0,0,0,7277,7219,1,0,0,0,7277,7223,
+		1,0,0,0,7277,7227,1,0,0,0,7277,7228,1,0,0,0,7277,7232,1,0,0,0,7277,7233,
+		1,0,0,0,7277,7235,1,0,0,0,7277,7244,1,0,0,0,7277,7248,1,0,0,0,7277,7255,
+		1,0,0,0,7277,7259,1,0,0,0,7277,7263,1,0,0,0,7277,7268,1,0,0,0,7277,7273,
+		1,0,0,0,7277,7274,1,0,0,0,7277,7276,1,0,0,0,7278,917,1,0,0,0,7279,7283,
+		5,361,0,0,7280,7281,5,358,0,0,7281,7283,5,60,0,0,7282,7279,1,0,0,0,7282,
+		7280,1,0,0,0,7283,919,1,0,0,0,7284,7290,5,437,0,0,7285,7287,5,146,0,0,
+		7286,7288,5,416,0,0,7287,7286,1,0,0,0,7287,7288,1,0,0,0,7288,7290,1,0,
+		0,0,7289,7284,1,0,0,0,7289,7285,1,0,0,0,7290,921,1,0,0,0,7291,7292,5,776,
+		0,0,7292,7293,3,1146,573,0,7293,7294,5,777,0,0,7294,923,1,0,0,0,7295,7298,
+		3,686,343,0,7296,7298,5,329,0,0,7297,7295,1,0,0,0,7297,7296,1,0,0,0,7298,
+		975,1,0,0,0,7299,7300,5,130,0,0,7300,7301,5,750,0,0,7301,7302,3,1026,513,
+		0,7302,977,1,0,0,0,7303,7304,5,231,0,0,7304,7305,5,174,0,0,7305,979,1,
+		0,0,0,7306,7307,5,231,0,0,7307,7308,3,760,380,0,7308,7309,5,174,0,0,7309,
+		981,1,0,0,0,7310,7312,7,115,0,0,7311,7310,1,0,0,0,7311,7312,1,0,0,0,7312,
+		7313,1,0,0,0,7313,7314,3,984,492,0,7314,983,1,0,0,0,7315,7316,3,1108,554,
+		0,7316,7317,3,988,494,0,7317,985,1,0,0,0,7318,7319,5,69,0,0,7319,7320,
+		3,938,469,0,7320,987,1,0,0,0,7321,7323,3,916,458,0,7322,7324,3,986,493,
+		0,7323,7322,1,0,0,0,7323,7324,1,0,0,0,7324,989,1,0,0,0,7325,7326,5,776,
+		0,0,7326,7327,3,1058,529,0,7327,7328,5,773,0,0,7328,7329,3,1058,529,0,
+		7329,7330,5,777,0,0,7330,991,1,0,0,0,7331,7336,3,1074,537,0,7332,7333,
+		5,773,0,0,7333,7335,3,1074,537,0,7334,7332,1,0,0,0,7335,7338,1,0,0,0,7336,
+		7334,1,0,0,0,7336,7337,1,0,0,0,7337,993,1,0,0,0,7338,7336,1,0,0,0,7339,
+		7344,3,996,498,0,7340,7341,5,773,0,0,7341,7343,3,996,498,0,7342,7340,1,
+		0,0,0,7343,7346,1,0,0,0,7344,7342,1,0,0,0,7344,7345,1,0,0,0,7345,995,1,
+		0,0,0,7346,7344,1,0,0,0,7347,7348,3,1046,523,0,7348,7351,5,750,0,0,7349,
+		7352,3,676,338,0,7350,7352,5,128,0,0,7351,7349,1,0,0,0,7351,7350,1,0,0,
+		0,7352,997,1,0,0,0,7353,7776,3,758,379,0,7354,7356,7,116,0,0,7355,7354,
+		1,0,0,0,7356,7357,1,0,0,0,7357,7355,1,0,0,0,7357,7358,1,0,0,0,7358,925,
+		1,0,0,0,7359,7374,3,928,464,0,7360,7374,3,930,465,0,7361,7374,5,46,0,0,
+		7362,7363,3,758,379,0,7363,7365,3,936,468,0,7364,7366,5,32,0,0,7365,7364,
+		1,0,0,0,7365,7366,1,0,0,0,7366,7374,1,0,0,0,7367,7371,5,32,0,0,7368,7369,
+		3,758,379,0,7369,7370,3,936,468,0,7370,7372,1,0,0,0,7371,7368,1,0,0,0,
+		7371,7372,1,0,0,0,7372,7374,1,0,0,0,7373,7359,1,0,0,0,7373,7360,1,0,0,
+		0,7373,7361,1,0,0,0,7373,7362,1,0,0,0,7373,7367,1,0,0,0,7374,927,1,0,0,
+		0,7375,7377,5,19,0,0,7376,7378,5,32,0,0,7377,7376,1,0,0,0,7377,7378,1,
+		0,0,0,7378,7382,1,0,0,0,7379,7380,5,32,0,0,7380,7382,5,19,0,0,7381,7375,
+		1,0,0,0,7381,7379,1,0,0,0,7382,929,1,0,0,0,7383,7385,5,606,0,0,7384,7386,
+		5,32,0,0,7385,7384,1,0,0,0,7385,7386,1,0,0,0,7386,7390,1,0,0,0,7387,7388,
+		5,32,0,0,7388,7390,5,606,0,0,7389,7383,1,0,0,0,7389,7387,1,0,0,0,7390,
+		931,1,0,0,0,7391,7392,5,776,0,0,7392,7393,3,1142,571,0,7393,7394,5,777,
+		0,0,7394,933,1,0,0,0,7395,7396,5,776,0,0,7396,7397,5,747,0,0,7397,7398,
+		5,777,0,0,7398,935,1,0,0,0,7399,7404,3,1180,590,0,7400,7404,5,32,0,0,7401,
+		7402,4,468,182,0,7402,7404,5,128,0,0,7403,7399,1,0,0,0,7403,7400,1,0,0,
+		0,7403,7401,1,0,0,0,7404,937,1,0,0,0,7405,7411,3,1180,590,0,7406,7407,
+		4,469,183,0,7407,7411,5,128,0,0,7408,7409,4,469,184,0,7409,7411,5,32,0,
+		0,7410,7405,1,0,0,0,7410,7406,1,0,0,0,7410,7408,1,0,0,0,7411,939,1,0,0,
+		0,7412,7419,3,944,472,0,7413,7415,5,773,0,0,7414,7413,1,0,0,0,7414,7415,
+		1,0,0,0,7415,7416,1,0,0,0,7416,7418,3,944,472,0,7417,7414,1,0,0,0,7418,
+		7421,1,0,0,0,7419,7417,1,0,0,0,7419,7420,1,0,0,0,7420,941,1,0,0,0,7421,
+		7419,1,0,0,0,7422,7424,3,944,472,0,7423,7422,1,0,0,0,7424,7425,1,0,0,0,
+		7425,7423,1,0,0,0,7425,7426,1,0,0,0,7426,943,1,0,0,0,7427,7429,5,163,0,
+		0,7428,7430,5,750,0,0,7429,7428,1,0,0,0,7429,7430,1,0,0,0,7430,7431,1,
+		0,0,0,7431,7557,3,1094,547,0,7432,7433,4,472,185,0,7433,7435,5,721,0,0,
+		7434,7436,3,1190,595,0,7435,7434,1,0,0,0,7435,7436,1,0,0,0,7436,7439,1,
+		0,0,0,7437,7440,5,376,0,0,7438,7440,3,1180,590,0,7439,7437,1,0,0,0,7439,
+		7438,1,0,0,0,7440,7557,1,0,0,0,7441,7443,5,323,0,0,7442,7444,5,750,0,0,
+		7443,7442,1,0,0,0,7443,7444,1,0,0,0,7444,7445,1,0,0,0,7445,7557,3,1144,
+		572,0,7446,7448,5,344,0,0,7447,7449,5,750,0,0,7448,7447,1,0,0,0,7448,7449,
+		1,0,0,0,7449,7450,1,0,0,0,7450,7557,3,1144,572,0,7451,7453,5,25,0,0,7452,
+		7454,5,750,0,0,7453,7452,1,0,0,0,7453,7454,1,0,0,0,7454,7455,1,0,0,0,7455,
+		7557,3,1140,570,0,7456,7458,5,406,0,0,7457,7459,5,750,0,0,7458,7457,1,
+		0,0,0,7458,7459,1,0,0,0,7459,7460,1,0,0,0,7460,7557,3,1154,577,0,7461,
+		7463,5,75,0,0,7462,7464,5,750,0,0,7463,7462,1,0,0,0,7463,7464,1,0,0,0,
+		7464,7465,1,0,0,0,7465,7557,3,1154,577,0,7466,7467,4,472,186,0,7467,7469,
+		5,81,0,0,7468,7470,5,750,0,0,7469,7468,1,0,0,0,7469,7470,1,0,0,0,7470,
+		7471,1,0,0,0,7471,7557,3,1156,578,0,7472,7473,4,472,187,0,7473,7475,5,
+		158,0,0,7474,7476,5,750,0,0,7475,7474,1,0,0,0,7475,7476,1,0,0,0,7476,7477,
+		1,0,0,0,7477,7557,3,1156,578,0,7478,7480,5,24,0,0,7479,7481,5,750,0,0,
+		7480,7479,1,0,0,0,7480,7481,1,0,0,0,7481,7482,1,0,0,0,7482,7557,3,1144,
+		572,0,7483,7485,5,399,0,0,7484,7486,5,750,0,0,7485,7484,1,0,0,0,7485,7486,
+		1,0,0,0,7486,7487,1,0,0,0,7487,7557,3,946,473,0,7488,7490,7,117,0,0,7489,
+		7491,5,750,0,0,7490,7489,1,0,0,0,7490,7491,1,0,0,0,7491,7492,1,0,0,0,7492,
+		7557,3,946,473,0,7493,7495,7,118,0,0,7494,7496,5,750,0,0,7495,7494,1,0,
+		0,0,7495,7496,1,0,0,0,7496,7497,1,0,0,0,7497,7557,3,1140,570,0,7498,7500,
+		5,132,0,0,7499,7501,5,750,0,0,7500,7499,1,0,0,0,7500,7501,1,0,0,0,7501,
+		7502,1,0,0,0,7502,7557,3,1140,570,0,7503,7505,5,486,0,0,7504,7506,5,750,
+		0,0,7505,7504,1,0,0,0,7505,7506,1,0,0,0,7506,7507,1,0,0,0,7507,7557,7,
+		119,0,0,7508,7510,5,608,0,0,7509,7511,5,750,0,0,7510,7509,1,0,0,0,7510,
+		7511,1,0,0,0,7511,7512,1,0,0,0,7512,7513,5,776,0,0,7513,7514,3,1104,552,
+		0,7514,7515,5,777,0,0,7515,7557,1,0,0,0,7516,7557,3,952,476,0,7517,7557,
+		3,948,474,0,7518,7520,5,243,0,0,7519,7521,5,750,0,0,7520,7519,1,0,0,0,
+		7520,7521,1,0,0,0,7521,7522,1,0,0,0,7522,7557,7,120,0,0,7523,7524,5,112,
+		0,0,7524,7526,5,139,0,0,7525,7527,5,750,0,0,7526,7525,1,0,0,0,7526,7527,
+		1,0,0,0,7527,7528,1,0,0,0,7528,7557,3,1156,578,0,7529,7530,5,236,0,0,7530,
+		7532,5,139,0,0,7531,7533,5,750,0,0,7532,7531,1,0,0,0,7532,7533,1,0,0,0,
+		7533,7534,1,0,0,0,7534,7557,3,1156,578,0,7535,7541,5,572,0,0,7536,7538,
+		4,472,188,0,7537,7539,5,750,0,0,7538,7537,1,0,0,0,7538,7539,1,0,0,0,7539,
+		7542,1,0,0,0,7540,7542,1,0,0,0,7541,7536,1,0,0,0,7541,7540,1,0,0,0,7542,
+		7543,1,0,0,0,7543,7557,3,1128,564,0,7544,7545,5,553,0,0,7545,7557,7,121,
+		0,0,7546,7548,5,84,0,0,7547,7549,5,750,0,0,7548,7547,1,0,0,0,7548,7549,
+		1,0,0,0,7549,7550,1,0,0,0,7550,7557,3,1156,578,0,7551,7553,5,264,0,0,7552,
+		7554,5,750,0,0,7553,7552,1,0,0,0,7553,7554,1,0,0,0,7554,7555,1,0,0,0,7555,
+		7557,3,1140,570,0,7556,7427,1,0,0,0,7556,7432,1,0,0,0,7556,7441,1,0,0,
+		0,7556,7446,1,0,0,0,7556,7451,1,0,0,0,7556,7456,1,0,0,0,7556,7461,1,0,
+		0,0,7556,7466,1,0,0,0,7556,7472,1,0,0,0,7556,7478,1,0,0,0,7556,7483,1,
+		0,0,0,7556,7488,1,0,0,0,7556,7493,1,0,0,0,7556,7498,1,0,0,0,7556,7503,
+		1,0,0,0,7556,7508,1,0,0,0,7556,7516,1,0,0,0,7556,7517,1,0,0,0,7556,7518,
+		1,0,0,0,7556,7523,1,0,0,0,7556,7529,1,0,0,0,7556,7535,1,0,0,0,7556,7544,
+		1,0,0,0,7556,7546,1,0,0,0,7556,7551,1,0,0,0,7557,945,1,0,0,0,7558,7561,
+		3,1140,570,0,7559,7561,5,128,0,0,7560,7558,1,0,0,0,7560,7559,1,0,0,0,7561,
+		947,1,0,0,0,7562,7564,5,128,0,0,7563,7562,1,0,0,0,7563,7564,1,0,0,0,7564,
+		7565,1,0,0,0,7565,7567,5,69,0,0,7566,7568,5,750,0,0,7567,7566,1,0,0,0,
+		7567,7568,1,0,0,0,7568,7569,1,0,0,0,7569,7570,3,938,469,0,7570,949,1,0,
+		0,0,7571,7573,5,128,0,0,7572,7571,1,0,0,0,7572,7573,1,0,0,0,7573,7574,
+		1,0,0,0,7574,7576,5,158,0,0,7575,7577,5,750,0,0,7576,7575,1,0,0,0,7576,
+		7577,1,0,0,0,7577,7578,1,0,0,0,7578,7579,3,1154,577,0,7579,951,1,0,0,0,
+		7580,7582,5,128,0,0,7581,7580,1,0,0,0,7581,7582,1,0,0,0,7582,7583,1,0,
+		0,0,7583,7585,3,758,379,0,7584,7586,5,750,0,0,7585,7584,1,0,0,0,7585,7586,
+		1,0,0,0,7586,7587,1,0,0,0,7587,7588,3,936,468,0,7588,953,1,0,0,0,7589,
+		7590,5,405,0,0,7590,7591,5,45,0,0,7591,7594,3,956,478,0,7592,7593,5,404,
+		0,0,7593,7595,3,1142,571,0,7594,7592,1,0,0,0,7594,7595,1,0,0,0,7595,7597,
+		1,0,0,0,7596,7598,3,958,479,0,7597,7596,1,0,0,0,7597,7598,1,0,0,0,7598,
+		7600,1,0,0,0,7599,7601,3,962,481,0,7600,7599,1,0,0,0,7600,7601,1,0,0,0,
+		7601,955,1,0,0,0,7602,7604,5,277,0,0,7603,7602,1,0,0,0,7603,7604,1,0,0,
+		0,7604,7605,1,0,0,0,7605,7607,5,265,0,0,7606,7608,3,960,480,0,7607,7606,
+		1,0,0,0,7607,7608,1,0,0,0,7608,7609,1,0,0,0,7609,7611,5,776,0,0,7610,7612,
+		3,1130,565,0,7611,7610,1,0,0,0,7611,7612,1,0,0,0,7612,7613,1,0,0,0,7613,
+		7636,5,777,0,0,7614,7616,5,277,0,0,7615,7614,1,0,0,0,7615,7616,1,0,0,0,
+		7616,7617,1,0,0,0,7617,7618,5,220,0,0,7618,7619,5,776,0,0,7619,7620,3,
+		686,343,0,7620,7621,5,777,0,0,7621,7636,1,0,0,0,7622,7633,7,122,0,0,7623,
+		7624,5,776,0,0,7624,7625,3,686,343,0,7625,7626,5,777,0,0,7626,7634,1,0,
+		0,0,7627,7628,5,71,0,0,7628,7630,5,776,0,0,7629,7631,3,1130,565,0,7630,
+		7629,1,0,0,0,7630,7631,1,0,0,0,7631,7632,1,0,0,0,7632,7634,5,777,0,0,7633,
+		7623,1,0,0,0,7633,7627,1,0,0,0,7634,7636,1,0,0,0,7635,7603,1,0,0,0,7635,
+		7615,1,0,0,0,7635,7622,1,0,0,0,7636,957,1,0,0,0,7637,7638,5,561,0,0,7638,
+		7640,5,45,0,0,7639,7641,5,277,0,0,7640,7639,1,0,0,0,7640,7641,1,0,0,0,
+		7641,7652,1,0,0,0,7642,7643,5,220,0,0,7643,7644,5,776,0,0,7644,7645,3,
+		686,343,0,7645,7646,5,777,0,0,7646,7653,1,0,0,0,7647,7649,5,265,0,0,7648,
+		7650,3,960,480,0,7649,7648,1,0,0,0,7649,7650,1,0,0,0,7650,7651,1,0,0,0,
+		7651,7653,3,1132,566,0,7652,7642,1,0,0,0,7652,7647,1,0,0,0,7653,7656,1,
+		0,0,0,7654,7655,5,560,0,0,7655,7657,3,1142,571,0,7656,7654,1,0,0,0,7656,
+		7657,1,0,0,0,7657,959,1,0,0,0,7658,7659,4,480,189,0,7659,7660,5,9,0,0,
+		7660,7661,5,750,0,0,7661,7662,3,1142,571,0,7662,961,1,0,0,0,7663,7664,
+		5,776,0,0,7664,7669,3,964,482,0,7665,7666,5,773,0,0,7666,7668,3,964,482,
+		0,7667,7665,1,0,0,0,7668,7671,1,0,0,0,7669,7667,1,0,0,0,7669,7670,1,0,
+		0,0,7670,7672,1,0,0,0,7671,7669,1,0,0,0,7672,7673,5,777,0,0,7673,963,1,
+		0,0,0,7674,7675,5,405,0,0,7675,7686,3,1128,564,0,7676,7677,5,626,0,0,7677,
+		7678,5,273,0,0,7678,7681,5,581,0,0,7679,7682,3,972,486,0,7680,7682,5,329,
+		0,0,7681,7679,1,0,0,0,7681,7680,1,0,0,0,7682,7687,1,0,0,0,7683,7684,5,
+		626,0,0,7684,7685,5,251,0,0,7685,7687,3,966,483,0,7686,7676,1,0,0,0,7686,
+		7683,1,0,0,0,7686,7687,1,0,0,0,7687,7691,1,0,0,0,7688,7690,3,968,484,0,
+		7689,7688,1,0,0,0,7690,7693,1,0,0,0,7691,7689,1,0,0,0,7691,7692,1,0,0,
+		0,7692,7705,1,0,0,0,7693,7691,1,0,0,0,7694,7695,5,776,0,0,7695,7700,3,
+		970,485,0,7696,7697,5,773,0,0,7697,7699,3,970,485,0,7698,7696,1,0,0,0,
+		7699,7702,1,0,0,0,7700,7698,1,0,0,0,7700,7701,1,0,0,0,7701,7703,1,0,0,
+		0,7702,7700,1,0,0,0,7703,7704,5,777,0,0,7704,7706,1,0,0,0,7705,7694,1,
+		0,0,0,7705,7706,1,0,0,0,7706,965,1,0,0,0,7707,7720,3,972,486,0,7708,7709,
+		5,776,0,0,7709,7714,3,972,486,0,7710,7711,5,773,0,0,7711,7713,3,972,486,
+		0,7712,7710,1,0,0,0,7713,7716,1,0,0,0,7714,7712,1,0,0,0,7714,7715,1,0,
+		0,0,7715,7717,1,0,0,0,7716,7714,1,0,0,0,7717,7718,5,777,0,0,7718,7720,
+		1,0,0,0,7719,7707,1,0,0,0,7719,7708,1,0,0,0,7720,967,1,0,0,0,7721,7723,
+		5,572,0,0,7722,7724,5,750,0,0,7723,7722,1,0,0,0,7723,7724,1,0,0,0,7724,
+		7725,1,0,0,0,7725,7756,3,1128,564,0,7726,7728,5,553,0,0,7727,7726,1,0,
+		0,0,7727,7728,1,0,0,0,7728,7729,1,0,0,0,7729,7731,5,163,0,0,7730,7732,
+		5,750,0,0,7731,7730,1,0,0,0,7731,7732,1,0,0,0,7732,7733,1,0,0,0,7733,7756,
+		3,1094,547,0,7734,7736,5,368,0,0,7735,7737,5,750,0,0,7736,7735,1,0,0,0,
+		7736,7737,1,0,0,0,7737,7738,1,0,0,0,7738,7756,3,1142,571,0,7739,7741,7,
+		123,0,0,7740,7742,5,750,0,0,7741,7740,1,0,0,0,7741,7742,1,0,0,0,7742,7743,
+		1,0,0,0,7743,7756,3,1142,571,0,7744,7745,7,124,0,0,7745,7747,5,139,0,0,
+		7746,7748,5,750,0,0,7747,7746,1,0,0,0,7747,7748,1,0,0,0,7748,7749,1,0,
+		0,0,7749,7756,3,1160,580,0,7750,7752,5,75,0,0,7751,7753,5,750,0,0,7752,
+		7751,1,0,0,0,7752,7753,1,0,0,0,7753,7754,1,0,0,0,7754,7756,3,1160,580,
+		0,7755,7721,1,0,0,0,7755,7727,1,0,0,0,7755,7734,1,0,0,0,7755,7739,1,0,
+		0,0,7755,7744,1,0,0,0,7755,7750,1,0,0,0,7756,969,1,0,0,0,7757,7758,5,561,
+		0,0,7758,7762,3,1180,590,0,7759,7761,3,968,484,0,7760,7759,1,0,0,0,7761,
+		7764,1,0,0,0,7762,7760,1,0,0,0,7762,7763,1,0,0,0,7763,971,1,0,0,0,7764,
+		7762,1,0,0,0,7765,7766,5,776,0,0,7766,7771,3,974,487,0,7767,7768,5,773,
+		0,0,7768,7770,3,974,487,0,7769,7767,1,0,0,0,7770,7773,1,0,0,0,7771,7769,
+		1,0,0,0,7771,7772,1,0,0,0,7772,7774,1,0,0,0,7773,7771,1,0,0,0,7774,7775,
+		5,777,0,0,7775,973,1,0,0,0,7776,7777,3,936,468,0,7777,999,1,0,0,0,7778,
+		7780,5,71,0,0,7779,7781,3,1002,501,0,7780,7779,1,0,0,0,7781,7782,1,0,0,
+		0,7782,7780,1,0,0,0,7782,7783,1,0,0,0,7783,1001,1,0,0,0,7784,7785,5,579,
+		0,0,7785,7786,5,45,0,0,7786,7797,3,1156,578,0,7787,7789,5,392,0,0,7788,
+		7787,1,0,0,0,7788,7789,1,0,0,0,7789,7790,1,0,0,0,7790,7791,5,157,0,0,7791,
+		7792,5,45,0,0,7792,7797,3,1156,578,0,7793,7794,5,167,0,0,7794,7795,5,45,
+		0,0,7795,7797,3,1156,578,0,7796,7784,1,0,0,0,7796,7788,1,0,0,0,7796,7793,
+		1,0,0,0,7797,1003,1,0,0,0,7798,7800,5,278,0,0,7799,7801,3,1006,503,0,7800,
+		7799,1,0,0,0,7801,7802,1,0,0,0,7802,7800,1,0,0,0,7802,7803,1,0,0,0,7803,
+		1005,1,0,0,0,7804,7805,7,125,0,0,7805,7806,5,45,0,0,7806,7807,3,1156,578,
+		0,7807,1007,1,0,0,0,7808,7813,3,1026,513,0,7809,7810,5,773,0,0,7810,7812,
+		3,1026,513,0,7811,7809,1,0,0,0,7812,7815,1,0,0,0,7813,7811,1,0,0,0,7813,
+		7814,1,0,0,0,7814,1009,1,0,0,0,7815,7813,1,0,0,0,7816,7821,3,1014,507,
+		0,7817,7818,5,773,0,0,7818,7820,3,1014,507,0,7819,7817,1,0,0,0,7820,7823,
+		1,0,0,0,7821,7819,1,0,0,0,7821,7822,1,0,0,0,7822,1011,1,0,0,0,7823,7821,
+		1,0,0,0,7824,7829,3,1016,508,0,7825,7826,5,773,0,0,7826,7828,3,1016,508,
+		0,7827,7825,1,0,0,0,7828,7831,1,0,0,0,7829,7827,1,0,0,0,7829,7830,1,0,
+		0,0,7830,1013,1,0,0,0,7831,7829,1,0,0,0,7832,7854,3,1026,513,0,7833,7834,
+		5,230,0,0,7834,7835,5,45,0,0,7835,7855,3,1156,578,0,7836,7837,5,230,0,
+		0,7837,7838,5,645,0,0,7838,7847,3,1180,590,0,7839,7840,5,17,0,0,7840,7848,
+		3,1158,579,0,7841,7842,5,45,0,0,7842,7848,3,1156,578,0,7843,7844,4,507,
+		190,0,7844,7845,5,45,0,0,7845,7846,5,734,0,0,7846,7848,5,406,0,0,7847,
+		7839,1,0,0,0,7847,7841,1,0,0,0,7847,7843,1,0,0,0,7847,7848,1,0,0,0,7848,
+		7855,1,0,0,0,7849,7850,4,507,191,0,7850,7851,5,230,0,0,7851,7852,5,45,
+		0,0,7852,7853,5,734,0,0,7853,7855,5,406,0,0,7854,7833,1,0,0,0,7854,7836,
+		1,0,0,0,7854,7849,1,0,0,0,7854,7855,1,0,0,0,7855,1015,1,0,0,0,7856,7886,
+		3,1026,513,0,7857,7858,5,230,0,0,7858,7859,5,45,0,0,7859,7863,3,1156,578,
+		0,7860,7861,4,508,192,0,7861,7862,5,458,0,0,7862,7864,3,1156,578,0,7863,
+		7860,1,0,0,0,7863,7864,1,0,0,0,7864,7866,1,0,0,0,7865,7867,3,1018,509,
+		0,7866,7865,1,0,0,0,7866,7867,1,0,0,0,7867,7887,1,0,0,0,7868,7869,5,230,
+		0,0,7869,7870,5,645,0,0,7870,7883,3,1180,590,0,7871,7872,5,45,0,0,7872,
+		7876,3,1156,578,0,7873,7874,4,508,193,0,7874,7875,5,458,0,0,7875,7877,
+		3,1156,578,0,7876,7873,1,0,0,0,7876,7877,1,0,0,0,7877,7879,1,0,0,0,7878,
+		7880,3,1018,509,0,7879,7878,1,0,0,0,7879,7880,1,0,0,0,7880,7884,1,0,0,
+		0,7881,7882,5,17,0,0,7882,7884,3,1158,579,0,7883,7871,1,0,0,0,7883,7881,
+		1,0,0,0,7883,7884,1,0,0,0,7884,7887,1,0,0,0,7885,7887,3,1020,510,0,7886,
+		7857,1,0,0,0,7886,7868,1,0,0,0,7886,7885,1,0,0,0,7886,7887,1,0,0,0,7887,
+		1017,1,0,0,0,7888,7889,4,509,194,0,7889,7890,5,728,0,0,7890,7891,5,101,
+		0,0,7891,7892,5,406,0,0,7892,1019,1,0,0,0,7893,7894,4,510,195,0,7894,7895,
+		5,141,0,0,7895,7896,5,727,0,0,7896,7897,5,406,0,0,7897,1021,1,0,0,0,7898,
+		7899,5,458,0,0,7899,7900,3,1156,578,0,7900,1023,1,0,0,0,7901,7905,3,1180,
+		590,0,7902,7903,5,783,0,0,7903,7906,3,1180,590,0,7904,7906,5,784,0,0,7905,
+		7902,1,0,0,0,7905,7904,1,0,0,0,7905,7906,1,0,0,0,7906,1025,1,0,0,0,7907,
+		7913,3,1024,512,0,7908,7910,5,105,0,0,7909,7911,3,1188,594,0,7910,7909,
+		1,0,0,0,7910,7911,1,0,0,0,7911,7913,1,0,0,0,7912,7907,1,0,0,0,7912,7908,
+		1,0,0,0,7913,1027,1,0,0,0,7914,7915,5,275,0,0,7915,7916,3,1154,577,0,7916,
+		1029,1,0,0,0,7917,7920,3,1028,514,0,7918,7920,3,358,179,0,7919,7917,1,
+		0,0,0,7919,7918,1,0,0,0,7920,1031,1,0,0,0,7921,7922,7,126,0,0,7922,1033,
+		1,0,0,0,7923,7924,7,127,0,0,7924,1035,1,0,0,0,7925,7926,4,518,196,0,7926,
+		7927,5,405,0,0,7927,7928,3,1132,566,0,7928,1037,1,0,0,0,7929,7931,3,1134,
+		567,0,7930,7932,3,1138,569,0,7931,7930,1,0,0,0,7931,7932,1,0,0,0,7932,
+		7937,1,0,0,0,7933,7934,3,1138,569,0,7934,7935,3,1138,569,0,7935,7937,1,
+		0,0,0,7936,7929,1,0,0,0,7936,7933,1,0,0,0,7937,1039,1,0,0,0,7938,7939,
+		3,1128,564,0,7939,1041,1,0,0,0,7940,7941,3,1128,564,0,7941,1043,1,0,0,
+		0,7942,7943,5,776,0,0,7943,7948,3,1042,521,0,7944,7945,5,773,0,0,7945,
+		7947,3,1042,521,0,7946,7944,1,0,0,0,7947,7950,1,0,0,0,7948,7946,1,0,0,
+		0,7948,7949,1,0,0,0,7949,7951,1,0,0,0,7950,7948,1,0,0,0,7951,7952,5,777,
+		0,0,7952,1045,1,0,0,0,7953,7954,3,1038,519,0,7954,1047,1,0,0,0,7955,7958,
+		3,1046,523,0,7956,7958,3,1054,527,0,7957,7955,1,0,0,0,7957,7956,1,0,0,
+		0,7958,1049,1,0,0,0,7959,7960,3,1128,564,0,7960,1051,1,0,0,0,7961,7962,
+		3,1038,519,0,7962,1053,1,0,0,0,7963,7964,3,1128,564,0,7964,7968,5,772,
+		0,0,7965,7966,3,1128,564,0,7966,7967,5,772,0,0,7967,7969,1,0,0,0,7968,
+		7965,1,0,0,0,7968,7969,1,0,0,0,7969,7970,1,0,0,0,7970,7971,5,760,0,0,7971,
+		1055,1,0,0,0,7972,7973,3,1128,564,0,7973,1057,1,0,0,0,7974,7975,3,1128,
+		564,0,7975,1059,1,0,0,0,7976,7977,3,1134,567,0,7977,1061,1,0,0,0,7978,
+		7979,3,1134,567,0,7979,1063,1,0,0,0,7980,7981,3,1134,567,0,7981,1065,1,
+		0,0,0,7982,7983,3,1134,567,0,7983,1067,1,0,0,0,7984,7985,3,1134,567,0,
+		7985,1069,1,0,0,0,7986,7987,3,1134,567,0,7987,1071,1,0,0,0,7988,7991,3,
+		1134,567,0,7989,7991,3,1138,569,0,7990,7988,1,0,0,0,7990,7989,1,0,0,0,
+		7991,1073,1,0,0,0,7992,7995,3,1134,567,0,7993,7995,3,1138,569,0,7994,7992,
+		1,0,0,0,7994,7993,1,0,0,0,7995,1075,1,0,0,0,7996,7997,3,1128,564,0,7997,
+		1077,1,0,0,0,7998,7999,3,1128,564,0,7999,1079,1,0,0,0,8000,8001,3,1128,
+		564,0,8001,1081,1,0,0,0,8002,8003,3,1128,564,0,8003,1083,1,0,0,0,8004,
+		8005,3,1134,567,0,8005,1085,1,0,0,0,8006,8007,3,1134,567,0,8007,1087,1,
+		0,0,0,8008,8009,3,1128,564,0,8009,1089,1,0,0,0,8010,8011,3,1180,590,0,
+		8011,1091,1,0,0,0,8012,8013,3,1180,590,0,8013,1093,1,0,0,0,8014,8015,3,
+		1180,590,0,8015,1095,1,0,0,0,8016,8019,3,1134,567,0,8017,8019,3,1138,569,
+		0,8018,8016,1,0,0,0,8018,8017,1,0,0,0,8019,1097,1,0,0,0,8020,8021,3,1058,
+		529,0,8021,8022,3,1138,569,0,8022,1099,1,0,0,0,8023,8031,3,1128,564,0,
+		8024,8025,5,772,0,0,8025,8032,5,760,0,0,8026,8029,3,1138,569,0,8027,8028,
+		5,772,0,0,8028,8030,5,760,0,0,8029,8027,1,0,0,0,8029,8030,1,0,0,0,8030,
+		8032,1,0,0,0,8031,8024,1,0,0,0,8031,8026,1,0,0,0,8031,8032,1,0,0,0,8032,
+		1101,1,0,0,0,8033,8036,3,1134,567,0,8034,8036,3,1138,569,0,8035,8033,1,
+		0,0,0,8035,8034,1,0,0,0,8036,1103,1,0,0,0,8037,8042,3,1102,551,0,8038,
+		8039,5,773,0,0,8039,8041,3,1102,551,0,8040,8038,1,0,0,0,8041,8044,1,0,
+		0,0,8042,8040,1,0,0,0,8042,8043,1,0,0,0,8043,1105,1,0,0,0,8044,8042,1,
+		0,0,0,8045,8050,3,1100,550,0,8046,8047,5,773,0,0,8047,8049,3,1100,550,
+		0,8048,8046,1,0,0,0,8049,8052,1,0,0,0,8050,8048,1,0,0,0,8050,8051,1,0,
+		0,0,8051,1107,1,0,0,0,8052,8050,1,0,0,0,8053,8054,3,1128,564,0,8054,1109,
+		1,0,0,0,8055,8058,3,1126,563,0,8056,8058,3,1204,602,0,8057,8055,1,0,0,
+		0,8057,8056,1,0,0,0,8058,1111,1,0,0,0,8059,8060,3,1110,555,0,8060,1113,
+		1,0,0,0,8061,8064,3,1126,563,0,8062,8064,3,1210,605,0,8063,8061,1,0,0,
+		0,8063,8062,1,0,0,0,8064,1115,1,0,0,0,8065,8066,3,1114,557,0,8066,1117,
+		1,0,0,0,8067,8068,3,1128,564,0,8068,1119,1,0,0,0,8069,8070,3,1154,577,
+		0,8070,1121,1,0,0,0,8071,8072,3,1128,564,0,8072,1123,1,0,0,0,8073,8074,
+		3,1128,564,0,8074,1125,1,0,0,0,8075,8079,7,128,0,0,8076,8077,4,563,197,
+		0,8077,8079,5,796,0,0,8078,8075,1,0,0,0,8078,8076,1,0,0,0,8079,1127,1,
+		0,0,0,8080,8083,3,1126,563,0,8081,8083,3,1198,599,0,8082,8080,1,0,0,0,
+		8082,8081,1,0,0,0,8083,1129,1,0,0,0,8084,8089,3,1128,564,0,8085,8086,5,
+		773,0,0,8086,8088,3,1128,564,0,8087,8085,1,0,0,0,8088,8091,1,0,0,0,8089,
+		8087,1,0,0,0,8089,8090,1,0,0,0,8090,1131,1,0,0,0,8091,8089,1,0,0,0,8092,
+		8093,5,776,0,0,8093,8094,3,1130,565,0,8094,8095,5,777,0,0,8095,1133,1,
+		0,0,0,8096,8098,3,1128,564,0,8097,8099,3,1138,569,0,8098,8097,1,0,0,0,
+		8098,8099,1,0,0,0,8099,1135,1,0,0,0,8100,8105,3,1128,564,0,8101,8103,3,
+		1138,569,0,8102,8104,3,1138,569,0,8103,8102,1,0,0,0,8103,8104,1,0,0,0,
+		8104,8106,1,0,0,0,8105,8101,1,0,0,0,8105,8106,1,0,0,0,8106,1137,1,0,0,
+		0,8107,8108,5,772,0,0,8108,8109,3,1128,564,0,8109,1139,1,0,0,0,8110,8111,
+		7,129,0,0,8111,1141,1,0,0,0,8112,8113,7,130,0,0,8113,1143,1,0,0,0,8114,
+		8115,7,131,0,0,8115,1145,1,0,0,0,8116,8122,5,747,0,0,8117,8118,4,573,198,
+		0,8118,8122,5,788,0,0,8119,8122,5,749,0,0,8120,8122,5,748,0,0,8121,8116,
+		1,0,0,0,8121,8117,1,0,0,0,8121,8119,1,0,0,0,8121,8120,1,0,0,0,8122,1147,
+		1,0,0,0,8123,8133,3,1160,580,0,8124,8133,3,1166,583,0,8125,8133,3,1172,
+		586,0,8126,8133,3,1170,585,0,8127,8133,3,1168,584,0,8128,8130,5,792,0,
+		0,8129,8128,1,0,0,0,8129,8130,1,0,0,0,8130,8131,1,0,0,0,8131,8133,7,132,
+		0,0,8132,8123,1,0,0,0,8132,8124,1,0,0,0,8132,8125,1,0,0,0,8132,8126,1,
+		0,0,0,8132,8127,1,0,0,0,8132,8129,1,0,0,0,8133,1149,1,0,0,0,8134,8140,
+		3,1148,574,0,8135,8136,5,758,0,0,8136,8140,3,1140,570,0,8137,8138,5,759,
+		0,0,8138,8140,3,1140,570,0,8139,8134,1,0,0,0,8139,8135,1,0,0,0,8139,8137,
+		1,0,0,0,8140,1151,1,0,0,0,8141,8142,5,776,0,0,8142,8147,3,1156,578,0,8143,
+		8144,5,773,0,0,8144,8146,3,1156,578,0,8145,8143,1,0,0,0,8146,8149,1,0,
+		0,0,8147,8145,1,0,0,0,8147,8148,1,0,0,0,8148,8150,1,0,0,0,8149,8147,1,
+		0,0,0,8150,8151,5,777,0,0,8151,1153,1,0,0,0,8152,8156,5,797,0,0,8153,8154,
+		4,577,199,0,8154,8156,5,796,0,0,8155,8152,1,0,0,0,8155,8153,1,0,0,0,8156,
+		1155,1,0,0,0,8157,8161,3,1154,577,0,8158,8161,5,788,0,0,8159,8161,5,789,
+		0,0,8160,8157,1,0,0,0,8160,8158,1,0,0,0,8160,8159,1,0,0,0,8161,1157,1,
+		0,0,0,8162,8165,3,1154,577,0,8163,8165,5,788,0,0,8164,8162,1,0,0,0,8164,
+		8163,1,0,0,0,8165,1159,1,0,0,0,8166,8171,3,1154,577,0,8167,8171,5,794,
+		0,0,8168,8169,5,792,0,0,8169,8171,3,1154,577,0,8170,8166,1,0,0,0,8170,
+		8167,1,0,0,0,8170,8168,1,0,0,0,8171,8175,1,0,0,0,8172,8174,3,1154,577,
+		0,8173,8172,1,0,0,0,8174,8177,1,0,0,0,8175,8173,1,0,0,0,8175,8176,1,0,
+		0,0,8176,1161,1,0,0,0,8177,8175,1,0,0,0,8178,8179,3,1154,577,0,8179,1163,
+		1,0,0,0,8180,8185,3,1154,577,0,8181,8182,5,773,0,0,8182,8184,3,1154,577,
+		0,8183,8181,1,0,0,0,8184,8187,1,0,0,0,8185,8183,1,0,0,0,8185,8186,1,0,
+		0,0,8186,1165,1,0,0,0,8187,8185,1,0,0,0,8188,8189,7,131,0,0,8189,1167,
+		1,0,0,0,8190,8191,7,133,0,0,8191,1169,1,0,0,0,8192,8193,5,376,0,0,8193,
+		1171,1,0,0,0,8194,8195,7,134,0,0,8195,8196,5,797,0,0,8196,1173,1,0,0,0,
+		8197,8200,3,922,461,0,8198,8200,3,1178,589,0,8199,8197,1,0,0,0,8199,8198,
+		1,0,0,0,8200,1175,1,0,0,0,8201,8202,3,922,461,0,8202,1177,1,0,0,0,8203,
+		8204,5,776,0,0,8204,8205,5,747,0,0,8205,8206,5,773,0,0,8206,8207,5,747,
+		0,0,8207,8208,5,777,0,0,8208,1179,1,0,0,0,8209,8212,3,1128,564,0,8210,
+		8212,3,1154,577,0,8211,8209,1,0,0,0,8211,8210,1,0,0,0,8212,1181,1,0,0,
+		0,8213,8216,3,1126,563,0,8214,8216,3,1212,606,0,8215,8213,1,0,0,0,8215,
+		8214,1,0,0,0,8216,1183,1,0,0,0,8217,8218,7,135,0,0,8218,1217,1,0,0,0,8219,
+		8220,7,136,0,0,8220,1219,1,0,0,0,8293,8296,3,1114,557,0,8294,8296,3,1154,
+		577,0,8295,8293,1,0,0,0,8295,8294,1,0,0,0,8296,1185,1,0,0,0,8297,8300,
+		3,1146,573,0,8298,8300,3,1126,563,0,8299,8297,1,0,0,0,8299,8298,1,0,0,
+		0,8300,1187,1,0,0,0,8301,8302,5,776,0,0,8302,8303,5,777,0,0,8303,1189,
+		1,0,0,0,8304,8305,7,137,0,0,8305,1191,1,0,0,0,8306,8307,7,138,0,0,8307,
+		1193,1,0,0,0,8308,8309,5,214,0,0,8309,8315,5,772,0,0,8310,8311,5,284,0,
+		0,8311,8315,5,772,0,0,8312,8313,5,502,0,0,8313,8315,5,772,0,0,8314,8308,
+		1,0,0,0,8314,8310,1,0,0,0,8314,8312,1,0,0,0,8315,1195,1,0,0,0,8316,8317,
+		5,658,0,0,8317,8327,5,772,0,0,8318,8319,5,673,0,0,8319,8327,5,772,0,0,
+		8320,8321,5,214,0,0,8321,8327,5,772,0,0,8322,8323,5,284,0,0,8323,8327,
+		5,772,0,0,8324,8325,5,502,0,0,8325,8327,5,772,0,0,8326,8316,1,0,0,0,8326,
+		8318,1,0,0,0,8326,8320,1,0,0,0,8326,8322,1,0,0,0,8326,8324,1,0,0,0,8327,
+		1197,1,0,0,0,8328,8336,4,599,200,0,8329,8337,3,1204,602,0,8330,8337,3,
+		1216,608,0,8331,8337,5,173,0,0,8332,8333,4,599,201,0,8333,8337,5,510,0,
+		0,8334,8335,4,599,202,0,8335,8337,5,714,0,0,8336,8329,1,0,0,0,8336,8330,
+		1,0,0,0,8336,8331,1,0,0,0,8336,8332,1,0,0,0,8336,8334,1,0,0,0,8337,8346,
+		1,0,0,0,8338,8344,3,1208,604,0,8339,8344,3,1200,600,0,8340,8344,3,1202,
+		601,0,8341,8344,3,1206,603,0,8342,8344,3,1214,607,0,8343,8338,1,0,0,0,
+		8343,8339,1,0,0,0,8343,8340,1,0,0,0,8343,8341,1,0,0,0,8343,8342,1,0,0,
+		0,8344,8346,1,0,0,0,8345,8328,1,0,0,0,8345,8343,1,0,0,0,8346,1199,1,0,
+		0,0,8347,8348,7,139,0,0,8348,1201,1,0,0,0,8349,8350,7,140,0,0,8350,1203,
+		1,0,0,0,8351,8362,4,602,203,0,8352,8363,3,1218,609,0,8353,8363,5,170,0,
+		0,8354,8363,5,188,0,0,8355,8363,5,369,0,0,8356,8363,5,423,0,0,8357,8363,
+		5,427,0,0,8358,8363,5,451,0,0,8359,8363,5,459,0,0,8360,8363,5,709,0,0,
+		8361,8363,5,565,0,0,8362,8352,1,0,0,0,8362,8353,1,0,0,0,8362,8354,1,0,
+		0,0,8362,8355,1,0,0,0,8362,8356,1,0,0,0,8362,8357,1,0,0,0,8362,8358,1,
+		0,0,0,8362,8359,1,0,0,0,8362,8360,1,0,0,0,8362,8361,1,0,0,0,8363,8370,
 		1,0,0,0,8364,8368,3,1208,604,0,8365,8368,3,1206,603,0,8366,8368,3,1214,
 		607,0,8367,8364,1,0,0,0,8367,8365,1,0,0,0,8367,8366,1,0,0,0,8368,8370,
 		1,0,0,0,8369,8351,1,0,0,0,8369,8367,1,0,0,0,8370,1205,1,0,0,0,8371,8372,
-		7,86,0,0,8372,1207,1,0,0,0,8373,8377,7,87,0,0,8374,8375,4,604,123,0,8375,
-		8377,7,88,0,0,8376,8373,1,0,0,0,8376,8374,1,0,0,0,8377,1209,1,0,0,0,8378,
-		8381,4,605,124,0,8379,8382,3,1218,609,0,8380,8382,3,1216,608,0,8381,8379,
-		1,0,0,0,8381,8380,1,0,0,0,8382,8389,1,0,0,0,8383,8387,3,1208,604,0,8384,
-		8387,3,1202,601,0,8385,8387,3,1214,607,0,8386,8383,1,0,0,0,8386,8384,1,
-		0,0,0,8386,8385,1,0,0,0,8387,8389,1,0,0,0,8388,8378,1,0,0,0,8388,8386,
-		1,0,0,0,8389,1211,1,0,0,0,8390,8395,3,1208,604,0,8391,8395,3,1200,600,
-		0,8392,8395,3,1202,601,0,8393,8395,3,1206,603,0,8394,8390,1,0,0,0,8394,
-		8391,1,0,0,0,8394,8392,1,0,0,0,8394,8393,1,0,0,0,8395,1213,1,0,0,0,8396,
-		8397,7,83,0,0,8397,1215,1,0,0,0,1121,1701,1737,1741,1743,1799,1803,1808,
-		1815,1820,1833,1842,1845,1848,1851,1858,2070,2143,2147,2152,2161,2178,
-		2197,2217,2287,2292,2321,2324,2327,2336,2339,2452,1421,1431,1436,1441,
-		1449,1455,1459,1464,1473,1479,1485,1491,1500,1506,1515,1529,1533,1539,
-		1543,1549,1553,1558,1561,1567,1573,1579,1583,1588,1592,1596,1604,1606,
-		1619,1627,1635,1639,1668,1684,1687,1696,2499,1707,1712,1716,1721,1725,
-		1729,1733,2506,2513,2518,1754,1762,1771,1776,1779,1784,1791,2521,2525,
-		2548,2553,2556,1825,2590,1837,2599,2864,2867,2871,2881,2886,2890,3080,
-		3082,3123,3129,3145,3174,3190,3724,3731,3733,3741,3747,3762,3764,3829,
-		3940,3964,3972,3975,4040,4043,4050,4058,4066,4076,4355,4357,4474,4483,
-		4500,4628,2073,2076,2082,2085,2087,2093,2103,2113,2116,2119,2124,2130,
-		4642,4654,4747,4753,4758,5184,2206,2209,5350,2222,2226,2233,2238,2253,
-		2257,2263,2269,2275,2281,5354,5357,2296,2304,2310,2316,5360,5364,5368,
-		5373,5379,2350,2362,2371,2375,2384,2387,2393,2395,2399,2406,2419,2426,
-		2432,2435,5383,2472,2476,2482,2488,2494,5394,5397,5400,5403,5411,5415,
-		2529,2534,2538,2542,5420,5428,6331,2560,2566,2570,2574,2582,6334,6374,
-		2608,6380,6382,6407,6416,6421,6653,6691,6695,6705,6794,6809,6812,6825,
-		6828,6842,6858,6862,6864,6880,7109,7117,7124,7127,7135,7381,7389,7560,
-		7572,7669,7727,7736,7741,7755,7762,7771,8314,8326,3198,3199,3200,3201,
-		2824,2827,2832,2838,2841,2844,2847,2850,3202,3203,3204,2875,3205,3206,
-		3207,2895,2898,2902,2908,2912,2916,2925,2930,2934,2938,2941,2945,2948,
-		2950,2954,2960,2964,2966,2970,2974,2978,2985,2987,2996,3002,3007,3010,
-		3013,3016,3019,3023,3038,3042,3048,3051,3054,3060,3065,3069,3072,3208,
-		3209,3095,3107,3112,3115,3118,3210,3211,3212,3165,3213,3178,3185,3214,
-		3215,3216,3217,3218,3219,3220,3221,3222,3223,3224,3225,3226,3227,3228,
-		3229,3230,3231,3232,3233,3234,3235,3236,3237,3238,3239,3240,3241,3242,
-		3243,3244,3245,3246,3247,3248,3249,3250,3251,3252,3253,3254,3255,3256,
-		3257,3258,3259,3260,3261,3262,3263,3264,3265,3266,3267,3268,3269,3270,
-		3271,3272,3273,3274,3275,3276,3277,3278,3279,3280,3281,3282,3283,3284,
-		3285,3286,3287,3288,3289,3290,3291,3292,3293,3294,3295,3296,3297,3298,
-		3299,3300,3301,3302,3303,3304,3305,3306,3307,3308,3309,3310,3311,3312,
-		3313,3314,3752,3755,3315,3316,3773,3782,3791,3799,3803,3810,3813,3815,
-		3823,3317,3839,3846,3318,3944,3950,3319,3320,3321,3987,3992,3998,4005,
-		4012,4019,4026,4033,3322,3323,3324,3325,3326,3327,4082,4086,4090,4095,
-		4098,4100,4109,4115,4122,4127,4132,4137,4140,4147,3328,3329,3330,3331,
-		3332,3333,3334,3335,3336,3337,3338,3339,3340,3341,3342,3343,3344,3345,
-		3346,3347,3348,3349,3350,3351,3352,3353,3354,3355,3356,3357,3358,3359,
-		4369,4374,4382,4388,4390,4392,4398,4410,4415,4417,4421,4427,4430,4433,
-		4443,4445,4451,4458,4464,3360,4478,3361,3362,4516,4521,4529,4537,4542,
-		4548,4551,4553,4562,4568,4574,4576,4580,4591,4601,4606,4611,4616,4624,
-		3363,4633,3364,3365,4668,4677,4679,4686,4693,4697,4703,4711,4718,4722,
-		4728,4735,4738,3366,3367,3368,3369,3370,3371,3372,3373,3374,3375,3376,
-		3377,3378,3379,3380,3381,3382,3383,3384,3385,3386,3387,3388,3389,3390,
-		3391,3392,4940,4943,4947,4950,4953,4957,4960,4964,4967,4972,4975,4980,
-		4983,4989,4993,4999,5002,5011,5013,5019,5023,5026,5029,5033,5039,5042,
-		5045,5055,5059,5068,5071,5076,5079,5082,5086,5089,5094,5098,5106,5119,
-		5137,5142,5147,5155,5161,5163,5167,5170,3393,3394,3395,3396,3397,3398,
-		3399,3400,3401,3402,3403,3404,3405,3406,3407,3408,3409,3410,3411,3412,
-		3413,3414,3415,3416,3417,3418,3419,3420,3421,3422,3423,3424,3425,3426,
-		3427,3428,3429,3430,3431,3432,3433,3434,3435,3436,5436,5442,5460,5470,
-		5476,5490,5493,5497,5508,5510,5519,5531,5533,5540,5546,5552,5560,5571,
-		5575,5604,5606,5614,5618,5635,5642,5656,5668,5674,5681,5684,5718,5726,
-		5728,5740,3437,3438,3439,3440,3441,3442,3443,3444,3445,3446,3447,3448,
-		3449,3450,3451,3452,3453,3454,3455,3456,3457,3458,3459,3460,3461,3462,
-		3463,3464,3465,3466,3467,3468,3469,3470,3471,3472,3473,3474,3475,3476,
-		3477,3478,3479,3480,3481,3482,3483,3484,3485,3486,3487,3488,3489,3490,
-		3491,3492,3493,3494,6282,6302,6306,6323,6326,3495,3496,6343,6347,6353,
-		6359,6363,3497,3498,3499,6389,6396,6400,3500,6412,3501,3502,6425,6429,
-		6434,6439,6441,6445,3503,3504,3505,3506,3507,3508,3509,3510,3511,3512,
-		3513,3514,3515,3516,3517,3518,3519,3520,3521,6604,6608,6615,6618,6629,
-		6638,6641,6648,3522,6679,6685,3523,3524,3525,6709,6722,6734,6752,6760,
-		6770,6773,6778,6782,6789,3526,6801,3527,3528,6817,3529,3530,3531,6845,
-		3532,3533,3534,6869,6874,3535,6886,6892,6897,6900,6906,6911,6914,6920,
-		6924,6930,6932,6935,6941,6947,6955,6957,6959,6963,6969,6974,6978,6983,
-		6989,6996,6999,7001,7004,7014,7018,7024,7031,7036,7050,7055,7063,7068,
-		7072,7075,7080,7084,7092,7100,7102,3536,3537,3538,3539,3540,7143,7145,
-		7151,7157,3541,3542,3543,3544,3545,3546,3547,3548,3549,3550,3551,3552,
-		3553,3554,3555,3556,3557,3558,3559,3560,3561,3562,3563,3564,3565,3566,
-		3567,3568,3569,3570,3571,3572,3573,3574,3575,3576,3577,3578,3579,3580,
-		3581,7357,7365,7371,7373,7377,3582,7385,3583,7403,7410,7414,7419,7425,
-		7429,7435,7439,7443,7448,7453,7458,7463,7469,7475,7480,7485,7490,7495,
-		7500,7505,7510,7520,7526,7532,7538,7541,7548,7553,7556,3584,7563,7567,
-		3585,7576,7581,7585,7594,7597,7600,7603,7607,7611,7615,7630,7633,7635,
-		7640,7649,7652,7656,3586,7681,7686,7691,7700,7705,7714,7719,7723,3587,
-		7731,3588,3589,7747,7752,3590,3591,3592,3593,3594,3595,3596,3597,3598,
-		3599,3600,3601,3602,3603,3604,3605,3606,3607,3608,3609,3610,3611,3612,
-		3613,3614,3615,3616,3617,3618,3619,3620,3621,3622,3623,3624,3625,3626,
-		3627,3628,3629,3630,3631,3632,3633,3634,3635,3636,3637,3638,3639,3640,
-		3641,3642,3643,3644,3645,3646,3647,3648,3649,3650,3651,3652,3653,3654,
-		3655,3656,3657,3658,3659,3660,3661,8295,8299,3662,3663,8336,8343,8345,
-		8362,8367,8369,8376,8381,8386,8388,8394
+		7,141,0,0,8372,1207,1,0,0,0,8373,8377,7,142,0,0,8374,8375,4,604,204,0,
+		8375,8377,7,143,0,0,8376,8373,1,0,0,0,8376,8374,1,0,0,0,8377,1209,1,0,
+		0,0,8378,8381,4,605,205,0,8379,8382,3,1218,609,0,8380,8382,3,1216,608,
+		0,8381,8379,1,0,0,0,8381,8380,1,0,0,0,8382,8389,1,0,0,0,8383,8387,3,1208,
+		604,0,8384,8387,3,1202,601,0,8385,8387,3,1214,607,0,8386,8383,1,0,0,0,
+		8386,8384,1,0,0,0,8386,8385,1,0,0,0,8387,8389,1,0,0,0,8388,8378,1,0,0,
+		0,8388,8386,1,0,0,0,8389,1211,1,0,0,0,8390,8395,3,1208,604,0,8391,8395,
+		3,1200,600,0,8392,8395,3,1202,601,0,8393,8395,3,1206,603,0,8394,8390,1,
+		0,0,0,8394,8391,1,0,0,0,8394,8392,1,0,0,0,8394,8393,1,0,0,0,8395,1213,
+		1,0,0,0,8396,8397,7,138,0,0,8397,1215,1,0,0,0,1121,1222,1225,1230,1266,
+		1274,1279,1295,1302,1309,1312,1319,1324,1327,1332,1338,1340,1344,1348,
+		1357,1361,1366,1372,1379,1383,1388,1393,1400,1403,1409,1412,1701,1421,
+		1431,1436,1441,1449,1455,1459,1464,1473,1479,1485,1491,1500,1506,1515,
+		1529,1533,1539,1543,1549,1553,1558,1561,1567,1573,1579,1583,1588,1592,
+		1596,1604,1606,1619,1627,1635,1639,1668,1684,1687,1696,1737,1707,1712,
+		1716,1721,1725,1729,1733,1741,1743,1799,1754,1762,1771,1776,1779,1784,
+		1791,1803,1808,1815,1820,1845,1825,1833,1837,1842,1848,1851,1858,1863,
+		1867,1891,1895,1901,1908,1911,1915,1922,1925,1928,1931,1940,1947,1952,
+		1955,1958,1964,1970,1973,1978,1988,1991,1997,2003,2013,2016,2024,2030,
+		2041,2044,2049,2070,2143,2073,2076,2082,2085,2087,2093,2103,2113,2116,
+		2119,2124,2130,2147,2152,2161,2178,2197,2217,2206,2209,2287,2222,2226,
+		2233,2238,2253,2257,2263,2269,2275,2281,2321,2292,2296,2304,2310,2316,
+		2324,2327,2336,2339,2452,2350,2362,2371,2375,2384,2387,2393,2395,2399,
+		2406,2419,2426,2432,2435,2499,2472,2476,2482,2488,2494,2506,2513,2518,
+		2521,2525,2548,2529,2534,2538,2542,2553,2556,2590,2560,2566,2570,2574,
+		2582,2599,2619,2608,2622,2626,2632,2640,2645,2648,2651,2654,2657,2659,
+		2665,2667,2683,2690,2693,2695,2697,2707,2709,2713,2716,2719,2723,2728,
+		2734,2737,2740,2746,2749,2758,2766,2769,2775,2781,2786,2791,2796,2800,
+		2806,2864,2867,2824,2827,2832,2838,2841,2844,2847,2850,2871,3080,3082,
+		2875,2881,2886,2890,2895,2898,2902,2908,2912,2916,2925,2930,2934,2938,
+		2941,2945,2948,2950,2954,2960,2964,2966,2970,2974,2978,2985,2987,2996,
+		3002,3007,3010,3013,3016,3019,3023,3038,3042,3048,3051,3054,3060,3065,
+		3069,3072,3123,3129,3095,3107,3112,3115,3118,3145,3174,3190,3165,2812,
+		3178,3185,3198,3209,3216,3225,3234,3246,3251,3258,3262,3268,3273,3278,
+		3282,3288,3297,3299,3302,3306,3317,3322,3329,3338,3346,3351,3355,3361,
+		3364,3367,3371,3375,3385,3389,3392,3395,3400,3406,3410,3416,3419,3421,
+		3426,3438,3447,3460,3463,3468,3472,3477,3481,3485,3487,3501,3508,3517,
+		3523,3532,3536,3540,3550,3552,3560,3567,3572,3576,3580,3583,3589,3592,
+		3595,3601,3608,3613,3617,3620,3623,3626,3628,3632,3640,3646,3650,3655,
+		3658,3661,3664,3666,3671,3680,3693,3695,3699,3705,3708,3711,3724,3731,
+		3733,3741,3747,3762,3764,3752,3755,3829,3940,3773,3782,3791,3799,3803,
+		3810,3813,3815,3823,3964,3839,3846,3972,3944,3950,3975,4050,4058,3987,
+		3992,3998,4005,4012,4019,4026,4033,4040,4043,4066,4076,4153,4159,4082,
+		4086,4090,4095,4098,4100,4109,4115,4122,4127,4132,4137,4140,4147,4165,
+		4172,4180,4186,4197,4199,4205,4209,4211,4215,4227,4233,4241,4251,4254,
+		4267,4274,4280,4292,4294,4303,4311,4314,4319,4323,4329,4332,4337,4355,
+		4357,4483,4500,4369,4374,4382,4388,4390,4392,4398,4410,4415,4417,4421,
+		4427,4430,4433,4443,4445,4451,4458,4464,4474,4478,4642,4654,4516,4521,
+		4529,4537,4542,4548,4551,4553,4562,4568,4574,4576,4580,4591,4601,4606,
+		4611,4616,4624,4628,4633,4747,4753,4668,4677,4679,4686,4693,4697,4703,
+		4711,4718,4722,4728,4735,4738,4758,4776,4779,4787,4792,4795,4809,4815,
+		4820,4823,4833,4838,4843,4845,4857,4863,4874,4887,4891,4893,4901,4905,
+		4914,4927,5184,5188,5192,4940,4943,4947,4950,4953,4957,4960,4964,4967,
+		4972,4975,4980,4983,4989,4993,4999,5002,5011,5013,5019,5023,5026,5029,
+		5033,5039,5042,5045,5055,5059,5068,5071,5076,5079,5082,5086,5089,5094,
+		5098,5106,5119,5137,5142,5147,5155,5161,5163,5167,5170,5200,5203,5207,
+		5217,5221,5228,5233,5241,5246,5252,5259,5264,5270,5277,5287,5289,5297,
+		5302,5306,5309,5316,5321,5325,5336,5350,5354,5357,5360,5364,5368,5373,
+		5379,5383,5394,5397,5400,5403,5411,5415,5420,5428,5341,5745,5753,5436,
+		5442,5460,5470,5476,5490,5493,5497,5508,5510,5519,5531,5533,5540,5546,
+		5552,5560,5571,5575,5604,5606,5614,5618,5635,5642,5656,5668,5674,5681,
+		5684,5718,5726,5728,5740,5760,5766,5773,5778,5783,5789,5797,5806,5811,
+		5815,5819,5823,5842,5846,5853,5865,5868,5872,5877,5882,5886,5896,5905,
+		5907,5910,5919,5926,5939,5944,5951,5957,5983,6014,6034,6040,6044,6071,
+		6083,6096,6100,6104,6132,6188,6198,6202,6214,6219,6331,6334,6374,6380,
+		6382,6407,6416,6421,6223,6227,6230,6282,6302,6306,6323,6326,6234,6238,
+		6343,6347,6353,6359,6363,6242,6247,6251,6389,6396,6400,6255,6412,6264,
+		6266,6425,6429,6434,6439,6441,6445,6458,6464,6472,6493,6498,6505,6528,
+		6544,6653,6691,6695,6705,6858,6862,6864,6880,7109,7117,7124,6604,6608,
+		6615,6618,6629,6638,6641,6648,7127,6679,6685,7135,6551,6558,6709,6722,
+		6734,6752,6760,6770,6773,6778,6782,6789,6794,6801,6809,6812,6817,6825,
+		6828,6842,6845,6569,6578,6581,6869,6874,6585,6886,6892,6897,6900,6906,
+		6911,6914,6920,6924,6930,6932,6935,6941,6947,6955,6957,6959,6963,6969,
+		6974,6978,6983,6989,6996,6999,7001,7004,7014,7018,7024,7031,7036,7050,
+		7055,7063,7068,7072,7075,7080,7084,7092,7100,7102,6588,6592,6595,7159,
+		7164,7143,7145,7151,7157,7167,7171,7174,7178,7183,7187,7199,7203,7209,
+		7212,7217,7221,7225,7230,7239,7242,7246,7250,7253,7257,7261,7266,7271,
+		7277,7282,7287,7289,7560,7669,7762,7771,7297,7311,7323,7336,7344,7351,
+		7782,7788,7796,7802,7357,7365,7371,7373,7377,7381,7385,7389,7403,7410,
+		7414,7419,7425,7429,7435,7439,7443,7448,7453,7458,7463,7469,7475,7480,
+		7485,7490,7495,7500,7505,7510,7520,7526,7532,7538,7541,7548,7553,7556,
+		7813,7563,7567,7572,7576,7581,7585,7594,7597,7600,7603,7607,7611,7615,
+		7630,7633,7635,7640,7649,7652,7656,7821,7681,7686,7691,7700,7705,7714,
+		7719,7723,7727,7731,7736,7741,7747,7752,7755,7829,7847,7854,7863,7866,
+		7876,7879,7883,7886,7905,7910,7912,7919,7931,7936,7948,7957,7968,7990,
+		7994,8018,8029,8031,8035,8042,8050,8057,8063,8078,8082,8089,8098,8103,
+		8105,8121,8129,8132,8139,8147,8155,8160,8164,8170,8175,8185,8199,8211,
+		8215,8314,8326,8222,8223,8224,8225,8226,8227,8228,8229,8230,8231,8232,
+		8233,8234,8235,8236,8237,8238,8239,8240,8241,8242,8295,8299,8243,8244,
+		8336,8343,8345,8362,8367,8369,8376,8381,8386,8388,8394
 	};
 
 	public static readonly ATN _ATN =

@@ -9,51 +9,107 @@ options {
 }
 
 query
-	: IDENTIFIER
+	: (simpleStatement | beginWork) SEMICOLON_SYMBOL? EOF
+	| createRoutine
 	;
 
 simpleStatement
-	: IDENTIFIER
+	: alterStatement
+	| createStatement
+	| dropStatement
+	| renameTableStatement
+	| truncateTableStatement
+	| {serverVersion >= 80000}? importStatement
+	| callStatement
+	| deleteStatement
+	| doStatement
+	| handlerStatement
+	| insertStatement
+	| loadStatement
+	| replaceStatement
+	| selectStatement
+	| updateStatement
+	| transactionOrLockingStatement
+	| replicationStatement
+	| preparedStatement
+	| {serverVersion >= 80017}? cloneStatement
+	| accountManagementStatement
+	| tableAdministrationStatement
+	| installUninstallStatement
+	| setStatement
+	| showStatement
+	| {serverVersion >= 80000}? resourceGroupManagement
+	| otherAdministrativeStatement
+	| utilityStatement
+	| {serverVersion >= 50604}? getDiagnostics
+	| signalStatement
+	| resignalStatement
 	;
 
 alterStatement
-	: IDENTIFIER
+	: ALTER_SYMBOL (
+	    alterTable
+	    | alterDatabase
+	    | PROCEDURE_SYMBOL procedureRef routineAlterOptions?
+	    | FUNCTION_SYMBOL functionRef routineAlterOptions?
+	    | alterView
+	    | alterEvent
+	    | alterTablespace
+	    | {serverVersion >= 80014}? alterUndoTablespace
+	    | alterLogfileGroup
+	    | alterServer
+	    | {serverVersion >= 50711}? INSTANCE_SYMBOL ROTATE_SYMBOL textOrIdentifier MASTER_SYMBOL KEY_SYMBOL
+	)
 	;
 
 alterDatabase
-	: IDENTIFIER
+	: DATABASE_SYMBOL schemaRef (
+	    createDatabaseOption+
+	    | {serverVersion < 80000}? UPGRADE_SYMBOL DATA_SYMBOL DIRECTORY_SYMBOL NAME_SYMBOL
+	)
 	;
 
 alterEvent
-	: IDENTIFIER
+	: definerClause? EVENT_SYMBOL eventRef (ON_SYMBOL SCHEDULE_SYMBOL schedule)? (
+	    ON_SYMBOL COMPLETION_SYMBOL NOT_SYMBOL? PRESERVE_SYMBOL
+	)? (RENAME_SYMBOL TO_SYMBOL identifier)? (
+	    ENABLE_SYMBOL
+	    | DISABLE_SYMBOL (ON_SYMBOL SLAVE_SYMBOL)?
+	)? (COMMENT_SYMBOL textLiteral)? (DO_SYMBOL compoundStatement)?
 	;
 
 alterLogfileGroup
-	: IDENTIFIER
+	: LOGFILE_SYMBOL GROUP_SYMBOL logfileGroupRef ADD_SYMBOL UNDOFILE_SYMBOL textLiteral alterLogfileGroupOptions?
 	;
 
 alterLogfileGroupOptions
-	: IDENTIFIER
+	: alterLogfileGroupOption (COMMA_SYMBOL? alterLogfileGroupOption)*
 	;
 
 alterLogfileGroupOption
-	: IDENTIFIER
+	: tsOptionInitialSize
+	| tsOptionEngine
+	| tsOptionWait
 	;
 
 alterServer
-	: IDENTIFIER
+	: SERVER_SYMBOL serverRef serverOptions
 	;
 
 alterTable
-	: IDENTIFIER
+	: onlineOption? ({serverVersion < 50704}? IGNORE_SYMBOL)? TABLE_SYMBOL tableRef alterTableActions?
 	;
 
 alterTableActions
-	: IDENTIFIER
+	: alterCommandList (partitionClause | removePartitioning)?
+	| partitionClause
+	| removePartitioning
+	| (alterCommandsModifierList COMMA_SYMBOL)? standaloneAlterCommands
 	;
 
 alterCommandList
-	: IDENTIFIER
+	: alterCommandsModifierList
+	| (alterCommandsModifierList COMMA_SYMBOL)? alterList
 	;
 
 alterCommandsModifierList
@@ -221,67 +277,101 @@ viewTail
 	;
 
 viewSelect
-	: IDENTIFIER
+	: queryExpressionOrParens viewCheckOption?
 	;
 
 viewCheckOption
-	: IDENTIFIER
+	: WITH_SYMBOL (CASCADED_SYMBOL | LOCAL_SYMBOL)? CHECK_SYMBOL OPTION_SYMBOL
 	;
 
 createStatement
-	: IDENTIFIER
+	: CREATE_SYMBOL (
+	    createDatabase
+	    | createTable
+	    | createFunction
+	    | createProcedure
+	    | createUdf
+	    | createLogfileGroup
+	    | createView
+	    | createTrigger
+	    | createIndex
+	    | createServer
+	    | createTablespace
+	    | createEvent
+	    | {serverVersion >= 80000}? createRole
+	    | {serverVersion >= 80011}? createSpatialReference
+	    | {serverVersion >= 80014}? createUndoTablespace
+	)
 	;
 
 createDatabase
-	: IDENTIFIER
+	: DATABASE_SYMBOL ifNotExists? schemaName createDatabaseOption*
 	;
 
 createDatabaseOption
-	: IDENTIFIER
+	: defaultCharset
+	| defaultCollation
+	| {serverVersion >= 80016}? defaultEncryption
 	;
 
 createTable
-	: IDENTIFIER
+	: TEMPORARY_SYMBOL? TABLE_SYMBOL ifNotExists? tableName (
+	    (OPEN_PAR_SYMBOL tableElementList CLOSE_PAR_SYMBOL)? createTableOptions? partitionClause? duplicateAsQueryExpression?
+	    | LIKE_SYMBOL tableRef
+	    | OPEN_PAR_SYMBOL LIKE_SYMBOL tableRef CLOSE_PAR_SYMBOL
+	)
 	;
 
 tableElementList
-	: IDENTIFIER
+	: tableElement (COMMA_SYMBOL tableElement)*
 	;
 
 tableElement
-	: IDENTIFIER
+	: columnDefinition
+	| tableConstraintDef
 	;
 
 duplicateAsQueryExpression
-	: IDENTIFIER
+	: (REPLACE_SYMBOL | IGNORE_SYMBOL)? AS_SYMBOL? queryExpressionOrParens
 	;
 
 queryExpressionOrParens
-	: IDENTIFIER
+	: queryExpression
+	| queryExpressionParens
 	;
 
 createRoutine
-	: IDENTIFIER
+	: CREATE_SYMBOL (createProcedure | createFunction | createUdf) SEMICOLON_SYMBOL? EOF
 	;
 
 createProcedure
-	: IDENTIFIER
+	: definerClause? PROCEDURE_SYMBOL procedureName OPEN_PAR_SYMBOL (
+	    procedureParameter (COMMA_SYMBOL procedureParameter)*
+	)? CLOSE_PAR_SYMBOL routineCreateOption* compoundStatement
 	;
 
 createFunction
-	: IDENTIFIER
+	: definerClause? FUNCTION_SYMBOL functionName OPEN_PAR_SYMBOL (
+	    functionParameter (COMMA_SYMBOL functionParameter)*
+	)? CLOSE_PAR_SYMBOL RETURNS_SYMBOL typeWithOptCollate routineCreateOption* compoundStatement
 	;
 
 createUdf
-	: IDENTIFIER
+	: AGGREGATE_SYMBOL? FUNCTION_SYMBOL udfName RETURNS_SYMBOL type = (
+	    STRING_SYMBOL
+	    | INT_SYMBOL
+	    | REAL_SYMBOL
+	    | DECIMAL_SYMBOL
+	) SONAME_SYMBOL textLiteral
 	;
 
 routineCreateOption
-	: IDENTIFIER
+	: routineOption
+	| NOT_SYMBOL? DETERMINISTIC_SYMBOL
 	;
 
 routineAlterOptions
-	: IDENTIFIER
+	: routineCreateOption+
 	;
 
 routineOption
@@ -572,68 +662,100 @@ importStatement
 	: IMPORT_SYMBOL TABLE_SYMBOL FROM_SYMBOL textStringLiteralList
 	;
 
-unnamedRule109
-	: IDENTIFIER
+callStatement
+	: CALL_SYMBOL procedureRef (OPEN_PAR_SYMBOL exprList? CLOSE_PAR_SYMBOL)?
 	;
 
 deleteStatement
-	: IDENTIFIER
+	: ({serverVersion >= 80000}? withClause)? DELETE_SYMBOL deleteStatementOption* (
+	    FROM_SYMBOL (
+	        tableAliasRefList USING_SYMBOL tableReferenceList whereClause?
+	        | tableRef ({serverVersion >= 80016}? tableAlias)? partitionDelete? whereClause? orderClause? simpleLimitClause?
+	    )
+	    | tableAliasRefList FROM_SYMBOL tableReferenceList whereClause?
+	)
 	;
 
-unnamedRule111
-	: IDENTIFIER
+partitionDelete
+	: PARTITION_SYMBOL OPEN_PAR_SYMBOL identifierList CLOSE_PAR_SYMBOL
 	;
 
-unnamedRule112
-	: IDENTIFIER
+deleteStatementOption
+	: LOW_PRIORITY_SYMBOL
+	| QUICK_SYMBOL
+	| IGNORE_SYMBOL
 	;
 
-unnamedRule113
-	: IDENTIFIER
+doStatement
+	: DO_SYMBOL exprList
 	;
 
-unnamedRule114
-	: IDENTIFIER
+handlerStatement
+	: HANDLER_SYMBOL (
+	    tableRef OPEN_SYMBOL tableAlias?
+	    | identifier (
+	        CLOSE_SYMBOL
+	        | READ_SYMBOL handlerReadOrScan whereClause? limitClause?
+	    )
+	)
 	;
 
-unnamedRule115
-	: IDENTIFIER
+handlerReadOrScan
+	: (FIRST_SYMBOL | NEXT_SYMBOL)
+	| identifier (
+	    (FIRST_SYMBOL | NEXT_SYMBOL | PREV_SYMBOL | LAST_SYMBOL)
+	    | (
+	        EQUAL_OPERATOR
+	        | LESS_THAN_OPERATOR
+	        | GREATER_THAN_OPERATOR
+	        | LESS_OR_EQUAL_OPERATOR
+	        | GREATER_OR_EQUAL_OPERATOR
+	    ) OPEN_PAR_SYMBOL values CLOSE_PAR_SYMBOL
+	)
 	;
 
 insertStatement
-	: IDENTIFIER
+	: INSERT_SYMBOL insertLockOption? IGNORE_SYMBOL? INTO_SYMBOL? tableRef usePartition? (
+	    insertFromConstructor ({serverVersion >= 80019}? valuesReference)?
+	    | SET_SYMBOL updateList ({serverVersion >= 80019}? valuesReference)?
+	    | insertQueryExpression
+	) insertUpdateList?
 	;
 
 insertLockOption
-	: IDENTIFIER
+	: LOW_PRIORITY_SYMBOL
+	| DELAYED_SYMBOL
+	| HIGH_PRIORITY_SYMBOL
 	;
 
 insertFromConstructor
-	: IDENTIFIER
+	: (OPEN_PAR_SYMBOL fields? CLOSE_PAR_SYMBOL)? insertValues
 	;
 
 fields
-	: IDENTIFIER
+	: insertIdentifier (COMMA_SYMBOL insertIdentifier)*
 	;
 
 insertValues
-	: IDENTIFIER
+	: (VALUES_SYMBOL | VALUE_SYMBOL) valueList
 	;
 
 insertQueryExpression
-	: IDENTIFIER
+	: (OPEN_PAR_SYMBOL fields? CLOSE_PAR_SYMBOL)? queryExpressionOrParens
 	;
 
 valueList
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL values? CLOSE_PAR_SYMBOL (
+	    COMMA_SYMBOL OPEN_PAR_SYMBOL values? CLOSE_PAR_SYMBOL
+	)*
 	;
 
 values
-	: IDENTIFIER
+	: (expr | DEFAULT_SYMBOL) (COMMA_SYMBOL (expr | DEFAULT_SYMBOL))*
 	;
 
 valuesReference
-	: IDENTIFIER
+	: AS_SYMBOL identifier columnInternalRefList?
 	;
 
 insertUpdateList
@@ -818,223 +940,280 @@ commonTableExpression
 	;
 
 groupByClause
-	: IDENTIFIER
+	: GROUP_SYMBOL BY_SYMBOL orderList olapOption?
 	;
 
 olapOption
-	: IDENTIFIER
+	: WITH_SYMBOL ROLLUP_SYMBOL
+	| WITH_SYMBOL CUBE_SYMBOL
 	;
 
 orderClause
-	: IDENTIFIER
+	: ORDER_SYMBOL BY_SYMBOL orderList
 	;
 
 direction
-	: IDENTIFIER
+	: ASC_SYMBOL
+	| DESC_SYMBOL
 	;
 
 fromClause
-	: IDENTIFIER
+	: FROM_SYMBOL (DUAL_SYMBOL | tableReferenceList)
 	;
 
 tableReferenceList
-	: IDENTIFIER
+	: tableReference (COMMA_SYMBOL tableReference)*
 	;
 
 tableValueConstructor
-	: IDENTIFIER
+	: VALUES_SYMBOL rowValueExplicit (COMMA_SYMBOL rowValueExplicit)*
 	;
 
 explicitTable
-	: IDENTIFIER
+	: TABLE_SYMBOL tableRef
+	;
+
+rowValueExplicit
+	: ROW_SYMBOL OPEN_PAR_SYMBOL values? CLOSE_PAR_SYMBOL
 	;
 
 selectOption
-	: IDENTIFIER
+	: querySpecOption
+	| SQL_NO_CACHE_SYMBOL
+	| {serverVersion < 80000}? SQL_CACHE_SYMBOL
+	| {serverVersion >= 50704 && serverVersion < 50708}? MAX_STATEMENT_TIME_SYMBOL EQUAL_OPERATOR real_ulong_number
 	;
 
 lockingClauseList
-	: IDENTIFIER
+	: lockingClause+
+	;
+
+lockingClause
+	: FOR_SYMBOL lockStrength ({serverVersion >= 80000}? OF_SYMBOL tableAliasRefList)? (
+	    {serverVersion >= 80000}? lockedRowAction
+	)?
+	| LOCK_SYMBOL IN_SYMBOL SHARE_SYMBOL MODE_SYMBOL
+	;
+
+lockStrength
+	: UPDATE_SYMBOL
+	| {serverVersion >= 80000}? SHARE_SYMBOL
+	;
+
+lockedRowAction
+	: SKIP_SYMBOL LOCKED_SYMBOL
+	| NOWAIT_SYMBOL
 	;
 
 selectItemList
-	: IDENTIFIER
+	: (selectItem | MULT_OPERATOR) (COMMA_SYMBOL selectItem)*
+	;
+
+selectItem
+	: qualifiedIdentifier DOT_SYMBOL MULT_OPERATOR
+	| expr selectAlias?
 	;
 
 selectAlias
-	: IDENTIFIER
+	: AS_SYMBOL? (identifier | textStringLiteral)
 	;
 
 whereClause
-	: IDENTIFIER
+	: WHERE_SYMBOL expr
 	;
 
-unnamedRule175
-	: IDENTIFIER
+tableReference
+	: (
+	    tableFactor
+	    | OPEN_CURLY_SYMBOL OJ_SYMBOL escapedTableReference CLOSE_CURLY_SYMBOL
+	) joinedTable*
 	;
 
-unnamedRule176
-	: IDENTIFIER
+escapedTableReference
+	: tableFactor joinedTable*
 	;
 
-unnamedRule177
-	: IDENTIFIER
-	;
-
-unnamedRule178
-	: IDENTIFIER
-	;
-
-unnamedRule179
-	: IDENTIFIER
-	;
-
-unnamedRule180
-	: IDENTIFIER
-	;
-
-unnamedRule181
-	: IDENTIFIER
-	;
-
-unnamedRule182
-	: IDENTIFIER
+joinedTable
+	: innerJoinType tableFactor (
+	    ON_SYMBOL expr
+	    | USING_SYMBOL identifierListWithParentheses
+	)?
+	| outerJoinType tableReference (
+	    ON_SYMBOL expr
+	    | USING_SYMBOL identifierListWithParentheses
+	)
+	| naturalJoinType tableFactor
 	;
 
 naturalJoinType
-	: IDENTIFIER
+	: NATURAL_SYMBOL INNER_SYMBOL? JOIN_SYMBOL
+	| NATURAL_SYMBOL (LEFT_SYMBOL | RIGHT_SYMBOL) OUTER_SYMBOL? JOIN_SYMBOL
 	;
 
 innerJoinType
-	: IDENTIFIER
+	: type = (INNER_SYMBOL | CROSS_SYMBOL)? JOIN_SYMBOL
+	| type = STRAIGHT_JOIN_SYMBOL
 	;
 
 outerJoinType
-	: IDENTIFIER
+	: type = (LEFT_SYMBOL | RIGHT_SYMBOL) OUTER_SYMBOL? JOIN_SYMBOL
 	;
 
 tableFactor
-	: IDENTIFIER
+	: singleTable
+	| singleTableParens
+	| derivedTable
+	| tableReferenceListParens
+	| {serverVersion >= 80004}? tableFunction
 	;
 
 singleTable
-	: IDENTIFIER
+	: tableRef usePartition? tableAlias? indexHintList?
 	;
 
 singleTableParens
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL (singleTable | singleTableParens) CLOSE_PAR_SYMBOL
 	;
 
 derivedTable
-	: IDENTIFIER
+	: subquery tableAlias? ({serverVersion >= 80000}? columnInternalRefList)?
+	| {serverVersion >= 80014}? LATERAL_SYMBOL subquery tableAlias? columnInternalRefList?
 	;
 
 tableReferenceListParens
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL (tableReferenceList | tableReferenceListParens) CLOSE_PAR_SYMBOL
 	;
 
 tableFunction
-	: IDENTIFIER
+	: JSON_TABLE_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL textStringLiteral columnsClause CLOSE_PAR_SYMBOL tableAlias?
 	;
 
 columnsClause
-	: IDENTIFIER
+	: COLUMNS_SYMBOL OPEN_PAR_SYMBOL jtColumn (COMMA_SYMBOL jtColumn)* CLOSE_PAR_SYMBOL
 	;
 
 jtColumn
-	: IDENTIFIER
+	: identifier FOR_SYMBOL ORDINALITY_SYMBOL
+	| identifier dataType ({serverVersion >= 80014}? collate)? EXISTS_SYMBOL? PATH_SYMBOL textStringLiteral onEmptyOrError?
+	| NESTED_SYMBOL PATH_SYMBOL? textStringLiteral columnsClause
 	;
 
 onEmptyOrError
-	: IDENTIFIER
+	: onEmpty onError?
+	| onError onEmpty?
 	;
 
 onEmpty
-	: IDENTIFIER
+	: jtOnResponse ON_SYMBOL EMPTY_SYMBOL
 	;
 
 onError
-	: IDENTIFIER
+	: jtOnResponse ON_SYMBOL ERROR_SYMBOL
 	;
 
 jtOnResponse
-	: IDENTIFIER
+	: ERROR_SYMBOL
+	| NULL_SYMBOL
+	| DEFAULT_SYMBOL textStringLiteral
 	;
 
 unionOption
-	: IDENTIFIER
+	: DISTINCT_SYMBOL
+	| ALL_SYMBOL
 	;
 
 tableAlias
-	: IDENTIFIER
+	: (AS_SYMBOL | {serverVersion < 80017}? EQUAL_OPERATOR)? identifier
 	;
 
 indexHintList
-	: IDENTIFIER
+	: indexHint (COMMA_SYMBOL indexHint)*
 	;
 
 indexHint
-	: IDENTIFIER
+	: indexHintType keyOrIndex indexHintClause? OPEN_PAR_SYMBOL indexList CLOSE_PAR_SYMBOL
+	| USE_SYMBOL keyOrIndex indexHintClause? OPEN_PAR_SYMBOL indexList? CLOSE_PAR_SYMBOL
 	;
 
 indexHintType
-	: IDENTIFIER
+	: FORCE_SYMBOL
+	| IGNORE_SYMBOL
 	;
 
 keyOrIndex
-	: IDENTIFIER
+	: KEY_SYMBOL
+	| INDEX_SYMBOL
 	;
 
 constraintKeyType
-	: IDENTIFIER
+	: PRIMARY_SYMBOL KEY_SYMBOL
+	| UNIQUE_SYMBOL keyOrIndex?
 	;
 
 indexHintClause
-	: IDENTIFIER
+	: FOR_SYMBOL (JOIN_SYMBOL | ORDER_SYMBOL BY_SYMBOL | GROUP_SYMBOL BY_SYMBOL)
 	;
 
 indexList
-	: IDENTIFIER
+	: indexListElement (COMMA_SYMBOL indexListElement)*
 	;
 
 indexListElement
-	: IDENTIFIER
+	: identifier
+	| PRIMARY_SYMBOL
 	;
 
 updateStatement
-	: IDENTIFIER
+	: ({serverVersion >= 80000}? withClause)? UPDATE_SYMBOL LOW_PRIORITY_SYMBOL? IGNORE_SYMBOL? tableReferenceList SET_SYMBOL updateList whereClause? orderClause? simpleLimitClause?
 	;
 
 transactionOrLockingStatement
-	: IDENTIFIER
+	: transactionStatement
+	| savepointStatement
+	| lockStatement
+	| xaStatement
 	;
 
 transactionStatement
-	: IDENTIFIER
+	: START_SYMBOL TRANSACTION_SYMBOL transactionCharacteristic*
+	| COMMIT_SYMBOL WORK_SYMBOL? (AND_SYMBOL NO_SYMBOL? CHAIN_SYMBOL)? (NO_SYMBOL? RELEASE_SYMBOL)?
 	;
 
 beginWork
-	: IDENTIFIER
+	: BEGIN_SYMBOL WORK_SYMBOL?
 	;
 
 transactionCharacteristic
-	: IDENTIFIER
+	: WITH_SYMBOL CONSISTENT_SYMBOL SNAPSHOT_SYMBOL
+	| {serverVersion >= 50605}? READ_SYMBOL (WRITE_SYMBOL | ONLY_SYMBOL)
 	;
 
 savepointStatement
-	: IDENTIFIER
+	: SAVEPOINT_SYMBOL identifier
+	| ROLLBACK_SYMBOL WORK_SYMBOL? (
+	    TO_SYMBOL SAVEPOINT_SYMBOL? identifier
+	    | (AND_SYMBOL NO_SYMBOL? CHAIN_SYMBOL)? (NO_SYMBOL? RELEASE_SYMBOL)?
+	)
+	| RELEASE_SYMBOL SAVEPOINT_SYMBOL identifier
 	;
 
 lockStatement
-	: IDENTIFIER
+	: LOCK_SYMBOL (TABLES_SYMBOL | TABLE_SYMBOL) lockItem (COMMA_SYMBOL lockItem)*
+	| {serverVersion >= 80000}? LOCK_SYMBOL INSTANCE_SYMBOL FOR_SYMBOL BACKUP_SYMBOL
+	| UNLOCK_SYMBOL (
+	    TABLES_SYMBOL
+	    | TABLE_SYMBOL
+	    | {serverVersion >= 80000}? INSTANCE_SYMBOL
+	)
 	;
 
 lockItem
-	: IDENTIFIER
+	: tableRef tableAlias? lockOption
 	;
 
 lockOption
-	: IDENTIFIER
+	: READ_SYMBOL LOCAL_SYMBOL?
+	| LOW_PRIORITY_SYMBOL? WRITE_SYMBOL
 	;
 
 xaStatement
@@ -1214,63 +1393,84 @@ slaveThreadOption
 	;
 
 groupReplication
-	: IDENTIFIER
+	: (START_SYMBOL | STOP_SYMBOL) GROUP_REPLICATION_SYMBOL
 	;
 
 preparedStatement
-	: IDENTIFIER
+	: type = PREPARE_SYMBOL identifier FROM_SYMBOL (textLiteral | userVariable)
+	| executeStatement
+	| type = (DEALLOCATE_SYMBOL | DROP_SYMBOL) PREPARE_SYMBOL identifier
 	;
 
 executeStatement
-	: IDENTIFIER
+	: EXECUTE_SYMBOL identifier (USING_SYMBOL executeVarList)?
 	;
 
 executeVarList
-	: IDENTIFIER
+	: userVariable (COMMA_SYMBOL userVariable)*
 	;
 
 cloneStatement
-	: IDENTIFIER
+	: CLONE_SYMBOL (
+	    LOCAL_SYMBOL DATA_SYMBOL DIRECTORY_SYMBOL equal? textStringLiteral
+	    | REMOTE_SYMBOL (FOR_SYMBOL REPLICATION_SYMBOL)?
+	    | INSTANCE_SYMBOL FROM_SYMBOL user COLON_SYMBOL ulong_number IDENTIFIED_SYMBOL BY_SYMBOL textStringLiteral dataDirSSL?
+	)
 	;
 
 dataDirSSL
-	: IDENTIFIER
+	: ssl
+	| DATA_SYMBOL DIRECTORY_SYMBOL equal? textStringLiteral ssl?
 	;
 
 ssl
-	: IDENTIFIER
+	: REQUIRE_SYMBOL NO_SYMBOL? SSL_SYMBOL
 	;
 
 accountManagementStatement
-	: IDENTIFIER
+	: alterUser
+	| createUser
+	| dropUser
+	| grant
+	| renameUser
+	| revoke
+	| {serverVersion >= 80000}? setRole
 	;
 
 alterUser
-	: IDENTIFIER
+	: ALTER_SYMBOL USER_SYMBOL ({serverVersion >= 50706}? ifExists)? alterUserTail
 	;
 
 alterUserTail
-	: IDENTIFIER
+	: ({serverVersion < 80014}? createUserList | {serverVersion >= 80014}? alterUserList) createUserTail
+	| {serverVersion >= 80014}? user IDENTIFIED_SYMBOL BY_SYMBOL textString replacePassword? retainCurrentPassword?
+	| {serverVersion >= 80014}? user discardOldPassword
+	| {serverVersion >= 80000}? user DEFAULT_SYMBOL ROLE_SYMBOL (ALL_SYMBOL | NONE_SYMBOL | roleList)
+	| {serverVersion >= 80018}? user IDENTIFIED_SYMBOL (WITH_SYMBOL textOrIdentifier)? BY_SYMBOL RANDOM_SYMBOL PASSWORD_SYMBOL retainCurrentPassword?
+	| {serverVersion >= 80019}? user FAILED_LOGIN_ATTEMPTS_SYMBOL real_ulong_number
+	| {serverVersion >= 80019}? user PASSWORD_LOCK_TIME_SYMBOL (real_ulong_number | UNBOUNDED_SYMBOL)
 	;
 
 userFunction
-	: IDENTIFIER
+	: USER_SYMBOL parentheses
 	;
 
 createUser
-	: IDENTIFIER
+	: CREATE_SYMBOL USER_SYMBOL ({serverVersion >= 50706}? ifNotExists)? createUserList defaultRoleClause createUserTail
 	;
 
 createUserTail
-	: IDENTIFIER
+	: {serverVersion >= 50706}? requireClause? connectOptions? accountLockPasswordExpireOptions*
+	| /* empty */
 	;
 
 defaultRoleClause
-	: IDENTIFIER
+	: {serverVersion >= 80000}? (DEFAULT_SYMBOL ROLE_SYMBOL roleList)?
+	| /* empty */
 	;
 
 requireClause
-	: IDENTIFIER
+	: REQUIRE_SYMBOL (requireList | option = (SSL_SYMBOL | X509_SYMBOL | NONE_SYMBOL))
 	;
 
 connectOptions
@@ -1445,56 +1645,84 @@ repairType
 	: (EXTENDED_SYMBOL | QUICK_SYMBOL | USE_FRM_SYMBOL)
 	;
 
-unnamedRule286
-	: IDENTIFIER
+installUninstallStatement
+	: INSTALL_SYMBOL PLUGIN_SYMBOL identifier SONAME_SYMBOL textStringLiteral
+	| {serverVersion >= 80000}? INSTALL_SYMBOL COMPONENT_SYMBOL textStringLiteralList
+	| UNINSTALL_SYMBOL PLUGIN_SYMBOL pluginRef
+	| {serverVersion >= 80000}? UNINSTALL_SYMBOL COMPONENT_SYMBOL componentRef (COMMA_SYMBOL componentRef)*
 	;
 
-unnamedRule287
-	: IDENTIFIER
+setStatement
+	: SET_SYMBOL startOptionValueList
 	;
 
-unnamedRule288
-	: IDENTIFIER
-	;
-
-unnamedRule289
-	: IDENTIFIER
+startOptionValueList
+	: PASSWORD_SYMBOL (FOR_SYMBOL user)? equal (
+	    textString replacePassword? retainCurrentPassword?
+	    | {serverVersion < 80011}? PASSWORD_SYMBOL OPEN_PAR_SYMBOL textString CLOSE_PAR_SYMBOL
+	    | {serverVersion < 50705}? OLD_PASSWORD_SYMBOL OPEN_PAR_SYMBOL textString CLOSE_PAR_SYMBOL
+	)
+	| {serverVersion >= 80018}? PASSWORD_SYMBOL (FOR_SYMBOL user)? TO_SYMBOL RANDOM_SYMBOL replacePassword? retainCurrentPassword?
+	| TRANSACTION_SYMBOL transactionCharacteristics
+	| optionType startOptionValueListFollowingOptionType
+	| optionValueNoOptionType optionValueListContinued
 	;
 
 transactionCharacteristics
-	: IDENTIFIER
+	: transactionAccessMode (COMMA_SYMBOL isolationLevel)?
+	| isolationLevel (COMMA_SYMBOL transactionAccessMode)?
 	;
 
-unnamedRule291
-	: IDENTIFIER
+transactionAccessMode
+	: READ_SYMBOL (WRITE_SYMBOL | ONLY_SYMBOL)
 	;
 
-unnamedRule292
-	: IDENTIFIER
+isolationLevel
+	: ISOLATION_SYMBOL LEVEL_SYMBOL (
+	    REPEATABLE_SYMBOL READ_SYMBOL
+	    | READ_SYMBOL (COMMITTED_SYMBOL | UNCOMMITTED_SYMBOL)
+	    | SERIALIZABLE_SYMBOL
+	)
 	;
 
 optionValueListContinued
-	: IDENTIFIER
+	: (COMMA_SYMBOL optionValue)*
 	;
 
-unnamedRule294
-	: IDENTIFIER
+optionValueNoOptionType
+	: internalVariableName equal setExprOrDefault
+	| charset (charsetName | {serverVersion >= 80011}? DEFAULT_SYMBOL)
+	| userVariable equal expr
+	| setSystemVariable equal setExprOrDefault
+	| NAMES_SYMBOL (charsetName collate? | {serverVersion >= 80011}? DEFAULT_SYMBOL)
+	;
+
+optionValue
+	: optionType internalVariableName equal setExprOrDefault
+	| optionValueNoOptionType
 	;
 
 setSystemVariable
-	: IDENTIFIER
+	: AT_AT_SIGN_SYMBOL setVarIdentType? internalVariableName
 	;
 
 startOptionValueListFollowingOptionType
-	: IDENTIFIER
+	: optionValueFollowingOptionType optionValueListContinued
+	| TRANSACTION_SYMBOL transactionCharacteristics
 	;
 
 optionValueFollowingOptionType
-	: IDENTIFIER
+	: internalVariableName equal setExprOrDefault
 	;
 
 setExprOrDefault
-	: IDENTIFIER
+	: expr
+	| DEFAULT_SYMBOL
+	| ON_SYMBOL
+	| ALL_SYMBOL
+	| BINARY_SYMBOL
+	| ROW_SYMBOL
+	| SYSTEM_SYMBOL
 	;
 
 showStatement
@@ -1571,71 +1799,100 @@ profileType
 	;
 
 otherAdministrativeStatement
-	: IDENTIFIER
+	: type = BINLOG_SYMBOL textLiteral
+	| type = CACHE_SYMBOL INDEX_SYMBOL keyCacheListOrParts IN_SYMBOL (identifier | DEFAULT_SYMBOL)
+	| type = FLUSH_SYMBOL noWriteToBinLog? (flushTables | flushOption (COMMA_SYMBOL flushOption)*)
+	| type = KILL_SYMBOL (CONNECTION_SYMBOL | QUERY_SYMBOL)? expr
+	| type = LOAD_SYMBOL INDEX_SYMBOL INTO_SYMBOL CACHE_SYMBOL preloadTail
+	| {serverVersion >= 50709}? type = SHUTDOWN_SYMBOL
 	;
 
 keyCacheListOrParts
-	: IDENTIFIER
+	: keyCacheList
+	| assignToKeycachePartition
 	;
 
 keyCacheList
-	: IDENTIFIER
+	: assignToKeycache (COMMA_SYMBOL assignToKeycache)*
 	;
 
 assignToKeycache
-	: IDENTIFIER
+	: tableRef cacheKeyList?
 	;
 
 assignToKeycachePartition
-	: IDENTIFIER
+	: tableRef PARTITION_SYMBOL OPEN_PAR_SYMBOL allOrPartitionNameList CLOSE_PAR_SYMBOL cacheKeyList?
 	;
 
 cacheKeyList
-	: IDENTIFIER
+	: keyOrIndex OPEN_PAR_SYMBOL keyUsageList? CLOSE_PAR_SYMBOL
 	;
 
 keyUsageElement
-	: IDENTIFIER
+	: identifier
+	| PRIMARY_SYMBOL
 	;
 
 keyUsageList
-	: IDENTIFIER
+	: keyUsageElement (COMMA_SYMBOL keyUsageElement)*
 	;
 
 flushOption
-	: IDENTIFIER
+	: option = (
+	    DES_KEY_FILE_SYMBOL
+	    | HOSTS_SYMBOL
+	    | PRIVILEGES_SYMBOL
+	    | STATUS_SYMBOL
+	    | USER_RESOURCES_SYMBOL
+	)
+	| logType? option = LOGS_SYMBOL
+	| option = RELAY_SYMBOL LOGS_SYMBOL channel?
+	| {serverVersion < 80000}? option = QUERY_SYMBOL CACHE_SYMBOL
+	| {serverVersion >= 50706}? option = OPTIMIZER_COSTS_SYMBOL
 	;
 
 logType
-	: IDENTIFIER
+	: BINARY_SYMBOL
+	| ENGINE_SYMBOL
+	| ERROR_SYMBOL
+	| GENERAL_SYMBOL
+	| SLOW_SYMBOL
 	;
 
 flushTables
-	: IDENTIFIER
+	: (TABLES_SYMBOL | TABLE_SYMBOL) (
+	    WITH_SYMBOL READ_SYMBOL LOCK_SYMBOL
+	    | identifierList flushTablesOptions?
+	)?
 	;
 
 flushTablesOptions
-	: IDENTIFIER
+	: {serverVersion >= 50606}? FOR_SYMBOL EXPORT_SYMBOL
+	| WITH_SYMBOL READ_SYMBOL LOCK_SYMBOL
 	;
 
 preloadTail
-	: IDENTIFIER
+	: tableRef adminPartition cacheKeyList? (IGNORE_SYMBOL LEAVES_SYMBOL)?
+	| preloadList
 	;
 
 preloadList
-	: IDENTIFIER
+	: preloadKeys (COMMA_SYMBOL preloadKeys)*
 	;
 
 preloadKeys
-	: IDENTIFIER
+	: tableRef cacheKeyList? (IGNORE_SYMBOL LEAVES_SYMBOL)?
 	;
 
 adminPartition
-	: IDENTIFIER
+	: PARTITION_SYMBOL OPEN_PAR_SYMBOL allOrPartitionNameList CLOSE_PAR_SYMBOL
 	;
 
-unnamedRule321
-	: IDENTIFIER
+resourceGroupManagement
+	: createResourceGroup
+	| alterResourceGroup
+	| setResourceGroup
+	| dropResourceGroup
 	;
 
 createResourceGroup
@@ -1803,51 +2060,118 @@ jsonOperator
 	;
 
 sumExpr
-	: IDENTIFIER
+	: name=AVG_SYMBOL OPEN_PAR_SYMBOL DISTINCT_SYMBOL? inSumExpr CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
+	| name=(BIT_AND_SYMBOL | BIT_OR_SYMBOL | BIT_XOR_SYMBOL) OPEN_PAR_SYMBOL inSumExpr CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
+	| {serverVersion >= 80000}? jsonFunction
+	| name=COUNT_SYMBOL OPEN_PAR_SYMBOL ALL_SYMBOL? MULT_OPERATOR CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
+	| name=COUNT_SYMBOL OPEN_PAR_SYMBOL (inSumExpr | DISTINCT_SYMBOL exprList) CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
+	| name=(MIN_SYMBOL | MAX_SYMBOL) OPEN_PAR_SYMBOL DISTINCT_SYMBOL? inSumExpr CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
+	| name=(STD_SYMBOL | VARIANCE_SYMBOL | STDDEV_SAMP_SYMBOL | VAR_SAMP_SYMBOL | SUM_SYMBOL) OPEN_PAR_SYMBOL inSumExpr CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
+	| name=SUM_SYMBOL OPEN_PAR_SYMBOL DISTINCT_SYMBOL inSumExpr CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
+	| name=GROUP_CONCAT_SYMBOL OPEN_PAR_SYMBOL DISTINCT_SYMBOL? exprList orderClause? (SEPARATOR_SYMBOL textString)? CLOSE_PAR_SYMBOL
 	;
 
 groupingOperation
-	: IDENTIFIER
+	: GROUPING_SYMBOL OPEN_PAR_SYMBOL exprList CLOSE_PAR_SYMBOL
 	;
 
 windowFunctionCall
-	: IDENTIFIER
+	: (ROW_NUMBER_SYMBOL | RANK_SYMBOL | DENSE_RANK_SYMBOL | CUME_DIST_SYMBOL | PERCENT_RANK_SYMBOL) parentheses windowingClause
+	| NTILE_SYMBOL simpleExprWithParentheses windowingClause
+	| (LEAD_SYMBOL | LAG_SYMBOL) OPEN_PAR_SYMBOL expr leadLagInfo? CLOSE_PAR_SYMBOL nullTreatment? windowingClause
+	| (FIRST_VALUE_SYMBOL | LAST_VALUE_SYMBOL) exprWithParentheses nullTreatment? windowingClause
+	| NTH_VALUE_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL simpleExpr CLOSE_PAR_SYMBOL (FROM_SYMBOL (FIRST_SYMBOL | LAST_SYMBOL))? nullTreatment? windowingClause
 	;
 
 windowingClause
-	: IDENTIFIER
+	: OVER_SYMBOL (windowName | windowSpec)
 	;
 
 leadLagInfo
-	: IDENTIFIER
+	: COMMA_SYMBOL (ulonglong_number | PARAM_MARKER) (COMMA_SYMBOL expr)?
 	;
 
 nullTreatment
-	: IDENTIFIER
+	: (RESPECT_SYMBOL | IGNORE_SYMBOL) NULLS_SYMBOL
 	;
 
 jsonFunction
-	: IDENTIFIER
+	: JSON_ARRAYAGG_SYMBOL OPEN_PAR_SYMBOL inSumExpr CLOSE_PAR_SYMBOL windowingClause?
+	| JSON_OBJECTAGG_SYMBOL OPEN_PAR_SYMBOL inSumExpr COMMA_SYMBOL inSumExpr CLOSE_PAR_SYMBOL windowingClause?
 	;
 
 inSumExpr
-	: IDENTIFIER
+	: ALL_SYMBOL? expr
 	;
 
 identListArg
-	: IDENTIFIER
+	: identList
+	| OPEN_PAR_SYMBOL identList CLOSE_PAR_SYMBOL
 	;
 
 identList
-	: IDENTIFIER
+	: simpleIdentifier (COMMA_SYMBOL simpleIdentifier)*
 	;
 
 fulltextOptions
-	: IDENTIFIER
+	: IN_SYMBOL BOOLEAN_SYMBOL MODE_SYMBOL
+	| IN_SYMBOL NATURAL_SYMBOL LANGUAGE_SYMBOL MODE_SYMBOL (WITH_SYMBOL QUERY_SYMBOL EXPANSION_SYMBOL)?
+	| WITH_SYMBOL QUERY_SYMBOL EXPANSION_SYMBOL
 	;
 
 runtimeFunctionCall
-	: IDENTIFIER
+	: name=CHAR_SYMBOL OPEN_PAR_SYMBOL exprList (USING_SYMBOL charsetName)? CLOSE_PAR_SYMBOL
+	| name=CURRENT_USER_SYMBOL parentheses?
+	| name=DATE_SYMBOL exprWithParentheses
+	| name=DAY_SYMBOL exprWithParentheses
+	| name=HOUR_SYMBOL exprWithParentheses
+	| name=INSERT_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL expr COMMA_SYMBOL expr COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=INTERVAL_SYMBOL OPEN_PAR_SYMBOL expr (COMMA_SYMBOL expr)+ CLOSE_PAR_SYMBOL
+	| name=LEFT_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=MINUTE_SYMBOL exprWithParentheses
+	| name=MONTH_SYMBOL exprWithParentheses
+	| name=RIGHT_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=SECOND_SYMBOL exprWithParentheses
+	| name=TIME_SYMBOL exprWithParentheses
+	| name=TIMESTAMP_SYMBOL OPEN_PAR_SYMBOL expr (COMMA_SYMBOL expr)? CLOSE_PAR_SYMBOL
+	| trimFunction
+	| name=USER_SYMBOL parentheses
+	| name=VALUES_SYMBOL exprWithParentheses
+	| name=YEAR_SYMBOL exprWithParentheses
+	| name=(ADDDATE_SYMBOL | SUBDATE_SYMBOL) OPEN_PAR_SYMBOL expr COMMA_SYMBOL (expr | INTERVAL_SYMBOL expr interval) CLOSE_PAR_SYMBOL
+	| name=CURDATE_SYMBOL parentheses?
+	| name=CURTIME_SYMBOL timeFunctionParameters?
+	| name=(DATE_ADD_SYMBOL | DATE_SUB_SYMBOL) OPEN_PAR_SYMBOL expr COMMA_SYMBOL INTERVAL_SYMBOL expr interval CLOSE_PAR_SYMBOL
+	| name=EXTRACT_SYMBOL OPEN_PAR_SYMBOL interval FROM_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=GET_FORMAT_SYMBOL OPEN_PAR_SYMBOL dateTimeTtype COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=NOW_SYMBOL timeFunctionParameters?
+	| name=POSITION_SYMBOL OPEN_PAR_SYMBOL bitExpr IN_SYMBOL expr CLOSE_PAR_SYMBOL
+	| substringFunction
+	| name=SYSDATE_SYMBOL timeFunctionParameters?
+	| name=(TIMESTAMP_ADD_SYMBOL | TIMESTAMP_DIFF_SYMBOL) OPEN_PAR_SYMBOL intervalTimeStamp COMMA_SYMBOL expr COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=UTC_DATE_SYMBOL parentheses?
+	| name=UTC_TIME_SYMBOL timeFunctionParameters?
+	| name=UTC_TIMESTAMP_SYMBOL timeFunctionParameters?
+	| name=ASCII_SYMBOL exprWithParentheses
+	| name=CHARSET_SYMBOL exprWithParentheses
+	| name=COALESCE_SYMBOL exprListWithParentheses
+	| name=COLLATION_SYMBOL exprWithParentheses
+	| name=DATABASE_SYMBOL parentheses
+	| name=IF_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL expr COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=FORMAT_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL expr (COMMA_SYMBOL expr)? CLOSE_PAR_SYMBOL
+	| name=MICROSECOND_SYMBOL exprWithParentheses
+	| name=MOD_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| {serverVersion < 50705}? name=OLD_PASSWORD_SYMBOL OPEN_PAR_SYMBOL textLiteral CLOSE_PAR_SYMBOL
+	| {serverVersion < 80011}? name=PASSWORD_SYMBOL exprWithParentheses
+	| name=QUARTER_SYMBOL exprWithParentheses
+	| name=REPEAT_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=REPLACE_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL expr COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=REVERSE_SYMBOL exprWithParentheses
+	| name=ROW_COUNT_SYMBOL parentheses
+	| name=TRUNCATE_SYMBOL OPEN_PAR_SYMBOL expr COMMA_SYMBOL expr CLOSE_PAR_SYMBOL
+	| name=WEEK_SYMBOL OPEN_PAR_SYMBOL expr (COMMA_SYMBOL expr)? CLOSE_PAR_SYMBOL
+	| name=WEIGHT_STRING_SYMBOL OPEN_PAR_SYMBOL expr ((AS_SYMBOL CHAR_SYMBOL wsNumCodepoints)? ({serverVersion < 80000}? weightStringLevels)? | AS_SYMBOL BINARY_SYMBOL wsNumCodepoints | COMMA_SYMBOL ulong_number COMMA_SYMBOL ulong_number COMMA_SYMBOL ulong_number) CLOSE_PAR_SYMBOL
+	| geometryFunction
 	;
 
 geometryFunction
@@ -1946,83 +2270,118 @@ elseExpression
 	;
 
 castType
-	: IDENTIFIER
+	: BINARY_SYMBOL fieldLength?
+	| CHAR_SYMBOL fieldLength? charsetWithOptBinary?
+	| nchar fieldLength?
+	| SIGNED_SYMBOL INT_SYMBOL?
+	| UNSIGNED_SYMBOL INT_SYMBOL?
+	| DATE_SYMBOL
+	| TIME_SYMBOL typeDatetimePrecision?
+	| DATETIME_SYMBOL typeDatetimePrecision?
+	| DECIMAL_SYMBOL floatOptions?
+	| {serverVersion >= 50708}? JSON_SYMBOL
+	| {serverVersion >= 80017}? realType
+	| {serverVersion >= 80017}? FLOAT_SYMBOL standardFloatOptions?
 	;
 
 exprList
-	: IDENTIFIER
+	: expr (COMMA_SYMBOL expr)*
 	;
 
 charset
-	: IDENTIFIER
+	: CHAR_SYMBOL SET_SYMBOL
+	| CHARSET_SYMBOL
 	;
 
 notRule
-	: IDENTIFIER
+	: NOT_SYMBOL
+	| NOT2_SYMBOL
 	;
 
 not2Rule
-	: IDENTIFIER
+	: LOGICAL_NOT_OPERATOR
+	| NOT2_SYMBOL
 	;
 
 interval
-	: IDENTIFIER
+	: intervalTimeStamp
+	| (SECOND_MICROSECOND_SYMBOL | MINUTE_MICROSECOND_SYMBOL | MINUTE_SECOND_SYMBOL | HOUR_MICROSECOND_SYMBOL | HOUR_SECOND_SYMBOL | HOUR_MINUTE_SYMBOL | DAY_MICROSECOND_SYMBOL | DAY_SECOND_SYMBOL | DAY_MINUTE_SYMBOL | DAY_HOUR_SYMBOL | YEAR_MONTH_SYMBOL)
 	;
 
 intervalTimeStamp
-	: IDENTIFIER
+	: MICROSECOND_SYMBOL
+	| SECOND_SYMBOL
+	| MINUTE_SYMBOL
+	| HOUR_SYMBOL
+	| DAY_SYMBOL
+	| WEEK_SYMBOL
+	| MONTH_SYMBOL
+	| QUARTER_SYMBOL
+	| YEAR_SYMBOL
 	;
 
 exprListWithParentheses
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL exprList CLOSE_PAR_SYMBOL
 	;
 
 exprWithParentheses
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL expr CLOSE_PAR_SYMBOL
 	;
 
 simpleExprWithParentheses
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL simpleExpr CLOSE_PAR_SYMBOL
 	;
 
 orderList
-	: IDENTIFIER
+	: orderExpression (COMMA_SYMBOL orderExpression)*
 	;
 
 orderExpression
-	: IDENTIFIER
+	: expr direction?
 	;
 
 groupList
-	: IDENTIFIER
+	: groupingExpression (COMMA_SYMBOL groupingExpression)*
 	;
 
 groupingExpression
-	: IDENTIFIER
+	: expr
 	;
 
 channel
-	: IDENTIFIER
+	: {serverVersion >= 50706}? FOR_SYMBOL CHANNEL_SYMBOL textStringNoLinebreak
 	;
 
 compoundStatement
-	: IDENTIFIER
+	: simpleStatement
+	| returnStatement
+	| ifStatement
+	| caseStatement
+	| labeledBlock
+	| unlabeledBlock
+	| labeledControl
+	| unlabeledControl
+	| leaveStatement
+	| iterateStatement
+	| cursorOpen
+	| cursorFetch
+	| cursorClose
 	;
 
 returnStatement
-	: IDENTIFIER
+	: RETURN_SYMBOL expr
 	;
 
 ifStatement
-	: IDENTIFIER
+	: IF_SYMBOL ifBody END_SYMBOL IF_SYMBOL
 	;
 
 ifBody
-	: IDENTIFIER
+	: expr thenStatement (ELSEIF_SYMBOL ifBody | ELSE_SYMBOL compoundStatementList)?
 	;
 
 thenStatement
-	: IDENTIFIER
+	: THEN_SYMBOL compoundStatementList
 	;
 
 compoundStatementList
@@ -2304,43 +2663,78 @@ indexOption
 	;
 
 commonIndexOption
-	: IDENTIFIER
+	: KEY_BLOCK_SIZE_SYMBOL EQUAL_OPERATOR? ulong_number
+	| COMMENT_SYMBOL textLiteral
+	| {serverVersion >= 80000}? visibility
 	;
 
 visibility
-	: IDENTIFIER
+	: VISIBLE_SYMBOL
+	| INVISIBLE_SYMBOL
 	;
 
 indexTypeClause
-	: IDENTIFIER
+	: (USING_SYMBOL | TYPE_SYMBOL) indexType
 	;
 
 fulltextIndexOption
-	: IDENTIFIER
+	: commonIndexOption
+	| WITH_SYMBOL PARSER_SYMBOL identifier
 	;
 
 spatialIndexOption
-	: IDENTIFIER
+	: commonIndexOption
+	;
+
+dataTypeDefinition
+	: dataType EOF
 	;
 
 dataType
-	: IDENTIFIER
+	: type=(INT_SYMBOL | TINYINT_SYMBOL | SMALLINT_SYMBOL | MEDIUMINT_SYMBOL | BIGINT_SYMBOL) fieldLength? fieldOptions?
+	| realType precision? fieldOptions?
+	| type=(FLOAT_SYMBOL | DECIMAL_SYMBOL | NUMERIC_SYMBOL | FIXED_SYMBOL) floatOptions? fieldOptions?
+	| type=BIT_SYMBOL fieldLength?
+	| type=(BOOL_SYMBOL | BOOLEAN_SYMBOL)
+	| type=CHAR_SYMBOL fieldLength? charsetWithOptBinary?
+	| nchar fieldLength? BINARY_SYMBOL?
+	| type=BINARY_SYMBOL fieldLength?
+	| (type=CHAR_SYMBOL VARYING_SYMBOL | type=VARCHAR_SYMBOL) fieldLength charsetWithOptBinary?
+	| (type=NATIONAL_SYMBOL VARCHAR_SYMBOL | type=NVARCHAR_SYMBOL | type=NCHAR_SYMBOL VARCHAR_SYMBOL | type=NATIONAL_SYMBOL CHAR_SYMBOL VARYING_SYMBOL | type=NCHAR_SYMBOL VARYING_SYMBOL) fieldLength BINARY_SYMBOL?
+	| type=VARBINARY_SYMBOL fieldLength
+	| type=YEAR_SYMBOL fieldLength? fieldOptions?
+	| type=DATE_SYMBOL
+	| type=TIME_SYMBOL typeDatetimePrecision?
+	| type=TIMESTAMP_SYMBOL typeDatetimePrecision?
+	| type=DATETIME_SYMBOL typeDatetimePrecision?
+	| type=TINYBLOB_SYMBOL
+	| type=BLOB_SYMBOL fieldLength?
+	| type=(MEDIUMBLOB_SYMBOL | LONGBLOB_SYMBOL)
+	| type=LONG_SYMBOL VARBINARY_SYMBOL
+	| type=LONG_SYMBOL (CHAR_SYMBOL VARYING_SYMBOL | VARCHAR_SYMBOL)? charsetWithOptBinary?
+	| type=TINYTEXT_SYMBOL charsetWithOptBinary?
+	| type=TEXT_SYMBOL fieldLength? charsetWithOptBinary?
+	| type=MEDIUMTEXT_SYMBOL charsetWithOptBinary?
+	| type=LONGTEXT_SYMBOL charsetWithOptBinary?
+	| type=ENUM_SYMBOL stringList charsetWithOptBinary?
+	| type=SET_SYMBOL stringList charsetWithOptBinary?
+	| type=SERIAL_SYMBOL
+	| {serverVersion >= 50708}? type=JSON_SYMBOL
+	| type=(GEOMETRY_SYMBOL | GEOMETRYCOLLECTION_SYMBOL | POINT_SYMBOL | MULTIPOINT_SYMBOL | LINESTRING_SYMBOL | MULTILINESTRING_SYMBOL | POLYGON_SYMBOL | MULTIPOLYGON_SYMBOL)
 	;
 
 nchar
-	: IDENTIFIER
+	: type=NCHAR_SYMBOL
+	| type=NATIONAL_SYMBOL CHAR_SYMBOL
 	;
 
 realType
-	: IDENTIFIER
+	: type=REAL_SYMBOL
+	| type=DOUBLE_SYMBOL PRECISION_SYMBOL?
 	;
 
 fieldLength
-	: IDENTIFIER
-	;
-
-floatOptions
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL real_ulonglong_number CLOSE_PAR_SYMBOL
 	;
 
 fieldOptions
@@ -2499,423 +2893,474 @@ partitionValueItemListParen
 	;
 
 partitionValueItem
-	: IDENTIFIER
+	: bitExpr
+	| MAXVALUE_SYMBOL
 	;
 
 definerClause
-	: IDENTIFIER
+	: DEFINER_SYMBOL EQUAL_OPERATOR user
 	;
 
 ifExists
-	: IDENTIFIER
+	: IF_SYMBOL EXISTS_SYMBOL
 	;
 
 ifNotExists
-	: IDENTIFIER
+	: IF_SYMBOL notRule EXISTS_SYMBOL
 	;
 
 procedureParameter
-	: IDENTIFIER
+	: type=(IN_SYMBOL | OUT_SYMBOL | INOUT_SYMBOL)? functionParameter
 	;
 
 functionParameter
-	: IDENTIFIER
+	: parameterName typeWithOptCollate
 	;
 
 collate
-	: IDENTIFIER
+	: COLLATE_SYMBOL collationName
 	;
 
 typeWithOptCollate
-	: IDENTIFIER
+	: dataType collate?
 	;
 
 schemaIdentifierPair
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL schemaRef COMMA_SYMBOL schemaRef CLOSE_PAR_SYMBOL
 	;
 
 viewRefList
-	: IDENTIFIER
+	: viewRef (COMMA_SYMBOL viewRef)*
 	;
 
 updateList
-	: IDENTIFIER
+	: updateElement (COMMA_SYMBOL updateElement)*
 	;
 
 updateElement
-	: IDENTIFIER
+	: columnRef EQUAL_OPERATOR (expr | DEFAULT_SYMBOL)
 	;
 
 charsetClause
-	: IDENTIFIER
+	: charset charsetName
 	;
 
 fieldsClause
-	: IDENTIFIER
+	: COLUMNS_SYMBOL fieldTerm+
 	;
 
 fieldTerm
-	: IDENTIFIER
+	: TERMINATED_SYMBOL BY_SYMBOL textString
+	| OPTIONALLY_SYMBOL? ENCLOSED_SYMBOL BY_SYMBOL textString
+	| ESCAPED_SYMBOL BY_SYMBOL textString
 	;
 
 linesClause
-	: IDENTIFIER
+	: LINES_SYMBOL lineTerm+
 	;
 
 lineTerm
-	: IDENTIFIER
+	: (TERMINATED_SYMBOL | STARTING_SYMBOL) BY_SYMBOL textString
 	;
 
 userList
-	: IDENTIFIER
+	: user (COMMA_SYMBOL user)*
 	;
 
 createUserList
-	: IDENTIFIER
+	: createUserEntry (COMMA_SYMBOL createUserEntry)*
 	;
 
 alterUserList
-	: IDENTIFIER
+	: alterUserEntry (COMMA_SYMBOL alterUserEntry)*
 	;
 
 createUserEntry
-	: IDENTIFIER
+	: user (IDENTIFIED_SYMBOL BY_SYMBOL textString | IDENTIFIED_SYMBOL WITH_SYMBOL textOrIdentifier (AS_SYMBOL textStringHash | BY_SYMBOL textString | {serverVersion >= 80018}? BY_SYMBOL RANDOM_SYMBOL PASSWORD_SYMBOL)? | {serverVersion >= 80018}? IDENTIFIED_SYMBOL BY_SYMBOL RANDOM_SYMBOL PASSWORD_SYMBOL)?
 	;
 
 alterUserEntry
-	: IDENTIFIER
+	: user (IDENTIFIED_SYMBOL BY_SYMBOL textString ({serverVersion >= 80013}? REPLACE_SYMBOL textString)? retainCurrentPassword? | IDENTIFIED_SYMBOL WITH_SYMBOL textOrIdentifier (BY_SYMBOL textString ({serverVersion >= 80013}? REPLACE_SYMBOL textString)? retainCurrentPassword? | AS_SYMBOL textStringHash)? | discardOldPassword)?
 	;
 
 retainCurrentPassword
-	: IDENTIFIER
+	: {serverVersion >= 80014}? RETAIN_SYMBOL CURRENT_SYMBOL PASSWORD_SYMBOL
 	;
 
 discardOldPassword
-	: IDENTIFIER
+	: {serverVersion >= 80014}? DISCARD_SYMBOL OLD_SYMBOL PASSWORD_SYMBOL
 	;
 
 replacePassword
-	: IDENTIFIER
+	: REPLACE_SYMBOL textString
 	;
 
 userIdentifierOrText
-	: IDENTIFIER
+	: textOrIdentifier (AT_SIGN_SYMBOL textOrIdentifier | AT_TEXT_SUFFIX)?
 	;
 
 user
-	: IDENTIFIER
+	: userIdentifierOrText
+	| CURRENT_USER_SYMBOL parentheses?
 	;
 
 likeClause
-	: IDENTIFIER
+	: LIKE_SYMBOL textStringLiteral
 	;
 
 likeOrWhere
-	: IDENTIFIER
+	: likeClause
+	| whereClause
 	;
 
 onlineOption
-	: IDENTIFIER
+	: ONLINE_SYMBOL
+	| OFFLINE_SYMBOL
 	;
 
 noWriteToBinLog
-	: IDENTIFIER
+	: LOCAL_SYMBOL
+	| NO_WRITE_TO_BINLOG_SYMBOL
 	;
 
 usePartition
-	: IDENTIFIER
+	: {serverVersion >= 50602}? PARTITION_SYMBOL identifierListWithParentheses
+	;
+
+fieldIdentifier
+	: qualifiedIdentifier dotIdentifier?
+	| dotIdentifier dotIdentifier
 	;
 
 columnName
-	: IDENTIFIER
+	: identifier
 	;
 
 columnInternalRef
-	: IDENTIFIER
+	: identifier
 	;
 
 columnInternalRefList
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL columnInternalRef (COMMA_SYMBOL columnInternalRef)* CLOSE_PAR_SYMBOL
 	;
 
 columnRef
-	: IDENTIFIER
+	: fieldIdentifier
 	;
 
 insertIdentifier
-	: IDENTIFIER
+	: columnRef
+	| tableWild
 	;
 
 indexName
-	: IDENTIFIER
+	: identifier
 	;
 
 indexRef
-	: IDENTIFIER
+	: fieldIdentifier
+	;
+
+tableWild
+	: identifier DOT_SYMBOL (identifier DOT_SYMBOL)? MULT_OPERATOR
 	;
 
 schemaName
-	: IDENTIFIER
+	: identifier
 	;
 
 schemaRef
-	: IDENTIFIER
+	: identifier
 	;
 
 procedureName
-	: IDENTIFIER
+	: qualifiedIdentifier
 	;
 
 procedureRef
-	: IDENTIFIER
+	: qualifiedIdentifier
 	;
 
 functionName
-	: IDENTIFIER
+	: qualifiedIdentifier
 	;
 
 functionRef
-	: IDENTIFIER
+	: qualifiedIdentifier
 	;
 
 triggerName
-	: IDENTIFIER
+	: qualifiedIdentifier
 	;
 
 triggerRef
-	: IDENTIFIER
+	: qualifiedIdentifier
 	;
 
 viewName
-	: IDENTIFIER
+	: qualifiedIdentifier
+	| dotIdentifier
 	;
 
 viewRef
-	: IDENTIFIER
+	: qualifiedIdentifier
+	| dotIdentifier
 	;
 
 tablespaceName
-	: IDENTIFIER
+	: identifier
 	;
 
 tablespaceRef
-	: IDENTIFIER
+	: identifier
 	;
 
 logfileGroupName
-	: IDENTIFIER
+	: identifier
 	;
 
 logfileGroupRef
-	: IDENTIFIER
+	: identifier
 	;
 
 eventName
-	: IDENTIFIER
+	: qualifiedIdentifier
 	;
 
 eventRef
-	: IDENTIFIER
+	: qualifiedIdentifier
 	;
 
 udfName
-	: IDENTIFIER
+	: identifier
 	;
 
 serverName
-	: IDENTIFIER
+	: textOrIdentifier
 	;
 
 serverRef
-	: IDENTIFIER
+	: textOrIdentifier
 	;
 
 engineRef
-	: IDENTIFIER
+	: textOrIdentifier
 	;
 
 tableName
-	: IDENTIFIER
+	: qualifiedIdentifier
+	| dotIdentifier
 	;
 
 filterTableRef
-	: IDENTIFIER
+	: schemaRef dotIdentifier
 	;
 
 tableRefWithWildcard
-	: IDENTIFIER
+	: identifier (DOT_SYMBOL MULT_OPERATOR | dotIdentifier (DOT_SYMBOL MULT_OPERATOR)?)?
 	;
 
 tableRef
-	: IDENTIFIER
+	: qualifiedIdentifier
+	| dotIdentifier
 	;
 
 tableRefList
-	: IDENTIFIER
+	: tableRef (COMMA_SYMBOL tableRef)*
 	;
 
 tableAliasRefList
-	: IDENTIFIER
+	: tableRefWithWildcard (COMMA_SYMBOL tableRefWithWildcard)*
 	;
 
 parameterName
-	: IDENTIFIER
+	: identifier
 	;
 
 labelIdentifier
-	: IDENTIFIER
+	: pureIdentifier
+	| labelKeyword
 	;
 
 labelRef
-	: IDENTIFIER
+	: labelIdentifier
 	;
 
 roleIdentifier
-	: IDENTIFIER
+	: pureIdentifier
+	| roleKeyword
 	;
 
 roleRef
-	: IDENTIFIER
+	: roleIdentifier
 	;
 
 pluginRef
-	: IDENTIFIER
+	: identifier
 	;
 
 componentRef
-	: IDENTIFIER
+	: textStringLiteral
 	;
 
 resourceGroupRef
-	: IDENTIFIER
+	: identifier
 	;
 
 windowName
-	: IDENTIFIER
+	: identifier
 	;
 
 pureIdentifier
-	: IDENTIFIER
+	: (IDENTIFIER | BACK_TICK_QUOTED_ID)
+	| {ansiQuotes}? DOUBLE_QUOTED_TEXT
 	;
 
 identifier
-	: IDENTIFIER
+	: pureIdentifier
+	| identifierKeyword
 	;
 
 identifierList
-	: IDENTIFIER
+	: identifier (COMMA_SYMBOL identifier)*
 	;
 
 identifierListWithParentheses
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL identifierList CLOSE_PAR_SYMBOL
 	;
 
 qualifiedIdentifier
-	: IDENTIFIER
+	: identifier dotIdentifier?
 	;
 
 simpleIdentifier
-	: IDENTIFIER
+	: identifier (dotIdentifier dotIdentifier?)?
 	;
 
 dotIdentifier
-	: IDENTIFIER
+	: DOT_SYMBOL identifier
 	;
 
 ulong_number
-	: IDENTIFIER
+	: INT_NUMBER
+	| HEX_NUMBER
+	| LONG_NUMBER
+	| ULONGLONG_NUMBER
+	| DECIMAL_NUMBER
+	| FLOAT_NUMBER
 	;
 
 real_ulong_number
-	: IDENTIFIER
+	: INT_NUMBER
+	| HEX_NUMBER
+	| LONG_NUMBER
+	| ULONGLONG_NUMBER
 	;
 
 ulonglong_number
-	: IDENTIFIER
+	: INT_NUMBER
+	| LONG_NUMBER
+	| ULONGLONG_NUMBER
+	| DECIMAL_NUMBER
+	| FLOAT_NUMBER
 	;
 
 real_ulonglong_number
-	: IDENTIFIER
+	: INT_NUMBER
+	| {serverVersion >= 80017}? HEX_NUMBER
+	| ULONGLONG_NUMBER
+	| LONG_NUMBER
 	;
 
 literal
-	: IDENTIFIER
+	: textLiteral
+	| numLiteral
+	| temporalLiteral
+	| nullLiteral
+	| boolLiteral
+	| UNDERSCORE_CHARSET? (HEX_NUMBER | BIN_NUMBER)
 	;
 
 signedLiteral
-	: IDENTIFIER
+	: literal
+	| PLUS_OPERATOR ulong_number
+	| MINUS_OPERATOR ulong_number
 	;
 
 stringList
-	: IDENTIFIER
+	: OPEN_PAR_SYMBOL textString (COMMA_SYMBOL textString)* CLOSE_PAR_SYMBOL
 	;
 
 textStringLiteral
-	: IDENTIFIER
+	: value=SINGLE_QUOTED_TEXT
+	| {!ansiQuotes}? value=DOUBLE_QUOTED_TEXT
 	;
 
 textString
-	: IDENTIFIER
+	: textStringLiteral
+	| HEX_NUMBER
+	| BIN_NUMBER
 	;
 
 textStringHash
-	: IDENTIFIER
+	: textStringLiteral
+	| HEX_NUMBER
 	;
 
 textLiteral
-	: IDENTIFIER
+	: (textStringLiteral | NCHAR_TEXT | UNDERSCORE_CHARSET textStringLiteral) textStringLiteral*
 	;
 
 textStringNoLinebreak
-	: IDENTIFIER
+	: textStringLiteral
 	;
 
 textStringLiteralList
-	: IDENTIFIER
+	: textStringLiteral (COMMA_SYMBOL textStringLiteral)*
 	;
 
 numLiteral
-	: IDENTIFIER
+	: INT_NUMBER
+	| LONG_NUMBER
+	| ULONGLONG_NUMBER
+	| DECIMAL_NUMBER
+	| FLOAT_NUMBER
 	;
 
 boolLiteral
-	: IDENTIFIER
+	: TRUE_SYMBOL
+	| FALSE_SYMBOL
 	;
 
 nullLiteral
-	: IDENTIFIER
+	: NULL_SYMBOL
 	;
 
 temporalLiteral
-	: IDENTIFIER
+	: (DATE_SYMBOL | TIME_SYMBOL | TIMESTAMP_SYMBOL) SINGLE_QUOTED_TEXT
+	;
+
+floatOptions
+	: fieldLength
+	| precision
 	;
 
 standardFloatOptions
-	: IDENTIFIER
+	: fieldLength
+	;
+
+precision
+	: OPEN_PAR_SYMBOL INT_NUMBER COMMA_SYMBOL INT_NUMBER CLOSE_PAR_SYMBOL
 	;
 
 textOrIdentifier
-	: IDENTIFIER
+	: identifier
+	| textStringLiteral
 	;
 
 lValueIdentifier
-	: IDENTIFIER
-	;
-
-unnamedRule588
-	: IDENTIFIER
-	;
-
-unnamedRule589
-	: IDENTIFIER
-	;
-
-unnamedRule590
-	: IDENTIFIER
-	;
-
-unnamedRule591
-	: IDENTIFIER
+	: pureIdentifier
+	| lValueKeyword
 	;
 
 roleIdentifierOrText
@@ -3120,9 +3565,266 @@ identifierKeywordsAmbiguous4SystemVariables
 	;
 
 roleOrIdentifierKeyword
-	: IDENTIFIER
+	: ACCOUNT_SYMBOL
+	| ASCII_SYMBOL
 	;
 
 roleOrLabelKeyword
-	: IDENTIFIER
+	: CUBE_SYMBOL
+	| EXCHANGE_SYMBOL
+	| EXPIRE_SYMBOL
+	| FILTER_SYMBOL
+	| FIRST_SYMBOL
+	| FIXED_SYMBOL
+	| FUNCTION_SYMBOL
+	| GENERAL_SYMBOL
+	| GEOMETRYCOLLECTION_SYMBOL
+	| GEOMETRY_SYMBOL
+	| GET_FORMAT_SYMBOL
+	| GLOBAL_SYMBOL
+	| GRANTS_SYMBOL
+	| HASH_SYMBOL
+	| HOSTS_SYMBOL
+	| HOUR_SYMBOL
+	| IDENTIFIED_SYMBOL
+	| IGNORE_SERVER_IDS_SYMBOL
+	| IMPORT_SYMBOL
+	| INDEXES_SYMBOL
+	| INITIAL_SIZE_SYMBOL
+	| INSERT_METHOD_SYMBOL
+	| INSTANCE_SYMBOL
+	| INVOKER_SYMBOL
+	| IO_SYMBOL
+	| IPC_SYMBOL
+	| ISOLATION_SYMBOL
+	| ISSUER_SYMBOL
+	| JSON_SYMBOL
+	| KEY_BLOCK_SIZE_SYMBOL
+	| LAST_SYMBOL
+	| LEAVES_SYMBOL
+	| LESS_SYMBOL
+	| LEVEL_SYMBOL
+	| LINESTRING_SYMBOL
+	| LIST_SYMBOL
+	| LOCAL_SYMBOL
+	| LOCKS_SYMBOL
+	| LOGFILE_SYMBOL
+	| LOGS_SYMBOL
+	| MASTER_AUTO_POSITION_SYMBOL
+	| MASTER_CONNECT_RETRY_SYMBOL
+	| MASTER_DELAY_SYMBOL
+	| MASTER_HOST_SYMBOL
+	| MASTER_LOG_FILE_SYMBOL
+	| MASTER_LOG_POS_SYMBOL
+	| MASTER_PASSWORD_SYMBOL
+	| MASTER_PORT_SYMBOL
+	| MASTER_RETRY_COUNT_SYMBOL
+	| MASTER_SERVER_ID_SYMBOL
+	| MASTER_SSL_CAPATH_SYMBOL
+	| MASTER_SSL_CA_SYMBOL
+	| MASTER_SSL_CERT_SYMBOL
+	| MASTER_SSL_CIPHER_SYMBOL
+	| MASTER_SSL_CRL_SYMBOL
+	| MASTER_SSL_CRLPATH_SYMBOL
+	| MASTER_SSL_KEY_SYMBOL
+	| MASTER_SSL_SYMBOL
+	| MASTER_SYMBOL
+	| MASTER_TLS_VERSION_SYMBOL
+	| MASTER_USER_SYMBOL
+	| MASTER_HEARTBEAT_PERIOD_SYMBOL
+	| MAX_CONNECTIONS_PER_HOUR_SYMBOL
+	| MAX_QUERIES_PER_HOUR_SYMBOL
+	| MAX_ROWS_SYMBOL
+	| MAX_SIZE_SYMBOL
+	| MAX_STATEMENT_TIME_SYMBOL
+	| MAX_UPDATES_PER_HOUR_SYMBOL
+	| MAX_USER_CONNECTIONS_SYMBOL
+	| MEDIUM_SYMBOL
+	| MEMORY_SYMBOL
+	| MERGE_SYMBOL
+	| MESSAGE_TEXT_SYMBOL
+	| MICROSECOND_SYMBOL
+	| MIGRATE_SYMBOL
+	| MINUTE_SYMBOL
+	| MIN_ROWS_SYMBOL
+	| MODE_SYMBOL
+	| MODIFY_SYMBOL
+	| MONTH_SYMBOL
+	| MULTILINESTRING_SYMBOL
+	| MULTIPOINT_SYMBOL
+	| MULTIPOLYGON_SYMBOL
+	| MUTEX_SYMBOL
+	| MYSQL_ERRNO_SYMBOL
+	| NAMES_SYMBOL
+	| NAME_SYMBOL
+	| NATIONAL_SYMBOL
+	| NCHAR_SYMBOL
+	| NDBCLUSTER_SYMBOL
+	| NEVER_SYMBOL
+	| NEW_SYMBOL
+	| NEXT_SYMBOL
+	| NODEGROUP_SYMBOL
+	| NO_WAIT_SYMBOL
+	| NUMBER_SYMBOL
+	| NVARCHAR_SYMBOL
+	| OFFSET_SYMBOL
+	| OLD_PASSWORD_SYMBOL
+	| ONE_SYMBOL
+	| ONLY_SYMBOL
+	| PACK_KEYS_SYMBOL
+	| PAGE_SYMBOL
+	| PARTIAL_SYMBOL
+	| PARTITIONING_SYMBOL
+	| PARTITIONS_SYMBOL
+	| PASSWORD_SYMBOL
+	| PHASE_SYMBOL
+	| PLUGINS_SYMBOL
+	| PLUGIN_DIR_SYMBOL
+	| PLUGIN_SYMBOL
+	| POINT_SYMBOL
+	| POLYGON_SYMBOL
+	| PRESERVE_SYMBOL
+	| PREV_SYMBOL
+	| PRIVILEGES_SYMBOL
+	| PROCESSLIST_SYMBOL
+	| PROFILE_SYMBOL
+	| PROFILES_SYMBOL
+	| QUARTER_SYMBOL
+	| QUERY_SYMBOL
+	| QUICK_SYMBOL
+	| READ_ONLY_SYMBOL
+	| REBUILD_SYMBOL
+	| RECOVER_SYMBOL
+	| REDOFILE_SYMBOL
+	| REDO_BUFFER_SIZE_SYMBOL
+	| REDUNDANT_SYMBOL
+	| RELAY_SYMBOL
+	| RELAYLOG_SYMBOL
+	| RELAY_LOG_FILE_SYMBOL
+	| RELAY_LOG_POS_SYMBOL
+	| RELAY_THREAD_SYMBOL
+	| REORGANIZE_SYMBOL
+	| REPEATABLE_SYMBOL
+	| REPLICATE_DO_DB_SYMBOL
+	| REPLICATE_IGNORE_DB_SYMBOL
+	| REPLICATE_DO_TABLE_SYMBOL
+	| REPLICATE_IGNORE_TABLE_SYMBOL
+	| REPLICATE_WILD_DO_TABLE_SYMBOL
+	| REPLICATE_WILD_IGNORE_TABLE_SYMBOL
+	| REPLICATE_REWRITE_DB_SYMBOL
+	| RESUME_SYMBOL
+	| RETURNED_SQLSTATE_SYMBOL
+	| RETURNS_SYMBOL
+	| REVERSE_SYMBOL
+	| ROLLUP_SYMBOL
+	| ROTATE_SYMBOL
+	| ROUTINE_SYMBOL
+	| ROWS_SYMBOL
+	| ROW_COUNT_SYMBOL
+	| ROW_FORMAT_SYMBOL
+	| ROW_SYMBOL
+	| RTREE_SYMBOL
+	| SCHEDULE_SYMBOL
+	| SCHEMA_NAME_SYMBOL
+	| SECOND_SYMBOL
+	| SERIALIZABLE_SYMBOL
+	| SERIAL_SYMBOL
+	| SESSION_SYMBOL
+	| SHARE_SYMBOL
+	| SHUTDOWN_SYMBOL
+	| SIMPLE_SYMBOL
+	| SLOW_SYMBOL
+	| SNAPSHOT_SYMBOL
+	| SOUNDS_SYMBOL
+	| SOURCE_SYMBOL
+	| SQL_AFTER_GTIDS_SYMBOL
+	| SQL_AFTER_MTS_GAPS_SYMBOL
+	| SQL_BEFORE_GTIDS_SYMBOL
+	| SQL_BUFFER_RESULT_SYMBOL
+	| SQL_CACHE_SYMBOL
+	| SQL_NO_CACHE_SYMBOL
+	| SQL_THREAD_SYMBOL
+	| STACKED_SYMBOL
+	| STARTS_SYMBOL
+	| STATS_AUTO_RECALC_SYMBOL
+	| STATS_PERSISTENT_SYMBOL
+	| STATS_SAMPLE_PAGES_SYMBOL
+	| STATUS_SYMBOL
+	| STORAGE_SYMBOL
+	| STRING_SYMBOL
+	| SUBCLASS_ORIGIN_SYMBOL
+	| SUBDATE_SYMBOL
+	| SUBJECT_SYMBOL
+	| SUBPARTITIONS_SYMBOL
+	| SUBPARTITION_SYMBOL
+	| SUPER_SYMBOL
+	| SUSPEND_SYMBOL
+	| SWAPS_SYMBOL
+	| SWITCHES_SYMBOL
+	| TABLES_SYMBOL
+	| TABLESPACE_SYMBOL
+	| TABLE_CHECKSUM_SYMBOL
+	| TABLE_NAME_SYMBOL
+	| TEMPORARY_SYMBOL
+	| TEMPTABLE_SYMBOL
+	| TEXT_SYMBOL
+	| THAN_SYMBOL
+	| TIMESTAMP_ADD_SYMBOL
+	| TIMESTAMP_DIFF_SYMBOL
+	| TIMESTAMP_SYMBOL
+	| TIME_SYMBOL
+	| TRANSACTION_SYMBOL
+	| TRIGGERS_SYMBOL
+	| TYPES_SYMBOL
+	| TYPE_SYMBOL
+	| UDF_RETURNS_SYMBOL
+	| UNCOMMITTED_SYMBOL
+	| UNDEFINED_SYMBOL
+	| UNDOFILE_SYMBOL
+	| UNDO_BUFFER_SIZE_SYMBOL
+	| UNKNOWN_SYMBOL
+	| UNTIL_SYMBOL
+	| USER_RESOURCES_SYMBOL
+	| USER_SYMBOL
+	| USE_FRM_SYMBOL
+	| VALIDATION_SYMBOL
+	| VALUE_SYMBOL
+	| VARIABLES_SYMBOL
+	| VIEW_SYMBOL
+	| WAIT_SYMBOL
+	| WARNINGS_SYMBOL
+	| WEEK_SYMBOL
+	| WEIGHT_STRING_SYMBOL
+	| WITHOUT_SYMBOL
+	| WORK_SYMBOL
+	| X509_SYMBOL
+	| XID_SYMBOL
+	| XML_SYMBOL
+	| YEAR_SYMBOL
+	| ADMIN_SYMBOL
+	| SKIP_SYMBOL
+	| LOCKED_SYMBOL
+	| NOWAIT_SYMBOL
+	| HISTOGRAM_SYMBOL
+	| REMOTE_SYMBOL
+	| NULLS_SYMBOL
+	| OTHERS_SYMBOL
+	| PRECEDING_SYMBOL
+	| RESPECT_SYMBOL
+	| TIES_SYMBOL
+	| UNBOUNDED_SYMBOL
+	| NESTED_SYMBOL
+	| ORDINALITY_SYMBOL
+	| PATH_SYMBOL
+	| HISTORY_SYMBOL
+	| REUSE_SYMBOL
+	| SRID_SYMBOL
+	| THREAD_PRIORITY_SYMBOL
+	| VCPU_SYMBOL
+	| MASTER_PUBLIC_KEY_PATH_SYMBOL
+	| ORGANIZATION_SYMBOL
+	| OPTIONAL_SYMBOL
+	| INACTIVE_SYMBOL
+	| OLD_SYMBOL
+	| RETAIN_SYMBOL
 	;

@@ -253,20 +253,20 @@ public partial class MySqlParserBaseListener : IMySqlParserListener {
 	public virtual void ExitTruncateTableStatement([NotNull] MySqlParser.TruncateTableStatementContext context) { }
 	public virtual void EnterImportStatement([NotNull] MySqlParser.ImportStatementContext context) { }
 	public virtual void ExitImportStatement([NotNull] MySqlParser.ImportStatementContext context) { }
-	public virtual void EnterUnnamedRule109([NotNull] MySqlParser.UnnamedRule109Context context) { }
-	public virtual void ExitUnnamedRule109([NotNull] MySqlParser.UnnamedRule109Context context) { }
+	public virtual void EnterCallStatement([NotNull] MySqlParser.CallStatementContext context) { }
+	public virtual void ExitCallStatement([NotNull] MySqlParser.CallStatementContext context) { }
 	public virtual void EnterDeleteStatement([NotNull] MySqlParser.DeleteStatementContext context) { }
 	public virtual void ExitDeleteStatement([NotNull] MySqlParser.DeleteStatementContext context) { }
-	public virtual void EnterUnnamedRule111([NotNull] MySqlParser.UnnamedRule111Context context) { }
-	public virtual void ExitUnnamedRule111([NotNull] MySqlParser.UnnamedRule111Context context) { }
-	public virtual void EnterUnnamedRule112([NotNull] MySqlParser.UnnamedRule112Context context) { }
-	public virtual void ExitUnnamedRule112([NotNull] MySqlParser.UnnamedRule112Context context) { }
-	public virtual void EnterUnnamedRule113([NotNull] MySqlParser.UnnamedRule113Context context) { }
-	public virtual void ExitUnnamedRule113([NotNull] MySqlParser.UnnamedRule113Context context) { }
-	public virtual void EnterUnnamedRule114([NotNull] MySqlParser.UnnamedRule114Context context) { }
-	public virtual void ExitUnnamedRule114([NotNull] MySqlParser.UnnamedRule114Context context) { }
-	public virtual void EnterUnnamedRule115([NotNull] MySqlParser.UnnamedRule115Context context) { }
-	public virtual void ExitUnnamedRule115([NotNull] MySqlParser.UnnamedRule115Context context) { }
+	public virtual void EnterPartitionDelete([NotNull] MySqlParser.PartitionDeleteContext context) { }
+	public virtual void ExitPartitionDelete([NotNull] MySqlParser.PartitionDeleteContext context) { }
+	public virtual void EnterDeleteStatementOption([NotNull] MySqlParser.DeleteStatementOptionContext context) { }
+	public virtual void ExitDeleteStatementOption([NotNull] MySqlParser.DeleteStatementOptionContext context) { }
+	public virtual void EnterDoStatement([NotNull] MySqlParser.DoStatementContext context) { }
+	public virtual void ExitDoStatement([NotNull] MySqlParser.DoStatementContext context) { }
+	public virtual void EnterHandlerStatement([NotNull] MySqlParser.HandlerStatementContext context) { }
+	public virtual void ExitHandlerStatement([NotNull] MySqlParser.HandlerStatementContext context) { }
+	public virtual void EnterHandlerReadOrScan([NotNull] MySqlParser.HandlerReadOrScanContext context) { }
+	public virtual void ExitHandlerReadOrScan([NotNull] MySqlParser.HandlerReadOrScanContext context) { }
 	public virtual void EnterInsertStatement([NotNull] MySqlParser.InsertStatementContext context) { }
 	public virtual void ExitInsertStatement([NotNull] MySqlParser.InsertStatementContext context) { }
 	public virtual void EnterInsertLockOption([NotNull] MySqlParser.InsertLockOptionContext context) { }
@@ -375,32 +375,32 @@ public partial class MySqlParserBaseListener : IMySqlParserListener {
 	public virtual void ExitTableValueConstructor([NotNull] MySqlParser.TableValueConstructorContext context) { }
 	public virtual void EnterExplicitTable([NotNull] MySqlParser.ExplicitTableContext context) { }
 	public virtual void ExitExplicitTable([NotNull] MySqlParser.ExplicitTableContext context) { }
+	public virtual void EnterRowValueExplicit([NotNull] MySqlParser.RowValueExplicitContext context) { }
+	public virtual void ExitRowValueExplicit([NotNull] MySqlParser.RowValueExplicitContext context) { }
 	public virtual void EnterSelectOption([NotNull] MySqlParser.SelectOptionContext context) { }
 	public virtual void ExitSelectOption([NotNull] MySqlParser.SelectOptionContext context) { }
 	public virtual void EnterLockingClauseList([NotNull] MySqlParser.LockingClauseListContext context) { }
 	public virtual void ExitLockingClauseList([NotNull] MySqlParser.LockingClauseListContext context) { }
+	public virtual void EnterLockingClause([NotNull] MySqlParser.LockingClauseContext context) { }
+	public virtual void ExitLockingClause([NotNull] MySqlParser.LockingClauseContext context) { }
+	public virtual void EnterLockStrength([NotNull] MySqlParser.LockStrengthContext context) { }
+	public virtual void ExitLockStrength([NotNull] MySqlParser.LockStrengthContext context) { }
+	public virtual void EnterLockedRowAction([NotNull] MySqlParser.LockedRowActionContext context) { }
+	public virtual void ExitLockedRowAction([NotNull] MySqlParser.LockedRowActionContext context) { }
 	public virtual void EnterSelectItemList([NotNull] MySqlParser.SelectItemListContext context) { }
 	public virtual void ExitSelectItemList([NotNull] MySqlParser.SelectItemListContext context) { }
+	public virtual void EnterSelectItem([NotNull] MySqlParser.SelectItemContext context) { }
+	public virtual void ExitSelectItem([NotNull] MySqlParser.SelectItemContext context) { }
 	public virtual void EnterSelectAlias([NotNull] MySqlParser.SelectAliasContext context) { }
 	public virtual void ExitSelectAlias([NotNull] MySqlParser.SelectAliasContext context) { }
 	public virtual void EnterWhereClause([NotNull] MySqlParser.WhereClauseContext context) { }
 	public virtual void ExitWhereClause([NotNull] MySqlParser.WhereClauseContext context) { }
-	public virtual void EnterUnnamedRule175([NotNull] MySqlParser.UnnamedRule175Context context) { }
-	public virtual void ExitUnnamedRule175([NotNull] MySqlParser.UnnamedRule175Context context) { }
-	public virtual void EnterUnnamedRule176([NotNull] MySqlParser.UnnamedRule176Context context) { }
-	public virtual void ExitUnnamedRule176([NotNull] MySqlParser.UnnamedRule176Context context) { }
-	public virtual void EnterUnnamedRule177([NotNull] MySqlParser.UnnamedRule177Context context) { }
-	public virtual void ExitUnnamedRule177([NotNull] MySqlParser.UnnamedRule177Context context) { }
-	public virtual void EnterUnnamedRule178([NotNull] MySqlParser.UnnamedRule178Context context) { }
-	public virtual void ExitUnnamedRule178([NotNull] MySqlParser.UnnamedRule178Context context) { }
-	public virtual void EnterUnnamedRule179([NotNull] MySqlParser.UnnamedRule179Context context) { }
-	public virtual void ExitUnnamedRule179([NotNull] MySqlParser.UnnamedRule179Context context) { }
-	public virtual void EnterUnnamedRule180([NotNull] MySqlParser.UnnamedRule180Context context) { }
-	public virtual void ExitUnnamedRule180([NotNull] MySqlParser.UnnamedRule180Context context) { }
-	public virtual void EnterUnnamedRule181([NotNull] MySqlParser.UnnamedRule181Context context) { }
-	public virtual void ExitUnnamedRule181([NotNull] MySqlParser.UnnamedRule181Context context) { }
-	public virtual void EnterUnnamedRule182([NotNull] MySqlParser.UnnamedRule182Context context) { }
-	public virtual void ExitUnnamedRule182([NotNull] MySqlParser.UnnamedRule182Context context) { }
+	public virtual void EnterTableReference([NotNull] MySqlParser.TableReferenceContext context) { }
+	public virtual void ExitTableReference([NotNull] MySqlParser.TableReferenceContext context) { }
+	public virtual void EnterEscapedTableReference([NotNull] MySqlParser.EscapedTableReferenceContext context) { }
+	public virtual void ExitEscapedTableReference([NotNull] MySqlParser.EscapedTableReferenceContext context) { }
+	public virtual void EnterJoinedTable([NotNull] MySqlParser.JoinedTableContext context) { }
+	public virtual void ExitJoinedTable([NotNull] MySqlParser.JoinedTableContext context) { }
 	public virtual void EnterNaturalJoinType([NotNull] MySqlParser.NaturalJoinTypeContext context) { }
 	public virtual void ExitNaturalJoinType([NotNull] MySqlParser.NaturalJoinTypeContext context) { }
 	public virtual void EnterInnerJoinType([NotNull] MySqlParser.InnerJoinTypeContext context) { }
@@ -607,24 +607,24 @@ public partial class MySqlParserBaseListener : IMySqlParserListener {
 	public virtual void ExitCheckOption([NotNull] MySqlParser.CheckOptionContext context) { }
 	public virtual void EnterRepairType([NotNull] MySqlParser.RepairTypeContext context) { }
 	public virtual void ExitRepairType([NotNull] MySqlParser.RepairTypeContext context) { }
-	public virtual void EnterUnnamedRule286([NotNull] MySqlParser.UnnamedRule286Context context) { }
-	public virtual void ExitUnnamedRule286([NotNull] MySqlParser.UnnamedRule286Context context) { }
-	public virtual void EnterUnnamedRule287([NotNull] MySqlParser.UnnamedRule287Context context) { }
-	public virtual void ExitUnnamedRule287([NotNull] MySqlParser.UnnamedRule287Context context) { }
-	public virtual void EnterUnnamedRule288([NotNull] MySqlParser.UnnamedRule288Context context) { }
-	public virtual void ExitUnnamedRule288([NotNull] MySqlParser.UnnamedRule288Context context) { }
-	public virtual void EnterUnnamedRule289([NotNull] MySqlParser.UnnamedRule289Context context) { }
-	public virtual void ExitUnnamedRule289([NotNull] MySqlParser.UnnamedRule289Context context) { }
+	public virtual void EnterInstallUninstallStatement([NotNull] MySqlParser.InstallUninstallStatementContext context) { }
+	public virtual void ExitInstallUninstallStatement([NotNull] MySqlParser.InstallUninstallStatementContext context) { }
+	public virtual void EnterSetStatement([NotNull] MySqlParser.SetStatementContext context) { }
+	public virtual void ExitSetStatement([NotNull] MySqlParser.SetStatementContext context) { }
+	public virtual void EnterStartOptionValueList([NotNull] MySqlParser.StartOptionValueListContext context) { }
+	public virtual void ExitStartOptionValueList([NotNull] MySqlParser.StartOptionValueListContext context) { }
 	public virtual void EnterTransactionCharacteristics([NotNull] MySqlParser.TransactionCharacteristicsContext context) { }
 	public virtual void ExitTransactionCharacteristics([NotNull] MySqlParser.TransactionCharacteristicsContext context) { }
-	public virtual void EnterUnnamedRule291([NotNull] MySqlParser.UnnamedRule291Context context) { }
-	public virtual void ExitUnnamedRule291([NotNull] MySqlParser.UnnamedRule291Context context) { }
-	public virtual void EnterUnnamedRule292([NotNull] MySqlParser.UnnamedRule292Context context) { }
-	public virtual void ExitUnnamedRule292([NotNull] MySqlParser.UnnamedRule292Context context) { }
+	public virtual void EnterTransactionAccessMode([NotNull] MySqlParser.TransactionAccessModeContext context) { }
+	public virtual void ExitTransactionAccessMode([NotNull] MySqlParser.TransactionAccessModeContext context) { }
+	public virtual void EnterIsolationLevel([NotNull] MySqlParser.IsolationLevelContext context) { }
+	public virtual void ExitIsolationLevel([NotNull] MySqlParser.IsolationLevelContext context) { }
 	public virtual void EnterOptionValueListContinued([NotNull] MySqlParser.OptionValueListContinuedContext context) { }
 	public virtual void ExitOptionValueListContinued([NotNull] MySqlParser.OptionValueListContinuedContext context) { }
-	public virtual void EnterUnnamedRule294([NotNull] MySqlParser.UnnamedRule294Context context) { }
-	public virtual void ExitUnnamedRule294([NotNull] MySqlParser.UnnamedRule294Context context) { }
+	public virtual void EnterOptionValueNoOptionType([NotNull] MySqlParser.OptionValueNoOptionTypeContext context) { }
+	public virtual void ExitOptionValueNoOptionType([NotNull] MySqlParser.OptionValueNoOptionTypeContext context) { }
+	public virtual void EnterOptionValue([NotNull] MySqlParser.OptionValueContext context) { }
+	public virtual void ExitOptionValue([NotNull] MySqlParser.OptionValueContext context) { }
 	public virtual void EnterSetSystemVariable([NotNull] MySqlParser.SetSystemVariableContext context) { }
 	public virtual void ExitSetSystemVariable([NotNull] MySqlParser.SetSystemVariableContext context) { }
 	public virtual void EnterStartOptionValueListFollowingOptionType([NotNull] MySqlParser.StartOptionValueListFollowingOptionTypeContext context) { }
@@ -677,8 +677,8 @@ public partial class MySqlParserBaseListener : IMySqlParserListener {
 	public virtual void ExitPreloadKeys([NotNull] MySqlParser.PreloadKeysContext context) { }
 	public virtual void EnterAdminPartition([NotNull] MySqlParser.AdminPartitionContext context) { }
 	public virtual void ExitAdminPartition([NotNull] MySqlParser.AdminPartitionContext context) { }
-	public virtual void EnterUnnamedRule321([NotNull] MySqlParser.UnnamedRule321Context context) { }
-	public virtual void ExitUnnamedRule321([NotNull] MySqlParser.UnnamedRule321Context context) { }
+	public virtual void EnterResourceGroupManagement([NotNull] MySqlParser.ResourceGroupManagementContext context) { }
+	public virtual void ExitResourceGroupManagement([NotNull] MySqlParser.ResourceGroupManagementContext context) { }
 	public virtual void EnterCreateResourceGroup([NotNull] MySqlParser.CreateResourceGroupContext context) { }
 	public virtual void ExitCreateResourceGroup([NotNull] MySqlParser.CreateResourceGroupContext context) { }
 	public virtual void EnterResourceGroupVcpuList([NotNull] MySqlParser.ResourceGroupVcpuListContext context) { }
@@ -1017,6 +1017,8 @@ public partial class MySqlParserBaseListener : IMySqlParserListener {
 	public virtual void ExitFulltextIndexOption([NotNull] MySqlParser.FulltextIndexOptionContext context) { }
 	public virtual void EnterSpatialIndexOption([NotNull] MySqlParser.SpatialIndexOptionContext context) { }
 	public virtual void ExitSpatialIndexOption([NotNull] MySqlParser.SpatialIndexOptionContext context) { }
+	public virtual void EnterDataTypeDefinition([NotNull] MySqlParser.DataTypeDefinitionContext context) { }
+	public virtual void ExitDataTypeDefinition([NotNull] MySqlParser.DataTypeDefinitionContext context) { }
 	public virtual void EnterDataType([NotNull] MySqlParser.DataTypeContext context) { }
 	public virtual void ExitDataType([NotNull] MySqlParser.DataTypeContext context) { }
 	public virtual void EnterNchar([NotNull] MySqlParser.NcharContext context) { }
@@ -1025,8 +1027,6 @@ public partial class MySqlParserBaseListener : IMySqlParserListener {
 	public virtual void ExitRealType([NotNull] MySqlParser.RealTypeContext context) { }
 	public virtual void EnterFieldLength([NotNull] MySqlParser.FieldLengthContext context) { }
 	public virtual void ExitFieldLength([NotNull] MySqlParser.FieldLengthContext context) { }
-	public virtual void EnterFloatOptions([NotNull] MySqlParser.FloatOptionsContext context) { }
-	public virtual void ExitFloatOptions([NotNull] MySqlParser.FloatOptionsContext context) { }
 	public virtual void EnterFieldOptions([NotNull] MySqlParser.FieldOptionsContext context) { }
 	public virtual void ExitFieldOptions([NotNull] MySqlParser.FieldOptionsContext context) { }
 	public virtual void EnterCharsetWithOptBinary([NotNull] MySqlParser.CharsetWithOptBinaryContext context) { }
@@ -1145,6 +1145,8 @@ public partial class MySqlParserBaseListener : IMySqlParserListener {
 	public virtual void ExitNoWriteToBinLog([NotNull] MySqlParser.NoWriteToBinLogContext context) { }
 	public virtual void EnterUsePartition([NotNull] MySqlParser.UsePartitionContext context) { }
 	public virtual void ExitUsePartition([NotNull] MySqlParser.UsePartitionContext context) { }
+	public virtual void EnterFieldIdentifier([NotNull] MySqlParser.FieldIdentifierContext context) { }
+	public virtual void ExitFieldIdentifier([NotNull] MySqlParser.FieldIdentifierContext context) { }
 	public virtual void EnterColumnName([NotNull] MySqlParser.ColumnNameContext context) { }
 	public virtual void ExitColumnName([NotNull] MySqlParser.ColumnNameContext context) { }
 	public virtual void EnterColumnInternalRef([NotNull] MySqlParser.ColumnInternalRefContext context) { }
@@ -1159,6 +1161,8 @@ public partial class MySqlParserBaseListener : IMySqlParserListener {
 	public virtual void ExitIndexName([NotNull] MySqlParser.IndexNameContext context) { }
 	public virtual void EnterIndexRef([NotNull] MySqlParser.IndexRefContext context) { }
 	public virtual void ExitIndexRef([NotNull] MySqlParser.IndexRefContext context) { }
+	public virtual void EnterTableWild([NotNull] MySqlParser.TableWildContext context) { }
+	public virtual void ExitTableWild([NotNull] MySqlParser.TableWildContext context) { }
 	public virtual void EnterSchemaName([NotNull] MySqlParser.SchemaNameContext context) { }
 	public virtual void ExitSchemaName([NotNull] MySqlParser.SchemaNameContext context) { }
 	public virtual void EnterSchemaRef([NotNull] MySqlParser.SchemaRefContext context) { }
@@ -1277,20 +1281,16 @@ public partial class MySqlParserBaseListener : IMySqlParserListener {
 	public virtual void ExitNullLiteral([NotNull] MySqlParser.NullLiteralContext context) { }
 	public virtual void EnterTemporalLiteral([NotNull] MySqlParser.TemporalLiteralContext context) { }
 	public virtual void ExitTemporalLiteral([NotNull] MySqlParser.TemporalLiteralContext context) { }
+	public virtual void EnterFloatOptions([NotNull] MySqlParser.FloatOptionsContext context) { }
+	public virtual void ExitFloatOptions([NotNull] MySqlParser.FloatOptionsContext context) { }
 	public virtual void EnterStandardFloatOptions([NotNull] MySqlParser.StandardFloatOptionsContext context) { }
 	public virtual void ExitStandardFloatOptions([NotNull] MySqlParser.StandardFloatOptionsContext context) { }
+	public virtual void EnterPrecision([NotNull] MySqlParser.PrecisionContext context) { }
+	public virtual void ExitPrecision([NotNull] MySqlParser.PrecisionContext context) { }
 	public virtual void EnterTextOrIdentifier([NotNull] MySqlParser.TextOrIdentifierContext context) { }
 	public virtual void ExitTextOrIdentifier([NotNull] MySqlParser.TextOrIdentifierContext context) { }
 	public virtual void EnterLValueIdentifier([NotNull] MySqlParser.LValueIdentifierContext context) { }
 	public virtual void ExitLValueIdentifier([NotNull] MySqlParser.LValueIdentifierContext context) { }
-	public virtual void EnterUnnamedRule588([NotNull] MySqlParser.UnnamedRule588Context context) { }
-	public virtual void ExitUnnamedRule588([NotNull] MySqlParser.UnnamedRule588Context context) { }
-	public virtual void EnterUnnamedRule589([NotNull] MySqlParser.UnnamedRule589Context context) { }
-	public virtual void ExitUnnamedRule589([NotNull] MySqlParser.UnnamedRule589Context context) { }
-	public virtual void EnterUnnamedRule590([NotNull] MySqlParser.UnnamedRule590Context context) { }
-	public virtual void ExitUnnamedRule590([NotNull] MySqlParser.UnnamedRule590Context context) { }
-	public virtual void EnterUnnamedRule591([NotNull] MySqlParser.UnnamedRule591Context context) { }
-	public virtual void ExitUnnamedRule591([NotNull] MySqlParser.UnnamedRule591Context context) { }
 	public virtual void EnterRoleIdentifierOrText([NotNull] MySqlParser.RoleIdentifierOrTextContext context) { }
 	public virtual void ExitRoleIdentifierOrText([NotNull] MySqlParser.RoleIdentifierOrTextContext context) { }
 	public virtual void EnterSizeNumber([NotNull] MySqlParser.SizeNumberContext context) { }
