@@ -38,17 +38,26 @@ using System.Collections.Generic;
 
 	void checkKeyword() {
 		if (keywords == null) {
-			var map = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase) {
-				["SOME"] = ANY_SYMBOL, ["INT1"] = TINYINT_SYMBOL, ["INT2"] = SMALLINT_SYMBOL, ["INT3"] = MEDIUMINT_SYMBOL,
-				["INT4"] = INT_SYMBOL, ["INT8"] = BIGINT_SYMBOL, ["MID"] = SUBSTRING_SYMBOL, ["STDDEV_POP"] = STD_SYMBOL,
-				["SESSION_USER"] = USER_SYMBOL, ["SYSTEM_USER"] = USER_SYMBOL,
-				["TIMESTAMPADD"] = TIMESTAMP_ADD_SYMBOL, ["TIMESTAMPDIFF"] = TIMESTAMP_DIFF_SYMBOL
-			};
+			var map = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 			for (int t = 1; t < _SymbolicNames.Length; t++) {
 				string name = _SymbolicNames[t];
 				if (name.EndsWith("_SYMBOL") && Array.IndexOf(ruleNames, name) < 0 && t != NOT2_SYMBOL && t != CONCAT_PIPES_SYMBOL
 					&& t != TIMESTAMP_ADD_SYMBOL && t != TIMESTAMP_DIFF_SYMBOL) map[name.Substring(0, name.Length - 7)] = t;
 			}
+			// synonyms: the words that MySQL documents as other names of a keyword
+			foreach (var synonym in new Dictionary<string, int> {
+				["SOME"] = ANY_SYMBOL, ["INT1"] = TINYINT_SYMBOL, ["INT2"] = SMALLINT_SYMBOL, ["INT3"] = MEDIUMINT_SYMBOL,
+				["INT4"] = INT_SYMBOL, ["INT8"] = BIGINT_SYMBOL, ["MID"] = SUBSTRING_SYMBOL, ["STDDEV_POP"] = STD_SYMBOL,
+				["SESSION_USER"] = USER_SYMBOL, ["SYSTEM_USER"] = USER_SYMBOL,
+				["TIMESTAMPADD"] = TIMESTAMP_ADD_SYMBOL, ["TIMESTAMPDIFF"] = TIMESTAMP_DIFF_SYMBOL,
+				["CHARACTER"] = CHAR_SYMBOL, ["INTEGER"] = INT_SYMBOL, ["MIDDLEINT"] = MEDIUMINT_SYMBOL, ["DEC"] = DECIMAL_SYMBOL,
+				["FLOAT4"] = FLOAT_SYMBOL, ["FLOAT8"] = DOUBLE_SYMBOL, ["VARCHARACTER"] = VARCHAR_SYMBOL, ["FIELDS"] = COLUMNS_SYMBOL,
+				["SCHEMA"] = DATABASE_SYMBOL, ["SCHEMAS"] = DATABASES_SYMBOL, ["DISTINCTROW"] = DISTINCT_SYMBOL, ["RLIKE"] = REGEXP_SYMBOL,
+				["CURRENT_DATE"] = CURDATE_SYMBOL, ["CURRENT_TIME"] = CURTIME_SYMBOL, ["CURRENT_TIMESTAMP"] = NOW_SYMBOL,
+				["LOCALTIME"] = NOW_SYMBOL, ["LOCALTIMESTAMP"] = NOW_SYMBOL, ["SUBSTR"] = SUBSTRING_SYMBOL, ["STDDEV"] = STD_SYMBOL,
+				["VAR_POP"] = VARIANCE_SYMBOL, ["IO_THREAD"] = RELAY_THREAD_SYMBOL, ["NDB"] = NDBCLUSTER_SYMBOL
+			})
+				map[synonym.Key] = synonym.Value;
 			foreach (string unit in new[] { "MICROSECOND", "SECOND", "MINUTE", "HOUR", "DAY", "WEEK", "MONTH", "QUARTER", "YEAR" })
 				map["SQL_TSI_" + unit] = map[unit];
 			keywords = map;

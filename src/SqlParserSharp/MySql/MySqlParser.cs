@@ -129,7 +129,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			this.State = 2841;
 			this.ErrorHandler.Sync(this);
 			_la = this.TokenStream.LA(1);
-			if (_la==CHARACTER_SYMBOL || _la==CHARSET_SYMBOL) {
+			if (_la==CHAR_SYMBOL || _la==CHARSET_SYMBOL) {
 				{
 				this.State = 2840;
 				this.charsetClause();
