@@ -307,7 +307,7 @@ public partial class MySqlLexer : Lexer {
 				for (int t = 1; t < _SymbolicNames.Length; t++) {
 					string name = _SymbolicNames[t];
 					if (name.EndsWith("_SYMBOL") && Array.IndexOf(ruleNames, name) < 0 && t != NOT2_SYMBOL && t != CONCAT_PIPES_SYMBOL
-						&& t != TIMESTAMP_ADD_SYMBOL && t != TIMESTAMP_DIFF_SYMBOL) map[name.Substring(0, name.Length - 7)] = t;
+						&& t != TIMESTAMP_ADD_SYMBOL && t != TIMESTAMP_DIFF_SYMBOL && t != CURVE_SYMBOL && t != SURFACE_SYMBOL) map[name.Substring(0, name.Length - 7)] = t;
 				}
 				// synonyms: the words that MySQL documents as other names of a keyword
 				foreach (var synonym in new Dictionary<string, int> {
@@ -320,7 +320,7 @@ public partial class MySqlLexer : Lexer {
 					["SCHEMA"] = DATABASE_SYMBOL, ["SCHEMAS"] = DATABASES_SYMBOL, ["DISTINCTROW"] = DISTINCT_SYMBOL, ["RLIKE"] = REGEXP_SYMBOL,
 					["CURRENT_DATE"] = CURDATE_SYMBOL, ["CURRENT_TIME"] = CURTIME_SYMBOL, ["CURRENT_TIMESTAMP"] = NOW_SYMBOL,
 					["LOCALTIME"] = NOW_SYMBOL, ["LOCALTIMESTAMP"] = NOW_SYMBOL, ["SUBSTR"] = SUBSTRING_SYMBOL, ["STDDEV"] = STD_SYMBOL,
-					["VAR_POP"] = VARIANCE_SYMBOL, ["IO_THREAD"] = RELAY_THREAD_SYMBOL, ["NDB"] = NDBCLUSTER_SYMBOL
+					["VAR_POP"] = VARIANCE_SYMBOL, ["IO_THREAD"] = RELAY_THREAD_SYMBOL, ["NDB"] = NDBCLUSTER_SYMBOL, ["GEOMCOLLECTION"] = GEOMETRYCOLLECTION_SYMBOL
 				})
 					map[synonym.Key] = synonym.Value;
 				foreach (string unit in new[] { "MICROSECOND", "SECOND", "MINUTE", "HOUR", "DAY", "WEEK", "MONTH", "QUARTER", "YEAR" })

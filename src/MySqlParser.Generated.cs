@@ -13308,7 +13308,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 5755;
-				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				if (!(serverVersion >= 50722)) throw new FailedPredicateException(this, "serverVersion >= 50722");
 				State = 5756;
 				jsonFunction();
 				}
@@ -24221,7 +24221,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		switch (predIndex) {
 		case 148: return serverVersion >= 80000;
 		case 149: return serverVersion >= 80000;
-		case 150: return serverVersion >= 80000;
+		case 150: return serverVersion >= 50722;
 		case 151: return serverVersion >= 80000;
 		case 152: return serverVersion >= 80000;
 		case 153: return serverVersion >= 80000;

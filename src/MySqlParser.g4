@@ -2062,7 +2062,7 @@ jsonOperator
 sumExpr
 	: name=AVG_SYMBOL OPEN_PAR_SYMBOL DISTINCT_SYMBOL? inSumExpr CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
 	| name=(BIT_AND_SYMBOL | BIT_OR_SYMBOL | BIT_XOR_SYMBOL) OPEN_PAR_SYMBOL inSumExpr CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
-	| {serverVersion >= 80000}? jsonFunction
+	| {serverVersion >= 50722}? jsonFunction
 	| name=COUNT_SYMBOL OPEN_PAR_SYMBOL ALL_SYMBOL? MULT_OPERATOR CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
 	| name=COUNT_SYMBOL OPEN_PAR_SYMBOL (inSumExpr | DISTINCT_SYMBOL exprList) CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
 	| name=(MIN_SYMBOL | MAX_SYMBOL) OPEN_PAR_SYMBOL DISTINCT_SYMBOL? inSumExpr CLOSE_PAR_SYMBOL ({serverVersion >= 80000}? windowingClause)?
