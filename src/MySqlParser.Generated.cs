@@ -7362,29 +7362,38 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	public IndexHintListContext indexHintList() {
 		IndexHintListContext _localctx = new IndexHintListContext(Context, State);
 		EnterRule(_localctx, 400, RULE_indexHintList);
+		int _la;
 		try {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 3512;
 			indexHint();
-			State = 3517;
+			State = 3519;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,381,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,382,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 3513;
-					Match(COMMA_SYMBOL);
 					State = 3514;
+					ErrorHandler.Sync(this);
+					_la = TokenStream.LA(1);
+					if (_la==COMMA_SYMBOL) {
+						{
+						State = 3513;
+						Match(COMMA_SYMBOL);
+						}
+					}
+
+					State = 3516;
 					indexHint();
 					}
 					} 
 				}
-				State = 3519;
+				State = 3521;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,381,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,382,Context);
 			}
 			}
 		}
@@ -7405,65 +7414,65 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 402, RULE_indexHint);
 		int _la;
 		try {
-			State = 3540;
+			State = 3542;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case FORCE_SYMBOL:
 			case IGNORE_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3520;
+				State = 3522;
 				indexHintType();
-				State = 3521;
-				keyOrIndex();
 				State = 3523;
+				keyOrIndex();
+				State = 3525;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==FOR_SYMBOL) {
 					{
-					State = 3522;
+					State = 3524;
 					indexHintClause();
 					}
 				}
 
-				State = 3525;
-				Match(OPEN_PAR_SYMBOL);
-				State = 3526;
-				indexList();
 				State = 3527;
+				Match(OPEN_PAR_SYMBOL);
+				State = 3528;
+				indexList();
+				State = 3529;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case USE_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 3529;
+				State = 3531;
 				Match(USE_SYMBOL);
-				State = 3530;
-				keyOrIndex();
 				State = 3532;
+				keyOrIndex();
+				State = 3534;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==FOR_SYMBOL) {
 					{
-					State = 3531;
+					State = 3533;
 					indexHintClause();
 					}
 				}
 
-				State = 3534;
-				Match(OPEN_PAR_SYMBOL);
 				State = 3536;
+				Match(OPEN_PAR_SYMBOL);
+				State = 3538;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,384,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,385,Context) ) {
 				case 1:
 					{
-					State = 3535;
+					State = 3537;
 					indexList();
 					}
 					break;
 				}
-				State = 3538;
+				State = 3540;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
@@ -7490,7 +7499,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 3542;
+			State = 3544;
 			_la = TokenStream.LA(1);
 			if ( !(_la==FORCE_SYMBOL || _la==IGNORE_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -7520,7 +7529,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 3544;
+			State = 3546;
 			_la = TokenStream.LA(1);
 			if ( !(_la==INDEX_SYMBOL || _la==KEY_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -7548,29 +7557,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 408, RULE_constraintKeyType);
 		int _la;
 		try {
-			State = 3552;
+			State = 3554;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case PRIMARY_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3546;
+				State = 3548;
 				Match(PRIMARY_SYMBOL);
-				State = 3547;
+				State = 3549;
 				Match(KEY_SYMBOL);
 				}
 				break;
 			case UNIQUE_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 3548;
-				Match(UNIQUE_SYMBOL);
 				State = 3550;
+				Match(UNIQUE_SYMBOL);
+				State = 3552;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
 					{
-					State = 3549;
+					State = 3551;
 					keyOrIndex();
 					}
 				}
@@ -7599,30 +7608,30 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 3554;
+			State = 3556;
 			Match(FOR_SYMBOL);
-			State = 3560;
+			State = 3562;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case JOIN_SYMBOL:
 				{
-				State = 3555;
+				State = 3557;
 				Match(JOIN_SYMBOL);
 				}
 				break;
 			case ORDER_SYMBOL:
 				{
-				State = 3556;
+				State = 3558;
 				Match(ORDER_SYMBOL);
-				State = 3557;
+				State = 3559;
 				Match(BY_SYMBOL);
 				}
 				break;
 			case GROUP_SYMBOL:
 				{
-				State = 3558;
+				State = 3560;
 				Match(GROUP_SYMBOL);
-				State = 3559;
+				State = 3561;
 				Match(BY_SYMBOL);
 				}
 				break;
@@ -7650,21 +7659,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 3562;
+			State = 3564;
 			indexListElement();
-			State = 3567;
+			State = 3569;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 3563;
+				State = 3565;
 				Match(COMMA_SYMBOL);
-				State = 3564;
+				State = 3566;
 				indexListElement();
 				}
 				}
-				State = 3569;
+				State = 3571;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -7686,20 +7695,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		IndexListElementContext _localctx = new IndexListElementContext(Context, State);
 		EnterRule(_localctx, 414, RULE_indexListElement);
 		try {
-			State = 3572;
+			State = 3574;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,390,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,391,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3570;
+				State = 3572;
 				identifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 3571;
+				State = 3573;
 				Match(PRIMARY_SYMBOL);
 				}
 				break;
@@ -7724,72 +7733,72 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 3576;
-			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,391,Context) ) {
-			case 1:
-				{
-				State = 3574;
-				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 3575;
-				withClause();
-				}
-				break;
-			}
 			State = 3578;
-			Match(UPDATE_SYMBOL);
-			State = 3580;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,392,Context) ) {
 			case 1:
 				{
-				State = 3579;
-				Match(LOW_PRIORITY_SYMBOL);
+				State = 3576;
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
+				State = 3577;
+				withClause();
 				}
 				break;
 			}
-			State = 3583;
+			State = 3580;
+			Match(UPDATE_SYMBOL);
+			State = 3582;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,393,Context) ) {
 			case 1:
 				{
-				State = 3582;
-				Match(IGNORE_SYMBOL);
+				State = 3581;
+				Match(LOW_PRIORITY_SYMBOL);
 				}
 				break;
 			}
 			State = 3585;
-			tableReferenceList();
-			State = 3586;
-			Match(SET_SYMBOL);
+			ErrorHandler.Sync(this);
+			switch ( Interpreter.AdaptivePredict(TokenStream,394,Context) ) {
+			case 1:
+				{
+				State = 3584;
+				Match(IGNORE_SYMBOL);
+				}
+				break;
+			}
 			State = 3587;
-			updateList();
+			tableReferenceList();
+			State = 3588;
+			Match(SET_SYMBOL);
 			State = 3589;
+			updateList();
+			State = 3591;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==WHERE_SYMBOL) {
 				{
-				State = 3588;
+				State = 3590;
 				whereClause();
 				}
 			}
 
-			State = 3592;
+			State = 3594;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==ORDER_SYMBOL) {
 				{
-				State = 3591;
+				State = 3593;
 				orderClause();
 				}
 			}
 
-			State = 3595;
+			State = 3597;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==LIMIT_SYMBOL) {
 				{
-				State = 3594;
+				State = 3596;
 				simpleLimitClause();
 				}
 			}
@@ -7812,34 +7821,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TransactionOrLockingStatementContext _localctx = new TransactionOrLockingStatementContext(Context, State);
 		EnterRule(_localctx, 418, RULE_transactionOrLockingStatement);
 		try {
-			State = 3601;
+			State = 3603;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,397,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,398,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3597;
+				State = 3599;
 				transactionStatement();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 3598;
+				State = 3600;
 				savepointStatement();
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 3599;
+				State = 3601;
 				lockStatement();
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 3600;
+				State = 3602;
 				xaStatement();
 				}
 				break;
@@ -7863,87 +7872,87 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		int _la;
 		try {
 			int _alt;
-			State = 3628;
+			State = 3630;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case START_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3603;
+				State = 3605;
 				Match(START_SYMBOL);
-				State = 3604;
+				State = 3606;
 				Match(TRANSACTION_SYMBOL);
-				State = 3608;
+				State = 3610;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,398,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,399,Context);
 				while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 					if ( _alt==1 ) {
 						{
 						{
-						State = 3605;
+						State = 3607;
 						transactionCharacteristic();
 						}
 						} 
 					}
-					State = 3610;
+					State = 3612;
 					ErrorHandler.Sync(this);
-					_alt = Interpreter.AdaptivePredict(TokenStream,398,Context);
+					_alt = Interpreter.AdaptivePredict(TokenStream,399,Context);
 				}
 				}
 				break;
 			case COMMIT_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 3611;
-				Match(COMMIT_SYMBOL);
 				State = 3613;
+				Match(COMMIT_SYMBOL);
+				State = 3615;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==WORK_SYMBOL) {
 					{
-					State = 3612;
+					State = 3614;
 					Match(WORK_SYMBOL);
 					}
 				}
 
-				State = 3620;
+				State = 3622;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==AND_SYMBOL) {
 					{
-					State = 3615;
-					Match(AND_SYMBOL);
 					State = 3617;
+					Match(AND_SYMBOL);
+					State = 3619;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					if (_la==NO_SYMBOL) {
 						{
-						State = 3616;
+						State = 3618;
 						Match(NO_SYMBOL);
 						}
 					}
 
-					State = 3619;
+					State = 3621;
 					Match(CHAIN_SYMBOL);
 					}
 				}
 
-				State = 3626;
+				State = 3628;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==NO_SYMBOL || _la==RELEASE_SYMBOL) {
 					{
-					State = 3623;
+					State = 3625;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					if (_la==NO_SYMBOL) {
 						{
-						State = 3622;
+						State = 3624;
 						Match(NO_SYMBOL);
 						}
 					}
 
-					State = 3625;
+					State = 3627;
 					Match(RELEASE_SYMBOL);
 					}
 				}
@@ -7973,14 +7982,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 3630;
-			Match(BEGIN_SYMBOL);
 			State = 3632;
+			Match(BEGIN_SYMBOL);
+			State = 3634;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==WORK_SYMBOL) {
 				{
-				State = 3631;
+				State = 3633;
 				Match(WORK_SYMBOL);
 				}
 			}
@@ -8004,28 +8013,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 424, RULE_transactionCharacteristic);
 		int _la;
 		try {
-			State = 3640;
+			State = 3642;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,406,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,407,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3634;
-				Match(WITH_SYMBOL);
-				State = 3635;
-				Match(CONSISTENT_SYMBOL);
 				State = 3636;
+				Match(WITH_SYMBOL);
+				State = 3637;
+				Match(CONSISTENT_SYMBOL);
+				State = 3638;
 				Match(SNAPSHOT_SYMBOL);
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 3637;
-				if (!(serverVersion >= 50605)) throw new FailedPredicateException(this, "serverVersion >= 50605");
-				State = 3638;
-				Match(READ_SYMBOL);
 				State = 3639;
+				if (!(serverVersion >= 50605)) throw new FailedPredicateException(this, "serverVersion >= 50605");
+				State = 3640;
+				Match(READ_SYMBOL);
+				State = 3641;
 				_la = TokenStream.LA(1);
 				if ( !(_la==ONLY_SYMBOL || _la==WRITE_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
@@ -8055,51 +8064,51 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 426, RULE_savepointStatement);
 		int _la;
 		try {
-			State = 3671;
+			State = 3673;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case SAVEPOINT_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3642;
+				State = 3644;
 				Match(SAVEPOINT_SYMBOL);
-				State = 3643;
+				State = 3645;
 				identifier();
 				}
 				break;
 			case ROLLBACK_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 3644;
-				Match(ROLLBACK_SYMBOL);
 				State = 3646;
+				Match(ROLLBACK_SYMBOL);
+				State = 3648;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==WORK_SYMBOL) {
 					{
-					State = 3645;
+					State = 3647;
 					Match(WORK_SYMBOL);
 					}
 				}
 
-				State = 3666;
+				State = 3668;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
 				case TO_SYMBOL:
 					{
-					State = 3648;
-					Match(TO_SYMBOL);
 					State = 3650;
+					Match(TO_SYMBOL);
+					State = 3652;
 					ErrorHandler.Sync(this);
-					switch ( Interpreter.AdaptivePredict(TokenStream,408,Context) ) {
+					switch ( Interpreter.AdaptivePredict(TokenStream,409,Context) ) {
 					case 1:
 						{
-						State = 3649;
+						State = 3651;
 						Match(SAVEPOINT_SYMBOL);
 						}
 						break;
 					}
-					State = 3652;
+					State = 3654;
 					identifier();
 					}
 					break;
@@ -8109,44 +8118,44 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				case RELEASE_SYMBOL:
 				case SEMICOLON_SYMBOL:
 					{
-					State = 3658;
+					State = 3660;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					if (_la==AND_SYMBOL) {
 						{
-						State = 3653;
-						Match(AND_SYMBOL);
 						State = 3655;
+						Match(AND_SYMBOL);
+						State = 3657;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==NO_SYMBOL) {
 							{
-							State = 3654;
+							State = 3656;
 							Match(NO_SYMBOL);
 							}
 						}
 
-						State = 3657;
+						State = 3659;
 						Match(CHAIN_SYMBOL);
 						}
 					}
 
-					State = 3664;
+					State = 3666;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					if (_la==NO_SYMBOL || _la==RELEASE_SYMBOL) {
 						{
-						State = 3661;
+						State = 3663;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 						if (_la==NO_SYMBOL) {
 							{
-							State = 3660;
+							State = 3662;
 							Match(NO_SYMBOL);
 							}
 						}
 
-						State = 3663;
+						State = 3665;
 						Match(RELEASE_SYMBOL);
 						}
 					}
@@ -8161,11 +8170,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case RELEASE_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 3668;
-				Match(RELEASE_SYMBOL);
-				State = 3669;
-				Match(SAVEPOINT_SYMBOL);
 				State = 3670;
+				Match(RELEASE_SYMBOL);
+				State = 3671;
+				Match(SAVEPOINT_SYMBOL);
+				State = 3672;
 				identifier();
 				}
 				break;
@@ -8190,15 +8199,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 428, RULE_lockStatement);
 		int _la;
 		try {
-			State = 3695;
+			State = 3697;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,417,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,418,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3673;
+				State = 3675;
 				Match(LOCK_SYMBOL);
-				State = 3674;
+				State = 3676;
 				_la = TokenStream.LA(1);
 				if ( !(_la==TABLES_SYMBOL || _la==TABLE_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
@@ -8207,21 +8216,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 3675;
+				State = 3677;
 				lockItem();
-				State = 3680;
+				State = 3682;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				while (_la==COMMA_SYMBOL) {
 					{
 					{
-					State = 3676;
+					State = 3678;
 					Match(COMMA_SYMBOL);
-					State = 3677;
+					State = 3679;
 					lockItem();
 					}
 					}
-					State = 3682;
+					State = 3684;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 				}
@@ -8230,43 +8239,43 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 3683;
-				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 3684;
-				Match(LOCK_SYMBOL);
 				State = 3685;
-				Match(INSTANCE_SYMBOL);
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
 				State = 3686;
-				Match(FOR_SYMBOL);
+				Match(LOCK_SYMBOL);
 				State = 3687;
+				Match(INSTANCE_SYMBOL);
+				State = 3688;
+				Match(FOR_SYMBOL);
+				State = 3689;
 				Match(BACKUP_SYMBOL);
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 3688;
+				State = 3690;
 				Match(UNLOCK_SYMBOL);
-				State = 3693;
+				State = 3695;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,416,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,417,Context) ) {
 				case 1:
 					{
-					State = 3689;
+					State = 3691;
 					Match(TABLES_SYMBOL);
 					}
 					break;
 				case 2:
 					{
-					State = 3690;
+					State = 3692;
 					Match(TABLE_SYMBOL);
 					}
 					break;
 				case 3:
 					{
-					State = 3691;
+					State = 3693;
 					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-					State = 3692;
+					State = 3694;
 					Match(INSTANCE_SYMBOL);
 					}
 					break;
@@ -8293,19 +8302,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 3697;
-			tableRef();
 			State = 3699;
+			tableRef();
+			State = 3701;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,418,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,419,Context) ) {
 			case 1:
 				{
-				State = 3698;
+				State = 3700;
 				tableAlias();
 				}
 				break;
 			}
-			State = 3701;
+			State = 3703;
 			lockOption();
 			}
 		}
@@ -8326,20 +8335,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 432, RULE_lockOption);
 		int _la;
 		try {
-			State = 3711;
+			State = 3713;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case READ_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3703;
-				Match(READ_SYMBOL);
 				State = 3705;
+				Match(READ_SYMBOL);
+				State = 3707;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==LOCAL_SYMBOL) {
 					{
-					State = 3704;
+					State = 3706;
 					Match(LOCAL_SYMBOL);
 					}
 				}
@@ -8350,17 +8359,17 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case WRITE_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 3708;
+				State = 3710;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==LOW_PRIORITY_SYMBOL) {
 					{
-					State = 3707;
+					State = 3709;
 					Match(LOW_PRIORITY_SYMBOL);
 					}
 				}
 
-				State = 3710;
+				State = 3712;
 				Match(WRITE_SYMBOL);
 				}
 				break;
@@ -8956,7 +8965,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 3713;
+			State = 3715;
 			_la = TokenStream.LA(1);
 			if ( !(_la==START_SYMBOL || _la==STOP_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -8965,7 +8974,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				ErrorHandler.ReportMatch(this);
 			    Consume();
 			}
-			State = 3714;
+			State = 3716;
 			Match(GROUP_REPLICATION_SYMBOL);
 			}
 		}
@@ -8986,30 +8995,30 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 490, RULE_preparedStatement);
 		int _la;
 		try {
-			State = 4159;
+			State = 4161;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case PREPARE_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 3716;
-				_localctx.type = Match(PREPARE_SYMBOL);
-				State = 3717;
-				identifier();
 				State = 3718;
+				_localctx.type = Match(PREPARE_SYMBOL);
+				State = 3719;
+				identifier();
+				State = 4152;
 				Match(FROM_SYMBOL);
-				State = 4153;
+				State = 4155;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,463,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,464,Context) ) {
 				case 1:
 					{
-					State = 3719;
+					State = 4153;
 					textLiteral();
 					}
 					break;
 				case 2:
 					{
-					State = 4152;
+					State = 4154;
 					userVariable();
 					}
 					break;
@@ -9019,7 +9028,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case EXECUTE_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4155;
+				State = 4157;
 				executeStatement();
 				}
 				break;
@@ -9027,7 +9036,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case DROP_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 4156;
+				State = 4158;
 				_localctx.type = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==DEALLOCATE_SYMBOL || _la==DROP_SYMBOL) ) {
@@ -9037,9 +9046,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 4157;
+				State = 4159;
 				Match(PREPARE_SYMBOL);
-				State = 4158;
+				State = 4160;
 				identifier();
 				}
 				break;
@@ -9066,18 +9075,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4161;
+			State = 4163;
 			Match(EXECUTE_SYMBOL);
-			State = 4162;
+			State = 4164;
 			identifier();
-			State = 4165;
+			State = 4167;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==USING_SYMBOL) {
 				{
-				State = 4163;
+				State = 4165;
 				Match(USING_SYMBOL);
-				State = 4164;
+				State = 4166;
 				executeVarList();
 				}
 			}
@@ -9103,21 +9112,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4167;
+			State = 4169;
 			userVariable();
-			State = 4172;
+			State = 4174;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 4168;
+				State = 4170;
 				Match(COMMA_SYMBOL);
-				State = 4169;
+				State = 4171;
 				userVariable();
 				}
 				}
-				State = 4174;
+				State = 4176;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -9142,45 +9151,45 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4175;
+			State = 4177;
 			Match(CLONE_SYMBOL);
-			State = 4199;
+			State = 4201;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case LOCAL_SYMBOL:
 				{
-				State = 4176;
-				Match(LOCAL_SYMBOL);
-				State = 4177;
-				Match(DATA_SYMBOL);
 				State = 4178;
-				Match(DIRECTORY_SYMBOL);
+				Match(LOCAL_SYMBOL);
+				State = 4179;
+				Match(DATA_SYMBOL);
 				State = 4180;
+				Match(DIRECTORY_SYMBOL);
+				State = 4182;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,481,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,482,Context) ) {
 				case 1:
 					{
-					State = 4179;
+					State = 4181;
 					equal();
 					}
 					break;
 				}
-				State = 4182;
+				State = 4184;
 				textStringLiteral();
 				}
 				break;
 			case REMOTE_SYMBOL:
 				{
-				State = 4183;
+				State = 4185;
 				Match(REMOTE_SYMBOL);
-				State = 4186;
+				State = 4188;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==FOR_SYMBOL) {
 					{
-					State = 4184;
+					State = 4186;
 					Match(FOR_SYMBOL);
-					State = 4185;
+					State = 4187;
 					Match(REPLICATION_SYMBOL);
 					}
 				}
@@ -9189,28 +9198,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				break;
 			case INSTANCE_SYMBOL:
 				{
-				State = 4188;
-				Match(INSTANCE_SYMBOL);
-				State = 4189;
-				Match(FROM_SYMBOL);
 				State = 4190;
-				user();
+				Match(INSTANCE_SYMBOL);
 				State = 4191;
-				Match(COLON_SYMBOL);
+				Match(FROM_SYMBOL);
 				State = 4192;
-				ulong_number();
+				user();
 				State = 4193;
-				Match(IDENTIFIED_SYMBOL);
+				Match(COLON_SYMBOL);
 				State = 4194;
-				Match(BY_SYMBOL);
+				ulong_number();
 				State = 4195;
-				textStringLiteral();
+				Match(IDENTIFIED_SYMBOL);
+				State = 4196;
+				Match(BY_SYMBOL);
 				State = 4197;
+				textStringLiteral();
+				State = 4199;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==DATA_SYMBOL || _la==REQUIRE_SYMBOL) {
 					{
-					State = 4196;
+					State = 4198;
 					dataDirSSL();
 					}
 				}
@@ -9239,41 +9248,41 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 498, RULE_dataDirSSL);
 		int _la;
 		try {
-			State = 4211;
+			State = 4213;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case REQUIRE_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4201;
+				State = 4203;
 				ssl();
 				}
 				break;
 			case DATA_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4202;
+				State = 4204;
 				Match(DATA_SYMBOL);
-				State = 4203;
-				Match(DIRECTORY_SYMBOL);
 				State = 4205;
+				Match(DIRECTORY_SYMBOL);
+				State = 4207;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,485,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,486,Context) ) {
 				case 1:
 					{
-					State = 4204;
+					State = 4206;
 					equal();
 					}
 					break;
 				}
-				State = 4207;
-				textStringLiteral();
 				State = 4209;
+				textStringLiteral();
+				State = 4211;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==REQUIRE_SYMBOL) {
 					{
-					State = 4208;
+					State = 4210;
 					ssl();
 					}
 				}
@@ -9303,19 +9312,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4213;
-			Match(REQUIRE_SYMBOL);
 			State = 4215;
+			Match(REQUIRE_SYMBOL);
+			State = 4217;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==NO_SYMBOL) {
 				{
-				State = 4214;
+				State = 4216;
 				Match(NO_SYMBOL);
 				}
 			}
 
-			State = 4217;
+			State = 4219;
 			Match(SSL_SYMBOL);
 			}
 		}
@@ -9335,57 +9344,57 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		AccountManagementStatementContext _localctx = new AccountManagementStatementContext(Context, State);
 		EnterRule(_localctx, 502, RULE_accountManagementStatement);
 		try {
-			State = 4227;
+			State = 4229;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,489,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,490,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4219;
+				State = 4221;
 				alterUser();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4220;
+				State = 4222;
 				createUser();
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 4221;
+				State = 4223;
 				dropUser();
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 4222;
+				State = 4224;
 				grant();
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 4223;
+				State = 4225;
 				renameUser();
 				}
 				break;
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 4224;
+				State = 4226;
 				revoke();
 				}
 				break;
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 4225;
+				State = 4227;
 				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 4226;
+				State = 4228;
 				setRole();
 				}
 				break;
@@ -9409,23 +9418,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4229;
+			State = 4231;
 			Match(ALTER_SYMBOL);
-			State = 4230;
+			State = 4232;
 			Match(USER_SYMBOL);
-			State = 4233;
+			State = 4235;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,490,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,491,Context) ) {
 			case 1:
 				{
-				State = 4231;
+				State = 4233;
 				if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
-				State = 4232;
+				State = 4234;
 				ifExists();
 				}
 				break;
 			}
-			State = 4235;
+			State = 4237;
 			alterUserTail();
 			}
 		}
@@ -9446,65 +9455,65 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 506, RULE_alterUserTail);
 		int _la;
 		try {
-			State = 4294;
+			State = 4296;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,498,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,499,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4241;
+				State = 4243;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,491,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,492,Context) ) {
 				case 1:
 					{
-					State = 4237;
+					State = 4239;
 					if (!(serverVersion < 80014)) throw new FailedPredicateException(this, "serverVersion < 80014");
-					State = 4238;
+					State = 4240;
 					createUserList();
 					}
 					break;
 				case 2:
 					{
-					State = 4239;
+					State = 4241;
 					if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
-					State = 4240;
+					State = 4242;
 					alterUserList();
 					}
 					break;
 				}
-				State = 4243;
+				State = 4245;
 				createUserTail();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4245;
-				if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
-				State = 4246;
-				user();
 				State = 4247;
-				Match(IDENTIFIED_SYMBOL);
+				if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
 				State = 4248;
-				Match(BY_SYMBOL);
+				user();
 				State = 4249;
-				textString();
+				Match(IDENTIFIED_SYMBOL);
+				State = 4250;
+				Match(BY_SYMBOL);
 				State = 4251;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,492,Context) ) {
-				case 1:
-					{
-					State = 4250;
-					replacePassword();
-					}
-					break;
-				}
-				State = 4254;
+				textString();
+				State = 4253;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,493,Context) ) {
 				case 1:
 					{
-					State = 4253;
+					State = 4252;
+					replacePassword();
+					}
+					break;
+				}
+				State = 4256;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,494,Context) ) {
+				case 1:
+					{
+					State = 4255;
 					retainCurrentPassword();
 					}
 					break;
@@ -9514,43 +9523,43 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 4256;
-				if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
-				State = 4257;
-				user();
 				State = 4258;
+				if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
+				State = 4259;
+				user();
+				State = 4260;
 				discardOldPassword();
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 4260;
-				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 4261;
-				user();
 				State = 4262;
-				Match(DEFAULT_SYMBOL);
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
 				State = 4263;
+				user();
+				State = 4264;
+				Match(DEFAULT_SYMBOL);
+				State = 4265;
 				Match(ROLE_SYMBOL);
-				State = 4267;
+				State = 4269;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,494,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,495,Context) ) {
 				case 1:
 					{
-					State = 4264;
+					State = 4266;
 					Match(ALL_SYMBOL);
 					}
 					break;
 				case 2:
 					{
-					State = 4265;
+					State = 4267;
 					Match(NONE_SYMBOL);
 					}
 					break;
 				case 3:
 					{
-					State = 4266;
+					State = 4268;
 					roleList();
 					}
 					break;
@@ -9560,36 +9569,36 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 4269;
-				if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
-				State = 4270;
-				user();
 				State = 4271;
+				if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
+				State = 4272;
+				user();
+				State = 4273;
 				Match(IDENTIFIED_SYMBOL);
-				State = 4274;
+				State = 4276;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==WITH_SYMBOL) {
 					{
-					State = 4272;
+					State = 4274;
 					Match(WITH_SYMBOL);
-					State = 4273;
+					State = 4275;
 					textOrIdentifier();
 					}
 				}
 
-				State = 4276;
-				Match(BY_SYMBOL);
-				State = 4277;
-				Match(RANDOM_SYMBOL);
 				State = 4278;
-				Match(PASSWORD_SYMBOL);
+				Match(BY_SYMBOL);
+				State = 4279;
+				Match(RANDOM_SYMBOL);
 				State = 4280;
+				Match(PASSWORD_SYMBOL);
+				State = 4282;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,496,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,497,Context) ) {
 				case 1:
 					{
-					State = 4279;
+					State = 4281;
 					retainCurrentPassword();
 					}
 					break;
@@ -9599,26 +9608,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 4282;
-				if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
-				State = 4283;
-				user();
 				State = 4284;
-				Match(FAILED_LOGIN_ATTEMPTS_SYMBOL);
+				if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
 				State = 4285;
+				user();
+				State = 4286;
+				Match(FAILED_LOGIN_ATTEMPTS_SYMBOL);
+				State = 4287;
 				real_ulong_number();
 				}
 				break;
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 4287;
-				if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
-				State = 4288;
-				user();
 				State = 4289;
+				if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
+				State = 4290;
+				user();
+				State = 4291;
 				Match(PASSWORD_LOCK_TIME_SYMBOL);
-				State = 4292;
+				State = 4294;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
 				case INT_NUMBER:
@@ -9626,13 +9635,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				case ULONGLONG_NUMBER:
 				case HEX_NUMBER:
 					{
-					State = 4290;
+					State = 4292;
 					real_ulong_number();
 					}
 					break;
 				case UNBOUNDED_SYMBOL:
 					{
-					State = 4291;
+					State = 4293;
 					Match(UNBOUNDED_SYMBOL);
 					}
 					break;
@@ -9661,9 +9670,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4296;
+			State = 4298;
 			Match(USER_SYMBOL);
-			State = 4297;
+			State = 4299;
 			parentheses();
 			}
 		}
@@ -9685,27 +9694,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4299;
+			State = 4301;
 			Match(CREATE_SYMBOL);
-			State = 4300;
+			State = 4302;
 			Match(USER_SYMBOL);
-			State = 4303;
+			State = 4305;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,499,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,500,Context) ) {
 			case 1:
 				{
-				State = 4301;
+				State = 4303;
 				if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
-				State = 4302;
+				State = 4304;
 				ifNotExists();
 				}
 				break;
 			}
-			State = 4305;
-			createUserList();
-			State = 4306;
-			defaultRoleClause();
 			State = 4307;
+			createUserList();
+			State = 4308;
+			defaultRoleClause();
+			State = 4309;
 			createUserTail();
 			}
 		}
@@ -9726,45 +9735,45 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 512, RULE_createUserTail);
 		int _la;
 		try {
-			State = 4323;
+			State = 4325;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,503,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,504,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4309;
-				if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
 				State = 4311;
+				if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
+				State = 4313;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==REQUIRE_SYMBOL) {
 					{
-					State = 4310;
+					State = 4312;
 					requireClause();
 					}
 				}
 
-				State = 4314;
+				State = 4316;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==WITH_SYMBOL) {
 					{
-					State = 4313;
+					State = 4315;
 					connectOptions();
 					}
 				}
 
-				State = 4319;
+				State = 4321;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				while (_la==ACCOUNT_SYMBOL || _la==PASSWORD_SYMBOL) {
 					{
 					{
-					State = 4316;
+					State = 4318;
 					accountLockPasswordExpireOptions();
 					}
 					}
-					State = 4321;
+					State = 4323;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 				}
@@ -9793,24 +9802,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		DefaultRoleClauseContext _localctx = new DefaultRoleClauseContext(Context, State);
 		EnterRule(_localctx, 514, RULE_defaultRoleClause);
 		try {
-			State = 4332;
+			State = 4334;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,505,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,506,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4325;
+				State = 4327;
 				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 4329;
+				State = 4331;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,504,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,505,Context) ) {
 				case 1:
 					{
-					State = 4326;
-					Match(DEFAULT_SYMBOL);
-					State = 4327;
-					Match(ROLE_SYMBOL);
 					State = 4328;
+					Match(DEFAULT_SYMBOL);
+					State = 4329;
+					Match(ROLE_SYMBOL);
+					State = 4330;
 					roleList();
 					}
 					break;
@@ -9843,16 +9852,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4334;
+			State = 4336;
 			Match(REQUIRE_SYMBOL);
-			State = 4337;
+			State = 4339;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case CIPHER_SYMBOL:
 			case ISSUER_SYMBOL:
 			case SUBJECT_SYMBOL:
 				{
-				State = 4335;
+				State = 4337;
 				requireList();
 				}
 				break;
@@ -9860,7 +9869,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case SSL_SYMBOL:
 			case X509_SYMBOL:
 				{
-				State = 4336;
+				State = 4338;
 				_localctx.option = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==NONE_SYMBOL || _la==SSL_SYMBOL || _la==X509_SYMBOL) ) {
@@ -10413,72 +10422,72 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 572, RULE_installUninstallStatement);
 		int _la;
 		try {
-			State = 4779;
+			State = 4781;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,572,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,573,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4339;
-				Match(INSTALL_SYMBOL);
-				State = 4340;
-				Match(PLUGIN_SYMBOL);
 				State = 4341;
-				identifier();
+				Match(INSTALL_SYMBOL);
 				State = 4342;
-				Match(SONAME_SYMBOL);
+				Match(PLUGIN_SYMBOL);
 				State = 4343;
+				identifier();
+				State = 4344;
+				Match(SONAME_SYMBOL);
+				State = 4345;
 				textStringLiteral();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4345;
-				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 4762;
-				Match(INSTALL_SYMBOL);
 				State = 4763;
-				Match(COMPONENT_SYMBOL);
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
 				State = 4764;
+				Match(INSTALL_SYMBOL);
+				State = 4765;
+				Match(COMPONENT_SYMBOL);
+				State = 4766;
 				textStringLiteralList();
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 4765;
-				Match(UNINSTALL_SYMBOL);
-				State = 4766;
-				Match(PLUGIN_SYMBOL);
 				State = 4767;
+				Match(UNINSTALL_SYMBOL);
+				State = 4768;
+				Match(PLUGIN_SYMBOL);
+				State = 4769;
 				pluginRef();
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 4768;
-				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 4769;
-				Match(UNINSTALL_SYMBOL);
 				State = 4770;
-				Match(COMPONENT_SYMBOL);
+				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
 				State = 4771;
+				Match(UNINSTALL_SYMBOL);
+				State = 4772;
+				Match(COMPONENT_SYMBOL);
+				State = 4773;
 				componentRef();
-				State = 4776;
+				State = 4778;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				while (_la==COMMA_SYMBOL) {
 					{
 					{
-					State = 4772;
+					State = 4774;
 					Match(COMMA_SYMBOL);
-					State = 4773;
+					State = 4775;
 					componentRef();
 					}
 					}
-					State = 4778;
+					State = 4780;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 				}
@@ -10526,9 +10535,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4781;
+			State = 4783;
 			Match(SET_SYMBOL);
-			State = 4782;
+			State = 4784;
 			startOptionValueList();
 			}
 		}
@@ -10608,51 +10617,51 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 576, RULE_startOptionValueList);
 		int _la;
 		try {
-			State = 4833;
+			State = 4835;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,580,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,581,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4784;
+				State = 4786;
 				Match(PASSWORD_SYMBOL);
-				State = 4787;
+				State = 4789;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==FOR_SYMBOL) {
 					{
-					State = 4785;
+					State = 4787;
 					Match(FOR_SYMBOL);
-					State = 4786;
+					State = 4788;
 					user();
 					}
 				}
 
-				State = 4789;
+				State = 4791;
 				equal();
-				State = 4809;
+				State = 4811;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,576,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,577,Context) ) {
 				case 1:
 					{
-					State = 4790;
-					textString();
 					State = 4792;
-					ErrorHandler.Sync(this);
-					switch ( Interpreter.AdaptivePredict(TokenStream,574,Context) ) {
-					case 1:
-						{
-						State = 4791;
-						replacePassword();
-						}
-						break;
-					}
-					State = 4795;
+					textString();
+					State = 4794;
 					ErrorHandler.Sync(this);
 					switch ( Interpreter.AdaptivePredict(TokenStream,575,Context) ) {
 					case 1:
 						{
-						State = 4794;
+						State = 4793;
+						replacePassword();
+						}
+						break;
+					}
+					State = 4797;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,576,Context) ) {
+					case 1:
+						{
+						State = 4796;
 						retainCurrentPassword();
 						}
 						break;
@@ -10661,29 +10670,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					break;
 				case 2:
 					{
-					State = 4797;
-					if (!(serverVersion < 80011)) throw new FailedPredicateException(this, "serverVersion < 80011");
-					State = 4798;
-					Match(PASSWORD_SYMBOL);
 					State = 4799;
-					Match(OPEN_PAR_SYMBOL);
+					if (!(serverVersion < 80011)) throw new FailedPredicateException(this, "serverVersion < 80011");
 					State = 4800;
-					textString();
+					Match(PASSWORD_SYMBOL);
 					State = 4801;
+					Match(OPEN_PAR_SYMBOL);
+					State = 4802;
+					textString();
+					State = 4803;
 					Match(CLOSE_PAR_SYMBOL);
 					}
 					break;
 				case 3:
 					{
-					State = 4803;
-					if (!(serverVersion < 50705)) throw new FailedPredicateException(this, "serverVersion < 50705");
-					State = 4804;
-					Match(OLD_PASSWORD_SYMBOL);
 					State = 4805;
-					Match(OPEN_PAR_SYMBOL);
+					if (!(serverVersion < 50705)) throw new FailedPredicateException(this, "serverVersion < 50705");
 					State = 4806;
-					textString();
+					Match(OLD_PASSWORD_SYMBOL);
 					State = 4807;
+					Match(OPEN_PAR_SYMBOL);
+					State = 4808;
+					textString();
+					State = 4809;
 					Match(CLOSE_PAR_SYMBOL);
 					}
 					break;
@@ -10693,42 +10702,42 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4811;
+				State = 4813;
 				if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
-				State = 4812;
+				State = 4814;
 				Match(PASSWORD_SYMBOL);
-				State = 4815;
+				State = 4817;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==FOR_SYMBOL) {
 					{
-					State = 4813;
+					State = 4815;
 					Match(FOR_SYMBOL);
-					State = 4814;
+					State = 4816;
 					user();
 					}
 				}
 
-				State = 4817;
+				State = 4819;
 				Match(TO_SYMBOL);
-				State = 4818;
-				Match(RANDOM_SYMBOL);
 				State = 4820;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,578,Context) ) {
-				case 1:
-					{
-					State = 4819;
-					replacePassword();
-					}
-					break;
-				}
-				State = 4823;
+				Match(RANDOM_SYMBOL);
+				State = 4822;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,579,Context) ) {
 				case 1:
 					{
-					State = 4822;
+					State = 4821;
+					replacePassword();
+					}
+					break;
+				}
+				State = 4825;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,580,Context) ) {
+				case 1:
+					{
+					State = 4824;
 					retainCurrentPassword();
 					}
 					break;
@@ -10738,27 +10747,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 4825;
+				State = 4827;
 				Match(TRANSACTION_SYMBOL);
-				State = 4826;
+				State = 4828;
 				transactionCharacteristics();
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 4827;
+				State = 4829;
 				optionType();
-				State = 4828;
+				State = 4830;
 				startOptionValueListFollowingOptionType();
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 4830;
+				State = 4832;
 				optionValueNoOptionType();
-				State = 4831;
+				State = 4833;
 				optionValueListContinued();
 				}
 				break;
@@ -10806,22 +10815,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 578, RULE_transactionCharacteristics);
 		int _la;
 		try {
-			State = 4845;
+			State = 4847;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case READ_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4835;
+				State = 4837;
 				transactionAccessMode();
-				State = 4838;
+				State = 4840;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==COMMA_SYMBOL) {
 					{
-					State = 4836;
+					State = 4838;
 					Match(COMMA_SYMBOL);
-					State = 4837;
+					State = 4839;
 					isolationLevel();
 					}
 				}
@@ -10831,16 +10840,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case ISOLATION_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4840;
+				State = 4842;
 				isolationLevel();
-				State = 4843;
+				State = 4845;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==COMMA_SYMBOL) {
 					{
-					State = 4841;
+					State = 4843;
 					Match(COMMA_SYMBOL);
-					State = 4842;
+					State = 4844;
 					transactionAccessMode();
 					}
 				}
@@ -10891,9 +10900,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4847;
+			State = 4849;
 			Match(READ_SYMBOL);
-			State = 4848;
+			State = 4850;
 			_la = TokenStream.LA(1);
 			if ( !(_la==ONLY_SYMBOL || _la==WRITE_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -10948,26 +10957,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4850;
+			State = 4852;
 			Match(ISOLATION_SYMBOL);
-			State = 4851;
+			State = 4853;
 			Match(LEVEL_SYMBOL);
-			State = 4857;
+			State = 4859;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case REPEATABLE_SYMBOL:
 				{
-				State = 4852;
+				State = 4854;
 				Match(REPEATABLE_SYMBOL);
-				State = 4853;
+				State = 4855;
 				Match(READ_SYMBOL);
 				}
 				break;
 			case READ_SYMBOL:
 				{
-				State = 4854;
+				State = 4856;
 				Match(READ_SYMBOL);
-				State = 4855;
+				State = 4857;
 				_la = TokenStream.LA(1);
 				if ( !(_la==COMMITTED_SYMBOL || _la==UNCOMMITTED_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
@@ -10980,7 +10989,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				break;
 			case SERIALIZABLE_SYMBOL:
 				{
-				State = 4856;
+				State = 4858;
 				Match(SERIALIZABLE_SYMBOL);
 				}
 				break;
@@ -11036,19 +11045,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4863;
+			State = 4865;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 4859;
+				State = 4861;
 				Match(COMMA_SYMBOL);
-				State = 4860;
+				State = 4862;
 				optionValue();
 				}
 				}
-				State = 4865;
+				State = 4867;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -11118,39 +11127,39 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 586, RULE_optionValueNoOptionType);
 		int _la;
 		try {
-			State = 4893;
+			State = 4895;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,589,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,590,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4866;
-				internalVariableName();
-				State = 4867;
-				equal();
 				State = 4868;
+				internalVariableName();
+				State = 4869;
+				equal();
+				State = 4870;
 				setExprOrDefault();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4870;
+				State = 4872;
 				charset();
-				State = 4874;
+				State = 4876;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,586,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,587,Context) ) {
 				case 1:
 					{
-					State = 4871;
+					State = 4873;
 					charsetName();
 					}
 					break;
 				case 2:
 					{
-					State = 4872;
+					State = 4874;
 					if (!(serverVersion >= 80011)) throw new FailedPredicateException(this, "serverVersion >= 80011");
-					State = 4873;
+					State = 4875;
 					Match(DEFAULT_SYMBOL);
 					}
 					break;
@@ -11160,43 +11169,43 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 4876;
-				userVariable();
-				State = 4877;
-				equal();
 				State = 4878;
+				userVariable();
+				State = 4879;
+				equal();
+				State = 4880;
 				expr(0);
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 4880;
-				setSystemVariable();
-				State = 4881;
-				equal();
 				State = 4882;
+				setSystemVariable();
+				State = 4883;
+				equal();
+				State = 4884;
 				setExprOrDefault();
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 4884;
+				State = 4886;
 				Match(NAMES_SYMBOL);
-				State = 4891;
+				State = 4893;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,588,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,589,Context) ) {
 				case 1:
 					{
-					State = 4885;
-					charsetName();
 					State = 4887;
+					charsetName();
+					State = 4889;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					if (_la==COLLATE_SYMBOL) {
 						{
-						State = 4886;
+						State = 4888;
 						collate();
 						}
 					}
@@ -11205,9 +11214,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					break;
 				case 2:
 					{
-					State = 4889;
+					State = 4891;
 					if (!(serverVersion >= 80011)) throw new FailedPredicateException(this, "serverVersion >= 80011");
-					State = 4890;
+					State = 4892;
 					Match(DEFAULT_SYMBOL);
 					}
 					break;
@@ -11265,26 +11274,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		OptionValueContext _localctx = new OptionValueContext(Context, State);
 		EnterRule(_localctx, 588, RULE_optionValue);
 		try {
-			State = 4901;
+			State = 4903;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,590,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,591,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4895;
-				optionType();
-				State = 4896;
-				internalVariableName();
 				State = 4897;
-				equal();
+				optionType();
 				State = 4898;
+				internalVariableName();
+				State = 4899;
+				equal();
+				State = 4900;
 				setExprOrDefault();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4900;
+				State = 4902;
 				optionValueNoOptionType();
 				}
 				break;
@@ -11308,19 +11317,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4903;
-			Match(AT_AT_SIGN_SYMBOL);
 			State = 4905;
+			Match(AT_AT_SIGN_SYMBOL);
+			State = 4907;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,591,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,592,Context) ) {
 			case 1:
 				{
-				State = 4904;
+				State = 4906;
 				setVarIdentType();
 				}
 				break;
 			}
-			State = 4907;
+			State = 4909;
 			internalVariableName();
 			}
 		}
@@ -11340,24 +11349,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		StartOptionValueListFollowingOptionTypeContext _localctx = new StartOptionValueListFollowingOptionTypeContext(Context, State);
 		EnterRule(_localctx, 592, RULE_startOptionValueListFollowingOptionType);
 		try {
-			State = 4914;
+			State = 4916;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,592,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,593,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4909;
+				State = 4911;
 				optionValueFollowingOptionType();
-				State = 4910;
+				State = 4912;
 				optionValueListContinued();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4912;
+				State = 4914;
 				Match(TRANSACTION_SYMBOL);
-				State = 4913;
+				State = 4915;
 				transactionCharacteristics();
 				}
 				break;
@@ -11381,11 +11390,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 4916;
-			internalVariableName();
-			State = 4917;
-			equal();
 			State = 4918;
+			internalVariableName();
+			State = 4919;
+			equal();
+			State = 4920;
 			setExprOrDefault();
 			}
 		}
@@ -11405,55 +11414,55 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		SetExprOrDefaultContext _localctx = new SetExprOrDefaultContext(Context, State);
 		EnterRule(_localctx, 596, RULE_setExprOrDefault);
 		try {
-			State = 4927;
+			State = 4929;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,593,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,594,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4920;
+				State = 4922;
 				expr(0);
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4921;
+				State = 4923;
 				Match(DEFAULT_SYMBOL);
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 4922;
+				State = 4924;
 				Match(ON_SYMBOL);
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 4923;
+				State = 4925;
 				Match(ALL_SYMBOL);
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 4924;
+				State = 4926;
 				Match(BINARY_SYMBOL);
 				}
 				break;
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 4925;
+				State = 4927;
 				Match(ROW_SYMBOL);
 				}
 				break;
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 4926;
+				State = 4928;
 				Match(SYSTEM_SYMBOL);
 				}
 				break;
@@ -11476,41 +11485,41 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 610, RULE_otherAdministrativeStatement);
 		int _la;
 		try {
-			State = 5217;
+			State = 5219;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,648,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,649,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 4929;
+				State = 4931;
 				_localctx.type = Match(BINLOG_SYMBOL);
-				State = 4930;
+				State = 4932;
 				textLiteral();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 4931;
-				_localctx.type = Match(CACHE_SYMBOL);
-				State = 4932;
-				Match(INDEX_SYMBOL);
 				State = 4933;
-				keyCacheListOrParts();
+				_localctx.type = Match(CACHE_SYMBOL);
 				State = 4934;
+				Match(INDEX_SYMBOL);
+				State = 5186;
+				keyCacheListOrParts();
+				State = 5187;
 				Match(IN_SYMBOL);
-				State = 5188;
+				State = 5190;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,595,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,596,Context) ) {
 				case 1:
 					{
-					State = 5186;
+					State = 5188;
 					identifier();
 					}
 					break;
 				case 2:
 					{
-					State = 5187;
+					State = 5189;
 					Match(DEFAULT_SYMBOL);
 					}
 					break;
@@ -11520,44 +11529,44 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 5190;
-				_localctx.type = Match(FLUSH_SYMBOL);
 				State = 5192;
+				_localctx.type = Match(FLUSH_SYMBOL);
+				State = 5194;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,596,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,645,Context) ) {
 				case 1:
 					{
-					State = 5191;
+					State = 5193;
 					noWriteToBinLog();
 					}
 					break;
 				}
-				State = 5203;
+				State = 5205;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,646,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,647,Context) ) {
 				case 1:
 					{
-					State = 5194;
+					State = 5196;
 					flushTables();
 					}
 					break;
 				case 2:
 					{
-					State = 5195;
+					State = 5197;
 					flushOption();
-					State = 5200;
+					State = 5202;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					while (_la==COMMA_SYMBOL) {
 						{
 						{
-						State = 5196;
+						State = 5198;
 						Match(COMMA_SYMBOL);
-						State = 5197;
+						State = 5199;
 						flushOption();
 						}
 						}
-						State = 5202;
+						State = 5204;
 						ErrorHandler.Sync(this);
 						_la = TokenStream.LA(1);
 					}
@@ -11569,14 +11578,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 5205;
-				_localctx.type = Match(KILL_SYMBOL);
 				State = 5207;
+				_localctx.type = Match(KILL_SYMBOL);
+				State = 5209;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,647,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,648,Context) ) {
 				case 1:
 					{
-					State = 5206;
+					State = 5208;
 					_la = TokenStream.LA(1);
 					if ( !(_la==CONNECTION_SYMBOL || _la==QUERY_SYMBOL) ) {
 					ErrorHandler.RecoverInline(this);
@@ -11588,31 +11597,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					}
 					break;
 				}
-				State = 5209;
+				State = 5211;
 				expr(0);
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 5210;
-				_localctx.type = Match(LOAD_SYMBOL);
-				State = 5211;
-				Match(INDEX_SYMBOL);
 				State = 5212;
-				Match(INTO_SYMBOL);
+				_localctx.type = Match(LOAD_SYMBOL);
 				State = 5213;
-				Match(CACHE_SYMBOL);
+				Match(INDEX_SYMBOL);
 				State = 5214;
+				Match(INTO_SYMBOL);
+				State = 5215;
+				Match(CACHE_SYMBOL);
+				State = 5216;
 				preloadTail();
 				}
 				break;
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 5215;
+				State = 5217;
 				if (!(serverVersion >= 50709)) throw new FailedPredicateException(this, "serverVersion >= 50709");
-				State = 5216;
+				State = 5218;
 				_localctx.type = Match(SHUTDOWN_SYMBOL);
 				}
 				break;
@@ -11634,20 +11643,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		KeyCacheListOrPartsContext _localctx = new KeyCacheListOrPartsContext(Context, State);
 		EnterRule(_localctx, 612, RULE_keyCacheListOrParts);
 		try {
-			State = 5221;
+			State = 5223;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,649,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,650,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5219;
+				State = 5221;
 				keyCacheList();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5220;
+				State = 5222;
 				assignToKeycachePartition();
 				}
 				break;
@@ -11672,21 +11681,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5223;
+			State = 5225;
 			assignToKeycache();
-			State = 5228;
+			State = 5230;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 5224;
+				State = 5226;
 				Match(COMMA_SYMBOL);
-				State = 5225;
+				State = 5227;
 				assignToKeycache();
 				}
 				}
-				State = 5230;
+				State = 5232;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -11711,14 +11720,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5231;
-			tableRef();
 			State = 5233;
+			tableRef();
+			State = 5235;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
 				{
-				State = 5232;
+				State = 5234;
 				cacheKeyList();
 				}
 			}
@@ -11744,22 +11753,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5235;
-			tableRef();
-			State = 5236;
-			Match(PARTITION_SYMBOL);
 			State = 5237;
-			Match(OPEN_PAR_SYMBOL);
+			tableRef();
 			State = 5238;
-			allOrPartitionNameList();
+			Match(PARTITION_SYMBOL);
 			State = 5239;
-			Match(CLOSE_PAR_SYMBOL);
+			Match(OPEN_PAR_SYMBOL);
+			State = 5240;
+			allOrPartitionNameList();
 			State = 5241;
+			Match(CLOSE_PAR_SYMBOL);
+			State = 5243;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
 				{
-				State = 5240;
+				State = 5242;
 				cacheKeyList();
 				}
 			}
@@ -11784,21 +11793,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5243;
+			State = 5245;
 			keyOrIndex();
-			State = 5244;
-			Match(OPEN_PAR_SYMBOL);
 			State = 5246;
+			Match(OPEN_PAR_SYMBOL);
+			State = 5248;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,653,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,654,Context) ) {
 			case 1:
 				{
-				State = 5245;
+				State = 5247;
 				keyUsageList();
 				}
 				break;
 			}
-			State = 5248;
+			State = 5250;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -11818,20 +11827,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		KeyUsageElementContext _localctx = new KeyUsageElementContext(Context, State);
 		EnterRule(_localctx, 622, RULE_keyUsageElement);
 		try {
-			State = 5252;
+			State = 5254;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,654,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,655,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5250;
+				State = 5252;
 				identifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5251;
+				State = 5253;
 				Match(PRIMARY_SYMBOL);
 				}
 				break;
@@ -11856,21 +11865,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5254;
+			State = 5256;
 			keyUsageElement();
-			State = 5259;
+			State = 5261;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 5255;
+				State = 5257;
 				Match(COMMA_SYMBOL);
-				State = 5256;
+				State = 5258;
 				keyUsageElement();
 				}
 				}
-				State = 5261;
+				State = 5263;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -11893,13 +11902,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 626, RULE_flushOption);
 		int _la;
 		try {
-			State = 5277;
+			State = 5279;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,658,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,659,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5262;
+				State = 5264;
 				_localctx.option = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==DES_KEY_FILE_SYMBOL || _la==HOSTS_SYMBOL || _la==PRIVILEGES_SYMBOL || _la==STATUS_SYMBOL || _la==USER_RESOURCES_SYMBOL) ) {
@@ -11914,33 +11923,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5264;
+				State = 5266;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==BINARY_SYMBOL || ((((_la - 163)) & ~0x3f) == 0 && ((1L << (_la - 163)) & 35184372088837L) != 0) || _la==SLOW_SYMBOL) {
 					{
-					State = 5263;
+					State = 5265;
 					logType();
 					}
 				}
 
-				State = 5266;
+				State = 5268;
 				_localctx.option = Match(LOGS_SYMBOL);
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 5267;
+				State = 5269;
 				_localctx.option = Match(RELAY_SYMBOL);
-				State = 5268;
-				Match(LOGS_SYMBOL);
 				State = 5270;
+				Match(LOGS_SYMBOL);
+				State = 5272;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,657,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,658,Context) ) {
 				case 1:
 					{
-					State = 5269;
+					State = 5271;
 					channel();
 					}
 					break;
@@ -11950,20 +11959,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 5272;
-				if (!(serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion < 80000");
-				State = 5273;
-				_localctx.option = Match(QUERY_SYMBOL);
 				State = 5274;
+				if (!(serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion < 80000");
+				State = 5275;
+				_localctx.option = Match(QUERY_SYMBOL);
+				State = 5276;
 				Match(CACHE_SYMBOL);
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 5275;
+				State = 5277;
 				if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
-				State = 5276;
+				State = 5278;
 				_localctx.option = Match(OPTIMIZER_COSTS_SYMBOL);
 				}
 				break;
@@ -11988,7 +11997,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5279;
+			State = 5281;
 			_la = TokenStream.LA(1);
 			if ( !(_la==BINARY_SYMBOL || ((((_la - 163)) & ~0x3f) == 0 && ((1L << (_la - 163)) & 35184372088837L) != 0) || _la==SLOW_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -12018,7 +12027,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5281;
+			State = 5283;
 			_la = TokenStream.LA(1);
 			if ( !(_la==TABLES_SYMBOL || _la==TABLE_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -12027,29 +12036,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				ErrorHandler.ReportMatch(this);
 			    Consume();
 			}
-			State = 5289;
+			State = 5291;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,660,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,661,Context) ) {
 			case 1:
 				{
-				State = 5282;
-				Match(WITH_SYMBOL);
-				State = 5283;
-				Match(READ_SYMBOL);
 				State = 5284;
+				Match(WITH_SYMBOL);
+				State = 5285;
+				Match(READ_SYMBOL);
+				State = 5286;
 				Match(LOCK_SYMBOL);
 				}
 				break;
 			case 2:
 				{
-				State = 5285;
-				identifierList();
 				State = 5287;
+				identifierList();
+				State = 5289;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,659,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,660,Context) ) {
 				case 1:
 					{
-					State = 5286;
+					State = 5288;
 					flushTablesOptions();
 					}
 					break;
@@ -12075,28 +12084,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		FlushTablesOptionsContext _localctx = new FlushTablesOptionsContext(Context, State);
 		EnterRule(_localctx, 632, RULE_flushTablesOptions);
 		try {
-			State = 5297;
+			State = 5299;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,661,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,662,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5291;
-				if (!(serverVersion >= 50606)) throw new FailedPredicateException(this, "serverVersion >= 50606");
-				State = 5292;
-				Match(FOR_SYMBOL);
 				State = 5293;
+				if (!(serverVersion >= 50606)) throw new FailedPredicateException(this, "serverVersion >= 50606");
+				State = 5294;
+				Match(FOR_SYMBOL);
+				State = 5295;
 				Match(EXPORT_SYMBOL);
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5294;
-				Match(WITH_SYMBOL);
-				State = 5295;
-				Match(READ_SYMBOL);
 				State = 5296;
+				Match(WITH_SYMBOL);
+				State = 5297;
+				Match(READ_SYMBOL);
+				State = 5298;
 				Match(LOCK_SYMBOL);
 				}
 				break;
@@ -12119,34 +12128,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 634, RULE_preloadTail);
 		int _la;
 		try {
-			State = 5309;
+			State = 5311;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,664,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,665,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5299;
+				State = 5301;
 				tableRef();
-				State = 5300;
-				adminPartition();
 				State = 5302;
+				adminPartition();
+				State = 5304;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
 					{
-					State = 5301;
+					State = 5303;
 					cacheKeyList();
 					}
 				}
 
-				State = 5306;
+				State = 5308;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==IGNORE_SYMBOL) {
 					{
-					State = 5304;
+					State = 5306;
 					Match(IGNORE_SYMBOL);
-					State = 5305;
+					State = 5307;
 					Match(LEAVES_SYMBOL);
 					}
 				}
@@ -12156,7 +12165,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5308;
+				State = 5310;
 				preloadList();
 				}
 				break;
@@ -12181,21 +12190,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5311;
+			State = 5313;
 			preloadKeys();
-			State = 5316;
+			State = 5318;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 5312;
+				State = 5314;
 				Match(COMMA_SYMBOL);
-				State = 5313;
+				State = 5315;
 				preloadKeys();
 				}
 				}
-				State = 5318;
+				State = 5320;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -12234,26 +12243,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5319;
-			tableRef();
 			State = 5321;
+			tableRef();
+			State = 5323;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==INDEX_SYMBOL || _la==KEY_SYMBOL) {
 				{
-				State = 5320;
+				State = 5322;
 				cacheKeyList();
 				}
 			}
 
-			State = 5325;
+			State = 5327;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==IGNORE_SYMBOL) {
 				{
-				State = 5323;
+				State = 5325;
 				Match(IGNORE_SYMBOL);
-				State = 5324;
+				State = 5326;
 				Match(LEAVES_SYMBOL);
 				}
 			}
@@ -12302,13 +12311,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5327;
-			Match(PARTITION_SYMBOL);
-			State = 5328;
-			Match(OPEN_PAR_SYMBOL);
 			State = 5329;
-			allOrPartitionNameList();
+			Match(PARTITION_SYMBOL);
 			State = 5330;
+			Match(OPEN_PAR_SYMBOL);
+			State = 5331;
+			allOrPartitionNameList();
+			State = 5332;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -12358,34 +12367,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		ResourceGroupManagementContext _localctx = new ResourceGroupManagementContext(Context, State);
 		EnterRule(_localctx, 642, RULE_resourceGroupManagement);
 		try {
-			State = 5336;
+			State = 5338;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case CREATE_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5332;
+				State = 5334;
 				createResourceGroup();
 				}
 				break;
 			case ALTER_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5333;
+				State = 5335;
 				alterResourceGroup();
 				}
 				break;
 			case SET_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 5334;
+				State = 5336;
 				setResourceGroup();
 				}
 				break;
 			case DROP_SYMBOL:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 5335;
+				State = 5337;
 				dropResourceGroup();
 				}
 				break;
@@ -13233,38 +13242,38 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 694, RULE_sumExpr);
 		int _la;
 		try {
-			State = 5823;
+			State = 5825;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,734,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,735,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5338;
+				State = 5340;
 				_localctx.name = Match(AVG_SYMBOL);
-				State = 5339;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5341;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,686,Context) ) {
-				case 1:
-					{
-					State = 5340;
-					Match(DISTINCT_SYMBOL);
-					}
-					break;
-				}
+				Match(OPEN_PAR_SYMBOL);
 				State = 5343;
-				inSumExpr();
-				State = 5742;
-				Match(CLOSE_PAR_SYMBOL);
-				State = 5745;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,687,Context) ) {
 				case 1:
 					{
-					State = 5743;
+					State = 5342;
+					Match(DISTINCT_SYMBOL);
+					}
+					break;
+				}
+				State = 5743;
+				inSumExpr();
+				State = 5744;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5747;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,688,Context) ) {
+				case 1:
+					{
+					State = 5745;
 					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-					State = 5744;
+					State = 5746;
 					windowingClause();
 					}
 					break;
@@ -13274,7 +13283,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5747;
+				State = 5749;
 				_localctx.name = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !((((_la) & ~0x3f) == 0 && ((1L << _la) & 377957122048L) != 0)) ) {
@@ -13284,20 +13293,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 5748;
-				Match(OPEN_PAR_SYMBOL);
-				State = 5749;
-				inSumExpr();
 				State = 5750;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5751;
+				inSumExpr();
+				State = 5752;
 				Match(CLOSE_PAR_SYMBOL);
-				State = 5753;
+				State = 5755;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,688,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,723,Context) ) {
 				case 1:
 					{
-					State = 5751;
+					State = 5753;
 					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-					State = 5752;
+					State = 5754;
 					windowingClause();
 					}
 					break;
@@ -13307,41 +13316,41 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 5755;
+				State = 5757;
 				if (!(serverVersion >= 50722)) throw new FailedPredicateException(this, "serverVersion >= 50722");
-				State = 5756;
+				State = 5758;
 				jsonFunction();
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 5757;
+				State = 5759;
 				_localctx.name = Match(COUNT_SYMBOL);
-				State = 5758;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5760;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5762;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==ALL_SYMBOL) {
 					{
-					State = 5759;
+					State = 5761;
 					Match(ALL_SYMBOL);
 					}
 				}
 
-				State = 5762;
+				State = 5764;
 				Match(MULT_OPERATOR);
-				State = 5763;
+				State = 5765;
 				Match(CLOSE_PAR_SYMBOL);
-				State = 5766;
+				State = 5768;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,724,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,725,Context) ) {
 				case 1:
 					{
-					State = 5764;
+					State = 5766;
 					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-					State = 5765;
+					State = 5767;
 					windowingClause();
 					}
 					break;
@@ -13351,38 +13360,38 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 5768;
+				State = 5770;
 				_localctx.name = Match(COUNT_SYMBOL);
-				State = 5769;
+				State = 5771;
 				Match(OPEN_PAR_SYMBOL);
-				State = 5773;
+				State = 5775;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,725,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,726,Context) ) {
 				case 1:
 					{
-					State = 5770;
+					State = 5772;
 					inSumExpr();
 					}
 					break;
 				case 2:
 					{
-					State = 5771;
+					State = 5773;
 					Match(DISTINCT_SYMBOL);
-					State = 5772;
+					State = 5774;
 					exprList();
 					}
 					break;
 				}
-				State = 5775;
+				State = 5777;
 				Match(CLOSE_PAR_SYMBOL);
-				State = 5778;
+				State = 5780;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,726,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,727,Context) ) {
 				case 1:
 					{
-					State = 5776;
+					State = 5778;
 					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-					State = 5777;
+					State = 5779;
 					windowingClause();
 					}
 					break;
@@ -13392,7 +13401,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 5780;
+				State = 5782;
 				_localctx.name = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==MAX_SYMBOL || _la==MIN_SYMBOL) ) {
@@ -13402,30 +13411,30 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 5781;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5783;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,727,Context) ) {
-				case 1:
-					{
-					State = 5782;
-					Match(DISTINCT_SYMBOL);
-					}
-					break;
-				}
+				Match(OPEN_PAR_SYMBOL);
 				State = 5785;
-				inSumExpr();
-				State = 5786;
-				Match(CLOSE_PAR_SYMBOL);
-				State = 5789;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,728,Context) ) {
 				case 1:
 					{
-					State = 5787;
+					State = 5784;
+					Match(DISTINCT_SYMBOL);
+					}
+					break;
+				}
+				State = 5787;
+				inSumExpr();
+				State = 5788;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5791;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,729,Context) ) {
+				case 1:
+					{
+					State = 5789;
 					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-					State = 5788;
+					State = 5790;
 					windowingClause();
 					}
 					break;
@@ -13435,7 +13444,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 5791;
+				State = 5793;
 				_localctx.name = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(((((_la - 548)) & ~0x3f) == 0 && ((1L << (_la - 548)) & 65545L) != 0) || _la==VARIANCE_SYMBOL || _la==VAR_SAMP_SYMBOL) ) {
@@ -13445,20 +13454,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 5792;
-				Match(OPEN_PAR_SYMBOL);
-				State = 5793;
-				inSumExpr();
 				State = 5794;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5795;
+				inSumExpr();
+				State = 5796;
 				Match(CLOSE_PAR_SYMBOL);
-				State = 5797;
+				State = 5799;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,729,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,730,Context) ) {
 				case 1:
 					{
-					State = 5795;
+					State = 5797;
 					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-					State = 5796;
+					State = 5798;
 					windowingClause();
 					}
 					break;
@@ -13468,24 +13477,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 8:
 				EnterOuterAlt(_localctx, 8);
 				{
-				State = 5799;
-				_localctx.name = Match(SUM_SYMBOL);
-				State = 5800;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5801;
-				Match(DISTINCT_SYMBOL);
+				_localctx.name = Match(SUM_SYMBOL);
 				State = 5802;
-				inSumExpr();
+				Match(OPEN_PAR_SYMBOL);
 				State = 5803;
+				Match(DISTINCT_SYMBOL);
+				State = 5804;
+				inSumExpr();
+				State = 5805;
 				Match(CLOSE_PAR_SYMBOL);
-				State = 5806;
+				State = 5808;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,730,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,731,Context) ) {
 				case 1:
 					{
-					State = 5804;
+					State = 5806;
 					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-					State = 5805;
+					State = 5807;
 					windowingClause();
 					}
 					break;
@@ -13495,45 +13504,45 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 9:
 				EnterOuterAlt(_localctx, 9);
 				{
-				State = 5808;
+				State = 5810;
 				_localctx.name = Match(GROUP_CONCAT_SYMBOL);
-				State = 5809;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5811;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5813;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,731,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,732,Context) ) {
 				case 1:
 					{
-					State = 5810;
+					State = 5812;
 					Match(DISTINCT_SYMBOL);
 					}
 					break;
 				}
-				State = 5813;
-				exprList();
 				State = 5815;
+				exprList();
+				State = 5817;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==ORDER_SYMBOL) {
 					{
-					State = 5814;
+					State = 5816;
 					orderClause();
 					}
 				}
 
-				State = 5819;
+				State = 5821;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==SEPARATOR_SYMBOL) {
 					{
-					State = 5817;
+					State = 5819;
 					Match(SEPARATOR_SYMBOL);
-					State = 5818;
+					State = 5820;
 					textString();
 					}
 				}
 
-				State = 5821;
+				State = 5823;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
@@ -13557,13 +13566,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5825;
-			Match(GROUPING_SYMBOL);
-			State = 5826;
-			Match(OPEN_PAR_SYMBOL);
 			State = 5827;
-			exprList();
+			Match(GROUPING_SYMBOL);
 			State = 5828;
+			Match(OPEN_PAR_SYMBOL);
+			State = 5829;
+			exprList();
+			State = 5830;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -13584,7 +13593,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 698, RULE_windowFunctionCall);
 		int _la;
 		try {
-			State = 5872;
+			State = 5874;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case CUME_DIST_SYMBOL:
@@ -13594,7 +13603,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case ROW_NUMBER_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5830;
+				State = 5832;
 				_la = TokenStream.LA(1);
 				if ( !(((((_la - 678)) & ~0x3f) == 0 && ((1L << (_la - 678)) & 344067L) != 0)) ) {
 				ErrorHandler.RecoverInline(this);
@@ -13603,20 +13612,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 5831;
+				State = 5833;
 				parentheses();
-				State = 5832;
+				State = 5834;
 				windowingClause();
 				}
 				break;
 			case NTILE_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5834;
-				Match(NTILE_SYMBOL);
-				State = 5835;
-				simpleExprWithParentheses();
 				State = 5836;
+				Match(NTILE_SYMBOL);
+				State = 5837;
+				simpleExprWithParentheses();
+				State = 5838;
 				windowingClause();
 				}
 				break;
@@ -13624,7 +13633,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case LEAD_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 5838;
+				State = 5840;
 				_la = TokenStream.LA(1);
 				if ( !(_la==LAG_SYMBOL || _la==LEAD_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
@@ -13633,33 +13642,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 5839;
+				State = 5841;
 				Match(OPEN_PAR_SYMBOL);
-				State = 5840;
-				expr(0);
 				State = 5842;
+				expr(0);
+				State = 5844;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==COMMA_SYMBOL) {
 					{
-					State = 5841;
+					State = 5843;
 					leadLagInfo();
 					}
 				}
 
-				State = 5844;
-				Match(CLOSE_PAR_SYMBOL);
 				State = 5846;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5848;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==IGNORE_SYMBOL || _la==RESPECT_SYMBOL) {
 					{
-					State = 5845;
+					State = 5847;
 					nullTreatment();
 					}
 				}
 
-				State = 5848;
+				State = 5850;
 				windowingClause();
 				}
 				break;
@@ -13667,7 +13676,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case LAST_VALUE_SYMBOL:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 5850;
+				State = 5852;
 				_la = TokenStream.LA(1);
 				if ( !(_la==FIRST_VALUE_SYMBOL || _la==LAST_VALUE_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
@@ -13676,45 +13685,45 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 5851;
-				exprWithParentheses();
 				State = 5853;
+				exprWithParentheses();
+				State = 5855;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==IGNORE_SYMBOL || _la==RESPECT_SYMBOL) {
 					{
-					State = 5852;
+					State = 5854;
 					nullTreatment();
 					}
 				}
 
-				State = 5855;
+				State = 5857;
 				windowingClause();
 				}
 				break;
 			case NTH_VALUE_SYMBOL:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 5857;
-				Match(NTH_VALUE_SYMBOL);
-				State = 5858;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5859;
-				expr(0);
+				Match(NTH_VALUE_SYMBOL);
 				State = 5860;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 5861;
-				simpleExpr(0);
+				expr(0);
 				State = 5862;
+				Match(COMMA_SYMBOL);
+				State = 5863;
+				simpleExpr(0);
+				State = 5864;
 				Match(CLOSE_PAR_SYMBOL);
-				State = 5865;
+				State = 5867;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==FROM_SYMBOL) {
 					{
-					State = 5863;
+					State = 5865;
 					Match(FROM_SYMBOL);
-					State = 5864;
+					State = 5866;
 					_la = TokenStream.LA(1);
 					if ( !(_la==FIRST_SYMBOL || _la==LAST_SYMBOL) ) {
 					ErrorHandler.RecoverInline(this);
@@ -13726,17 +13735,17 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					}
 				}
 
-				State = 5868;
+				State = 5870;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==IGNORE_SYMBOL || _la==RESPECT_SYMBOL) {
 					{
-					State = 5867;
+					State = 5869;
 					nullTreatment();
 					}
 				}
 
-				State = 5870;
+				State = 5872;
 				windowingClause();
 				}
 				break;
@@ -13762,20 +13771,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5874;
+			State = 5876;
 			Match(OVER_SYMBOL);
-			State = 5877;
+			State = 5879;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,741,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,742,Context) ) {
 			case 1:
 				{
-				State = 5875;
+				State = 5877;
 				windowName();
 				}
 				break;
 			case 2:
 				{
-				State = 5876;
+				State = 5878;
 				windowSpec();
 				}
 				break;
@@ -13801,9 +13810,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5879;
+			State = 5881;
 			Match(COMMA_SYMBOL);
-			State = 5882;
+			State = 5884;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case INT_NUMBER:
@@ -13812,27 +13821,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case DECIMAL_NUMBER:
 			case FLOAT_NUMBER:
 				{
-				State = 5880;
+				State = 5882;
 				ulonglong_number();
 				}
 				break;
 			case PARAM_MARKER:
 				{
-				State = 5881;
+				State = 5883;
 				Match(PARAM_MARKER);
 				}
 				break;
 			default:
 				throw new NoViableAltException(this);
 			}
-			State = 5886;
+			State = 5888;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==COMMA_SYMBOL) {
 				{
-				State = 5884;
+				State = 5886;
 				Match(COMMA_SYMBOL);
-				State = 5885;
+				State = 5887;
 				expr(0);
 				}
 			}
@@ -13858,7 +13867,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5888;
+			State = 5890;
 			_la = TokenStream.LA(1);
 			if ( !(_la==IGNORE_SYMBOL || _la==RESPECT_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -13867,7 +13876,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				ErrorHandler.ReportMatch(this);
 			    Consume();
 			}
-			State = 5889;
+			State = 5891;
 			Match(NULLS_SYMBOL);
 			}
 		}
@@ -13887,26 +13896,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		JsonFunctionContext _localctx = new JsonFunctionContext(Context, State);
 		EnterRule(_localctx, 706, RULE_jsonFunction);
 		try {
-			State = 5907;
+			State = 5909;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case JSON_ARRAYAGG_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5891;
-				Match(JSON_ARRAYAGG_SYMBOL);
-				State = 5892;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5893;
-				inSumExpr();
+				Match(JSON_ARRAYAGG_SYMBOL);
 				State = 5894;
-				Match(CLOSE_PAR_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
+				State = 5895;
+				inSumExpr();
 				State = 5896;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5898;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,744,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,745,Context) ) {
 				case 1:
 					{
-					State = 5895;
+					State = 5897;
 					windowingClause();
 					}
 					break;
@@ -13916,24 +13925,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case JSON_OBJECTAGG_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5898;
-				Match(JSON_OBJECTAGG_SYMBOL);
-				State = 5899;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5900;
-				inSumExpr();
+				Match(JSON_OBJECTAGG_SYMBOL);
 				State = 5901;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 5902;
 				inSumExpr();
 				State = 5903;
-				Match(CLOSE_PAR_SYMBOL);
+				Match(COMMA_SYMBOL);
+				State = 5904;
+				inSumExpr();
 				State = 5905;
+				Match(CLOSE_PAR_SYMBOL);
+				State = 5907;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,745,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,746,Context) ) {
 				case 1:
 					{
-					State = 5904;
+					State = 5906;
 					windowingClause();
 					}
 					break;
@@ -13962,17 +13971,17 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5910;
+			State = 5912;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,747,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,748,Context) ) {
 			case 1:
 				{
-				State = 5909;
+				State = 5911;
 				Match(ALL_SYMBOL);
 				}
 				break;
 			}
-			State = 5912;
+			State = 5914;
 			expr(0);
 			}
 		}
@@ -13992,24 +14001,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		IdentListArgContext _localctx = new IdentListArgContext(Context, State);
 		EnterRule(_localctx, 710, RULE_identListArg);
 		try {
-			State = 5919;
+			State = 5921;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,748,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,749,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5914;
+				State = 5916;
 				identList();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5915;
-				Match(OPEN_PAR_SYMBOL);
-				State = 5916;
-				identList();
 				State = 5917;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5918;
+				identList();
+				State = 5919;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
@@ -14034,21 +14043,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 5921;
+			State = 5923;
 			simpleIdentifier();
-			State = 5926;
+			State = 5928;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 5922;
+				State = 5924;
 				Match(COMMA_SYMBOL);
-				State = 5923;
+				State = 5925;
 				simpleIdentifier();
 				}
 				}
-				State = 5928;
+				State = 5930;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -14071,41 +14080,41 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 714, RULE_fulltextOptions);
 		int _la;
 		try {
-			State = 5944;
+			State = 5946;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,751,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,752,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5929;
-				Match(IN_SYMBOL);
-				State = 5930;
-				Match(BOOLEAN_SYMBOL);
 				State = 5931;
+				Match(IN_SYMBOL);
+				State = 5932;
+				Match(BOOLEAN_SYMBOL);
+				State = 5933;
 				Match(MODE_SYMBOL);
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5932;
-				Match(IN_SYMBOL);
-				State = 5933;
-				Match(NATURAL_SYMBOL);
 				State = 5934;
-				Match(LANGUAGE_SYMBOL);
+				Match(IN_SYMBOL);
 				State = 5935;
+				Match(NATURAL_SYMBOL);
+				State = 5936;
+				Match(LANGUAGE_SYMBOL);
+				State = 5937;
 				Match(MODE_SYMBOL);
-				State = 5939;
+				State = 5941;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==WITH_SYMBOL) {
 					{
-					State = 5936;
-					Match(WITH_SYMBOL);
-					State = 5937;
-					Match(QUERY_SYMBOL);
 					State = 5938;
+					Match(WITH_SYMBOL);
+					State = 5939;
+					Match(QUERY_SYMBOL);
+					State = 5940;
 					Match(EXPANSION_SYMBOL);
 					}
 				}
@@ -14115,11 +14124,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 5941;
-				Match(WITH_SYMBOL);
-				State = 5942;
-				Match(QUERY_SYMBOL);
 				State = 5943;
+				Match(WITH_SYMBOL);
+				State = 5944;
+				Match(QUERY_SYMBOL);
+				State = 5945;
 				Match(EXPANSION_SYMBOL);
 				}
 				break;
@@ -14142,45 +14151,45 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 716, RULE_runtimeFunctionCall);
 		int _la;
 		try {
-			State = 6219;
+			State = 6221;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,769,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,770,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 5946;
-				_localctx.name = Match(CHAR_SYMBOL);
-				State = 5947;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5948;
+				_localctx.name = Match(CHAR_SYMBOL);
+				State = 5949;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5950;
 				exprList();
-				State = 5951;
+				State = 5953;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==USING_SYMBOL) {
 					{
-					State = 5949;
+					State = 5951;
 					Match(USING_SYMBOL);
-					State = 5950;
+					State = 5952;
 					charsetName();
 					}
 				}
 
-				State = 5953;
+				State = 5955;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 5955;
-				_localctx.name = Match(CURRENT_USER_SYMBOL);
 				State = 5957;
+				_localctx.name = Match(CURRENT_USER_SYMBOL);
+				State = 5959;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,753,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,754,Context) ) {
 				case 1:
 					{
-					State = 5956;
+					State = 5958;
 					parentheses();
 					}
 					break;
@@ -14190,41 +14199,37 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 5959;
+				State = 5961;
 				_localctx.name = Match(DATE_SYMBOL);
-				State = 5960;
+				State = 5962;
 				exprWithParentheses();
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 5961;
+				State = 5963;
 				_localctx.name = Match(DAY_SYMBOL);
-				State = 5962;
+				State = 5964;
 				exprWithParentheses();
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 5963;
+				State = 5965;
 				_localctx.name = Match(HOUR_SYMBOL);
-				State = 5964;
+				State = 5966;
 				exprWithParentheses();
 				}
 				break;
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 5965;
-				_localctx.name = Match(INSERT_SYMBOL);
-				State = 5966;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5967;
-				expr(0);
+				_localctx.name = Match(INSERT_SYMBOL);
 				State = 5968;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 5969;
 				expr(0);
 				State = 5970;
@@ -14236,171 +14241,175 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 5973;
 				expr(0);
 				State = 5974;
+				Match(COMMA_SYMBOL);
+				State = 5975;
+				expr(0);
+				State = 5976;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 5976;
-				_localctx.name = Match(INTERVAL_SYMBOL);
-				State = 5977;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5978;
+				_localctx.name = Match(INTERVAL_SYMBOL);
+				State = 5979;
+				Match(OPEN_PAR_SYMBOL);
+				State = 5980;
 				expr(0);
-				State = 5981;
+				State = 5983;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				do {
 					{
 					{
-					State = 5979;
+					State = 5981;
 					Match(COMMA_SYMBOL);
-					State = 5980;
+					State = 5982;
 					expr(0);
 					}
 					}
-					State = 5983;
+					State = 5985;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 				} while ( _la==COMMA_SYMBOL );
-				State = 5985;
+				State = 5987;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 8:
 				EnterOuterAlt(_localctx, 8);
 				{
-				State = 5987;
-				_localctx.name = Match(LEFT_SYMBOL);
-				State = 5988;
-				Match(OPEN_PAR_SYMBOL);
 				State = 5989;
-				expr(0);
+				_localctx.name = Match(LEFT_SYMBOL);
 				State = 5990;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 5991;
 				expr(0);
 				State = 5992;
+				Match(COMMA_SYMBOL);
+				State = 5993;
+				expr(0);
+				State = 5994;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 9:
 				EnterOuterAlt(_localctx, 9);
 				{
-				State = 5994;
+				State = 5996;
 				_localctx.name = Match(MINUTE_SYMBOL);
-				State = 5995;
+				State = 5997;
 				exprWithParentheses();
 				}
 				break;
 			case 10:
 				EnterOuterAlt(_localctx, 10);
 				{
-				State = 5996;
+				State = 5998;
 				_localctx.name = Match(MONTH_SYMBOL);
-				State = 5997;
+				State = 5999;
 				exprWithParentheses();
 				}
 				break;
 			case 11:
 				EnterOuterAlt(_localctx, 11);
 				{
-				State = 5998;
-				_localctx.name = Match(RIGHT_SYMBOL);
-				State = 5999;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6000;
-				expr(0);
+				_localctx.name = Match(RIGHT_SYMBOL);
 				State = 6001;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6002;
 				expr(0);
 				State = 6003;
+				Match(COMMA_SYMBOL);
+				State = 6004;
+				expr(0);
+				State = 6005;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 12:
 				EnterOuterAlt(_localctx, 12);
 				{
-				State = 6005;
+				State = 6007;
 				_localctx.name = Match(SECOND_SYMBOL);
-				State = 6006;
+				State = 6008;
 				exprWithParentheses();
 				}
 				break;
 			case 13:
 				EnterOuterAlt(_localctx, 13);
 				{
-				State = 6007;
+				State = 6009;
 				_localctx.name = Match(TIME_SYMBOL);
-				State = 6008;
+				State = 6010;
 				exprWithParentheses();
 				}
 				break;
 			case 14:
 				EnterOuterAlt(_localctx, 14);
 				{
-				State = 6009;
-				_localctx.name = Match(TIMESTAMP_SYMBOL);
-				State = 6010;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6011;
+				_localctx.name = Match(TIMESTAMP_SYMBOL);
+				State = 6012;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6013;
 				expr(0);
-				State = 6014;
+				State = 6016;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==COMMA_SYMBOL) {
 					{
-					State = 6012;
+					State = 6014;
 					Match(COMMA_SYMBOL);
-					State = 6013;
+					State = 6015;
 					expr(0);
 					}
 				}
 
-				State = 6016;
+				State = 6018;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 15:
 				EnterOuterAlt(_localctx, 15);
 				{
-				State = 6018;
+				State = 6020;
 				trimFunction();
 				}
 				break;
 			case 16:
 				EnterOuterAlt(_localctx, 16);
 				{
-				State = 6019;
+				State = 6021;
 				_localctx.name = Match(USER_SYMBOL);
-				State = 6020;
+				State = 6022;
 				parentheses();
 				}
 				break;
 			case 17:
 				EnterOuterAlt(_localctx, 17);
 				{
-				State = 6021;
+				State = 6023;
 				_localctx.name = Match(VALUES_SYMBOL);
-				State = 6022;
+				State = 6024;
 				exprWithParentheses();
 				}
 				break;
 			case 18:
 				EnterOuterAlt(_localctx, 18);
 				{
-				State = 6023;
+				State = 6025;
 				_localctx.name = Match(YEAR_SYMBOL);
-				State = 6024;
+				State = 6026;
 				exprWithParentheses();
 				}
 				break;
 			case 19:
 				EnterOuterAlt(_localctx, 19);
 				{
-				State = 6025;
+				State = 6027;
 				_localctx.name = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==ADDDATE_SYMBOL || _la==SUBDATE_SYMBOL) ) {
@@ -14410,47 +14419,47 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 6026;
-				Match(OPEN_PAR_SYMBOL);
-				State = 6027;
-				expr(0);
 				State = 6028;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6029;
+				expr(0);
+				State = 6030;
 				Match(COMMA_SYMBOL);
-				State = 6034;
+				State = 6036;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,756,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,757,Context) ) {
 				case 1:
 					{
-					State = 6029;
+					State = 6031;
 					expr(0);
 					}
 					break;
 				case 2:
 					{
-					State = 6030;
-					Match(INTERVAL_SYMBOL);
-					State = 6031;
-					expr(0);
 					State = 6032;
+					Match(INTERVAL_SYMBOL);
+					State = 6033;
+					expr(0);
+					State = 6034;
 					interval();
 					}
 					break;
 				}
-				State = 6036;
+				State = 6038;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 20:
 				EnterOuterAlt(_localctx, 20);
 				{
-				State = 6038;
-				_localctx.name = Match(CURDATE_SYMBOL);
 				State = 6040;
+				_localctx.name = Match(CURDATE_SYMBOL);
+				State = 6042;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,757,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,758,Context) ) {
 				case 1:
 					{
-					State = 6039;
+					State = 6041;
 					parentheses();
 					}
 					break;
@@ -14460,14 +14469,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 21:
 				EnterOuterAlt(_localctx, 21);
 				{
-				State = 6042;
-				_localctx.name = Match(CURTIME_SYMBOL);
 				State = 6044;
+				_localctx.name = Match(CURTIME_SYMBOL);
+				State = 6046;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,758,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,759,Context) ) {
 				case 1:
 					{
-					State = 6043;
+					State = 6045;
 					timeFunctionParameters();
 					}
 					break;
@@ -14477,7 +14486,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 22:
 				EnterOuterAlt(_localctx, 22);
 				{
-				State = 6046;
+				State = 6048;
 				_localctx.name = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==DATE_ADD_SYMBOL || _la==DATE_SUB_SYMBOL) ) {
@@ -14487,67 +14496,67 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 6047;
-				Match(OPEN_PAR_SYMBOL);
-				State = 6048;
-				expr(0);
 				State = 6049;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6050;
-				Match(INTERVAL_SYMBOL);
-				State = 6051;
 				expr(0);
+				State = 6051;
+				Match(COMMA_SYMBOL);
 				State = 6052;
-				interval();
+				Match(INTERVAL_SYMBOL);
 				State = 6053;
+				expr(0);
+				State = 6054;
+				interval();
+				State = 6055;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 23:
 				EnterOuterAlt(_localctx, 23);
 				{
-				State = 6055;
-				_localctx.name = Match(EXTRACT_SYMBOL);
-				State = 6056;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6057;
-				interval();
+				_localctx.name = Match(EXTRACT_SYMBOL);
 				State = 6058;
-				Match(FROM_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6059;
-				expr(0);
+				interval();
 				State = 6060;
+				Match(FROM_SYMBOL);
+				State = 6061;
+				expr(0);
+				State = 6062;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 24:
 				EnterOuterAlt(_localctx, 24);
 				{
-				State = 6062;
-				_localctx.name = Match(GET_FORMAT_SYMBOL);
-				State = 6063;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6064;
-				dateTimeTtype();
+				_localctx.name = Match(GET_FORMAT_SYMBOL);
 				State = 6065;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6066;
-				expr(0);
+				dateTimeTtype();
 				State = 6067;
+				Match(COMMA_SYMBOL);
+				State = 6068;
+				expr(0);
+				State = 6069;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 25:
 				EnterOuterAlt(_localctx, 25);
 				{
-				State = 6069;
-				_localctx.name = Match(NOW_SYMBOL);
 				State = 6071;
+				_localctx.name = Match(NOW_SYMBOL);
+				State = 6073;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,759,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,760,Context) ) {
 				case 1:
 					{
-					State = 6070;
+					State = 6072;
 					timeFunctionParameters();
 					}
 					break;
@@ -14557,38 +14566,38 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 26:
 				EnterOuterAlt(_localctx, 26);
 				{
-				State = 6073;
-				_localctx.name = Match(POSITION_SYMBOL);
-				State = 6074;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6075;
-				bitExpr(0);
+				_localctx.name = Match(POSITION_SYMBOL);
 				State = 6076;
-				Match(IN_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6077;
-				expr(0);
+				bitExpr(0);
 				State = 6078;
+				Match(IN_SYMBOL);
+				State = 6079;
+				expr(0);
+				State = 6080;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 27:
 				EnterOuterAlt(_localctx, 27);
 				{
-				State = 6080;
+				State = 6082;
 				substringFunction();
 				}
 				break;
 			case 28:
 				EnterOuterAlt(_localctx, 28);
 				{
-				State = 6081;
-				_localctx.name = Match(SYSDATE_SYMBOL);
 				State = 6083;
+				_localctx.name = Match(SYSDATE_SYMBOL);
+				State = 6085;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,760,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,761,Context) ) {
 				case 1:
 					{
-					State = 6082;
+					State = 6084;
 					timeFunctionParameters();
 					}
 					break;
@@ -14598,7 +14607,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 29:
 				EnterOuterAlt(_localctx, 29);
 				{
-				State = 6085;
+				State = 6087;
 				_localctx.name = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==TIMESTAMP_ADD_SYMBOL || _la==TIMESTAMP_DIFF_SYMBOL) ) {
@@ -14608,33 +14617,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 6086;
-				Match(OPEN_PAR_SYMBOL);
-				State = 6087;
-				intervalTimeStamp();
 				State = 6088;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6089;
-				expr(0);
+				intervalTimeStamp();
 				State = 6090;
 				Match(COMMA_SYMBOL);
 				State = 6091;
 				expr(0);
 				State = 6092;
+				Match(COMMA_SYMBOL);
+				State = 6093;
+				expr(0);
+				State = 6094;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 30:
 				EnterOuterAlt(_localctx, 30);
 				{
-				State = 6094;
-				_localctx.name = Match(UTC_DATE_SYMBOL);
 				State = 6096;
+				_localctx.name = Match(UTC_DATE_SYMBOL);
+				State = 6098;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,761,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,762,Context) ) {
 				case 1:
 					{
-					State = 6095;
+					State = 6097;
 					parentheses();
 					}
 					break;
@@ -14644,14 +14653,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 31:
 				EnterOuterAlt(_localctx, 31);
 				{
-				State = 6098;
-				_localctx.name = Match(UTC_TIME_SYMBOL);
 				State = 6100;
+				_localctx.name = Match(UTC_TIME_SYMBOL);
+				State = 6102;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,762,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,763,Context) ) {
 				case 1:
 					{
-					State = 6099;
+					State = 6101;
 					timeFunctionParameters();
 					}
 					break;
@@ -14661,14 +14670,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 32:
 				EnterOuterAlt(_localctx, 32);
 				{
-				State = 6102;
-				_localctx.name = Match(UTC_TIMESTAMP_SYMBOL);
 				State = 6104;
+				_localctx.name = Match(UTC_TIMESTAMP_SYMBOL);
+				State = 6106;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,763,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,764,Context) ) {
 				case 1:
 					{
-					State = 6103;
+					State = 6105;
 					timeFunctionParameters();
 					}
 					break;
@@ -14678,59 +14687,55 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 33:
 				EnterOuterAlt(_localctx, 33);
 				{
-				State = 6106;
+				State = 6108;
 				_localctx.name = Match(ASCII_SYMBOL);
-				State = 6107;
+				State = 6109;
 				exprWithParentheses();
 				}
 				break;
 			case 34:
 				EnterOuterAlt(_localctx, 34);
 				{
-				State = 6108;
+				State = 6110;
 				_localctx.name = Match(CHARSET_SYMBOL);
-				State = 6109;
+				State = 6111;
 				exprWithParentheses();
 				}
 				break;
 			case 35:
 				EnterOuterAlt(_localctx, 35);
 				{
-				State = 6110;
+				State = 6112;
 				_localctx.name = Match(COALESCE_SYMBOL);
-				State = 6111;
+				State = 6113;
 				exprListWithParentheses();
 				}
 				break;
 			case 36:
 				EnterOuterAlt(_localctx, 36);
 				{
-				State = 6112;
+				State = 6114;
 				_localctx.name = Match(COLLATION_SYMBOL);
-				State = 6113;
+				State = 6115;
 				exprWithParentheses();
 				}
 				break;
 			case 37:
 				EnterOuterAlt(_localctx, 37);
 				{
-				State = 6114;
+				State = 6116;
 				_localctx.name = Match(DATABASE_SYMBOL);
-				State = 6115;
+				State = 6117;
 				parentheses();
 				}
 				break;
 			case 38:
 				EnterOuterAlt(_localctx, 38);
 				{
-				State = 6116;
-				_localctx.name = Match(IF_SYMBOL);
-				State = 6117;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6118;
-				expr(0);
+				_localctx.name = Match(IF_SYMBOL);
 				State = 6119;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6120;
 				expr(0);
 				State = 6121;
@@ -14738,127 +14743,127 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 6122;
 				expr(0);
 				State = 6123;
+				Match(COMMA_SYMBOL);
+				State = 6124;
+				expr(0);
+				State = 6125;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 39:
 				EnterOuterAlt(_localctx, 39);
 				{
-				State = 6125;
-				_localctx.name = Match(FORMAT_SYMBOL);
-				State = 6126;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6127;
-				expr(0);
+				_localctx.name = Match(FORMAT_SYMBOL);
 				State = 6128;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6129;
 				expr(0);
-				State = 6132;
+				State = 6130;
+				Match(COMMA_SYMBOL);
+				State = 6131;
+				expr(0);
+				State = 6134;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==COMMA_SYMBOL) {
 					{
-					State = 6130;
+					State = 6132;
 					Match(COMMA_SYMBOL);
-					State = 6131;
+					State = 6133;
 					expr(0);
 					}
 				}
 
-				State = 6134;
+				State = 6136;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 40:
 				EnterOuterAlt(_localctx, 40);
 				{
-				State = 6136;
+				State = 6138;
 				_localctx.name = Match(MICROSECOND_SYMBOL);
-				State = 6137;
+				State = 6139;
 				exprWithParentheses();
 				}
 				break;
 			case 41:
 				EnterOuterAlt(_localctx, 41);
 				{
-				State = 6138;
-				_localctx.name = Match(MOD_SYMBOL);
-				State = 6139;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6140;
-				expr(0);
+				_localctx.name = Match(MOD_SYMBOL);
 				State = 6141;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6142;
 				expr(0);
 				State = 6143;
+				Match(COMMA_SYMBOL);
+				State = 6144;
+				expr(0);
+				State = 6145;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 42:
 				EnterOuterAlt(_localctx, 42);
 				{
-				State = 6145;
-				if (!(serverVersion < 50705)) throw new FailedPredicateException(this, "serverVersion < 50705");
-				State = 6146;
-				_localctx.name = Match(OLD_PASSWORD_SYMBOL);
 				State = 6147;
-				Match(OPEN_PAR_SYMBOL);
+				if (!(serverVersion < 50705)) throw new FailedPredicateException(this, "serverVersion < 50705");
 				State = 6148;
-				textLiteral();
+				_localctx.name = Match(OLD_PASSWORD_SYMBOL);
 				State = 6149;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6150;
+				textLiteral();
+				State = 6151;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 43:
 				EnterOuterAlt(_localctx, 43);
 				{
-				State = 6151;
-				if (!(serverVersion < 80011)) throw new FailedPredicateException(this, "serverVersion < 80011");
-				State = 6152;
-				_localctx.name = Match(PASSWORD_SYMBOL);
 				State = 6153;
+				if (!(serverVersion < 80011)) throw new FailedPredicateException(this, "serverVersion < 80011");
+				State = 6154;
+				_localctx.name = Match(PASSWORD_SYMBOL);
+				State = 6155;
 				exprWithParentheses();
 				}
 				break;
 			case 44:
 				EnterOuterAlt(_localctx, 44);
 				{
-				State = 6154;
+				State = 6156;
 				_localctx.name = Match(QUARTER_SYMBOL);
-				State = 6155;
+				State = 6157;
 				exprWithParentheses();
 				}
 				break;
 			case 45:
 				EnterOuterAlt(_localctx, 45);
 				{
-				State = 6156;
-				_localctx.name = Match(REPEAT_SYMBOL);
-				State = 6157;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6158;
-				expr(0);
+				_localctx.name = Match(REPEAT_SYMBOL);
 				State = 6159;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6160;
 				expr(0);
 				State = 6161;
+				Match(COMMA_SYMBOL);
+				State = 6162;
+				expr(0);
+				State = 6163;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 46:
 				EnterOuterAlt(_localctx, 46);
 				{
-				State = 6163;
-				_localctx.name = Match(REPLACE_SYMBOL);
-				State = 6164;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6165;
-				expr(0);
+				_localctx.name = Match(REPLACE_SYMBOL);
 				State = 6166;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6167;
 				expr(0);
 				State = 6168;
@@ -14866,105 +14871,109 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 6169;
 				expr(0);
 				State = 6170;
+				Match(COMMA_SYMBOL);
+				State = 6171;
+				expr(0);
+				State = 6172;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 47:
 				EnterOuterAlt(_localctx, 47);
 				{
-				State = 6172;
+				State = 6174;
 				_localctx.name = Match(REVERSE_SYMBOL);
-				State = 6173;
+				State = 6175;
 				exprWithParentheses();
 				}
 				break;
 			case 48:
 				EnterOuterAlt(_localctx, 48);
 				{
-				State = 6174;
+				State = 6176;
 				_localctx.name = Match(ROW_COUNT_SYMBOL);
-				State = 6175;
+				State = 6177;
 				parentheses();
 				}
 				break;
 			case 49:
 				EnterOuterAlt(_localctx, 49);
 				{
-				State = 6176;
-				_localctx.name = Match(TRUNCATE_SYMBOL);
-				State = 6177;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6178;
-				expr(0);
+				_localctx.name = Match(TRUNCATE_SYMBOL);
 				State = 6179;
-				Match(COMMA_SYMBOL);
+				Match(OPEN_PAR_SYMBOL);
 				State = 6180;
 				expr(0);
 				State = 6181;
+				Match(COMMA_SYMBOL);
+				State = 6182;
+				expr(0);
+				State = 6183;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 50:
 				EnterOuterAlt(_localctx, 50);
 				{
-				State = 6183;
-				_localctx.name = Match(WEEK_SYMBOL);
-				State = 6184;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6185;
+				_localctx.name = Match(WEEK_SYMBOL);
+				State = 6186;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6187;
 				expr(0);
-				State = 6188;
+				State = 6190;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==COMMA_SYMBOL) {
 					{
-					State = 6186;
+					State = 6188;
 					Match(COMMA_SYMBOL);
-					State = 6187;
+					State = 6189;
 					expr(0);
 					}
 				}
 
-				State = 6190;
+				State = 6192;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 51:
 				EnterOuterAlt(_localctx, 51);
 				{
-				State = 6192;
-				_localctx.name = Match(WEIGHT_STRING_SYMBOL);
-				State = 6193;
-				Match(OPEN_PAR_SYMBOL);
 				State = 6194;
+				_localctx.name = Match(WEIGHT_STRING_SYMBOL);
+				State = 6195;
+				Match(OPEN_PAR_SYMBOL);
+				State = 6196;
 				expr(0);
-				State = 6214;
+				State = 6216;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,768,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,769,Context) ) {
 				case 1:
 					{
-					State = 6198;
-					ErrorHandler.Sync(this);
-					switch ( Interpreter.AdaptivePredict(TokenStream,766,Context) ) {
-					case 1:
-						{
-						State = 6195;
-						Match(AS_SYMBOL);
-						State = 6196;
-						Match(CHAR_SYMBOL);
-						State = 6197;
-						wsNumCodepoints();
-						}
-						break;
-					}
-					State = 6202;
+					State = 6200;
 					ErrorHandler.Sync(this);
 					switch ( Interpreter.AdaptivePredict(TokenStream,767,Context) ) {
 					case 1:
 						{
-						State = 6200;
+						State = 6197;
+						Match(AS_SYMBOL);
+						State = 6198;
+						Match(CHAR_SYMBOL);
+						State = 6199;
+						wsNumCodepoints();
+						}
+						break;
+					}
+					State = 6204;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,768,Context) ) {
+					case 1:
+						{
+						State = 6202;
 						if (!(serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion < 80000");
-						State = 6201;
+						State = 6203;
 						weightStringLevels();
 						}
 						break;
@@ -14973,20 +14982,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					break;
 				case 2:
 					{
-					State = 6204;
-					Match(AS_SYMBOL);
-					State = 6205;
-					Match(BINARY_SYMBOL);
 					State = 6206;
+					Match(AS_SYMBOL);
+					State = 6207;
+					Match(BINARY_SYMBOL);
+					State = 6208;
 					wsNumCodepoints();
 					}
 					break;
 				case 3:
 					{
-					State = 6207;
-					Match(COMMA_SYMBOL);
-					State = 6208;
-					ulong_number();
 					State = 6209;
 					Match(COMMA_SYMBOL);
 					State = 6210;
@@ -14995,17 +15000,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					Match(COMMA_SYMBOL);
 					State = 6212;
 					ulong_number();
+					State = 6213;
+					Match(COMMA_SYMBOL);
+					State = 6214;
+					ulong_number();
 					}
 					break;
 				}
-				State = 6216;
+				State = 6218;
 				Match(CLOSE_PAR_SYMBOL);
 				}
 				break;
 			case 52:
 				EnterOuterAlt(_localctx, 52);
 				{
-				State = 6218;
+				State = 6220;
 				geometryFunction();
 				}
 				break;
@@ -15027,20 +15036,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		CastTypeContext _localctx = new CastTypeContext(Context, State);
 		EnterRule(_localctx, 754, RULE_castType);
 		try {
-			State = 6266;
+			State = 6268;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,802,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,809,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 6221;
-				Match(BINARY_SYMBOL);
 				State = 6223;
+				Match(BINARY_SYMBOL);
+				State = 6225;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,778,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,779,Context) ) {
 				case 1:
 					{
-					State = 6222;
+					State = 6224;
 					fieldLength();
 					}
 					break;
@@ -15050,24 +15059,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 6225;
-				Match(CHAR_SYMBOL);
 				State = 6227;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,779,Context) ) {
-				case 1:
-					{
-					State = 6226;
-					fieldLength();
-					}
-					break;
-				}
-				State = 6230;
+				Match(CHAR_SYMBOL);
+				State = 6229;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,780,Context) ) {
 				case 1:
 					{
-					State = 6229;
+					State = 6228;
+					fieldLength();
+					}
+					break;
+				}
+				State = 6232;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,786,Context) ) {
+				case 1:
+					{
+					State = 6231;
 					charsetWithOptBinary();
 					}
 					break;
@@ -15077,14 +15086,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 6232;
-				nchar();
 				State = 6234;
+				nchar();
+				State = 6236;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,786,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,787,Context) ) {
 				case 1:
 					{
-					State = 6233;
+					State = 6235;
 					fieldLength();
 					}
 					break;
@@ -15094,14 +15103,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 6236;
-				Match(SIGNED_SYMBOL);
 				State = 6238;
+				Match(SIGNED_SYMBOL);
+				State = 6240;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,787,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,793,Context) ) {
 				case 1:
 					{
-					State = 6237;
+					State = 6239;
 					Match(INT_SYMBOL);
 					}
 					break;
@@ -15111,14 +15120,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 6240;
-				Match(UNSIGNED_SYMBOL);
 				State = 6242;
+				Match(UNSIGNED_SYMBOL);
+				State = 6244;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,793,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,794,Context) ) {
 				case 1:
 					{
-					State = 6241;
+					State = 6243;
 					Match(INT_SYMBOL);
 					}
 					break;
@@ -15128,21 +15137,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 6244;
+				State = 6246;
 				Match(DATE_SYMBOL);
 				}
 				break;
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 6245;
-				Match(TIME_SYMBOL);
 				State = 6247;
+				Match(TIME_SYMBOL);
+				State = 6249;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,794,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,795,Context) ) {
 				case 1:
 					{
-					State = 6246;
+					State = 6248;
 					typeDatetimePrecision();
 					}
 					break;
@@ -15152,14 +15161,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 8:
 				EnterOuterAlt(_localctx, 8);
 				{
-				State = 6249;
-				Match(DATETIME_SYMBOL);
 				State = 6251;
+				Match(DATETIME_SYMBOL);
+				State = 6253;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,795,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,799,Context) ) {
 				case 1:
 					{
-					State = 6250;
+					State = 6252;
 					typeDatetimePrecision();
 					}
 					break;
@@ -15169,14 +15178,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 9:
 				EnterOuterAlt(_localctx, 9);
 				{
-				State = 6253;
-				Match(DECIMAL_SYMBOL);
 				State = 6255;
+				Match(DECIMAL_SYMBOL);
+				State = 6257;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,799,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,801,Context) ) {
 				case 1:
 					{
-					State = 6254;
+					State = 6256;
 					floatOptions();
 					}
 					break;
@@ -15186,34 +15195,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 10:
 				EnterOuterAlt(_localctx, 10);
 				{
-				State = 6257;
+				State = 6259;
 				if (!(serverVersion >= 50708)) throw new FailedPredicateException(this, "serverVersion >= 50708");
-				State = 6258;
+				State = 6260;
 				Match(JSON_SYMBOL);
 				}
 				break;
 			case 11:
 				EnterOuterAlt(_localctx, 11);
 				{
-				State = 6259;
+				State = 6261;
 				if (!(serverVersion >= 80017)) throw new FailedPredicateException(this, "serverVersion >= 80017");
-				State = 6260;
+				State = 6262;
 				realType();
 				}
 				break;
 			case 12:
 				EnterOuterAlt(_localctx, 12);
 				{
-				State = 6261;
+				State = 6263;
 				if (!(serverVersion >= 80017)) throw new FailedPredicateException(this, "serverVersion >= 80017");
-				State = 6262;
-				Match(FLOAT_SYMBOL);
 				State = 6264;
+				Match(FLOAT_SYMBOL);
+				State = 6266;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,801,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,802,Context) ) {
 				case 1:
 					{
-					State = 6263;
+					State = 6265;
 					standardFloatOptions();
 					}
 					break;
@@ -15241,21 +15250,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6268;
+			State = 6270;
 			expr(0);
-			State = 6458;
+			State = 6460;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 6269;
+				State = 6456;
 				Match(COMMA_SYMBOL);
-				State = 6270;
+				State = 6457;
 				expr(0);
 				}
 				}
-				State = 6460;
+				State = 6462;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -15277,22 +15286,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		CharsetContext _localctx = new CharsetContext(Context, State);
 		EnterRule(_localctx, 758, RULE_charset);
 		try {
-			State = 6464;
+			State = 6466;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case CHAR_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 6461;
+				State = 6463;
 				Match(CHAR_SYMBOL);
-				State = 6462;
+				State = 6464;
 				Match(SET_SYMBOL);
 				}
 				break;
 			case CHARSET_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 6463;
+				State = 6465;
 				Match(CHARSET_SYMBOL);
 				}
 				break;
@@ -15319,7 +15328,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6466;
+			State = 6468;
 			_la = TokenStream.LA(1);
 			if ( !(_la==NOT_SYMBOL || _la==NOT2_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -15349,7 +15358,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6468;
+			State = 6470;
 			_la = TokenStream.LA(1);
 			if ( !(_la==NOT2_SYMBOL || _la==LOGICAL_NOT_OPERATOR) ) {
 			ErrorHandler.RecoverInline(this);
@@ -15377,7 +15386,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 764, RULE_interval);
 		int _la;
 		try {
-			State = 6472;
+			State = 6474;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case DAY_SYMBOL:
@@ -15391,7 +15400,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case YEAR_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 6470;
+				State = 6472;
 				intervalTimeStamp();
 				}
 				break;
@@ -15408,7 +15417,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case YEAR_MONTH_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 6471;
+				State = 6473;
 				_la = TokenStream.LA(1);
 				if ( !(((((_la - 118)) & ~0x3f) == 0 && ((1L << (_la - 118)) & 15L) != 0) || ((((_la - 226)) & ~0x3f) == 0 && ((1L << (_la - 226)) & 7L) != 0) || _la==MINUTE_MICROSECOND_SYMBOL || _la==MINUTE_SECOND_SYMBOL || _la==SECOND_MICROSECOND_SYMBOL || _la==YEAR_MONTH_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
@@ -15442,7 +15451,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6474;
+			State = 6476;
 			_la = TokenStream.LA(1);
 			if ( !(_la==DAY_SYMBOL || _la==HOUR_SYMBOL || ((((_la - 337)) & ~0x3f) == 0 && ((1L << (_la - 337)) & 8257L) != 0) || _la==QUARTER_SYMBOL || _la==SECOND_SYMBOL || _la==WEEK_SYMBOL || _la==YEAR_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -15471,11 +15480,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6476;
-			Match(OPEN_PAR_SYMBOL);
-			State = 6477;
-			exprList();
 			State = 6478;
+			Match(OPEN_PAR_SYMBOL);
+			State = 6479;
+			exprList();
+			State = 6480;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -15497,11 +15506,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6480;
-			Match(OPEN_PAR_SYMBOL);
-			State = 6481;
-			expr(0);
 			State = 6482;
+			Match(OPEN_PAR_SYMBOL);
+			State = 6483;
+			expr(0);
+			State = 6484;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -15523,11 +15532,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6484;
-			Match(OPEN_PAR_SYMBOL);
-			State = 6485;
-			simpleExpr(0);
 			State = 6486;
+			Match(OPEN_PAR_SYMBOL);
+			State = 6487;
+			simpleExpr(0);
+			State = 6488;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -15550,25 +15559,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6488;
+			State = 6490;
 			orderExpression();
-			State = 6493;
+			State = 6495;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,812,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,813,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 6489;
+					State = 6491;
 					Match(COMMA_SYMBOL);
-					State = 6490;
+					State = 6492;
 					orderExpression();
 					}
 					} 
 				}
-				State = 6495;
+				State = 6497;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,812,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,813,Context);
 			}
 			}
 		}
@@ -15590,14 +15599,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6496;
-			expr(0);
 			State = 6498;
+			expr(0);
+			State = 6500;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,813,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,814,Context) ) {
 			case 1:
 				{
-				State = 6497;
+				State = 6499;
 				direction();
 				}
 				break;
@@ -15623,21 +15632,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6500;
+			State = 6502;
 			groupingExpression();
-			State = 6505;
+			State = 6507;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 6501;
+				State = 6503;
 				Match(COMMA_SYMBOL);
-				State = 6502;
+				State = 6504;
 				groupingExpression();
 				}
 				}
-				State = 6507;
+				State = 6509;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -15661,7 +15670,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6508;
+			State = 6510;
 			expr(0);
 			}
 		}
@@ -15683,13 +15692,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6510;
-			if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
-			State = 6511;
-			Match(FOR_SYMBOL);
 			State = 6512;
-			Match(CHANNEL_SYMBOL);
+			if (!(serverVersion >= 50706)) throw new FailedPredicateException(this, "serverVersion >= 50706");
 			State = 6513;
+			Match(FOR_SYMBOL);
+			State = 6514;
+			Match(CHANNEL_SYMBOL);
+			State = 6515;
 			textStringNoLinebreak();
 			}
 		}
@@ -15709,97 +15718,97 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		CompoundStatementContext _localctx = new CompoundStatementContext(Context, State);
 		EnterRule(_localctx, 784, RULE_compoundStatement);
 		try {
-			State = 6528;
+			State = 6530;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,815,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,816,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 6515;
+				State = 6517;
 				simpleStatement();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 6516;
+				State = 6518;
 				returnStatement();
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 6517;
+				State = 6519;
 				ifStatement();
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 6518;
+				State = 6520;
 				caseStatement();
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 6519;
+				State = 6521;
 				labeledBlock();
 				}
 				break;
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 6520;
+				State = 6522;
 				unlabeledBlock();
 				}
 				break;
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 6521;
+				State = 6523;
 				labeledControl();
 				}
 				break;
 			case 8:
 				EnterOuterAlt(_localctx, 8);
 				{
-				State = 6522;
+				State = 6524;
 				unlabeledControl();
 				}
 				break;
 			case 9:
 				EnterOuterAlt(_localctx, 9);
 				{
-				State = 6523;
+				State = 6525;
 				leaveStatement();
 				}
 				break;
 			case 10:
 				EnterOuterAlt(_localctx, 10);
 				{
-				State = 6524;
+				State = 6526;
 				iterateStatement();
 				}
 				break;
 			case 11:
 				EnterOuterAlt(_localctx, 11);
 				{
-				State = 6525;
+				State = 6527;
 				cursorOpen();
 				}
 				break;
 			case 12:
 				EnterOuterAlt(_localctx, 12);
 				{
-				State = 6526;
+				State = 6528;
 				cursorFetch();
 				}
 				break;
 			case 13:
 				EnterOuterAlt(_localctx, 13);
 				{
-				State = 6527;
+				State = 6529;
 				cursorClose();
 				}
 				break;
@@ -15823,9 +15832,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6530;
+			State = 6532;
 			Match(RETURN_SYMBOL);
-			State = 6531;
+			State = 6533;
 			expr(0);
 			}
 		}
@@ -15866,13 +15875,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6533;
-			Match(IF_SYMBOL);
-			State = 6534;
-			ifBody();
 			State = 6535;
-			Match(END_SYMBOL);
+			Match(IF_SYMBOL);
 			State = 6536;
+			ifBody();
+			State = 6537;
+			Match(END_SYMBOL);
+			State = 6538;
 			Match(IF_SYMBOL);
 			}
 		}
@@ -15926,26 +15935,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6538;
+			State = 6540;
 			expr(0);
-			State = 6539;
+			State = 6541;
 			thenStatement();
-			State = 6544;
+			State = 6546;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case ELSEIF_SYMBOL:
 				{
-				State = 6540;
+				State = 6542;
 				Match(ELSEIF_SYMBOL);
-				State = 6541;
+				State = 6543;
 				ifBody();
 				}
 				break;
 			case ELSE_SYMBOL:
 				{
-				State = 6542;
+				State = 6544;
 				Match(ELSE_SYMBOL);
-				State = 6543;
+				State = 6545;
 				compoundStatementList();
 				}
 				break;
@@ -15996,9 +16005,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6546;
+			State = 6548;
 			Match(THEN_SYMBOL);
-			State = 6547;
+			State = 6549;
 			compoundStatementList();
 			}
 		}
@@ -16762,43 +16771,43 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 904, RULE_commonIndexOption);
 		int _la;
 		try {
-			State = 6558;
+			State = 6560;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,841,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,861,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 6549;
-				Match(KEY_BLOCK_SIZE_SYMBOL);
 				State = 6551;
+				Match(KEY_BLOCK_SIZE_SYMBOL);
+				State = 6553;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==EQUAL_OPERATOR) {
 					{
-					State = 6550;
+					State = 6552;
 					Match(EQUAL_OPERATOR);
 					}
 				}
 
-				State = 6553;
+				State = 6555;
 				ulong_number();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 6554;
+				State = 6556;
 				Match(COMMENT_SYMBOL);
-				State = 6555;
+				State = 6557;
 				textLiteral();
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 6556;
+				State = 6558;
 				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 6557;
+				State = 6559;
 				visibility();
 				}
 				break;
@@ -16843,7 +16852,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6560;
+			State = 6562;
 			_la = TokenStream.LA(1);
 			if ( !(_la==INVISIBLE_SYMBOL || _la==VISIBLE_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -16896,7 +16905,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6562;
+			State = 6564;
 			_la = TokenStream.LA(1);
 			if ( !(_la==TYPE_SYMBOL || _la==USING_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -16905,7 +16914,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				ErrorHandler.ReportMatch(this);
 			    Consume();
 			}
-			State = 6563;
+			State = 6565;
 			indexType();
 			}
 		}
@@ -16951,24 +16960,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		FulltextIndexOptionContext _localctx = new FulltextIndexOptionContext(Context, State);
 		EnterRule(_localctx, 910, RULE_fulltextIndexOption);
 		try {
-			State = 6569;
+			State = 6571;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,861,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,862,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 6565;
+				State = 6567;
 				commonIndexOption();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 6566;
-				Match(WITH_SYMBOL);
-				State = 6567;
-				Match(PARSER_SYMBOL);
 				State = 6568;
+				Match(WITH_SYMBOL);
+				State = 6569;
+				Match(PARSER_SYMBOL);
+				State = 6570;
 				identifier();
 				}
 				break;
@@ -17013,7 +17022,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6571;
+			State = 6573;
 			commonIndexOption();
 			}
 		}
@@ -17057,9 +17066,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 6573;
+			State = 6575;
 			dataType();
-			State = 6574;
+			State = 6576;
 			Match(Eof);
 			}
 		}
@@ -17172,13 +17181,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 916, RULE_dataType);
 		int _la;
 		try {
-			State = 7277;
+			State = 7279;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,942,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,943,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 6576;
+				State = 6578;
 				_localctx.type = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==BIGINT_SYMBOL || _la==INT_SYMBOL || _la==MEDIUMINT_SYMBOL || _la==SMALLINT_SYMBOL || _la==TINYINT_SYMBOL) ) {
@@ -17188,22 +17197,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 6578;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,862,Context) ) {
-				case 1:
-					{
-					State = 6577;
-					fieldLength();
-					}
-					break;
-				}
-				State = 6581;
+				State = 6580;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,863,Context) ) {
 				case 1:
 					{
-					State = 6580;
+					State = 6579;
+					fieldLength();
+					}
+					break;
+				}
+				State = 6583;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,866,Context) ) {
+				case 1:
+					{
+					State = 6582;
 					fieldOptions();
 					}
 					break;
@@ -17213,24 +17222,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 6583;
-				realType();
 				State = 6585;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,866,Context) ) {
-				case 1:
-					{
-					State = 6584;
-					precision();
-					}
-					break;
-				}
-				State = 6588;
+				realType();
+				State = 6587;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,910,Context) ) {
 				case 1:
 					{
-					State = 6587;
+					State = 6586;
+					precision();
+					}
+					break;
+				}
+				State = 6590;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,911,Context) ) {
+				case 1:
+					{
+					State = 6589;
 					fieldOptions();
 					}
 					break;
@@ -17240,7 +17249,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 6590;
+				State = 6592;
 				_localctx.type = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==DECIMAL_SYMBOL || _la==FIXED_SYMBOL || _la==FLOAT_SYMBOL || _la==NUMERIC_SYMBOL) ) {
@@ -17250,22 +17259,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.ReportMatch(this);
 				    Consume();
 				}
-				State = 6592;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,911,Context) ) {
-				case 1:
-					{
-					State = 6591;
-					floatOptions();
-					}
-					break;
-				}
-				State = 6595;
+				State = 6594;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,912,Context) ) {
 				case 1:
 					{
-					State = 6594;
+					State = 6593;
+					floatOptions();
+					}
+					break;
+				}
+				State = 6597;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,913,Context) ) {
+				case 1:
+					{
+					State = 6596;
 					fieldOptions();
 					}
 					break;
@@ -17275,14 +17284,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 6597;
-				_localctx.type = Match(BIT_SYMBOL);
 				State = 7159;
+				_localctx.type = Match(BIT_SYMBOL);
+				State = 7161;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,913,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,914,Context) ) {
 				case 1:
 					{
-					State = 6598;
+					State = 7160;
 					fieldLength();
 					}
 					break;
@@ -17292,7 +17301,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 7161;
+				State = 7163;
 				_localctx.type = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==BOOLEAN_SYMBOL || _la==BOOL_SYMBOL) ) {
@@ -17307,24 +17316,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 7162;
-				_localctx.type = Match(CHAR_SYMBOL);
 				State = 7164;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,914,Context) ) {
-				case 1:
-					{
-					State = 7163;
-					fieldLength();
-					}
-					break;
-				}
-				State = 7167;
+				_localctx.type = Match(CHAR_SYMBOL);
+				State = 7166;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,919,Context) ) {
 				case 1:
 					{
-					State = 7166;
+					State = 7165;
+					fieldLength();
+					}
+					break;
+				}
+				State = 7169;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,920,Context) ) {
+				case 1:
+					{
+					State = 7168;
 					charsetWithOptBinary();
 					}
 					break;
@@ -17334,24 +17343,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 7169;
-				nchar();
 				State = 7171;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,920,Context) ) {
-				case 1:
-					{
-					State = 7170;
-					fieldLength();
-					}
-					break;
-				}
-				State = 7174;
+				nchar();
+				State = 7173;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,921,Context) ) {
 				case 1:
 					{
-					State = 7173;
+					State = 7172;
+					fieldLength();
+					}
+					break;
+				}
+				State = 7176;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,922,Context) ) {
+				case 1:
+					{
+					State = 7175;
 					Match(BINARY_SYMBOL);
 					}
 					break;
@@ -17361,14 +17370,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 8:
 				EnterOuterAlt(_localctx, 8);
 				{
-				State = 7176;
-				_localctx.type = Match(BINARY_SYMBOL);
 				State = 7178;
+				_localctx.type = Match(BINARY_SYMBOL);
+				State = 7180;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,922,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,923,Context) ) {
 				case 1:
 					{
-					State = 7177;
+					State = 7179;
 					fieldLength();
 					}
 					break;
@@ -17378,34 +17387,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 9:
 				EnterOuterAlt(_localctx, 9);
 				{
-				State = 7183;
+				State = 7185;
 				ErrorHandler.Sync(this);
 				switch (TokenStream.LA(1)) {
 				case CHAR_SYMBOL:
 					{
-					State = 7180;
+					State = 7182;
 					_localctx.type = Match(CHAR_SYMBOL);
-					State = 7181;
+					State = 7183;
 					Match(VARYING_SYMBOL);
 					}
 					break;
 				case VARCHAR_SYMBOL:
 					{
-					State = 7182;
+					State = 7184;
 					_localctx.type = Match(VARCHAR_SYMBOL);
 					}
 					break;
 				default:
 					throw new NoViableAltException(this);
 				}
-				State = 7185;
-				fieldLength();
 				State = 7187;
+				fieldLength();
+				State = 7189;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,924,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,925,Context) ) {
 				case 1:
 					{
-					State = 7186;
+					State = 7188;
 					charsetWithOptBinary();
 					}
 					break;
@@ -17415,58 +17424,58 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 10:
 				EnterOuterAlt(_localctx, 10);
 				{
-				State = 7199;
+				State = 7201;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,925,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,926,Context) ) {
 				case 1:
 					{
-					State = 7189;
+					State = 7191;
 					_localctx.type = Match(NATIONAL_SYMBOL);
-					State = 7190;
+					State = 7192;
 					Match(VARCHAR_SYMBOL);
 					}
 					break;
 				case 2:
 					{
-					State = 7191;
+					State = 7193;
 					_localctx.type = Match(NVARCHAR_SYMBOL);
 					}
 					break;
 				case 3:
 					{
-					State = 7192;
+					State = 7194;
 					_localctx.type = Match(NCHAR_SYMBOL);
-					State = 7193;
+					State = 7195;
 					Match(VARCHAR_SYMBOL);
 					}
 					break;
 				case 4:
 					{
-					State = 7194;
-					_localctx.type = Match(NATIONAL_SYMBOL);
-					State = 7195;
-					Match(CHAR_SYMBOL);
 					State = 7196;
+					_localctx.type = Match(NATIONAL_SYMBOL);
+					State = 7197;
+					Match(CHAR_SYMBOL);
+					State = 7198;
 					Match(VARYING_SYMBOL);
 					}
 					break;
 				case 5:
 					{
-					State = 7197;
+					State = 7199;
 					_localctx.type = Match(NCHAR_SYMBOL);
-					State = 7198;
+					State = 7200;
 					Match(VARYING_SYMBOL);
 					}
 					break;
 				}
-				State = 7201;
-				fieldLength();
 				State = 7203;
+				fieldLength();
+				State = 7205;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,926,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,927,Context) ) {
 				case 1:
 					{
-					State = 7202;
+					State = 7204;
 					Match(BINARY_SYMBOL);
 					}
 					break;
@@ -17476,33 +17485,33 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 11:
 				EnterOuterAlt(_localctx, 11);
 				{
-				State = 7205;
+				State = 7207;
 				_localctx.type = Match(VARBINARY_SYMBOL);
-				State = 7206;
+				State = 7208;
 				fieldLength();
 				}
 				break;
 			case 12:
 				EnterOuterAlt(_localctx, 12);
 				{
-				State = 7207;
-				_localctx.type = Match(YEAR_SYMBOL);
 				State = 7209;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,927,Context) ) {
-				case 1:
-					{
-					State = 7208;
-					fieldLength();
-					}
-					break;
-				}
-				State = 7212;
+				_localctx.type = Match(YEAR_SYMBOL);
+				State = 7211;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,928,Context) ) {
 				case 1:
 					{
-					State = 7211;
+					State = 7210;
+					fieldLength();
+					}
+					break;
+				}
+				State = 7214;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,929,Context) ) {
+				case 1:
+					{
+					State = 7213;
 					fieldOptions();
 					}
 					break;
@@ -17512,21 +17521,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 13:
 				EnterOuterAlt(_localctx, 13);
 				{
-				State = 7214;
+				State = 7216;
 				_localctx.type = Match(DATE_SYMBOL);
 				}
 				break;
 			case 14:
 				EnterOuterAlt(_localctx, 14);
 				{
-				State = 7215;
-				_localctx.type = Match(TIME_SYMBOL);
 				State = 7217;
+				_localctx.type = Match(TIME_SYMBOL);
+				State = 7219;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,929,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,930,Context) ) {
 				case 1:
 					{
-					State = 7216;
+					State = 7218;
 					typeDatetimePrecision();
 					}
 					break;
@@ -17536,14 +17545,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 15:
 				EnterOuterAlt(_localctx, 15);
 				{
-				State = 7219;
-				_localctx.type = Match(TIMESTAMP_SYMBOL);
 				State = 7221;
+				_localctx.type = Match(TIMESTAMP_SYMBOL);
+				State = 7223;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,930,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,931,Context) ) {
 				case 1:
 					{
-					State = 7220;
+					State = 7222;
 					typeDatetimePrecision();
 					}
 					break;
@@ -17553,14 +17562,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 16:
 				EnterOuterAlt(_localctx, 16);
 				{
-				State = 7223;
-				_localctx.type = Match(DATETIME_SYMBOL);
 				State = 7225;
+				_localctx.type = Match(DATETIME_SYMBOL);
+				State = 7227;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,931,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,932,Context) ) {
 				case 1:
 					{
-					State = 7224;
+					State = 7226;
 					typeDatetimePrecision();
 					}
 					break;
@@ -17570,21 +17579,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 17:
 				EnterOuterAlt(_localctx, 17);
 				{
-				State = 7227;
+				State = 7229;
 				_localctx.type = Match(TINYBLOB_SYMBOL);
 				}
 				break;
 			case 18:
 				EnterOuterAlt(_localctx, 18);
 				{
-				State = 7228;
-				_localctx.type = Match(BLOB_SYMBOL);
 				State = 7230;
+				_localctx.type = Match(BLOB_SYMBOL);
+				State = 7232;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,932,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,933,Context) ) {
 				case 1:
 					{
-					State = 7229;
+					State = 7231;
 					fieldLength();
 					}
 					break;
@@ -17594,7 +17603,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 19:
 				EnterOuterAlt(_localctx, 19);
 				{
-				State = 7232;
+				State = 7234;
 				_localctx.type = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==LONGBLOB_SYMBOL || _la==MEDIUMBLOB_SYMBOL) ) {
@@ -17609,41 +17618,41 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 20:
 				EnterOuterAlt(_localctx, 20);
 				{
-				State = 7233;
+				State = 7235;
 				_localctx.type = Match(LONG_SYMBOL);
-				State = 7234;
+				State = 7236;
 				Match(VARBINARY_SYMBOL);
 				}
 				break;
 			case 21:
 				EnterOuterAlt(_localctx, 21);
 				{
-				State = 7235;
+				State = 7237;
 				_localctx.type = Match(LONG_SYMBOL);
-				State = 7239;
+				State = 7241;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,933,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,934,Context) ) {
 				case 1:
 					{
-					State = 7236;
+					State = 7238;
 					Match(CHAR_SYMBOL);
-					State = 7237;
+					State = 7239;
 					Match(VARYING_SYMBOL);
 					}
 					break;
 				case 2:
 					{
-					State = 7238;
+					State = 7240;
 					Match(VARCHAR_SYMBOL);
 					}
 					break;
 				}
-				State = 7242;
+				State = 7244;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,934,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,935,Context) ) {
 				case 1:
 					{
-					State = 7241;
+					State = 7243;
 					charsetWithOptBinary();
 					}
 					break;
@@ -17653,14 +17662,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 22:
 				EnterOuterAlt(_localctx, 22);
 				{
-				State = 7244;
-				_localctx.type = Match(TINYTEXT_SYMBOL);
 				State = 7246;
+				_localctx.type = Match(TINYTEXT_SYMBOL);
+				State = 7248;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,935,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,936,Context) ) {
 				case 1:
 					{
-					State = 7245;
+					State = 7247;
 					charsetWithOptBinary();
 					}
 					break;
@@ -17670,24 +17679,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 23:
 				EnterOuterAlt(_localctx, 23);
 				{
-				State = 7248;
-				_localctx.type = Match(TEXT_SYMBOL);
 				State = 7250;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,936,Context) ) {
-				case 1:
-					{
-					State = 7249;
-					fieldLength();
-					}
-					break;
-				}
-				State = 7253;
+				_localctx.type = Match(TEXT_SYMBOL);
+				State = 7252;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,937,Context) ) {
 				case 1:
 					{
-					State = 7252;
+					State = 7251;
+					fieldLength();
+					}
+					break;
+				}
+				State = 7255;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,938,Context) ) {
+				case 1:
+					{
+					State = 7254;
 					charsetWithOptBinary();
 					}
 					break;
@@ -17697,14 +17706,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 24:
 				EnterOuterAlt(_localctx, 24);
 				{
-				State = 7255;
-				_localctx.type = Match(MEDIUMTEXT_SYMBOL);
 				State = 7257;
+				_localctx.type = Match(MEDIUMTEXT_SYMBOL);
+				State = 7259;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,938,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,939,Context) ) {
 				case 1:
 					{
-					State = 7256;
+					State = 7258;
 					charsetWithOptBinary();
 					}
 					break;
@@ -17714,14 +17723,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 25:
 				EnterOuterAlt(_localctx, 25);
 				{
-				State = 7259;
-				_localctx.type = Match(LONGTEXT_SYMBOL);
 				State = 7261;
+				_localctx.type = Match(LONGTEXT_SYMBOL);
+				State = 7263;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,939,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,940,Context) ) {
 				case 1:
 					{
-					State = 7260;
+					State = 7262;
 					charsetWithOptBinary();
 					}
 					break;
@@ -17731,16 +17740,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 26:
 				EnterOuterAlt(_localctx, 26);
 				{
-				State = 7263;
+				State = 7265;
 				_localctx.type = Match(ENUM_SYMBOL);
-				State = 7264;
-				stringList();
 				State = 7266;
+				stringList();
+				State = 7268;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,940,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,941,Context) ) {
 				case 1:
 					{
-					State = 7265;
+					State = 7267;
 					charsetWithOptBinary();
 					}
 					break;
@@ -17750,16 +17759,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 27:
 				EnterOuterAlt(_localctx, 27);
 				{
-				State = 7268;
+				State = 7270;
 				_localctx.type = Match(SET_SYMBOL);
-				State = 7269;
-				stringList();
 				State = 7271;
+				stringList();
+				State = 7273;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,941,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,942,Context) ) {
 				case 1:
 					{
-					State = 7270;
+					State = 7272;
 					charsetWithOptBinary();
 					}
 					break;
@@ -17769,23 +17778,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 28:
 				EnterOuterAlt(_localctx, 28);
 				{
-				State = 7273;
+				State = 7275;
 				_localctx.type = Match(SERIAL_SYMBOL);
 				}
 				break;
 			case 29:
 				EnterOuterAlt(_localctx, 29);
 				{
-				State = 7274;
+				State = 7276;
 				if (!(serverVersion >= 50708)) throw new FailedPredicateException(this, "serverVersion >= 50708");
-				State = 7275;
+				State = 7277;
 				_localctx.type = Match(JSON_SYMBOL);
 				}
 				break;
 			case 30:
 				EnterOuterAlt(_localctx, 30);
 				{
-				State = 7276;
+				State = 7278;
 				_localctx.type = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==GEOMETRYCOLLECTION_SYMBOL || _la==GEOMETRY_SYMBOL || _la==LINESTRING_SYMBOL || ((((_la - 351)) & ~0x3f) == 0 && ((1L << (_la - 351)) & 3458764513820540935L) != 0)) ) {
@@ -17837,22 +17846,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		NcharContext _localctx = new NcharContext(Context, State);
 		EnterRule(_localctx, 918, RULE_nchar);
 		try {
-			State = 7282;
+			State = 7284;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case NCHAR_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7279;
+				State = 7281;
 				_localctx.type = Match(NCHAR_SYMBOL);
 				}
 				break;
 			case NATIONAL_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7280;
+				State = 7282;
 				_localctx.type = Match(NATIONAL_SYMBOL);
-				State = 7281;
+				State = 7283;
 				Match(CHAR_SYMBOL);
 				}
 				break;
@@ -17898,27 +17907,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		RealTypeContext _localctx = new RealTypeContext(Context, State);
 		EnterRule(_localctx, 920, RULE_realType);
 		try {
-			State = 7289;
+			State = 7291;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case REAL_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7284;
+				State = 7286;
 				_localctx.type = Match(REAL_SYMBOL);
 				}
 				break;
 			case DOUBLE_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7285;
-				_localctx.type = Match(DOUBLE_SYMBOL);
 				State = 7287;
+				_localctx.type = Match(DOUBLE_SYMBOL);
+				State = 7289;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,944,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,945,Context) ) {
 				case 1:
 					{
-					State = 7286;
+					State = 7288;
 					Match(PRECISION_SYMBOL);
 					}
 					break;
@@ -17970,11 +17979,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7291;
-			Match(OPEN_PAR_SYMBOL);
-			State = 7292;
-			real_ulonglong_number();
 			State = 7293;
+			Match(OPEN_PAR_SYMBOL);
+			State = 7294;
+			real_ulonglong_number();
+			State = 7295;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -18840,20 +18849,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		PartitionValueItemContext _localctx = new PartitionValueItemContext(Context, State);
 		EnterRule(_localctx, 974, RULE_partitionValueItem);
 		try {
-			State = 7297;
+			State = 7299;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,950,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,951,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7295;
+				State = 7297;
 				bitExpr(0);
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7296;
+				State = 7298;
 				Match(MAXVALUE_SYMBOL);
 				}
 				break;
@@ -18900,11 +18909,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7299;
-			Match(DEFINER_SYMBOL);
-			State = 7300;
-			Match(EQUAL_OPERATOR);
 			State = 7301;
+			Match(DEFINER_SYMBOL);
+			State = 7302;
+			Match(EQUAL_OPERATOR);
+			State = 7303;
 			user();
 			}
 		}
@@ -18946,9 +18955,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7303;
+			State = 7305;
 			Match(IF_SYMBOL);
-			State = 7304;
+			State = 7306;
 			Match(EXISTS_SYMBOL);
 			}
 		}
@@ -18993,11 +19002,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7306;
-			Match(IF_SYMBOL);
-			State = 7307;
-			notRule();
 			State = 7308;
+			Match(IF_SYMBOL);
+			State = 7309;
+			notRule();
+			State = 7310;
 			Match(EXISTS_SYMBOL);
 			}
 		}
@@ -19045,12 +19054,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7311;
+			State = 7313;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,951,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,952,Context) ) {
 			case 1:
 				{
-				State = 7310;
+				State = 7312;
 				_localctx.type = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==INOUT_SYMBOL || _la==IN_SYMBOL || _la==OUT_SYMBOL) ) {
@@ -19063,7 +19072,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				}
 				break;
 			}
-			State = 7313;
+			State = 7315;
 			functionParameter();
 			}
 		}
@@ -19109,9 +19118,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7315;
+			State = 7317;
 			parameterName();
-			State = 7316;
+			State = 7318;
 			typeWithOptCollate();
 			}
 		}
@@ -19155,9 +19164,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7318;
+			State = 7320;
 			Match(COLLATE_SYMBOL);
-			State = 7319;
+			State = 7321;
 			collationName();
 			}
 		}
@@ -19203,14 +19212,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7321;
-			dataType();
 			State = 7323;
+			dataType();
+			State = 7325;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,952,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,953,Context) ) {
 			case 1:
 				{
-				State = 7322;
+				State = 7324;
 				collate();
 				}
 				break;
@@ -19262,15 +19271,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7325;
-			Match(OPEN_PAR_SYMBOL);
-			State = 7326;
-			schemaRef();
 			State = 7327;
-			Match(COMMA_SYMBOL);
+			Match(OPEN_PAR_SYMBOL);
 			State = 7328;
 			schemaRef();
 			State = 7329;
+			Match(COMMA_SYMBOL);
+			State = 7330;
+			schemaRef();
+			State = 7331;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -19321,21 +19330,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7331;
+			State = 7333;
 			viewRef();
-			State = 7336;
+			State = 7338;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 7332;
+				State = 7334;
 				Match(COMMA_SYMBOL);
-				State = 7333;
+				State = 7335;
 				viewRef();
 				}
 				}
-				State = 7338;
+				State = 7340;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -19360,25 +19369,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7339;
+			State = 7341;
 			updateElement();
-			State = 7344;
+			State = 7346;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,954,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,955,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 7340;
+					State = 7342;
 					Match(COMMA_SYMBOL);
-					State = 7341;
+					State = 7343;
 					updateElement();
 					}
 					} 
 				}
-				State = 7346;
+				State = 7348;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,954,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,955,Context);
 			}
 			}
 		}
@@ -19400,22 +19409,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7347;
+			State = 7349;
 			columnRef();
-			State = 7348;
+			State = 7350;
 			Match(EQUAL_OPERATOR);
-			State = 7351;
+			State = 7353;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,955,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,956,Context) ) {
 			case 1:
 				{
-				State = 7349;
+				State = 7351;
 				expr(0);
 				}
 				break;
 			case 2:
 				{
-				State = 7350;
+				State = 7352;
 				Match(DEFAULT_SYMBOL);
 				}
 				break;
@@ -19440,9 +19449,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7353;
+			State = 7777;
 			charset();
-			State = 7776;
+			State = 7778;
 			charsetName();
 			}
 		}
@@ -19465,9 +19474,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7778;
-			Match(COLUMNS_SYMBOL);
 			State = 7780;
+			Match(COLUMNS_SYMBOL);
+			State = 7782;
 			ErrorHandler.Sync(this);
 			_alt = 1;
 			do {
@@ -19475,7 +19484,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				case 1:
 					{
 					{
-					State = 7779;
+					State = 7781;
 					fieldTerm();
 					}
 					}
@@ -19483,9 +19492,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				default:
 					throw new NoViableAltException(this);
 				}
-				State = 7782;
+				State = 7784;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,956,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,957,Context);
 			} while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER );
 			}
 		}
@@ -19506,17 +19515,17 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 1002, RULE_fieldTerm);
 		int _la;
 		try {
-			State = 7796;
+			State = 7798;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case TERMINATED_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7784;
-				Match(TERMINATED_SYMBOL);
-				State = 7785;
-				Match(BY_SYMBOL);
 				State = 7786;
+				Match(TERMINATED_SYMBOL);
+				State = 7787;
+				Match(BY_SYMBOL);
+				State = 7788;
 				textString();
 				}
 				break;
@@ -19524,32 +19533,32 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case OPTIONALLY_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7788;
+				State = 7790;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==OPTIONALLY_SYMBOL) {
 					{
-					State = 7787;
+					State = 7789;
 					Match(OPTIONALLY_SYMBOL);
 					}
 				}
 
-				State = 7790;
-				Match(ENCLOSED_SYMBOL);
-				State = 7791;
-				Match(BY_SYMBOL);
 				State = 7792;
+				Match(ENCLOSED_SYMBOL);
+				State = 7793;
+				Match(BY_SYMBOL);
+				State = 7794;
 				textString();
 				}
 				break;
 			case ESCAPED_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 7793;
-				Match(ESCAPED_SYMBOL);
-				State = 7794;
-				Match(BY_SYMBOL);
 				State = 7795;
+				Match(ESCAPED_SYMBOL);
+				State = 7796;
+				Match(BY_SYMBOL);
+				State = 7797;
 				textString();
 				}
 				break;
@@ -19576,9 +19585,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7798;
-			Match(LINES_SYMBOL);
 			State = 7800;
+			Match(LINES_SYMBOL);
+			State = 7802;
 			ErrorHandler.Sync(this);
 			_alt = 1;
 			do {
@@ -19586,7 +19595,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				case 1:
 					{
 					{
-					State = 7799;
+					State = 7801;
 					lineTerm();
 					}
 					}
@@ -19594,9 +19603,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				default:
 					throw new NoViableAltException(this);
 				}
-				State = 7802;
+				State = 7804;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,959,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,998,Context);
 			} while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER );
 			}
 		}
@@ -19619,7 +19628,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7804;
+			State = 7806;
 			_la = TokenStream.LA(1);
 			if ( !(_la==STARTING_SYMBOL || _la==TERMINATED_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -19628,9 +19637,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				ErrorHandler.ReportMatch(this);
 			    Consume();
 			}
-			State = 7805;
+			State = 7807;
 			Match(BY_SYMBOL);
-			State = 7806;
+			State = 7808;
 			textString();
 			}
 		}
@@ -19653,25 +19662,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7808;
+			State = 7810;
 			user();
-			State = 7813;
+			State = 7815;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,998,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1019,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 7809;
+					State = 7811;
 					Match(COMMA_SYMBOL);
-					State = 7810;
+					State = 7812;
 					user();
 					}
 					} 
 				}
-				State = 7815;
+				State = 7817;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,998,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1019,Context);
 			}
 			}
 		}
@@ -19694,25 +19703,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7816;
+			State = 7818;
 			createUserEntry();
-			State = 7821;
+			State = 7823;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,1019,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1035,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 7817;
+					State = 7819;
 					Match(COMMA_SYMBOL);
-					State = 7818;
+					State = 7820;
 					createUserEntry();
 					}
 					} 
 				}
-				State = 7823;
+				State = 7825;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,1019,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1035,Context);
 			}
 			}
 		}
@@ -19735,25 +19744,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7824;
+			State = 7826;
 			alterUserEntry();
-			State = 7829;
+			State = 7831;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,1035,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1036,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 7825;
+					State = 7827;
 					Match(COMMA_SYMBOL);
-					State = 7826;
+					State = 7828;
 					alterUserEntry();
 					}
 					} 
 				}
-				State = 7831;
+				State = 7833;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,1035,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1036,Context);
 			}
 			}
 		}
@@ -19775,57 +19784,57 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7832;
+			State = 7834;
 			user();
-			State = 7854;
+			State = 7856;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1037,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1038,Context) ) {
 			case 1:
 				{
-				State = 7833;
-				Match(IDENTIFIED_SYMBOL);
-				State = 7834;
-				Match(BY_SYMBOL);
 				State = 7835;
+				Match(IDENTIFIED_SYMBOL);
+				State = 7836;
+				Match(BY_SYMBOL);
+				State = 7837;
 				textString();
 				}
 				break;
 			case 2:
 				{
-				State = 7836;
-				Match(IDENTIFIED_SYMBOL);
-				State = 7837;
-				Match(WITH_SYMBOL);
 				State = 7838;
+				Match(IDENTIFIED_SYMBOL);
+				State = 7839;
+				Match(WITH_SYMBOL);
+				State = 7840;
 				textOrIdentifier();
-				State = 7847;
+				State = 7849;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,1036,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,1037,Context) ) {
 				case 1:
 					{
-					State = 7839;
+					State = 7841;
 					Match(AS_SYMBOL);
-					State = 7840;
+					State = 7842;
 					textStringHash();
 					}
 					break;
 				case 2:
 					{
-					State = 7841;
+					State = 7843;
 					Match(BY_SYMBOL);
-					State = 7842;
+					State = 7844;
 					textString();
 					}
 					break;
 				case 3:
 					{
-					State = 7843;
-					if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
-					State = 7844;
-					Match(BY_SYMBOL);
 					State = 7845;
-					Match(RANDOM_SYMBOL);
+					if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
 					State = 7846;
+					Match(BY_SYMBOL);
+					State = 7847;
+					Match(RANDOM_SYMBOL);
+					State = 7848;
 					Match(PASSWORD_SYMBOL);
 					}
 					break;
@@ -19834,15 +19843,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				break;
 			case 3:
 				{
-				State = 7849;
-				if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
-				State = 7850;
-				Match(IDENTIFIED_SYMBOL);
 				State = 7851;
-				Match(BY_SYMBOL);
+				if (!(serverVersion >= 80018)) throw new FailedPredicateException(this, "serverVersion >= 80018");
 				State = 7852;
-				Match(RANDOM_SYMBOL);
+				Match(IDENTIFIED_SYMBOL);
 				State = 7853;
+				Match(BY_SYMBOL);
+				State = 7854;
+				Match(RANDOM_SYMBOL);
+				State = 7855;
 				Match(PASSWORD_SYMBOL);
 				}
 				break;
@@ -19867,39 +19876,39 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7856;
+			State = 7858;
 			user();
-			State = 7886;
+			State = 7888;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1043,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1044,Context) ) {
 			case 1:
 				{
-				State = 7857;
-				Match(IDENTIFIED_SYMBOL);
-				State = 7858;
-				Match(BY_SYMBOL);
 				State = 7859;
+				Match(IDENTIFIED_SYMBOL);
+				State = 7860;
+				Match(BY_SYMBOL);
+				State = 7861;
 				textString();
-				State = 7863;
-				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,1038,Context) ) {
-				case 1:
-					{
-					State = 7860;
-					if (!(serverVersion >= 80013)) throw new FailedPredicateException(this, "serverVersion >= 80013");
-					State = 7861;
-					Match(REPLACE_SYMBOL);
-					State = 7862;
-					textString();
-					}
-					break;
-				}
-				State = 7866;
+				State = 7865;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,1039,Context) ) {
 				case 1:
 					{
-					State = 7865;
+					State = 7862;
+					if (!(serverVersion >= 80013)) throw new FailedPredicateException(this, "serverVersion >= 80013");
+					State = 7863;
+					Match(REPLACE_SYMBOL);
+					State = 7864;
+					textString();
+					}
+					break;
+				}
+				State = 7868;
+				ErrorHandler.Sync(this);
+				switch ( Interpreter.AdaptivePredict(TokenStream,1040,Context) ) {
+				case 1:
+					{
+					State = 7867;
 					retainCurrentPassword();
 					}
 					break;
@@ -19908,41 +19917,41 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				break;
 			case 2:
 				{
-				State = 7868;
-				Match(IDENTIFIED_SYMBOL);
-				State = 7869;
-				Match(WITH_SYMBOL);
 				State = 7870;
+				Match(IDENTIFIED_SYMBOL);
+				State = 7871;
+				Match(WITH_SYMBOL);
+				State = 7872;
 				textOrIdentifier();
-				State = 7883;
+				State = 7885;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,1042,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,1043,Context) ) {
 				case 1:
 					{
-					State = 7871;
+					State = 7873;
 					Match(BY_SYMBOL);
-					State = 7872;
+					State = 7874;
 					textString();
-					State = 7876;
-					ErrorHandler.Sync(this);
-					switch ( Interpreter.AdaptivePredict(TokenStream,1040,Context) ) {
-					case 1:
-						{
-						State = 7873;
-						if (!(serverVersion >= 80013)) throw new FailedPredicateException(this, "serverVersion >= 80013");
-						State = 7874;
-						Match(REPLACE_SYMBOL);
-						State = 7875;
-						textString();
-						}
-						break;
-					}
-					State = 7879;
+					State = 7878;
 					ErrorHandler.Sync(this);
 					switch ( Interpreter.AdaptivePredict(TokenStream,1041,Context) ) {
 					case 1:
 						{
-						State = 7878;
+						State = 7875;
+						if (!(serverVersion >= 80013)) throw new FailedPredicateException(this, "serverVersion >= 80013");
+						State = 7876;
+						Match(REPLACE_SYMBOL);
+						State = 7877;
+						textString();
+						}
+						break;
+					}
+					State = 7881;
+					ErrorHandler.Sync(this);
+					switch ( Interpreter.AdaptivePredict(TokenStream,1042,Context) ) {
+					case 1:
+						{
+						State = 7880;
 						retainCurrentPassword();
 						}
 						break;
@@ -19951,9 +19960,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					break;
 				case 2:
 					{
-					State = 7881;
+					State = 7883;
 					Match(AS_SYMBOL);
-					State = 7882;
+					State = 7884;
 					textStringHash();
 					}
 					break;
@@ -19962,7 +19971,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				break;
 			case 3:
 				{
-				State = 7885;
+				State = 7887;
 				discardOldPassword();
 				}
 				break;
@@ -19987,13 +19996,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7888;
-			if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
-			State = 7889;
-			Match(RETAIN_SYMBOL);
 			State = 7890;
-			Match(CURRENT_SYMBOL);
+			if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
 			State = 7891;
+			Match(RETAIN_SYMBOL);
+			State = 7892;
+			Match(CURRENT_SYMBOL);
+			State = 7893;
 			Match(PASSWORD_SYMBOL);
 			}
 		}
@@ -20015,13 +20024,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7893;
-			if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
-			State = 7894;
-			Match(DISCARD_SYMBOL);
 			State = 7895;
-			Match(OLD_SYMBOL);
+			if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
 			State = 7896;
+			Match(DISCARD_SYMBOL);
+			State = 7897;
+			Match(OLD_SYMBOL);
+			State = 7898;
 			Match(PASSWORD_SYMBOL);
 			}
 		}
@@ -20043,9 +20052,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7898;
+			State = 7900;
 			Match(REPLACE_SYMBOL);
-			State = 7899;
+			State = 7901;
 			textString();
 			}
 		}
@@ -20067,22 +20076,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7901;
+			State = 7903;
 			textOrIdentifier();
-			State = 7905;
+			State = 7907;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1044,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1045,Context) ) {
 			case 1:
 				{
-				State = 7902;
+				State = 7904;
 				Match(AT_SIGN_SYMBOL);
-				State = 7903;
+				State = 7905;
 				textOrIdentifier();
 				}
 				break;
 			case 2:
 				{
-				State = 7904;
+				State = 7906;
 				Match(AT_TEXT_SUFFIX);
 				}
 				break;
@@ -20105,27 +20114,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		UserContext _localctx = new UserContext(Context, State);
 		EnterRule(_localctx, 1026, RULE_user);
 		try {
-			State = 7912;
+			State = 7914;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1046,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1047,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7907;
+				State = 7909;
 				userIdentifierOrText();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7908;
-				Match(CURRENT_USER_SYMBOL);
 				State = 7910;
+				Match(CURRENT_USER_SYMBOL);
+				State = 7912;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,1045,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,1046,Context) ) {
 				case 1:
 					{
-					State = 7909;
+					State = 7911;
 					parentheses();
 					}
 					break;
@@ -20152,9 +20161,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7914;
+			State = 7916;
 			Match(LIKE_SYMBOL);
-			State = 7915;
+			State = 7917;
 			textStringLiteral();
 			}
 		}
@@ -20188,20 +20197,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		LikeOrWhereContext _localctx = new LikeOrWhereContext(Context, State);
 		EnterRule(_localctx, 1030, RULE_likeOrWhere);
 		try {
-			State = 7919;
+			State = 7921;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
 			case LIKE_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7917;
+				State = 7919;
 				likeClause();
 				}
 				break;
 			case WHERE_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7918;
+				State = 7920;
 				whereClause();
 				}
 				break;
@@ -20248,7 +20257,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7921;
+			State = 7923;
 			_la = TokenStream.LA(1);
 			if ( !(_la==OFFLINE_SYMBOL || _la==ONLINE_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -20298,7 +20307,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7923;
+			State = 7925;
 			_la = TokenStream.LA(1);
 			if ( !(_la==LOCAL_SYMBOL || _la==NO_WRITE_TO_BINLOG_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -20349,11 +20358,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7925;
-			if (!(serverVersion >= 50602)) throw new FailedPredicateException(this, "serverVersion >= 50602");
-			State = 7926;
-			Match(PARTITION_SYMBOL);
 			State = 7927;
+			if (!(serverVersion >= 50602)) throw new FailedPredicateException(this, "serverVersion >= 50602");
+			State = 7928;
+			Match(PARTITION_SYMBOL);
+			State = 7929;
 			identifierListWithParentheses();
 			}
 		}
@@ -20400,20 +20409,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		FieldIdentifierContext _localctx = new FieldIdentifierContext(Context, State);
 		EnterRule(_localctx, 1038, RULE_fieldIdentifier);
 		try {
-			State = 7936;
+			State = 7938;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1049,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1050,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7929;
-				qualifiedIdentifier();
 				State = 7931;
+				qualifiedIdentifier();
+				State = 7933;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,1048,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,1049,Context) ) {
 				case 1:
 					{
-					State = 7930;
+					State = 7932;
 					dotIdentifier();
 					}
 					break;
@@ -20423,9 +20432,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7933;
+				State = 7935;
 				dotIdentifier();
-				State = 7934;
+				State = 7936;
 				dotIdentifier();
 				}
 				break;
@@ -20470,7 +20479,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7938;
+			State = 7940;
 			identifier();
 			}
 		}
@@ -20513,7 +20522,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7940;
+			State = 7942;
 			identifier();
 			}
 		}
@@ -20566,27 +20575,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7942;
+			State = 7944;
 			Match(OPEN_PAR_SYMBOL);
-			State = 7943;
+			State = 7945;
 			columnInternalRef();
-			State = 7948;
+			State = 7950;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 7944;
+				State = 7946;
 				Match(COMMA_SYMBOL);
-				State = 7945;
+				State = 7947;
 				columnInternalRef();
 				}
 				}
-				State = 7950;
+				State = 7952;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
-			State = 7951;
+			State = 7953;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -20629,7 +20638,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7953;
+			State = 7955;
 			fieldIdentifier();
 			}
 		}
@@ -20673,20 +20682,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		InsertIdentifierContext _localctx = new InsertIdentifierContext(Context, State);
 		EnterRule(_localctx, 1048, RULE_insertIdentifier);
 		try {
-			State = 7957;
+			State = 7959;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1051,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1052,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7955;
+				State = 7957;
 				columnRef();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7956;
+				State = 7958;
 				tableWild();
 				}
 				break;
@@ -20731,7 +20740,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7959;
+			State = 7961;
 			identifier();
 			}
 		}
@@ -20774,7 +20783,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7961;
+			State = 7963;
 			fieldIdentifier();
 			}
 		}
@@ -20825,23 +20834,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7963;
+			State = 7965;
 			identifier();
-			State = 7964;
+			State = 7966;
 			Match(DOT_SYMBOL);
-			State = 7968;
+			State = 7970;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1052,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1053,Context) ) {
 			case 1:
 				{
-				State = 7965;
+				State = 7967;
 				identifier();
-				State = 7966;
+				State = 7968;
 				Match(DOT_SYMBOL);
 				}
 				break;
 			}
-			State = 7970;
+			State = 7972;
 			Match(MULT_OPERATOR);
 			}
 		}
@@ -20884,7 +20893,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7972;
+			State = 7974;
 			identifier();
 			}
 		}
@@ -20927,7 +20936,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7974;
+			State = 7976;
 			identifier();
 			}
 		}
@@ -20970,7 +20979,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7976;
+			State = 7978;
 			qualifiedIdentifier();
 			}
 		}
@@ -21013,7 +21022,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7978;
+			State = 7980;
 			qualifiedIdentifier();
 			}
 		}
@@ -21056,7 +21065,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7980;
+			State = 7982;
 			qualifiedIdentifier();
 			}
 		}
@@ -21099,7 +21108,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7982;
+			State = 7984;
 			qualifiedIdentifier();
 			}
 		}
@@ -21142,7 +21151,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7984;
+			State = 7986;
 			qualifiedIdentifier();
 			}
 		}
@@ -21185,7 +21194,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7986;
+			State = 7988;
 			qualifiedIdentifier();
 			}
 		}
@@ -21229,20 +21238,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		ViewNameContext _localctx = new ViewNameContext(Context, State);
 		EnterRule(_localctx, 1072, RULE_viewName);
 		try {
-			State = 7990;
+			State = 7992;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1053,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1054,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7988;
+				State = 7990;
 				qualifiedIdentifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7989;
+				State = 7991;
 				dotIdentifier();
 				}
 				break;
@@ -21288,20 +21297,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		ViewRefContext _localctx = new ViewRefContext(Context, State);
 		EnterRule(_localctx, 1074, RULE_viewRef);
 		try {
-			State = 7994;
+			State = 7996;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1054,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1055,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 7992;
+				State = 7994;
 				qualifiedIdentifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 7993;
+				State = 7995;
 				dotIdentifier();
 				}
 				break;
@@ -21346,7 +21355,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7996;
+			State = 7998;
 			identifier();
 			}
 		}
@@ -21389,7 +21398,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 7998;
+			State = 8000;
 			identifier();
 			}
 		}
@@ -21432,7 +21441,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8000;
+			State = 8002;
 			identifier();
 			}
 		}
@@ -21454,7 +21463,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8002;
+			State = 8004;
 			identifier();
 			}
 		}
@@ -21476,7 +21485,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8004;
+			State = 8006;
 			qualifiedIdentifier();
 			}
 		}
@@ -21498,7 +21507,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8006;
+			State = 8008;
 			qualifiedIdentifier();
 			}
 		}
@@ -21520,7 +21529,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8008;
+			State = 8010;
 			identifier();
 			}
 		}
@@ -21542,7 +21551,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8010;
+			State = 8012;
 			textOrIdentifier();
 			}
 		}
@@ -21564,7 +21573,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8012;
+			State = 8014;
 			textOrIdentifier();
 			}
 		}
@@ -21586,7 +21595,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8014;
+			State = 8016;
 			textOrIdentifier();
 			}
 		}
@@ -21606,20 +21615,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TableNameContext _localctx = new TableNameContext(Context, State);
 		EnterRule(_localctx, 1096, RULE_tableName);
 		try {
-			State = 8018;
+			State = 8020;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1055,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1056,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8016;
+				State = 8018;
 				qualifiedIdentifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8017;
+				State = 8019;
 				dotIdentifier();
 				}
 				break;
@@ -21643,9 +21652,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8020;
+			State = 8022;
 			schemaRef();
-			State = 8021;
+			State = 8023;
 			dotIdentifier();
 			}
 		}
@@ -21667,31 +21676,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8023;
+			State = 8025;
 			identifier();
-			State = 8031;
+			State = 8033;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1057,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1058,Context) ) {
 			case 1:
 				{
-				State = 8024;
+				State = 8026;
 				Match(DOT_SYMBOL);
-				State = 8025;
+				State = 8027;
 				Match(MULT_OPERATOR);
 				}
 				break;
 			case 2:
 				{
-				State = 8026;
+				State = 8028;
 				dotIdentifier();
-				State = 8029;
+				State = 8031;
 				ErrorHandler.Sync(this);
-				switch ( Interpreter.AdaptivePredict(TokenStream,1056,Context) ) {
+				switch ( Interpreter.AdaptivePredict(TokenStream,1057,Context) ) {
 				case 1:
 					{
-					State = 8027;
+					State = 8029;
 					Match(DOT_SYMBOL);
-					State = 8028;
+					State = 8030;
 					Match(MULT_OPERATOR);
 					}
 					break;
@@ -21717,20 +21726,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TableRefContext _localctx = new TableRefContext(Context, State);
 		EnterRule(_localctx, 1102, RULE_tableRef);
 		try {
-			State = 8035;
+			State = 8037;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1058,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1059,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8033;
+				State = 8035;
 				qualifiedIdentifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8034;
+				State = 8036;
 				dotIdentifier();
 				}
 				break;
@@ -21755,25 +21764,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8037;
+			State = 8039;
 			tableRef();
-			State = 8042;
+			State = 8044;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,1059,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1060,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 8038;
+					State = 8040;
 					Match(COMMA_SYMBOL);
-					State = 8039;
+					State = 8041;
 					tableRef();
 					}
 					} 
 				}
-				State = 8044;
+				State = 8046;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,1059,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1060,Context);
 			}
 			}
 		}
@@ -21796,25 +21805,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8045;
+			State = 8047;
 			tableRefWithWildcard();
-			State = 8050;
+			State = 8052;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,1060,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1061,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 8046;
+					State = 8048;
 					Match(COMMA_SYMBOL);
-					State = 8047;
+					State = 8049;
 					tableRefWithWildcard();
 					}
 					} 
 				}
-				State = 8052;
+				State = 8054;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,1060,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1061,Context);
 			}
 			}
 		}
@@ -21836,7 +21845,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8053;
+			State = 8055;
 			identifier();
 			}
 		}
@@ -21856,20 +21865,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		LabelIdentifierContext _localctx = new LabelIdentifierContext(Context, State);
 		EnterRule(_localctx, 1110, RULE_labelIdentifier);
 		try {
-			State = 8057;
+			State = 8059;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1061,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1062,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8055;
+				State = 8057;
 				pureIdentifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8056;
+				State = 8058;
 				labelKeyword();
 				}
 				break;
@@ -21893,7 +21902,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8059;
+			State = 8061;
 			labelIdentifier();
 			}
 		}
@@ -21913,20 +21922,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		RoleIdentifierContext _localctx = new RoleIdentifierContext(Context, State);
 		EnterRule(_localctx, 1114, RULE_roleIdentifier);
 		try {
-			State = 8063;
+			State = 8065;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1062,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1063,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8061;
+				State = 8063;
 				pureIdentifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8062;
+				State = 8064;
 				roleKeyword();
 				}
 				break;
@@ -21950,7 +21959,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8065;
+			State = 8067;
 			roleIdentifier();
 			}
 		}
@@ -21972,7 +21981,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8067;
+			State = 8069;
 			identifier();
 			}
 		}
@@ -21994,7 +22003,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8069;
+			State = 8071;
 			textStringLiteral();
 			}
 		}
@@ -22016,7 +22025,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8071;
+			State = 8073;
 			identifier();
 			}
 		}
@@ -22038,7 +22047,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8073;
+			State = 8075;
 			identifier();
 			}
 		}
@@ -22059,13 +22068,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 1126, RULE_pureIdentifier);
 		int _la;
 		try {
-			State = 8078;
+			State = 8080;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1063,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1064,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8075;
+				State = 8077;
 				_la = TokenStream.LA(1);
 				if ( !(_la==IDENTIFIER || _la==BACK_TICK_QUOTED_ID) ) {
 				ErrorHandler.RecoverInline(this);
@@ -22079,9 +22088,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8076;
+				State = 8078;
 				if (!(ansiQuotes)) throw new FailedPredicateException(this, "ansiQuotes");
-				State = 8077;
+				State = 8079;
 				Match(DOUBLE_QUOTED_TEXT);
 				}
 				break;
@@ -22103,20 +22112,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		IdentifierContext _localctx = new IdentifierContext(Context, State);
 		EnterRule(_localctx, 1128, RULE_identifier);
 		try {
-			State = 8082;
+			State = 8084;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1064,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1065,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8080;
+				State = 8082;
 				pureIdentifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8081;
+				State = 8083;
 				identifierKeyword();
 				}
 				break;
@@ -22141,25 +22150,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8084;
+			State = 8086;
 			identifier();
-			State = 8089;
+			State = 8091;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,1065,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1066,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 8085;
+					State = 8087;
 					Match(COMMA_SYMBOL);
-					State = 8086;
+					State = 8088;
 					identifier();
 					}
 					} 
 				}
-				State = 8091;
+				State = 8093;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,1065,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1066,Context);
 			}
 			}
 		}
@@ -22181,11 +22190,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8092;
-			Match(OPEN_PAR_SYMBOL);
-			State = 8093;
-			identifierList();
 			State = 8094;
+			Match(OPEN_PAR_SYMBOL);
+			State = 8095;
+			identifierList();
+			State = 8096;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -22207,14 +22216,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8096;
-			identifier();
 			State = 8098;
+			identifier();
+			State = 8100;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1066,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1067,Context) ) {
 			case 1:
 				{
-				State = 8097;
+				State = 8099;
 				dotIdentifier();
 				}
 				break;
@@ -22240,21 +22249,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8100;
+			State = 8102;
 			identifier();
-			State = 8105;
+			State = 8107;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			if (_la==DOT_SYMBOL) {
 				{
-				State = 8101;
-				dotIdentifier();
 				State = 8103;
+				dotIdentifier();
+				State = 8105;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==DOT_SYMBOL) {
 					{
-					State = 8102;
+					State = 8104;
 					dotIdentifier();
 					}
 				}
@@ -22282,9 +22291,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8107;
+			State = 8109;
 			Match(DOT_SYMBOL);
-			State = 8108;
+			State = 8110;
 			identifier();
 			}
 		}
@@ -22307,7 +22316,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8110;
+			State = 8112;
 			_la = TokenStream.LA(1);
 			if ( !(((((_la - 747)) & ~0x3f) == 0 && ((1L << (_la - 747)) & 28587302322183L) != 0)) ) {
 			ErrorHandler.RecoverInline(this);
@@ -22337,7 +22346,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8112;
+			State = 8114;
 			_la = TokenStream.LA(1);
 			if ( !(((((_la - 747)) & ~0x3f) == 0 && ((1L << (_la - 747)) & 2199023255559L) != 0)) ) {
 			ErrorHandler.RecoverInline(this);
@@ -22367,7 +22376,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8114;
+			State = 8116;
 			_la = TokenStream.LA(1);
 			if ( !(((((_la - 747)) & ~0x3f) == 0 && ((1L << (_la - 747)) & 26388279066631L) != 0)) ) {
 			ErrorHandler.RecoverInline(this);
@@ -22394,36 +22403,36 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		Real_ulonglong_numberContext _localctx = new Real_ulonglong_numberContext(Context, State);
 		EnterRule(_localctx, 1146, RULE_real_ulonglong_number);
 		try {
-			State = 8121;
+			State = 8123;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1069,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1070,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8116;
+				State = 8118;
 				Match(INT_NUMBER);
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8117;
+				State = 8119;
 				if (!(serverVersion >= 80017)) throw new FailedPredicateException(this, "serverVersion >= 80017");
-				State = 8118;
+				State = 8120;
 				Match(HEX_NUMBER);
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 8119;
+				State = 8121;
 				Match(ULONGLONG_NUMBER);
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 8120;
+				State = 8122;
 				Match(LONG_NUMBER);
 				}
 				break;
@@ -22446,58 +22455,58 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		EnterRule(_localctx, 1148, RULE_literal);
 		int _la;
 		try {
-			State = 8132;
+			State = 8134;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1071,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1072,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8123;
+				State = 8125;
 				textLiteral();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8124;
+				State = 8126;
 				numLiteral();
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 8125;
+				State = 8127;
 				temporalLiteral();
 				}
 				break;
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 8126;
+				State = 8128;
 				nullLiteral();
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 8127;
+				State = 8129;
 				boolLiteral();
 				}
 				break;
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 8129;
+				State = 8131;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				if (_la==UNDERSCORE_CHARSET) {
 					{
-					State = 8128;
+					State = 8130;
 					Match(UNDERSCORE_CHARSET);
 					}
 				}
 
-				State = 8131;
+				State = 8133;
 				_la = TokenStream.LA(1);
 				if ( !(_la==HEX_NUMBER || _la==BIN_NUMBER) ) {
 				ErrorHandler.RecoverInline(this);
@@ -22526,31 +22535,31 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		SignedLiteralContext _localctx = new SignedLiteralContext(Context, State);
 		EnterRule(_localctx, 1150, RULE_signedLiteral);
 		try {
-			State = 8139;
+			State = 8141;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1072,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1073,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8134;
+				State = 8136;
 				literal();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8135;
+				State = 8137;
 				Match(PLUS_OPERATOR);
-				State = 8136;
+				State = 8138;
 				ulong_number();
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 8137;
+				State = 8139;
 				Match(MINUS_OPERATOR);
-				State = 8138;
+				State = 8140;
 				ulong_number();
 				}
 				break;
@@ -22575,27 +22584,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8141;
+			State = 8143;
 			Match(OPEN_PAR_SYMBOL);
-			State = 8142;
+			State = 8144;
 			textString();
-			State = 8147;
+			State = 8149;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 8143;
+				State = 8145;
 				Match(COMMA_SYMBOL);
-				State = 8144;
+				State = 8146;
 				textString();
 				}
 				}
-				State = 8149;
+				State = 8151;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
-			State = 8150;
+			State = 8152;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -22615,22 +22624,22 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TextStringLiteralContext _localctx = new TextStringLiteralContext(Context, State);
 		EnterRule(_localctx, 1154, RULE_textStringLiteral);
 		try {
-			State = 8155;
+			State = 8157;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1074,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1075,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8152;
+				State = 8154;
 				_localctx.value = Match(SINGLE_QUOTED_TEXT);
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8153;
+				State = 8155;
 				if (!(!ansiQuotes)) throw new FailedPredicateException(this, "!ansiQuotes");
-				State = 8154;
+				State = 8156;
 				_localctx.value = Match(DOUBLE_QUOTED_TEXT);
 				}
 				break;
@@ -22652,27 +22661,27 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TextStringContext _localctx = new TextStringContext(Context, State);
 		EnterRule(_localctx, 1156, RULE_textString);
 		try {
-			State = 8160;
+			State = 8162;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1075,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1076,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8157;
+				State = 8159;
 				textStringLiteral();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8158;
+				State = 8160;
 				Match(HEX_NUMBER);
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 8159;
+				State = 8161;
 				Match(BIN_NUMBER);
 				}
 				break;
@@ -22694,20 +22703,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TextStringHashContext _localctx = new TextStringHashContext(Context, State);
 		EnterRule(_localctx, 1158, RULE_textStringHash);
 		try {
-			State = 8164;
+			State = 8166;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1076,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1077,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8162;
+				State = 8164;
 				textStringLiteral();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8163;
+				State = 8165;
 				Match(HEX_NUMBER);
 				}
 				break;
@@ -22732,45 +22741,45 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			int _alt;
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8170;
+			State = 8172;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1077,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1078,Context) ) {
 			case 1:
 				{
-				State = 8166;
+				State = 8168;
 				textStringLiteral();
 				}
 				break;
 			case 2:
 				{
-				State = 8167;
+				State = 8169;
 				Match(NCHAR_TEXT);
 				}
 				break;
 			case 3:
 				{
-				State = 8168;
+				State = 8170;
 				Match(UNDERSCORE_CHARSET);
-				State = 8169;
+				State = 8171;
 				textStringLiteral();
 				}
 				break;
 			}
-			State = 8175;
+			State = 8177;
 			ErrorHandler.Sync(this);
-			_alt = Interpreter.AdaptivePredict(TokenStream,1078,Context);
+			_alt = Interpreter.AdaptivePredict(TokenStream,1079,Context);
 			while ( _alt!=2 && _alt!=global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER ) {
 				if ( _alt==1 ) {
 					{
 					{
-					State = 8172;
+					State = 8174;
 					textStringLiteral();
 					}
 					} 
 				}
-				State = 8177;
+				State = 8179;
 				ErrorHandler.Sync(this);
-				_alt = Interpreter.AdaptivePredict(TokenStream,1078,Context);
+				_alt = Interpreter.AdaptivePredict(TokenStream,1079,Context);
 			}
 			}
 		}
@@ -22792,7 +22801,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8178;
+			State = 8180;
 			textStringLiteral();
 			}
 		}
@@ -22815,21 +22824,21 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8180;
+			State = 8182;
 			textStringLiteral();
-			State = 8185;
+			State = 8187;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
 			while (_la==COMMA_SYMBOL) {
 				{
 				{
-				State = 8181;
+				State = 8183;
 				Match(COMMA_SYMBOL);
-				State = 8182;
+				State = 8184;
 				textStringLiteral();
 				}
 				}
-				State = 8187;
+				State = 8189;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 			}
@@ -22854,7 +22863,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8188;
+			State = 8190;
 			_la = TokenStream.LA(1);
 			if ( !(((((_la - 747)) & ~0x3f) == 0 && ((1L << (_la - 747)) & 26388279066631L) != 0)) ) {
 			ErrorHandler.RecoverInline(this);
@@ -22898,7 +22907,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8190;
+			State = 8192;
 			_la = TokenStream.LA(1);
 			if ( !(_la==FALSE_SYMBOL || _la==TRUE_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -22946,7 +22955,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8192;
+			State = 8194;
 			Match(NULL_SYMBOL);
 			}
 		}
@@ -22991,7 +23000,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8194;
+			State = 8196;
 			_la = TokenStream.LA(1);
 			if ( !(_la==DATE_SYMBOL || _la==TIMESTAMP_SYMBOL || _la==TIME_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -23000,7 +23009,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				ErrorHandler.ReportMatch(this);
 			    Consume();
 			}
-			State = 8195;
+			State = 8197;
 			Match(SINGLE_QUOTED_TEXT);
 			}
 		}
@@ -23044,20 +23053,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		FloatOptionsContext _localctx = new FloatOptionsContext(Context, State);
 		EnterRule(_localctx, 1174, RULE_floatOptions);
 		try {
-			State = 8199;
+			State = 8201;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1080,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1081,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8197;
+				State = 8199;
 				fieldLength();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8198;
+				State = 8200;
 				precision();
 				}
 				break;
@@ -23102,7 +23111,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8201;
+			State = 8203;
 			fieldLength();
 			}
 		}
@@ -23149,15 +23158,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8203;
-			Match(OPEN_PAR_SYMBOL);
-			State = 8204;
-			Match(INT_NUMBER);
 			State = 8205;
-			Match(COMMA_SYMBOL);
+			Match(OPEN_PAR_SYMBOL);
 			State = 8206;
 			Match(INT_NUMBER);
 			State = 8207;
+			Match(COMMA_SYMBOL);
+			State = 8208;
+			Match(INT_NUMBER);
+			State = 8209;
 			Match(CLOSE_PAR_SYMBOL);
 			}
 		}
@@ -23201,20 +23210,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		TextOrIdentifierContext _localctx = new TextOrIdentifierContext(Context, State);
 		EnterRule(_localctx, 1180, RULE_textOrIdentifier);
 		try {
-			State = 8211;
+			State = 8213;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1081,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1082,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8209;
+				State = 8211;
 				identifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8210;
+				State = 8212;
 				textStringLiteral();
 				}
 				break;
@@ -23260,20 +23269,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		LValueIdentifierContext _localctx = new LValueIdentifierContext(Context, State);
 		EnterRule(_localctx, 1182, RULE_lValueIdentifier);
 		try {
-			State = 8215;
+			State = 8217;
 			ErrorHandler.Sync(this);
-			switch ( Interpreter.AdaptivePredict(TokenStream,1082,Context) ) {
+			switch ( Interpreter.AdaptivePredict(TokenStream,1083,Context) ) {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8213;
+				State = 8215;
 				pureIdentifier();
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8214;
+				State = 8216;
 				lValueKeyword();
 				}
 				break;
@@ -23537,7 +23546,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8217;
+			State = 8219;
 			_la = TokenStream.LA(1);
 			if ( !(_la==ACCOUNT_SYMBOL || _la==ASCII_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
@@ -23567,7 +23576,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
-			State = 8219;
+			State = 8221;
 			_la = TokenStream.LA(1);
 			if ( !(_la==CUBE_SYMBOL || ((((_la - 172)) & ~0x3f) == 0 && ((1L << (_la - 172)) & -1864182846330240991L) != 0) || ((((_la - 238)) & ~0x3f) == 0 && ((1L << (_la - 238)) & -860954879408598943L) != 0) || ((((_la - 302)) & ~0x3f) == 0 && ((1L << (_la - 302)) & -6197139662671454209L) != 0) || ((((_la - 366)) & ~0x3f) == 0 && ((1L << (_la - 366)) & -7156079663107430137L) != 0) || ((((_la - 430)) & ~0x3f) == 0 && ((1L << (_la - 430)) & 6338917767043850003L) != 0) || ((((_la - 495)) & ~0x3f) == 0 && ((1L << (_la - 495)) & -2008982093642293023L) != 0) || ((((_la - 559)) & ~0x3f) == 0 && ((1L << (_la - 559)) & 2037948676402262983L) != 0) || ((((_la - 625)) & ~0x3f) == 0 && ((1L << (_la - 625)) & 2937932019263557L) != 0) || ((((_la - 689)) & ~0x3f) == 0 && ((1L << (_la - 689)) & 894717387603L) != 0)) ) {
 			ErrorHandler.RecoverInline(this);
@@ -24736,40 +24745,40 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		3482,8,194,1,194,1,194,3,194,3486,8,194,3,194,3488,8,194,1,195,1,195,1,
 		195,1,195,1,196,1,196,1,196,1,196,1,197,1,197,1,197,1,197,3,197,3502,8,
 		197,1,198,1,198,1,199,1,199,1,199,3,199,3509,8,199,1,199,1,199,1,200,1,
-		200,1,200,5,200,3516,8,200,10,200,12,200,3519,9,200,1,201,1,201,1,201,
-		3,201,3524,8,201,1,201,1,201,1,201,1,201,1,201,1,201,1,201,3,201,3533,
-		8,201,1,201,1,201,3,201,3537,8,201,1,201,1,201,3,201,3541,8,201,1,202,
-		1,202,1,203,1,203,1,204,1,204,1,204,1,204,3,204,3551,8,204,3,204,3553,
-		8,204,1,205,1,205,1,205,1,205,1,205,1,205,3,205,3561,8,205,1,206,1,206,
-		1,206,5,206,3566,8,206,10,206,12,206,3569,9,206,1,207,1,207,3,207,3573,
-		8,207,1,208,1,208,3,208,3577,8,208,1,208,1,208,3,208,3581,8,208,1,208,
-		3,208,3584,8,208,1,208,1,208,1,208,1,208,3,208,3590,8,208,1,208,3,208,
-		3593,8,208,1,208,3,208,3596,8,208,1,209,1,209,1,209,1,209,3,209,3602,8,
-		209,1,210,1,210,1,210,5,210,3607,8,210,10,210,12,210,3610,9,210,1,210,
-		1,210,3,210,3614,8,210,1,210,1,210,3,210,3618,8,210,1,210,3,210,3621,8,
-		210,1,210,3,210,3624,8,210,1,210,3,210,3627,8,210,3,210,3629,8,210,1,211,
-		1,211,3,211,3633,8,211,1,212,1,212,1,212,1,212,1,212,1,212,3,212,3641,
-		8,212,1,213,1,213,1,213,1,213,3,213,3647,8,213,1,213,1,213,3,213,3651,
-		8,213,1,213,1,213,1,213,3,213,3656,8,213,1,213,3,213,3659,8,213,1,213,
-		3,213,3662,8,213,1,213,3,213,3665,8,213,3,213,3667,8,213,1,213,1,213,1,
-		213,3,213,3672,8,213,1,214,1,214,1,214,1,214,1,214,5,214,3679,8,214,10,
-		214,12,214,3682,9,214,1,214,1,214,1,214,1,214,1,214,1,214,1,214,1,214,
-		1,214,1,214,3,214,3694,8,214,3,214,3696,8,214,1,215,1,215,3,215,3700,8,
-		215,1,215,1,215,1,216,1,216,3,216,3706,8,216,1,216,3,216,3709,8,216,1,
-		216,3,216,3712,8,216,1,244,1,244,1,244,1,245,1,245,1,245,1,245,1,217,1,
-		217,1,217,1,217,3,217,3725,8,217,1,217,1,217,1,217,1,217,1,217,3,217,3732,
-		8,217,3,217,3734,8,217,1,217,1,217,1,217,1,217,1,217,1,217,3,217,3742,
-		8,217,1,217,1,217,1,217,1,217,3,217,3748,8,217,1,218,1,218,1,218,3,218,
-		3753,8,218,1,218,3,218,3756,8,218,1,219,1,219,1,219,1,219,1,219,3,219,
-		3763,8,219,3,219,3765,8,219,1,220,1,220,1,220,1,220,1,220,1,220,1,220,
-		3,220,3774,8,220,1,220,1,220,1,220,1,220,1,220,5,220,3781,8,220,10,220,
-		12,220,3784,9,220,1,220,1,220,1,220,1,220,1,220,1,220,3,220,3792,8,220,
-		1,220,1,220,1,220,1,220,1,220,1,220,3,220,3800,8,220,1,221,1,221,3,221,
-		3804,8,221,1,221,1,221,1,221,1,221,1,221,3,221,3811,8,221,1,221,3,221,
-		3814,8,221,3,221,3816,8,221,1,222,1,222,1,222,1,222,1,222,1,222,3,222,
-		3824,8,222,1,223,1,223,1,223,1,223,3,223,3830,8,223,1,223,1,223,1,223,
-		1,224,1,224,1,224,1,224,1,224,3,224,3840,8,224,1,225,1,225,1,225,5,225,
-		3845,8,225,10,225,12,225,3848,9,225,1,226,1,226,1,226,1,226,1,226,1,226,
+		200,3,200,3515,8,200,1,200,5,200,3518,8,200,10,200,12,200,3521,9,200,1,
+		201,1,201,1,201,3,201,3526,8,201,1,201,1,201,1,201,1,201,1,201,1,201,1,
+		201,3,201,3535,8,201,1,201,1,201,3,201,3539,8,201,1,201,1,201,3,201,3543,
+		8,201,1,202,1,202,1,203,1,203,1,204,1,204,1,204,1,204,3,204,3553,8,204,
+		3,204,3555,8,204,1,205,1,205,1,205,1,205,1,205,1,205,3,205,3563,8,205,
+		1,206,1,206,1,206,5,206,3568,8,206,10,206,12,206,3571,9,206,1,207,1,207,
+		3,207,3575,8,207,1,208,1,208,3,208,3579,8,208,1,208,1,208,3,208,3583,8,
+		208,1,208,3,208,3586,8,208,1,208,1,208,1,208,1,208,3,208,3592,8,208,1,
+		208,3,208,3595,8,208,1,208,3,208,3598,8,208,1,209,1,209,1,209,1,209,3,
+		209,3604,8,209,1,210,1,210,1,210,5,210,3609,8,210,10,210,12,210,3612,9,
+		210,1,210,1,210,3,210,3616,8,210,1,210,1,210,3,210,3620,8,210,1,210,3,
+		210,3623,8,210,1,210,3,210,3626,8,210,1,210,3,210,3629,8,210,3,210,3631,
+		8,210,1,211,1,211,3,211,3635,8,211,1,212,1,212,1,212,1,212,1,212,1,212,
+		3,212,3643,8,212,1,213,1,213,1,213,1,213,3,213,3649,8,213,1,213,1,213,
+		3,213,3653,8,213,1,213,1,213,1,213,3,213,3658,8,213,1,213,3,213,3661,8,
+		213,1,213,3,213,3664,8,213,1,213,3,213,3667,8,213,3,213,3669,8,213,1,213,
+		1,213,1,213,3,213,3674,8,213,1,214,1,214,1,214,1,214,1,214,5,214,3681,
+		8,214,10,214,12,214,3684,9,214,1,214,1,214,1,214,1,214,1,214,1,214,1,214,
+		1,214,1,214,1,214,3,214,3696,8,214,3,214,3698,8,214,1,215,1,215,3,215,
+		3702,8,215,1,215,1,215,1,216,1,216,3,216,3708,8,216,1,216,3,216,3711,8,
+		216,1,216,3,216,3714,8,216,1,244,1,244,1,244,1,245,1,245,1,217,1,217,1,
+		217,1,217,3,217,3725,8,217,1,217,1,217,1,217,1,217,1,217,3,217,3732,8,
+		217,3,217,3734,8,217,1,217,1,217,1,217,1,217,1,217,1,217,3,217,3742,8,
+		217,1,217,1,217,1,217,1,217,3,217,3748,8,217,1,218,1,218,1,218,3,218,3753,
+		8,218,1,218,3,218,3756,8,218,1,219,1,219,1,219,1,219,1,219,3,219,3763,
+		8,219,3,219,3765,8,219,1,220,1,220,1,220,1,220,1,220,1,220,1,220,3,220,
+		3774,8,220,1,220,1,220,1,220,1,220,1,220,5,220,3781,8,220,10,220,12,220,
+		3784,9,220,1,220,1,220,1,220,1,220,1,220,1,220,3,220,3792,8,220,1,220,
+		1,220,1,220,1,220,1,220,1,220,3,220,3800,8,220,1,221,1,221,3,221,3804,
+		8,221,1,221,1,221,1,221,1,221,1,221,3,221,3811,8,221,1,221,3,221,3814,
+		8,221,3,221,3816,8,221,1,222,1,222,1,222,1,222,1,222,1,222,3,222,3824,
+		8,222,1,223,1,223,1,223,1,223,3,223,3830,8,223,1,223,1,223,1,223,1,224,
+		1,224,1,224,1,224,1,224,3,224,3840,8,224,1,225,1,225,1,225,5,225,3845,
+		8,225,10,225,12,225,3848,9,225,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
@@ -24777,856 +24786,855 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
 		1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,1,226,
-		1,226,3,226,3941,8,226,1,227,1,227,3,227,3945,8,227,1,228,1,228,1,229,
-		1,229,3,229,3951,8,229,1,230,1,230,1,230,1,230,1,230,1,230,1,230,1,230,
-		1,230,1,230,1,230,1,230,3,230,3965,8,230,1,231,1,231,1,231,1,231,5,231,
-		3971,8,231,10,231,12,231,3974,9,231,3,231,3976,8,231,1,231,1,231,1,232,
-		1,232,1,232,1,232,1,232,1,232,5,232,3986,8,232,10,232,12,232,3989,9,232,
-		1,232,1,232,3,232,3993,8,232,1,233,1,233,1,233,1,233,3,233,3999,8,233,
-		1,233,1,233,1,233,1,233,1,233,3,233,4006,8,233,1,233,1,233,1,233,1,233,
-		1,233,3,233,4013,8,233,1,233,1,233,1,233,1,233,1,233,3,233,4020,8,233,
-		1,233,1,233,1,233,1,233,1,233,3,233,4027,8,233,1,233,1,233,1,233,1,233,
-		1,233,3,233,4034,8,233,1,233,1,233,1,233,1,233,1,233,3,233,4041,8,233,
-		1,233,3,233,4044,8,233,1,234,1,234,1,234,5,234,4049,8,234,10,234,12,234,
-		4052,9,234,1,235,1,235,1,235,5,235,4057,8,235,10,235,12,235,4060,9,235,
-		1,236,1,236,1,236,5,236,4065,8,236,10,236,12,236,4068,9,236,1,237,1,237,
-		1,238,1,238,1,238,5,238,4075,8,238,10,238,12,238,4078,9,238,1,239,1,239,
-		1,239,3,239,4083,8,239,1,239,1,239,3,239,4087,8,239,1,239,1,239,3,239,
-		4091,8,239,1,239,1,239,1,239,3,239,4096,8,239,1,239,3,239,4099,8,239,3,
-		239,4101,8,239,1,240,1,240,1,240,1,240,1,240,1,240,1,240,3,240,4110,8,
-		240,1,240,1,240,5,240,4114,8,240,10,240,12,240,4117,9,240,1,241,1,241,
-		1,241,1,241,3,241,4123,8,241,1,241,1,241,1,241,3,241,4128,8,241,1,241,
-		1,241,1,241,3,241,4133,8,241,1,241,1,241,1,241,3,241,4138,8,241,1,241,
-		3,241,4141,8,241,1,242,1,242,1,242,5,242,4146,8,242,10,242,12,242,4149,
-		9,242,1,243,1,243,1,245,3,245,4154,8,245,1,245,1,245,1,245,1,245,3,245,
-		4160,8,245,1,246,1,246,1,246,1,246,3,246,4166,8,246,1,247,1,247,1,247,
-		5,247,4171,8,247,10,247,12,247,4174,9,247,1,248,1,248,1,248,1,248,1,248,
-		3,248,4181,8,248,1,248,1,248,1,248,1,248,3,248,4187,8,248,1,248,1,248,
-		1,248,1,248,1,248,1,248,1,248,1,248,1,248,3,248,4198,8,248,3,248,4200,
-		8,248,1,249,1,249,1,249,1,249,3,249,4206,8,249,1,249,1,249,3,249,4210,
-		8,249,3,249,4212,8,249,1,250,1,250,3,250,4216,8,250,1,250,1,250,1,251,
-		1,251,1,251,1,251,1,251,1,251,1,251,1,251,3,251,4228,8,251,1,252,1,252,
-		1,252,1,252,3,252,4234,8,252,1,252,1,252,1,253,1,253,1,253,1,253,3,253,
-		4242,8,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,3,253,4252,
-		8,253,1,253,3,253,4255,8,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,
-		1,253,1,253,1,253,1,253,3,253,4268,8,253,1,253,1,253,1,253,1,253,1,253,
-		3,253,4275,8,253,1,253,1,253,1,253,1,253,3,253,4281,8,253,1,253,1,253,
-		1,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,3,253,4293,8,253,3,253,
-		4295,8,253,1,254,1,254,1,254,1,255,1,255,1,255,1,255,3,255,4304,8,255,
-		1,255,1,255,1,255,1,255,1,256,1,256,3,256,4312,8,256,1,256,3,256,4315,
-		8,256,1,256,5,256,4318,8,256,10,256,12,256,4321,9,256,1,256,3,256,4324,
-		8,256,1,257,1,257,1,257,1,257,3,257,4330,8,257,1,257,3,257,4333,8,257,
-		1,258,1,258,1,258,3,258,4338,8,258,1,286,1,286,1,286,1,286,1,286,1,286,
-		1,286,1,259,1,259,1,259,1,259,1,259,1,259,1,259,1,259,1,259,4,259,4356,
-		8,259,11,259,12,259,4357,1,260,1,260,1,260,1,260,1,260,1,260,1,260,1,260,
-		1,260,1,260,3,260,4370,8,260,1,260,1,260,1,260,3,260,4375,8,260,1,260,
-		1,260,1,260,1,260,1,260,1,260,3,260,4383,8,260,1,260,1,260,1,260,1,260,
-		3,260,4389,8,260,3,260,4391,8,260,3,260,4393,8,260,1,261,1,261,1,261,1,
-		261,3,261,4399,8,261,1,261,1,261,1,262,1,262,1,262,1,262,1,262,1,262,1,
-		262,1,262,3,262,4411,8,262,1,262,1,262,1,262,3,262,4416,8,262,3,262,4418,
-		8,262,1,262,1,262,3,262,4422,8,262,1,262,1,262,1,262,1,262,3,262,4428,
-		8,262,1,262,3,262,4431,8,262,1,262,3,262,4434,8,262,1,262,1,262,1,262,
-		1,262,1,262,1,262,1,262,1,262,3,262,4444,8,262,3,262,4446,8,262,1,263,
-		1,263,1,263,1,263,3,263,4452,8,263,1,264,1,264,1,264,4,264,4457,8,264,
-		11,264,12,264,4458,1,264,1,264,1,264,1,264,3,264,4465,8,264,1,265,1,265,
-		1,265,1,266,1,266,1,266,1,266,1,266,3,266,4475,8,266,1,266,1,266,3,266,
-		4479,8,266,1,267,1,267,1,267,3,267,4484,8,267,1,268,1,268,1,268,1,269,
-		1,269,1,269,1,269,1,269,1,269,1,269,1,269,1,269,1,269,5,269,4499,8,269,
-		10,269,12,269,4502,9,269,1,270,1,270,1,270,1,270,1,270,1,270,1,270,1,270,
-		1,270,1,270,1,270,1,270,1,270,3,270,4517,8,270,1,270,1,270,1,270,3,270,
-		4522,8,270,1,270,1,270,1,270,1,270,1,270,1,270,3,270,4530,8,270,1,270,
-		1,270,1,270,1,270,1,270,1,270,3,270,4538,8,270,1,271,1,271,1,271,3,271,
-		4543,8,271,1,271,1,271,1,271,1,271,3,271,4549,8,271,1,271,3,271,4552,8,
-		271,3,271,4554,8,271,1,272,1,272,1,273,1,273,1,273,5,273,4561,8,273,10,
-		273,12,273,4564,9,273,1,274,1,274,1,274,3,274,4569,8,274,1,274,1,274,1,
-		274,1,274,3,274,4575,8,274,3,274,4577,8,274,1,274,1,274,3,274,4581,8,274,
-		1,274,1,274,1,274,1,274,1,274,1,274,1,274,1,274,1,274,3,274,4592,8,274,
-		1,274,1,274,1,274,1,274,1,274,1,274,1,274,1,274,3,274,4602,8,274,1,274,
-		1,274,1,274,3,274,4607,8,274,1,275,1,275,1,275,3,275,4612,8,275,1,275,
-		1,275,1,275,3,275,4617,8,275,1,275,1,275,1,275,1,275,1,275,1,275,3,275,
-		4625,8,275,1,276,1,276,3,276,4629,8,276,1,276,5,276,4632,8,276,10,276,
-		12,276,4635,9,276,1,277,1,277,1,277,1,277,1,277,1,277,3,277,4643,8,277,
-		1,278,1,278,1,278,1,278,1,278,1,278,1,278,1,278,1,278,1,278,3,278,4655,
-		8,278,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,
-		1,279,3,279,4669,8,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,3,279,
-		4678,8,279,3,279,4680,8,279,1,280,1,280,1,280,5,280,4685,8,280,10,280,
-		12,280,4688,9,280,1,281,1,281,1,281,1,281,3,281,4694,8,281,1,282,1,282,
-		3,282,4698,8,282,1,282,1,282,1,282,1,282,3,282,4704,8,282,1,282,1,282,
-		1,282,1,282,5,282,4710,8,282,10,282,12,282,4713,9,282,1,282,1,282,1,282,
-		1,282,3,282,4719,8,282,1,282,1,282,3,282,4723,8,282,1,282,1,282,1,282,
-		1,282,3,282,4729,8,282,1,282,1,282,1,282,5,282,4734,8,282,10,282,12,282,
-		4737,9,282,3,282,4739,8,282,1,283,1,283,1,283,1,283,1,283,1,283,1,283,
-		3,283,4748,8,283,1,283,1,283,1,283,1,283,3,283,4754,8,283,1,284,1,284,
-		1,284,3,284,4759,8,284,1,285,1,285,1,286,1,286,1,286,1,286,1,286,1,286,
-		1,286,1,286,1,286,1,286,1,286,1,286,5,286,4775,8,286,10,286,12,286,4778,
-		9,286,3,286,4780,8,286,1,287,1,287,1,287,1,288,1,288,1,288,3,288,4788,
-		8,288,1,288,1,288,1,288,3,288,4793,8,288,1,288,3,288,4796,8,288,1,288,
-		1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,3,288,
-		4810,8,288,1,288,1,288,1,288,1,288,3,288,4816,8,288,1,288,1,288,1,288,
-		3,288,4821,8,288,1,288,3,288,4824,8,288,1,288,1,288,1,288,1,288,1,288,
-		1,288,1,288,1,288,3,288,4834,8,288,1,289,1,289,1,289,3,289,4839,8,289,
-		1,289,1,289,1,289,3,289,4844,8,289,3,289,4846,8,289,1,290,1,290,1,290,
-		1,291,1,291,1,291,1,291,1,291,1,291,1,291,3,291,4858,8,291,1,292,1,292,
-		5,292,4862,8,292,10,292,12,292,4865,9,292,1,293,1,293,1,293,1,293,1,293,
-		1,293,1,293,1,293,3,293,4875,8,293,1,293,1,293,1,293,1,293,1,293,1,293,
-		1,293,1,293,1,293,1,293,1,293,3,293,4888,8,293,1,293,1,293,3,293,4892,
-		8,293,3,293,4894,8,293,1,294,1,294,1,294,1,294,1,294,1,294,3,294,4902,
-		8,294,1,295,1,295,3,295,4906,8,295,1,295,1,295,1,296,1,296,1,296,1,296,
-		1,296,3,296,4915,8,296,1,297,1,297,1,297,1,297,1,298,1,298,1,298,1,298,
-		1,298,1,298,1,298,3,298,4928,8,298,1,305,1,305,1,305,1,305,1,305,1,305,
-		1,299,1,299,1,299,1,299,1,299,3,299,4941,8,299,1,299,3,299,4944,8,299,
-		1,299,1,299,3,299,4948,8,299,1,299,3,299,4951,8,299,1,299,3,299,4954,8,
-		299,1,299,1,299,3,299,4958,8,299,1,299,3,299,4961,8,299,1,299,1,299,3,
-		299,4965,8,299,1,299,3,299,4968,8,299,1,299,1,299,1,299,3,299,4973,8,299,
-		1,299,3,299,4976,8,299,1,299,1,299,1,299,3,299,4981,8,299,1,299,3,299,
-		4984,8,299,1,299,1,299,1,299,1,299,3,299,4990,8,299,1,299,1,299,3,299,
-		4994,8,299,1,299,1,299,1,299,1,299,3,299,5000,8,299,1,299,3,299,5003,8,
-		299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,3,299,5012,8,299,3,299,5014,
-		8,299,1,299,1,299,1,299,1,299,3,299,5020,8,299,1,299,1,299,3,299,5024,
-		8,299,1,299,3,299,5027,8,299,1,299,3,299,5030,8,299,1,299,1,299,3,299,
-		5034,8,299,1,299,1,299,1,299,1,299,3,299,5040,8,299,1,299,3,299,5043,8,
-		299,1,299,3,299,5046,8,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,
-		299,3,299,5056,8,299,1,299,1,299,3,299,5060,8,299,1,299,1,299,1,299,1,
-		299,1,299,5,299,5067,8,299,10,299,12,299,5070,9,299,3,299,5072,8,299,1,
-		299,1,299,1,299,3,299,5077,8,299,1,299,3,299,5080,8,299,1,299,3,299,5083,
-		8,299,1,299,1,299,3,299,5087,8,299,1,299,3,299,5090,8,299,1,299,1,299,
-		1,299,3,299,5095,8,299,1,299,1,299,3,299,5099,8,299,1,299,1,299,1,299,
-		1,299,1,299,1,299,3,299,5107,8,299,1,299,1,299,1,299,1,299,1,299,1,299,
-		1,299,1,299,1,299,1,299,1,299,3,299,5120,8,299,1,299,1,299,1,299,1,299,
-		1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,
+		3,226,3941,8,226,1,227,1,227,3,227,3945,8,227,1,228,1,228,1,229,1,229,
+		3,229,3951,8,229,1,230,1,230,1,230,1,230,1,230,1,230,1,230,1,230,1,230,
+		1,230,1,230,1,230,3,230,3965,8,230,1,231,1,231,1,231,1,231,5,231,3971,
+		8,231,10,231,12,231,3974,9,231,3,231,3976,8,231,1,231,1,231,1,232,1,232,
+		1,232,1,232,1,232,1,232,5,232,3986,8,232,10,232,12,232,3989,9,232,1,232,
+		1,232,3,232,3993,8,232,1,233,1,233,1,233,1,233,3,233,3999,8,233,1,233,
+		1,233,1,233,1,233,1,233,3,233,4006,8,233,1,233,1,233,1,233,1,233,1,233,
+		3,233,4013,8,233,1,233,1,233,1,233,1,233,1,233,3,233,4020,8,233,1,233,
+		1,233,1,233,1,233,1,233,3,233,4027,8,233,1,233,1,233,1,233,1,233,1,233,
+		3,233,4034,8,233,1,233,1,233,1,233,1,233,1,233,3,233,4041,8,233,1,233,
+		3,233,4044,8,233,1,234,1,234,1,234,5,234,4049,8,234,10,234,12,234,4052,
+		9,234,1,235,1,235,1,235,5,235,4057,8,235,10,235,12,235,4060,9,235,1,236,
+		1,236,1,236,5,236,4065,8,236,10,236,12,236,4068,9,236,1,237,1,237,1,238,
+		1,238,1,238,5,238,4075,8,238,10,238,12,238,4078,9,238,1,239,1,239,1,239,
+		3,239,4083,8,239,1,239,1,239,3,239,4087,8,239,1,239,1,239,3,239,4091,8,
+		239,1,239,1,239,1,239,3,239,4096,8,239,1,239,3,239,4099,8,239,3,239,4101,
+		8,239,1,240,1,240,1,240,1,240,1,240,1,240,1,240,3,240,4110,8,240,1,240,
+		1,240,5,240,4114,8,240,10,240,12,240,4117,9,240,1,241,1,241,1,241,1,241,
+		3,241,4123,8,241,1,241,1,241,1,241,3,241,4128,8,241,1,241,1,241,1,241,
+		3,241,4133,8,241,1,241,1,241,1,241,3,241,4138,8,241,1,241,3,241,4141,8,
+		241,1,242,1,242,1,242,5,242,4146,8,242,10,242,12,242,4149,9,242,1,243,
+		1,243,1,245,1,245,1,245,3,245,4156,8,245,1,245,1,245,1,245,1,245,3,245,
+		4162,8,245,1,246,1,246,1,246,1,246,3,246,4168,8,246,1,247,1,247,1,247,
+		5,247,4173,8,247,10,247,12,247,4176,9,247,1,248,1,248,1,248,1,248,1,248,
+		3,248,4183,8,248,1,248,1,248,1,248,1,248,3,248,4189,8,248,1,248,1,248,
+		1,248,1,248,1,248,1,248,1,248,1,248,1,248,3,248,4200,8,248,3,248,4202,
+		8,248,1,249,1,249,1,249,1,249,3,249,4208,8,249,1,249,1,249,3,249,4212,
+		8,249,3,249,4214,8,249,1,250,1,250,3,250,4218,8,250,1,250,1,250,1,251,
+		1,251,1,251,1,251,1,251,1,251,1,251,1,251,3,251,4230,8,251,1,252,1,252,
+		1,252,1,252,3,252,4236,8,252,1,252,1,252,1,253,1,253,1,253,1,253,3,253,
+		4244,8,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,3,253,4254,
+		8,253,1,253,3,253,4257,8,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,
+		1,253,1,253,1,253,1,253,3,253,4270,8,253,1,253,1,253,1,253,1,253,1,253,
+		3,253,4277,8,253,1,253,1,253,1,253,1,253,3,253,4283,8,253,1,253,1,253,
+		1,253,1,253,1,253,1,253,1,253,1,253,1,253,1,253,3,253,4295,8,253,3,253,
+		4297,8,253,1,254,1,254,1,254,1,255,1,255,1,255,1,255,3,255,4306,8,255,
+		1,255,1,255,1,255,1,255,1,256,1,256,3,256,4314,8,256,1,256,3,256,4317,
+		8,256,1,256,5,256,4320,8,256,10,256,12,256,4323,9,256,1,256,3,256,4326,
+		8,256,1,257,1,257,1,257,1,257,3,257,4332,8,257,1,257,3,257,4335,8,257,
+		1,258,1,258,1,258,3,258,4340,8,258,1,286,1,286,1,286,1,286,1,286,1,259,
+		1,259,1,259,1,259,1,259,1,259,1,259,1,259,1,259,4,259,4356,8,259,11,259,
+		12,259,4357,1,260,1,260,1,260,1,260,1,260,1,260,1,260,1,260,1,260,1,260,
+		3,260,4370,8,260,1,260,1,260,1,260,3,260,4375,8,260,1,260,1,260,1,260,
+		1,260,1,260,1,260,3,260,4383,8,260,1,260,1,260,1,260,1,260,3,260,4389,
+		8,260,3,260,4391,8,260,3,260,4393,8,260,1,261,1,261,1,261,1,261,3,261,
+		4399,8,261,1,261,1,261,1,262,1,262,1,262,1,262,1,262,1,262,1,262,1,262,
+		3,262,4411,8,262,1,262,1,262,1,262,3,262,4416,8,262,3,262,4418,8,262,1,
+		262,1,262,3,262,4422,8,262,1,262,1,262,1,262,1,262,3,262,4428,8,262,1,
+		262,3,262,4431,8,262,1,262,3,262,4434,8,262,1,262,1,262,1,262,1,262,1,
+		262,1,262,1,262,1,262,3,262,4444,8,262,3,262,4446,8,262,1,263,1,263,1,
+		263,1,263,3,263,4452,8,263,1,264,1,264,1,264,4,264,4457,8,264,11,264,12,
+		264,4458,1,264,1,264,1,264,1,264,3,264,4465,8,264,1,265,1,265,1,265,1,
+		266,1,266,1,266,1,266,1,266,3,266,4475,8,266,1,266,1,266,3,266,4479,8,
+		266,1,267,1,267,1,267,3,267,4484,8,267,1,268,1,268,1,268,1,269,1,269,1,
+		269,1,269,1,269,1,269,1,269,1,269,1,269,1,269,5,269,4499,8,269,10,269,
+		12,269,4502,9,269,1,270,1,270,1,270,1,270,1,270,1,270,1,270,1,270,1,270,
+		1,270,1,270,1,270,1,270,3,270,4517,8,270,1,270,1,270,1,270,3,270,4522,
+		8,270,1,270,1,270,1,270,1,270,1,270,1,270,3,270,4530,8,270,1,270,1,270,
+		1,270,1,270,1,270,1,270,3,270,4538,8,270,1,271,1,271,1,271,3,271,4543,
+		8,271,1,271,1,271,1,271,1,271,3,271,4549,8,271,1,271,3,271,4552,8,271,
+		3,271,4554,8,271,1,272,1,272,1,273,1,273,1,273,5,273,4561,8,273,10,273,
+		12,273,4564,9,273,1,274,1,274,1,274,3,274,4569,8,274,1,274,1,274,1,274,
+		1,274,3,274,4575,8,274,3,274,4577,8,274,1,274,1,274,3,274,4581,8,274,1,
+		274,1,274,1,274,1,274,1,274,1,274,1,274,1,274,1,274,3,274,4592,8,274,1,
+		274,1,274,1,274,1,274,1,274,1,274,1,274,1,274,3,274,4602,8,274,1,274,1,
+		274,1,274,3,274,4607,8,274,1,275,1,275,1,275,3,275,4612,8,275,1,275,1,
+		275,1,275,3,275,4617,8,275,1,275,1,275,1,275,1,275,1,275,1,275,3,275,4625,
+		8,275,1,276,1,276,3,276,4629,8,276,1,276,5,276,4632,8,276,10,276,12,276,
+		4635,9,276,1,277,1,277,1,277,1,277,1,277,1,277,3,277,4643,8,277,1,278,
+		1,278,1,278,1,278,1,278,1,278,1,278,1,278,1,278,1,278,3,278,4655,8,278,
+		1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,
+		3,279,4669,8,279,1,279,1,279,1,279,1,279,1,279,1,279,1,279,3,279,4678,
+		8,279,3,279,4680,8,279,1,280,1,280,1,280,5,280,4685,8,280,10,280,12,280,
+		4688,9,280,1,281,1,281,1,281,1,281,3,281,4694,8,281,1,282,1,282,3,282,
+		4698,8,282,1,282,1,282,1,282,1,282,3,282,4704,8,282,1,282,1,282,1,282,
+		1,282,5,282,4710,8,282,10,282,12,282,4713,9,282,1,282,1,282,1,282,1,282,
+		3,282,4719,8,282,1,282,1,282,3,282,4723,8,282,1,282,1,282,1,282,1,282,
+		3,282,4729,8,282,1,282,1,282,1,282,5,282,4734,8,282,10,282,12,282,4737,
+		9,282,3,282,4739,8,282,1,283,1,283,1,283,1,283,1,283,1,283,1,283,3,283,
+		4748,8,283,1,283,1,283,1,283,1,283,3,283,4754,8,283,1,284,1,284,1,284,
+		3,284,4759,8,284,1,285,1,285,1,286,1,286,1,286,1,286,1,286,1,286,1,286,
+		1,286,1,286,1,286,1,286,1,286,1,286,1,286,5,286,4777,8,286,10,286,12,286,
+		4780,9,286,3,286,4782,8,286,1,287,1,287,1,287,1,288,1,288,1,288,3,288,
+		4790,8,288,1,288,1,288,1,288,3,288,4795,8,288,1,288,3,288,4798,8,288,1,
+		288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,1,288,
+		3,288,4812,8,288,1,288,1,288,1,288,1,288,3,288,4818,8,288,1,288,1,288,
+		1,288,3,288,4823,8,288,1,288,3,288,4826,8,288,1,288,1,288,1,288,1,288,
+		1,288,1,288,1,288,1,288,3,288,4836,8,288,1,289,1,289,1,289,3,289,4841,
+		8,289,1,289,1,289,1,289,3,289,4846,8,289,3,289,4848,8,289,1,290,1,290,
+		1,290,1,291,1,291,1,291,1,291,1,291,1,291,1,291,3,291,4860,8,291,1,292,
+		1,292,5,292,4864,8,292,10,292,12,292,4867,9,292,1,293,1,293,1,293,1,293,
+		1,293,1,293,1,293,1,293,3,293,4877,8,293,1,293,1,293,1,293,1,293,1,293,
+		1,293,1,293,1,293,1,293,1,293,1,293,3,293,4890,8,293,1,293,1,293,3,293,
+		4894,8,293,3,293,4896,8,293,1,294,1,294,1,294,1,294,1,294,1,294,3,294,
+		4904,8,294,1,295,1,295,3,295,4908,8,295,1,295,1,295,1,296,1,296,1,296,
+		1,296,1,296,3,296,4917,8,296,1,297,1,297,1,297,1,297,1,298,1,298,1,298,
+		1,298,1,298,1,298,1,298,3,298,4930,8,298,1,305,1,305,1,305,1,305,1,299,
+		1,299,1,299,1,299,1,299,3,299,4941,8,299,1,299,3,299,4944,8,299,1,299,
+		1,299,3,299,4948,8,299,1,299,3,299,4951,8,299,1,299,3,299,4954,8,299,1,
+		299,1,299,3,299,4958,8,299,1,299,3,299,4961,8,299,1,299,1,299,3,299,4965,
+		8,299,1,299,3,299,4968,8,299,1,299,1,299,1,299,3,299,4973,8,299,1,299,
+		3,299,4976,8,299,1,299,1,299,1,299,3,299,4981,8,299,1,299,3,299,4984,8,
+		299,1,299,1,299,1,299,1,299,3,299,4990,8,299,1,299,1,299,3,299,4994,8,
+		299,1,299,1,299,1,299,1,299,3,299,5000,8,299,1,299,3,299,5003,8,299,1,
+		299,1,299,1,299,1,299,1,299,1,299,1,299,3,299,5012,8,299,3,299,5014,8,
+		299,1,299,1,299,1,299,1,299,3,299,5020,8,299,1,299,1,299,3,299,5024,8,
+		299,1,299,3,299,5027,8,299,1,299,3,299,5030,8,299,1,299,1,299,3,299,5034,
+		8,299,1,299,1,299,1,299,1,299,3,299,5040,8,299,1,299,3,299,5043,8,299,
+		1,299,3,299,5046,8,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,
+		3,299,5056,8,299,1,299,1,299,3,299,5060,8,299,1,299,1,299,1,299,1,299,
+		1,299,5,299,5067,8,299,10,299,12,299,5070,9,299,3,299,5072,8,299,1,299,
+		1,299,1,299,3,299,5077,8,299,1,299,3,299,5080,8,299,1,299,3,299,5083,8,
+		299,1,299,1,299,3,299,5087,8,299,1,299,3,299,5090,8,299,1,299,1,299,1,
+		299,3,299,5095,8,299,1,299,1,299,3,299,5099,8,299,1,299,1,299,1,299,1,
+		299,1,299,1,299,3,299,5107,8,299,1,299,1,299,1,299,1,299,1,299,1,299,1,
+		299,1,299,1,299,1,299,1,299,3,299,5120,8,299,1,299,1,299,1,299,1,299,1,
+		299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,1,299,
 		3,299,5138,8,299,1,299,1,299,1,299,3,299,5143,8,299,1,299,1,299,1,299,
 		3,299,5148,8,299,1,299,1,299,1,299,1,299,1,299,1,299,3,299,5156,8,299,
 		1,300,1,300,1,300,1,300,3,300,5162,8,300,3,300,5164,8,300,1,301,1,301,
 		3,301,5168,8,301,1,301,3,301,5171,8,301,1,302,1,302,1,303,1,303,1,303,
 		1,304,1,304,1,304,1,304,1,304,1,304,1,304,3,304,5185,8,304,1,305,1,305,
-		3,305,5189,8,305,1,305,1,305,3,305,5193,8,305,1,305,1,305,1,305,1,305,
-		5,305,5199,8,305,10,305,12,305,5202,9,305,3,305,5204,8,305,1,305,1,305,
-		3,305,5208,8,305,1,305,1,305,1,305,1,305,1,305,1,305,1,305,1,305,3,305,
-		5218,8,305,1,306,1,306,3,306,5222,8,306,1,307,1,307,1,307,5,307,5227,8,
-		307,10,307,12,307,5230,9,307,1,308,1,308,3,308,5234,8,308,1,309,1,309,
-		1,309,1,309,1,309,1,309,3,309,5242,8,309,1,310,1,310,1,310,3,310,5247,
-		8,310,1,310,1,310,1,311,1,311,3,311,5253,8,311,1,312,1,312,1,312,5,312,
-		5258,8,312,10,312,12,312,5261,9,312,1,313,1,313,3,313,5265,8,313,1,313,
-		1,313,1,313,1,313,3,313,5271,8,313,1,313,1,313,1,313,1,313,1,313,3,313,
-		5278,8,313,1,314,1,314,1,315,1,315,1,315,1,315,1,315,1,315,3,315,5288,
-		8,315,3,315,5290,8,315,1,316,1,316,1,316,1,316,1,316,1,316,3,316,5298,
-		8,316,1,317,1,317,1,317,3,317,5303,8,317,1,317,1,317,3,317,5307,8,317,
-		1,317,3,317,5310,8,317,1,318,1,318,1,318,5,318,5315,8,318,10,318,12,318,
-		5318,9,318,1,319,1,319,3,319,5322,8,319,1,319,1,319,3,319,5326,8,319,1,
-		320,1,320,1,320,1,320,1,320,1,321,1,321,1,321,1,321,3,321,5337,8,321,1,
-		347,1,347,1,347,3,347,5342,8,347,1,347,1,322,1,322,1,322,1,322,1,322,1,
-		322,3,322,5351,8,322,1,322,1,322,3,322,5355,8,322,1,322,3,322,5358,8,322,
-		1,322,3,322,5361,8,322,1,323,1,323,3,323,5365,8,323,1,323,1,323,3,323,
-		5369,8,323,1,323,5,323,5372,8,323,10,323,12,323,5375,9,323,1,324,1,324,
-		1,324,3,324,5380,8,324,1,325,1,325,3,325,5384,8,325,1,325,1,325,1,326,
-		1,326,1,327,1,327,1,327,1,327,1,327,3,327,5395,8,327,1,327,3,327,5398,
-		8,327,1,327,3,327,5401,8,327,1,327,3,327,5404,8,327,1,328,1,328,1,328,
-		1,328,1,328,1,328,3,328,5412,8,328,1,329,1,329,3,329,5416,8,329,1,329,
-		5,329,5419,8,329,10,329,12,329,5422,9,329,1,330,1,330,1,330,1,330,1,330,
-		3,330,5429,8,330,1,331,1,331,1,331,1,331,1,331,1,331,3,331,5437,8,331,
-		1,332,1,332,1,332,1,332,3,332,5443,8,332,1,333,1,333,1,333,1,333,1,333,
-		1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,3,333,
-		5461,8,333,1,333,1,333,1,334,1,334,1,334,1,334,1,334,1,334,3,334,5471,
-		8,334,1,334,1,334,1,334,1,334,3,334,5477,8,334,1,335,1,335,1,335,1,336,
-		1,336,1,336,1,337,1,337,1,338,1,338,1,338,1,338,3,338,5491,8,338,1,338,
-		3,338,5494,8,338,1,338,1,338,3,338,5498,8,338,1,338,1,338,1,338,1,338,
-		1,338,1,338,1,338,1,338,1,338,5,338,5509,8,338,10,338,12,338,5512,9,338,
-		1,339,1,339,1,339,1,339,1,339,1,339,3,339,5520,8,339,1,339,1,339,1,339,
-		1,339,1,339,1,339,1,339,1,339,1,339,1,339,5,339,5532,8,339,10,339,12,339,
-		5535,9,339,1,340,1,340,1,341,1,341,3,341,5541,8,341,1,341,1,341,1,341,
-		1,341,3,341,5547,8,341,1,341,1,341,1,341,1,341,3,341,5553,8,341,1,342,
-		1,342,1,342,1,342,1,342,1,342,3,342,5561,8,342,1,342,1,342,1,342,1,342,
-		1,342,1,342,1,342,1,342,1,342,3,342,5572,8,342,1,342,1,342,3,342,5576,
-		8,342,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,
+		1,305,1,305,3,305,5191,8,305,1,305,1,305,3,305,5195,8,305,1,305,1,305,
+		1,305,1,305,5,305,5201,8,305,10,305,12,305,5204,9,305,3,305,5206,8,305,
+		1,305,1,305,3,305,5210,8,305,1,305,1,305,1,305,1,305,1,305,1,305,1,305,
+		1,305,3,305,5220,8,305,1,306,1,306,3,306,5224,8,306,1,307,1,307,1,307,
+		5,307,5229,8,307,10,307,12,307,5232,9,307,1,308,1,308,3,308,5236,8,308,
+		1,309,1,309,1,309,1,309,1,309,1,309,3,309,5244,8,309,1,310,1,310,1,310,
+		3,310,5249,8,310,1,310,1,310,1,311,1,311,3,311,5255,8,311,1,312,1,312,
+		1,312,5,312,5260,8,312,10,312,12,312,5263,9,312,1,313,1,313,3,313,5267,
+		8,313,1,313,1,313,1,313,1,313,3,313,5273,8,313,1,313,1,313,1,313,1,313,
+		1,313,3,313,5280,8,313,1,314,1,314,1,315,1,315,1,315,1,315,1,315,1,315,
+		3,315,5290,8,315,3,315,5292,8,315,1,316,1,316,1,316,1,316,1,316,1,316,
+		3,316,5300,8,316,1,317,1,317,1,317,3,317,5305,8,317,1,317,1,317,3,317,
+		5309,8,317,1,317,3,317,5312,8,317,1,318,1,318,1,318,5,318,5317,8,318,10,
+		318,12,318,5320,9,318,1,319,1,319,3,319,5324,8,319,1,319,1,319,3,319,5328,
+		8,319,1,320,1,320,1,320,1,320,1,320,1,321,1,321,1,321,1,321,3,321,5339,
+		8,321,1,347,1,347,1,347,3,347,5742,1,322,1,322,1,322,1,322,1,322,1,322,
+		3,322,5351,8,322,1,322,1,322,3,322,5355,8,322,1,322,3,322,5358,8,322,1,
+		322,3,322,5361,8,322,1,323,1,323,3,323,5365,8,323,1,323,1,323,3,323,5369,
+		8,323,1,323,5,323,5372,8,323,10,323,12,323,5375,9,323,1,324,1,324,1,324,
+		3,324,5380,8,324,1,325,1,325,3,325,5384,8,325,1,325,1,325,1,326,1,326,
+		1,327,1,327,1,327,1,327,1,327,3,327,5395,8,327,1,327,3,327,5398,8,327,
+		1,327,3,327,5401,8,327,1,327,3,327,5404,8,327,1,328,1,328,1,328,1,328,
+		1,328,1,328,3,328,5412,8,328,1,329,1,329,3,329,5416,8,329,1,329,5,329,
+		5419,8,329,10,329,12,329,5422,9,329,1,330,1,330,1,330,1,330,1,330,3,330,
+		5429,8,330,1,331,1,331,1,331,1,331,1,331,1,331,3,331,5437,8,331,1,332,
+		1,332,1,332,1,332,3,332,5443,8,332,1,333,1,333,1,333,1,333,1,333,1,333,
+		1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,1,333,3,333,5461,
+		8,333,1,333,1,333,1,334,1,334,1,334,1,334,1,334,1,334,3,334,5471,8,334,
+		1,334,1,334,1,334,1,334,3,334,5477,8,334,1,335,1,335,1,335,1,336,1,336,
+		1,336,1,337,1,337,1,338,1,338,1,338,1,338,3,338,5491,8,338,1,338,3,338,
+		5494,8,338,1,338,1,338,3,338,5498,8,338,1,338,1,338,1,338,1,338,1,338,
+		1,338,1,338,1,338,1,338,5,338,5509,8,338,10,338,12,338,5512,9,338,1,339,
+		1,339,1,339,1,339,1,339,1,339,3,339,5520,8,339,1,339,1,339,1,339,1,339,
+		1,339,1,339,1,339,1,339,1,339,1,339,5,339,5532,8,339,10,339,12,339,5535,
+		9,339,1,340,1,340,1,341,1,341,3,341,5541,8,341,1,341,1,341,1,341,1,341,
+		3,341,5547,8,341,1,341,1,341,1,341,1,341,3,341,5553,8,341,1,342,1,342,
+		1,342,1,342,1,342,1,342,3,342,5561,8,342,1,342,1,342,1,342,1,342,1,342,
+		1,342,1,342,1,342,1,342,3,342,5572,8,342,1,342,1,342,3,342,5576,8,342,
 		1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,
-		1,343,1,343,1,343,1,343,5,343,5605,8,343,10,343,12,343,5608,9,343,1,344,
-		1,344,1,344,1,344,1,344,3,344,5615,8,344,1,344,1,344,3,344,5619,8,344,
+		1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,1,343,
+		1,343,1,343,1,343,5,343,5605,8,343,10,343,12,343,5608,9,343,1,344,1,344,
+		1,344,1,344,1,344,3,344,5615,8,344,1,344,1,344,3,344,5619,8,344,1,344,
 		1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
-		1,344,1,344,1,344,3,344,5636,8,344,1,344,1,344,1,344,1,344,1,344,3,344,
-		5643,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
-		1,344,1,344,3,344,5657,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
-		1,344,1,344,1,344,3,344,5669,8,344,1,344,1,344,1,344,1,344,3,344,5675,
-		8,344,1,344,1,344,1,344,4,344,5680,8,344,11,344,12,344,5681,1,344,3,344,
-		5685,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
+		1,344,1,344,3,344,5636,8,344,1,344,1,344,1,344,1,344,1,344,3,344,5643,
+		8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
+		1,344,3,344,5657,8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
+		1,344,1,344,3,344,5669,8,344,1,344,1,344,1,344,1,344,3,344,5675,8,344,
+		1,344,1,344,1,344,4,344,5680,8,344,11,344,12,344,5681,1,344,3,344,5685,
+		8,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
 		1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,
-		1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,3,344,5719,
-		8,344,1,344,1,344,1,344,1,344,1,344,1,344,5,344,5727,8,344,10,344,12,344,
-		5730,9,344,1,345,1,345,1,345,1,346,1,346,1,346,1,346,1,346,1,346,3,346,
-		5741,8,346,1,347,1,347,1,347,3,347,5746,8,347,1,347,1,347,1,347,1,347,
-		1,347,1,347,3,347,5754,8,347,1,347,1,347,1,347,1,347,1,347,3,347,5761,
-		8,347,1,347,1,347,1,347,1,347,3,347,5767,8,347,1,347,1,347,1,347,1,347,
-		1,347,3,347,5774,8,347,1,347,1,347,1,347,3,347,5779,8,347,1,347,1,347,
-		1,347,3,347,5784,8,347,1,347,1,347,1,347,1,347,3,347,5790,8,347,1,347,
-		1,347,1,347,1,347,1,347,1,347,3,347,5798,8,347,1,347,1,347,1,347,1,347,
-		1,347,1,347,1,347,3,347,5807,8,347,1,347,1,347,1,347,3,347,5812,8,347,
-		1,347,1,347,3,347,5816,8,347,1,347,1,347,3,347,5820,8,347,1,347,1,347,
-		3,347,5824,8,347,1,348,1,348,1,348,1,348,1,348,1,349,1,349,1,349,1,349,
-		1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,3,349,5843,8,349,1,349,
-		1,349,3,349,5847,8,349,1,349,1,349,1,349,1,349,1,349,3,349,5854,8,349,
-		1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,3,349,5866,
-		8,349,1,349,3,349,5869,8,349,1,349,1,349,3,349,5873,8,349,1,350,1,350,
-		1,350,3,350,5878,8,350,1,351,1,351,1,351,3,351,5883,8,351,1,351,1,351,
-		3,351,5887,8,351,1,352,1,352,1,352,1,353,1,353,1,353,1,353,1,353,3,353,
-		5897,8,353,1,353,1,353,1,353,1,353,1,353,1,353,1,353,3,353,5906,8,353,
-		3,353,5908,8,353,1,354,3,354,5911,8,354,1,354,1,354,1,355,1,355,1,355,
-		1,355,1,355,3,355,5920,8,355,1,356,1,356,1,356,5,356,5925,8,356,10,356,
-		12,356,5928,9,356,1,357,1,357,1,357,1,357,1,357,1,357,1,357,1,357,1,357,
-		1,357,3,357,5940,8,357,1,357,1,357,1,357,3,357,5945,8,357,1,358,1,358,
-		1,358,1,358,1,358,3,358,5952,8,358,1,358,1,358,1,358,1,358,3,358,5958,
-		8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
-		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,4,358,
-		5982,8,358,11,358,12,358,5983,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,1,344,3,344,5719,8,344,
+		1,344,1,344,1,344,1,344,1,344,1,344,5,344,5727,8,344,10,344,12,344,5730,
+		9,344,1,345,1,345,1,345,1,346,1,346,1,346,1,346,1,346,1,346,3,346,5741,
+		8,346,8,347,1,347,1,347,1,347,1,347,3,347,5748,8,347,1,347,1,347,1,347,
+		1,347,1,347,1,347,3,347,5756,8,347,1,347,1,347,1,347,1,347,1,347,3,347,
+		5763,8,347,1,347,1,347,1,347,1,347,3,347,5769,8,347,1,347,1,347,1,347,
+		1,347,1,347,3,347,5776,8,347,1,347,1,347,1,347,3,347,5781,8,347,1,347,
+		1,347,1,347,3,347,5786,8,347,1,347,1,347,1,347,1,347,3,347,5792,8,347,
+		1,347,1,347,1,347,1,347,1,347,1,347,3,347,5800,8,347,1,347,1,347,1,347,
+		1,347,1,347,1,347,1,347,3,347,5809,8,347,1,347,1,347,1,347,3,347,5814,
+		8,347,1,347,1,347,3,347,5818,8,347,1,347,1,347,3,347,5822,8,347,1,347,
+		1,347,3,347,5826,8,347,1,348,1,348,1,348,1,348,1,348,1,349,1,349,1,349,
+		1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,3,349,5845,8,349,
+		1,349,1,349,3,349,5849,8,349,1,349,1,349,1,349,1,349,1,349,3,349,5856,
+		8,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,1,349,3,349,
+		5868,8,349,1,349,3,349,5871,8,349,1,349,1,349,3,349,5875,8,349,1,350,1,
+		350,1,350,3,350,5880,8,350,1,351,1,351,1,351,3,351,5885,8,351,1,351,1,
+		351,3,351,5889,8,351,1,352,1,352,1,352,1,353,1,353,1,353,1,353,1,353,3,
+		353,5899,8,353,1,353,1,353,1,353,1,353,1,353,1,353,1,353,3,353,5908,8,
+		353,3,353,5910,8,353,1,354,3,354,5913,8,354,1,354,1,354,1,355,1,355,1,
+		355,1,355,1,355,3,355,5922,8,355,1,356,1,356,1,356,5,356,5927,8,356,10,
+		356,12,356,5930,9,356,1,357,1,357,1,357,1,357,1,357,1,357,1,357,1,357,
+		1,357,1,357,3,357,5942,8,357,1,357,1,357,1,357,3,357,5947,8,357,1,358,
+		1,358,1,358,1,358,1,358,3,358,5954,8,358,1,358,1,358,1,358,1,358,3,358,
+		5960,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
 		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
-		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,6015,
-		8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
-		1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,6035,8,358,1,358,1,358,
-		1,358,1,358,3,358,6041,8,358,1,358,1,358,3,358,6045,8,358,1,358,1,358,
+		4,358,5984,8,358,11,358,12,358,5985,1,358,1,358,1,358,1,358,1,358,1,358,
 		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
 		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,
-		6072,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
-		3,358,6084,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
-		1,358,1,358,3,358,6097,8,358,1,358,1,358,3,358,6101,8,358,1,358,1,358,
-		3,358,6105,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
-		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
-		1,358,1,358,1,358,1,358,1,358,3,358,6133,8,358,1,358,1,358,1,358,1,358,
+		6017,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,6037,8,358,1,358,
+		1,358,1,358,1,358,3,358,6043,8,358,1,358,1,358,3,358,6047,8,358,1,358,
 		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
 		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		3,358,6074,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,3,358,6086,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,3,358,6099,8,358,1,358,1,358,3,358,6103,8,358,1,358,
+		1,358,3,358,6107,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,3,358,6135,8,358,1,358,1,358,1,358,
 		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
 		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
-		1,358,1,358,3,358,6189,8,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
-		1,358,3,358,6199,8,358,1,358,1,358,3,358,6203,8,358,1,358,1,358,1,358,
-		1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,6215,8,358,1,358,1,358,
-		1,358,3,358,6220,8,358,1,377,1,377,3,377,6224,8,377,1,377,1,377,3,377,
-		6228,8,377,1,377,3,377,6231,8,377,1,377,1,377,3,377,6235,8,377,1,377,1,
-		377,3,377,6239,8,377,1,377,1,377,3,377,6243,8,377,1,377,1,377,1,377,3,
-		377,6248,8,377,1,377,1,377,3,377,6252,8,377,1,377,1,377,3,377,6256,8,377,
-		1,377,1,377,1,377,1,377,1,377,1,377,1,377,3,377,6265,8,377,3,377,6267,
-		8,377,1,378,1,378,1,378,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,
-		1,359,1,359,1,359,3,359,6283,8,359,1,359,1,359,1,359,1,359,1,359,1,359,
-		1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,
-		3,359,6303,8,359,1,360,1,360,3,360,6307,8,360,1,360,1,360,1,361,1,361,
-		1,361,1,362,1,362,1,362,1,362,1,362,1,362,1,362,1,362,5,362,6322,8,362,
-		10,362,12,362,6325,9,362,3,362,6327,8,362,1,363,1,363,1,363,3,363,6332,
-		8,363,1,363,3,363,6335,8,363,1,364,1,364,1,365,1,365,1,365,1,365,1,365,
-		3,365,6344,8,365,1,365,1,365,3,365,6348,8,365,1,365,1,365,1,365,1,365,
-		3,365,6354,8,365,1,365,1,365,1,365,1,365,3,365,6360,8,365,1,365,1,365,
-		3,365,6364,8,365,1,365,1,365,1,366,1,366,1,366,1,366,1,366,1,366,1,366,
-		3,366,6375,8,366,1,366,1,366,1,366,1,366,3,366,6381,8,366,3,366,6383,8,
-		366,1,366,1,366,1,367,1,367,1,367,3,367,6390,8,367,1,367,1,367,1,367,1,
-		367,1,367,3,367,6397,8,367,1,367,1,367,3,367,6401,8,367,1,368,1,368,1,
-		368,5,368,6406,8,368,10,368,12,368,6409,9,368,1,369,1,369,3,369,6413,8,
-		369,1,370,1,370,3,370,6417,8,370,1,371,1,371,1,371,3,371,6422,8,371,1,
-		372,1,372,3,372,6426,8,372,1,372,1,372,3,372,6430,8,372,1,373,1,373,1,
-		373,3,373,6435,8,373,1,373,1,373,1,373,3,373,6440,8,373,3,373,6442,8,373,
-		1,373,1,373,3,373,6446,8,373,1,374,1,374,1,374,1,375,1,375,1,375,1,376,
-		1,376,1,376,5,378,6457,8,378,10,378,12,378,6460,9,378,1,379,1,379,1,379,
-		3,379,6465,8,379,1,380,1,380,1,381,1,381,1,382,1,382,3,382,6473,8,382,
-		1,383,1,383,1,384,1,384,1,384,1,384,1,385,1,385,1,385,1,385,1,386,1,386,
-		1,386,1,386,1,387,1,387,1,387,5,387,6492,8,387,10,387,12,387,6495,9,387,
-		1,388,1,388,3,388,6499,8,388,1,389,1,389,1,389,5,389,6504,8,389,10,389,
-		12,389,6507,9,389,1,390,1,390,1,391,1,391,1,391,1,391,1,391,1,392,1,392,
-		1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,3,392,
-		6529,8,392,1,393,1,393,1,393,1,394,1,394,1,394,1,394,1,394,1,395,1,395,
-		1,395,1,395,1,395,1,395,3,395,6545,8,395,1,396,1,396,1,396,1,452,1,452,
-		3,452,6552,8,452,1,452,1,452,1,452,1,452,1,452,3,452,6559,8,452,1,453,
-		1,453,1,454,1,454,1,454,1,455,1,455,1,455,1,455,3,455,6570,8,455,1,456,
-		1,456,1,457,1,457,1,457,1,458,1,458,3,458,6579,8,458,1,458,3,458,6582,
-		8,458,1,458,1,458,3,458,6586,8,458,1,458,3,458,6589,8,458,1,458,1,458,
-		3,458,6593,8,458,1,458,3,458,6596,8,458,1,458,1,458,1,397,1,397,1,397,
-		4,397,6603,8,397,11,397,12,397,6604,1,398,1,398,3,398,6609,8,398,1,398,
-		1,398,1,398,4,398,6614,8,398,11,398,12,398,6615,1,398,3,398,6619,8,398,
-		1,398,1,398,1,398,1,399,1,399,1,399,1,400,1,400,1,400,3,400,6630,8,400,
-		1,401,1,401,1,402,1,402,1,402,1,403,1,403,3,403,6639,8,403,1,403,3,403,
-		6642,8,403,1,403,1,403,1,404,1,404,1,404,3,404,6649,8,404,1,405,1,405,
-		1,405,3,405,6654,8,405,1,406,1,406,1,406,1,406,1,406,1,407,1,407,1,407,
-		1,407,1,407,1,407,1,407,1,408,1,408,1,408,1,408,1,408,1,408,1,408,1,409,
-		1,409,1,409,4,409,6678,8,409,11,409,12,409,6679,1,410,1,410,1,410,1,410,
-		3,410,6686,8,410,1,411,1,411,1,411,1,411,3,411,6692,8,411,1,411,1,411,
-		3,411,6696,8,411,1,412,1,412,1,412,1,412,1,412,1,412,1,413,1,413,3,413,
-		6706,8,413,1,414,1,414,3,414,6710,8,414,1,414,1,414,1,415,1,415,1,415,
-		1,415,1,415,1,415,1,415,5,415,6721,8,415,10,415,12,415,6724,9,415,1,415,
-		1,415,1,416,1,416,1,416,1,416,1,416,1,416,1,416,3,416,6735,8,416,1,417,
-		1,417,1,417,1,417,1,417,1,417,1,418,1,418,1,418,1,419,1,419,1,419,1,420,
-		1,420,1,420,1,420,3,420,6753,8,420,1,420,1,420,1,420,1,420,5,420,6759,
-		8,420,10,420,12,420,6762,9,420,1,420,1,420,1,420,1,420,1,420,5,420,6769,
-		8,420,10,420,12,420,6772,9,420,3,420,6774,8,420,1,421,1,421,1,421,3,421,
-		6779,8,421,1,422,1,422,3,422,6783,8,422,1,422,1,422,1,422,1,423,1,423,
-		3,423,6790,8,423,1,423,1,423,1,423,3,423,6795,8,423,1,424,1,424,1,425,
-		1,425,1,425,3,425,6802,8,425,1,425,1,425,1,425,1,425,5,425,6808,8,425,
-		10,425,12,425,6811,9,425,3,425,6813,8,425,1,426,1,426,1,426,3,426,6818,
-		8,426,1,426,1,426,1,426,1,426,5,426,6824,8,426,10,426,12,426,6827,9,426,
-		3,426,6829,8,426,1,427,1,427,1,427,1,427,1,428,1,428,1,428,1,429,1,429,
-		1,429,1,430,1,430,3,430,6843,8,430,1,430,3,430,6846,8,430,1,430,1,430,
-		1,430,1,430,1,431,1,431,1,431,1,431,1,431,1,431,1,431,3,431,6859,8,431,
-		1,431,1,431,3,431,6863,8,431,3,431,6865,8,431,1,432,1,432,1,432,3,432,
-		6870,8,432,1,433,1,433,1,433,3,433,6875,8,433,1,434,1,434,1,434,1,435,
-		3,435,6881,8,435,1,435,1,435,1,436,1,436,3,436,6887,8,436,1,436,1,436,
-		5,436,6891,8,436,10,436,12,436,6894,9,436,1,436,1,436,3,436,6898,8,436,
-		1,436,3,436,6901,8,436,1,436,1,436,5,436,6905,8,436,10,436,12,436,6908,
-		9,436,1,436,1,436,3,436,6912,8,436,1,436,3,436,6915,8,436,1,436,1,436,
-		5,436,6919,8,436,10,436,12,436,6922,9,436,1,436,3,436,6925,8,436,1,436,
-		1,436,1,436,1,436,3,436,6931,8,436,3,436,6933,8,436,1,436,3,436,6936,8,
-		436,1,436,1,436,5,436,6940,8,436,10,436,12,436,6943,9,436,1,436,1,436,
-		1,436,3,436,6948,8,436,1,436,1,436,1,436,1,436,1,436,1,436,3,436,6956,
-		8,436,3,436,6958,8,436,3,436,6960,8,436,1,437,1,437,3,437,6964,8,437,1,
-		438,1,438,5,438,6968,8,438,10,438,12,438,6971,9,438,1,438,1,438,3,438,
-		6975,8,438,1,438,1,438,3,438,6979,8,438,1,438,1,438,1,438,3,438,6984,8,
-		438,1,438,1,438,5,438,6988,8,438,10,438,12,438,6991,9,438,1,438,1,438,
-		5,438,6995,8,438,10,438,12,438,6998,9,438,3,438,7000,8,438,3,438,7002,
-		8,438,1,439,3,439,7005,8,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,
-		1,439,3,439,7015,8,439,1,439,1,439,3,439,7019,8,439,1,439,1,439,1,439,
-		1,439,3,439,7025,8,439,1,439,1,439,1,439,1,439,1,439,3,439,7032,8,439,
-		1,439,1,439,1,439,3,439,7037,8,439,1,439,1,439,1,439,1,439,1,439,1,439,
-		1,439,1,439,1,439,1,439,1,439,1,439,3,439,7051,8,439,1,439,1,439,1,439,
-		3,439,7056,8,439,1,440,1,440,1,441,1,441,1,442,1,442,3,442,7064,8,442,
-		1,442,1,442,1,442,3,442,7069,8,442,1,442,1,442,3,442,7073,8,442,1,442,
-		3,442,7076,8,442,1,443,1,443,1,443,3,443,7081,8,443,1,443,1,443,3,443,
-		7085,8,443,1,443,1,443,1,443,1,443,1,443,1,443,3,443,7093,8,443,1,443,
-		1,443,1,443,1,443,1,443,1,443,3,443,7101,8,443,3,443,7103,8,443,1,444,
-		1,444,1,444,1,444,1,444,3,444,7110,8,444,1,445,1,445,1,445,1,445,5,445,
-		7116,8,445,10,445,12,445,7119,9,445,1,445,1,445,1,446,1,446,3,446,7125,
-		8,446,1,446,3,446,7128,8,446,1,447,1,447,1,447,1,447,5,447,7134,8,447,
-		10,447,12,447,7137,9,447,1,447,1,447,1,448,1,448,1,448,3,448,7144,8,448,
-		3,448,7146,8,448,1,449,1,449,1,449,1,449,3,449,7152,8,449,1,450,1,450,
-		1,451,1,451,3,451,7158,8,451,3,458,7160,8,458,1,458,1,458,1,458,3,458,
-		7165,8,458,1,458,3,458,7168,8,458,1,458,1,458,3,458,7172,8,458,1,458,3,
-		458,7175,8,458,1,458,1,458,3,458,7179,8,458,1,458,1,458,1,458,3,458,7184,
-		8,458,1,458,1,458,3,458,7188,8,458,1,458,1,458,1,458,1,458,1,458,1,458,
-		1,458,1,458,1,458,1,458,3,458,7200,8,458,1,458,1,458,3,458,7204,8,458,
-		1,458,1,458,1,458,1,458,3,458,7210,8,458,1,458,3,458,7213,8,458,1,458,
-		1,458,1,458,3,458,7218,8,458,1,458,1,458,3,458,7222,8,458,1,458,1,458,
-		3,458,7226,8,458,1,458,1,458,1,458,3,458,7231,8,458,1,458,1,458,1,458,
-		1,458,1,458,1,458,1,458,3,458,7240,8,458,1,458,3,458,7243,8,458,1,458,
-		1,458,3,458,7247,8,458,1,458,1,458,3,458,7251,8,458,1,458,3,458,7254,8,
-		458,1,458,1,458,3,458,7258,8,458,1,458,1,458,3,458,7262,8,458,1,458,1,
-		458,1,458,3,458,7267,8,458,1,458,1,458,1,458,3,458,7272,8,458,1,458,1,
-		458,1,458,1,458,3,458,7278,8,458,1,459,1,459,1,459,3,459,7283,8,459,1,
-		460,1,460,1,460,3,460,7288,8,460,3,460,7290,8,460,1,461,1,461,1,461,1,
-		461,1,487,1,487,3,487,7298,8,487,1,488,1,488,1,488,1,488,1,489,1,489,1,
-		489,1,490,1,490,1,490,1,490,1,491,3,491,7312,8,491,1,491,1,491,1,492,1,
-		492,1,492,1,493,1,493,1,493,1,494,1,494,3,494,7324,8,494,1,495,1,495,1,
-		495,1,495,1,495,1,495,1,496,1,496,1,496,5,496,7335,8,496,10,496,12,496,
-		7338,9,496,1,497,1,497,1,497,5,497,7343,8,497,10,497,12,497,7346,9,497,
-		1,498,1,498,1,498,1,498,3,498,7352,8,498,1,499,1,462,4,462,7356,8,462,
-		11,462,12,462,7357,1,463,1,463,1,463,1,463,1,463,1,463,3,463,7366,8,463,
-		1,463,1,463,1,463,1,463,3,463,7372,8,463,3,463,7374,8,463,1,464,1,464,
-		3,464,7378,8,464,1,464,1,464,3,464,7382,8,464,1,465,1,465,3,465,7386,8,
-		465,1,465,1,465,3,465,7390,8,465,1,466,1,466,1,466,1,466,1,467,1,467,1,
-		467,1,467,1,468,1,468,1,468,1,468,3,468,7404,8,468,1,469,1,469,1,469,1,
-		469,1,469,3,469,7411,8,469,1,470,1,470,3,470,7415,8,470,1,470,5,470,7418,
-		8,470,10,470,12,470,7421,9,470,1,471,4,471,7424,8,471,11,471,12,471,7425,
-		1,472,1,472,3,472,7430,8,472,1,472,1,472,1,472,1,472,3,472,7436,8,472,
-		1,472,1,472,3,472,7440,8,472,1,472,1,472,3,472,7444,8,472,1,472,1,472,
-		1,472,3,472,7449,8,472,1,472,1,472,1,472,3,472,7454,8,472,1,472,1,472,
-		1,472,3,472,7459,8,472,1,472,1,472,1,472,3,472,7464,8,472,1,472,1,472,
-		1,472,1,472,3,472,7470,8,472,1,472,1,472,1,472,1,472,3,472,7476,8,472,
-		1,472,1,472,1,472,3,472,7481,8,472,1,472,1,472,1,472,3,472,7486,8,472,
-		1,472,1,472,1,472,3,472,7491,8,472,1,472,1,472,1,472,3,472,7496,8,472,
-		1,472,1,472,1,472,3,472,7501,8,472,1,472,1,472,1,472,3,472,7506,8,472,
-		1,472,1,472,1,472,3,472,7511,8,472,1,472,1,472,1,472,1,472,1,472,1,472,
-		1,472,1,472,3,472,7521,8,472,1,472,1,472,1,472,1,472,3,472,7527,8,472,
-		1,472,1,472,1,472,1,472,3,472,7533,8,472,1,472,1,472,1,472,1,472,3,472,
-		7539,8,472,1,472,3,472,7542,8,472,1,472,1,472,1,472,1,472,1,472,3,472,
-		7549,8,472,1,472,1,472,1,472,3,472,7554,8,472,1,472,3,472,7557,8,472,1,
-		473,1,473,3,473,7561,8,473,1,474,3,474,7564,8,474,1,474,1,474,3,474,7568,
-		8,474,1,474,1,474,1,475,3,475,7573,8,475,1,475,1,475,3,475,7577,8,475,
-		1,475,1,475,1,476,3,476,7582,8,476,1,476,1,476,3,476,7586,8,476,1,476,
-		1,476,1,477,1,477,1,477,1,477,1,477,3,477,7595,8,477,1,477,3,477,7598,
-		8,477,1,477,3,477,7601,8,477,1,478,3,478,7604,8,478,1,478,1,478,3,478,
-		7608,8,478,1,478,1,478,3,478,7612,8,478,1,478,1,478,3,478,7616,8,478,1,
-		478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,
-		1,478,3,478,7631,8,478,1,478,3,478,7634,8,478,3,478,7636,8,478,1,479,1,
-		479,1,479,3,479,7641,8,479,1,479,1,479,1,479,1,479,1,479,1,479,1,479,3,
-		479,7650,8,479,1,479,3,479,7653,8,479,1,479,1,479,3,479,7657,8,479,1,480,
-		1,480,1,480,1,480,1,480,1,481,1,481,1,481,1,481,5,481,7668,8,481,10,481,
-		12,481,7671,9,481,1,481,1,481,1,482,1,482,1,482,1,482,1,482,1,482,1,482,
-		3,482,7682,8,482,1,482,1,482,1,482,3,482,7687,8,482,1,482,5,482,7690,8,
-		482,10,482,12,482,7693,9,482,1,482,1,482,1,482,1,482,5,482,7699,8,482,
-		10,482,12,482,7702,9,482,1,482,1,482,3,482,7706,8,482,1,483,1,483,1,483,
-		1,483,1,483,5,483,7713,8,483,10,483,12,483,7716,9,483,1,483,1,483,3,483,
-		7720,8,483,1,484,1,484,3,484,7724,8,484,1,484,1,484,3,484,7728,8,484,1,
-		484,1,484,3,484,7732,8,484,1,484,1,484,1,484,3,484,7737,8,484,1,484,1,
-		484,1,484,3,484,7742,8,484,1,484,1,484,1,484,1,484,3,484,7748,8,484,1,
-		484,1,484,1,484,3,484,7753,8,484,1,484,3,484,7756,8,484,1,485,1,485,1,
-		485,5,485,7761,8,485,10,485,12,485,7764,9,485,1,486,1,486,1,486,1,486,
-		5,486,7770,8,486,10,486,12,486,7773,9,486,1,486,1,486,1,499,1,499,1,500,
-		1,500,4,500,7781,8,500,11,500,12,500,7782,1,501,1,501,1,501,1,501,3,501,
-		7789,8,501,1,501,1,501,1,501,1,501,1,501,1,501,3,501,7797,8,501,1,502,
-		1,502,4,502,7801,8,502,11,502,12,502,7802,1,503,1,503,1,503,1,503,1,504,
-		1,504,1,504,5,504,7812,8,504,10,504,12,504,7815,9,504,1,505,1,505,1,505,
-		5,505,7820,8,505,10,505,12,505,7823,9,505,1,506,1,506,1,506,5,506,7828,
-		8,506,10,506,12,506,7831,9,506,1,507,1,507,1,507,1,507,1,507,1,507,1,507,
-		1,507,1,507,1,507,1,507,1,507,1,507,1,507,1,507,3,507,7848,8,507,1,507,
-		1,507,1,507,1,507,1,507,3,507,7855,8,507,1,508,1,508,1,508,1,508,1,508,
-		1,508,1,508,3,508,7864,8,508,1,508,3,508,7867,8,508,1,508,1,508,1,508,
-		1,508,1,508,1,508,1,508,1,508,3,508,7877,8,508,1,508,3,508,7880,8,508,
-		1,508,1,508,3,508,7884,8,508,1,508,3,508,7887,8,508,1,509,1,509,1,509,
-		1,509,1,509,1,510,1,510,1,510,1,510,1,510,1,511,1,511,1,511,1,512,1,512,
-		1,512,1,512,3,512,7906,8,512,1,513,1,513,1,513,3,513,7911,8,513,3,513,
-		7913,8,513,1,514,1,514,1,514,1,515,1,515,3,515,7920,8,515,1,516,1,516,
-		1,517,1,517,1,518,1,518,1,518,1,518,1,519,1,519,3,519,7932,8,519,1,519,
-		1,519,1,519,3,519,7937,8,519,1,520,1,520,1,521,1,521,1,522,1,522,1,522,
-		1,522,5,522,7947,8,522,10,522,12,522,7950,9,522,1,522,1,522,1,523,1,523,
-		1,524,1,524,3,524,7958,8,524,1,525,1,525,1,526,1,526,1,527,1,527,1,527,
-		1,527,1,527,3,527,7969,8,527,1,527,1,527,1,528,1,528,1,529,1,529,1,530,
-		1,530,1,531,1,531,1,532,1,532,1,533,1,533,1,534,1,534,1,535,1,535,1,536,
-		1,536,3,536,7991,8,536,1,537,1,537,3,537,7995,8,537,1,538,1,538,1,539,
-		1,539,1,540,1,540,1,541,1,541,1,542,1,542,1,543,1,543,1,544,1,544,1,545,
-		1,545,1,546,1,546,1,547,1,547,1,548,1,548,3,548,8019,8,548,1,549,1,549,
-		1,549,1,550,1,550,1,550,1,550,1,550,1,550,3,550,8030,8,550,3,550,8032,
-		8,550,1,551,1,551,3,551,8036,8,551,1,552,1,552,1,552,5,552,8041,8,552,
-		10,552,12,552,8044,9,552,1,553,1,553,1,553,5,553,8049,8,553,10,553,12,
-		553,8052,9,553,1,554,1,554,1,555,1,555,3,555,8058,8,555,1,556,1,556,1,
-		557,1,557,3,557,8064,8,557,1,558,1,558,1,559,1,559,1,560,1,560,1,561,1,
-		561,1,562,1,562,1,563,1,563,1,563,3,563,8079,8,563,1,564,1,564,3,564,8083,
-		8,564,1,565,1,565,1,565,5,565,8088,8,565,10,565,12,565,8091,9,565,1,566,
-		1,566,1,566,1,566,1,567,1,567,3,567,8099,8,567,1,568,1,568,1,568,3,568,
-		8104,8,568,3,568,8106,8,568,1,569,1,569,1,569,1,570,1,570,1,571,1,571,
-		1,572,1,572,1,573,1,573,1,573,1,573,1,573,3,573,8122,8,573,1,574,1,574,
-		1,574,1,574,1,574,1,574,3,574,8130,8,574,1,574,3,574,8133,8,574,1,575,
-		1,575,1,575,1,575,1,575,3,575,8140,8,575,1,576,1,576,1,576,1,576,5,576,
-		8146,8,576,10,576,12,576,8149,9,576,1,576,1,576,1,577,1,577,1,577,3,577,
-		8156,8,577,1,578,1,578,1,578,3,578,8161,8,578,1,579,1,579,3,579,8165,8,
-		579,1,580,1,580,1,580,1,580,3,580,8171,8,580,1,580,5,580,8174,8,580,10,
-		580,12,580,8177,9,580,1,581,1,581,1,582,1,582,1,582,5,582,8184,8,582,10,
-		582,12,582,8187,9,582,1,583,1,583,1,584,1,584,1,585,1,585,1,586,1,586,
-		1,586,1,587,1,587,3,587,8200,8,587,1,588,1,588,1,589,1,589,1,589,1,589,
-		1,589,1,589,1,590,1,590,3,590,8212,8,590,1,591,1,591,3,591,8216,8,591,
-		1,608,1,608,1,609,1,609,1,609,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,
-		6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,1,358,3,358,6191,8,358,1,358,1,358,1,358,1,358,1,358,1,358,
+		1,358,1,358,3,358,6201,8,358,1,358,1,358,3,358,6205,8,358,1,358,1,358,
+		1,358,1,358,1,358,1,358,1,358,1,358,1,358,1,358,3,358,6217,8,358,1,358,
+		1,358,1,358,3,358,6222,8,358,1,377,1,377,3,377,6226,8,377,1,377,1,377,
+		3,377,6230,8,377,1,377,3,377,6233,8,377,1,377,1,377,3,377,6237,8,377,1,
+		377,1,377,3,377,6241,8,377,1,377,1,377,3,377,6245,8,377,1,377,1,377,1,
+		377,3,377,6250,8,377,1,377,1,377,3,377,6254,8,377,1,377,1,377,3,377,6258,
+		8,377,1,377,1,377,1,377,1,377,1,377,1,377,1,377,3,377,6267,8,377,3,377,
+		6269,8,377,1,378,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,
+		1,359,1,359,3,359,6283,8,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,
+		1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,1,359,3,359,
+		6303,8,359,1,360,1,360,3,360,6307,8,360,1,360,1,360,1,361,1,361,1,361,
+		1,362,1,362,1,362,1,362,1,362,1,362,1,362,1,362,5,362,6322,8,362,10,362,
+		12,362,6325,9,362,3,362,6327,8,362,1,363,1,363,1,363,3,363,6332,8,363,
+		1,363,3,363,6335,8,363,1,364,1,364,1,365,1,365,1,365,1,365,1,365,3,365,
+		6344,8,365,1,365,1,365,3,365,6348,8,365,1,365,1,365,1,365,1,365,3,365,
+		6354,8,365,1,365,1,365,1,365,1,365,3,365,6360,8,365,1,365,1,365,3,365,
+		6364,8,365,1,365,1,365,1,366,1,366,1,366,1,366,1,366,1,366,1,366,3,366,
+		6375,8,366,1,366,1,366,1,366,1,366,3,366,6381,8,366,3,366,6383,8,366,1,
+		366,1,366,1,367,1,367,1,367,3,367,6390,8,367,1,367,1,367,1,367,1,367,1,
+		367,3,367,6397,8,367,1,367,1,367,3,367,6401,8,367,1,368,1,368,1,368,5,
+		368,6406,8,368,10,368,12,368,6409,9,368,1,369,1,369,3,369,6413,8,369,1,
+		370,1,370,3,370,6417,8,370,1,371,1,371,1,371,3,371,6422,8,371,1,372,1,
+		372,3,372,6426,8,372,1,372,1,372,3,372,6430,8,372,1,373,1,373,1,373,3,
+		373,6435,8,373,1,373,1,373,1,373,3,373,6440,8,373,3,373,6442,8,373,1,373,
+		1,373,3,373,6446,8,373,1,374,1,374,1,374,1,375,1,375,1,375,1,376,1,376,
+		1,376,1,378,1,378,5,378,6459,8,378,10,378,12,378,6462,9,378,1,379,1,379,
+		1,379,3,379,6467,8,379,1,380,1,380,1,381,1,381,1,382,1,382,3,382,6475,
+		8,382,1,383,1,383,1,384,1,384,1,384,1,384,1,385,1,385,1,385,1,385,1,386,
+		1,386,1,386,1,386,1,387,1,387,1,387,5,387,6494,8,387,10,387,12,387,6497,
+		9,387,1,388,1,388,3,388,6501,8,388,1,389,1,389,1,389,5,389,6506,8,389,
+		10,389,12,389,6509,9,389,1,390,1,390,1,391,1,391,1,391,1,391,1,391,1,392,
+		1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,1,392,
+		3,392,6531,8,392,1,393,1,393,1,393,1,394,1,394,1,394,1,394,1,394,1,395,
+		1,395,1,395,1,395,1,395,1,395,3,395,6547,8,395,1,396,1,396,1,396,1,452,
+		1,452,3,452,6554,8,452,1,452,1,452,1,452,1,452,1,452,3,452,6561,8,452,
+		1,453,1,453,1,454,1,454,1,454,1,455,1,455,1,455,1,455,3,455,6572,8,455,
+		1,456,1,456,1,457,1,457,1,457,1,458,1,458,3,458,6581,8,458,1,458,3,458,
+		6584,8,458,1,458,1,458,3,458,6588,8,458,1,458,3,458,6591,8,458,1,458,1,
+		458,3,458,6595,8,458,1,458,3,458,6598,8,458,1,397,1,397,1,397,4,397,6603,
+		8,397,11,397,12,397,6604,1,398,1,398,3,398,6609,8,398,1,398,1,398,1,398,
+		4,398,6614,8,398,11,398,12,398,6615,1,398,3,398,6619,8,398,1,398,1,398,
+		1,398,1,399,1,399,1,399,1,400,1,400,1,400,3,400,6630,8,400,1,401,1,401,
+		1,402,1,402,1,402,1,403,1,403,3,403,6639,8,403,1,403,3,403,6642,8,403,
+		1,403,1,403,1,404,1,404,1,404,3,404,6649,8,404,1,405,1,405,1,405,3,405,
+		6654,8,405,1,406,1,406,1,406,1,406,1,406,1,407,1,407,1,407,1,407,1,407,
+		1,407,1,407,1,408,1,408,1,408,1,408,1,408,1,408,1,408,1,409,1,409,1,409,
+		4,409,6678,8,409,11,409,12,409,6679,1,410,1,410,1,410,1,410,3,410,6686,
+		8,410,1,411,1,411,1,411,1,411,3,411,6692,8,411,1,411,1,411,3,411,6696,
+		8,411,1,412,1,412,1,412,1,412,1,412,1,412,1,413,1,413,3,413,6706,8,413,
+		1,414,1,414,3,414,6710,8,414,1,414,1,414,1,415,1,415,1,415,1,415,1,415,
+		1,415,1,415,5,415,6721,8,415,10,415,12,415,6724,9,415,1,415,1,415,1,416,
+		1,416,1,416,1,416,1,416,1,416,1,416,3,416,6735,8,416,1,417,1,417,1,417,
+		1,417,1,417,1,417,1,418,1,418,1,418,1,419,1,419,1,419,1,420,1,420,1,420,
+		1,420,3,420,6753,8,420,1,420,1,420,1,420,1,420,5,420,6759,8,420,10,420,
+		12,420,6762,9,420,1,420,1,420,1,420,1,420,1,420,5,420,6769,8,420,10,420,
+		12,420,6772,9,420,3,420,6774,8,420,1,421,1,421,1,421,3,421,6779,8,421,
+		1,422,1,422,3,422,6783,8,422,1,422,1,422,1,422,1,423,1,423,3,423,6790,
+		8,423,1,423,1,423,1,423,3,423,6795,8,423,1,424,1,424,1,425,1,425,1,425,
+		3,425,6802,8,425,1,425,1,425,1,425,1,425,5,425,6808,8,425,10,425,12,425,
+		6811,9,425,3,425,6813,8,425,1,426,1,426,1,426,3,426,6818,8,426,1,426,1,
+		426,1,426,1,426,5,426,6824,8,426,10,426,12,426,6827,9,426,3,426,6829,8,
+		426,1,427,1,427,1,427,1,427,1,428,1,428,1,428,1,429,1,429,1,429,1,430,
+		1,430,3,430,6843,8,430,1,430,3,430,6846,8,430,1,430,1,430,1,430,1,430,
+		1,431,1,431,1,431,1,431,1,431,1,431,1,431,3,431,6859,8,431,1,431,1,431,
+		3,431,6863,8,431,3,431,6865,8,431,1,432,1,432,1,432,3,432,6870,8,432,1,
+		433,1,433,1,433,3,433,6875,8,433,1,434,1,434,1,434,1,435,3,435,6881,8,
+		435,1,435,1,435,1,436,1,436,3,436,6887,8,436,1,436,1,436,5,436,6891,8,
+		436,10,436,12,436,6894,9,436,1,436,1,436,3,436,6898,8,436,1,436,3,436,
+		6901,8,436,1,436,1,436,5,436,6905,8,436,10,436,12,436,6908,9,436,1,436,
+		1,436,3,436,6912,8,436,1,436,3,436,6915,8,436,1,436,1,436,5,436,6919,8,
+		436,10,436,12,436,6922,9,436,1,436,3,436,6925,8,436,1,436,1,436,1,436,
+		1,436,3,436,6931,8,436,3,436,6933,8,436,1,436,3,436,6936,8,436,1,436,1,
+		436,5,436,6940,8,436,10,436,12,436,6943,9,436,1,436,1,436,1,436,3,436,
+		6948,8,436,1,436,1,436,1,436,1,436,1,436,1,436,3,436,6956,8,436,3,436,
+		6958,8,436,3,436,6960,8,436,1,437,1,437,3,437,6964,8,437,1,438,1,438,5,
+		438,6968,8,438,10,438,12,438,6971,9,438,1,438,1,438,3,438,6975,8,438,1,
+		438,1,438,3,438,6979,8,438,1,438,1,438,1,438,3,438,6984,8,438,1,438,1,
+		438,5,438,6988,8,438,10,438,12,438,6991,9,438,1,438,1,438,5,438,6995,8,
+		438,10,438,12,438,6998,9,438,3,438,7000,8,438,3,438,7002,8,438,1,439,3,
+		439,7005,8,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,3,439,7015,
+		8,439,1,439,1,439,3,439,7019,8,439,1,439,1,439,1,439,1,439,3,439,7025,
+		8,439,1,439,1,439,1,439,1,439,1,439,3,439,7032,8,439,1,439,1,439,1,439,
+		3,439,7037,8,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,1,439,
+		1,439,1,439,1,439,3,439,7051,8,439,1,439,1,439,1,439,3,439,7056,8,439,
+		1,440,1,440,1,441,1,441,1,442,1,442,3,442,7064,8,442,1,442,1,442,1,442,
+		3,442,7069,8,442,1,442,1,442,3,442,7073,8,442,1,442,3,442,7076,8,442,1,
+		443,1,443,1,443,3,443,7081,8,443,1,443,1,443,3,443,7085,8,443,1,443,1,
+		443,1,443,1,443,1,443,1,443,3,443,7093,8,443,1,443,1,443,1,443,1,443,1,
+		443,1,443,3,443,7101,8,443,3,443,7103,8,443,1,444,1,444,1,444,1,444,1,
+		444,3,444,7110,8,444,1,445,1,445,1,445,1,445,5,445,7116,8,445,10,445,12,
+		445,7119,9,445,1,445,1,445,1,446,1,446,3,446,7125,8,446,1,446,3,446,7128,
+		8,446,1,447,1,447,1,447,1,447,5,447,7134,8,447,10,447,12,447,7137,9,447,
+		1,447,1,447,1,448,1,448,1,448,3,448,7144,8,448,3,448,7146,8,448,1,449,
+		1,449,1,449,1,449,3,449,7152,8,449,1,450,1,450,1,451,1,451,3,451,7158,
+		8,451,1,458,1,458,3,458,7162,8,458,1,458,1,458,1,458,3,458,7167,8,458,
+		1,458,3,458,7170,8,458,1,458,1,458,3,458,7174,8,458,1,458,3,458,7177,8,
+		458,1,458,1,458,3,458,7181,8,458,1,458,1,458,1,458,3,458,7186,8,458,1,
+		458,1,458,3,458,7190,8,458,1,458,1,458,1,458,1,458,1,458,1,458,1,458,1,
+		458,1,458,1,458,3,458,7202,8,458,1,458,1,458,3,458,7206,8,458,1,458,1,
+		458,1,458,1,458,3,458,7212,8,458,1,458,3,458,7215,8,458,1,458,1,458,1,
+		458,3,458,7220,8,458,1,458,1,458,3,458,7224,8,458,1,458,1,458,3,458,7228,
+		8,458,1,458,1,458,1,458,3,458,7233,8,458,1,458,1,458,1,458,1,458,1,458,
+		1,458,1,458,3,458,7242,8,458,1,458,3,458,7245,8,458,1,458,1,458,3,458,
+		7249,8,458,1,458,1,458,3,458,7253,8,458,1,458,3,458,7256,8,458,1,458,1,
+		458,3,458,7260,8,458,1,458,1,458,3,458,7264,8,458,1,458,1,458,1,458,3,
+		458,7269,8,458,1,458,1,458,1,458,3,458,7274,8,458,1,458,1,458,1,458,1,
+		458,3,458,7280,8,458,1,459,1,459,1,459,3,459,7285,8,459,1,460,1,460,1,
+		460,3,460,7290,8,460,3,460,7292,8,460,1,461,1,461,1,461,1,461,1,487,1,
+		487,3,487,7300,8,487,1,488,1,488,1,488,1,488,1,489,1,489,1,489,1,490,1,
+		490,1,490,1,490,1,491,3,491,7314,8,491,1,491,1,491,1,492,1,492,1,492,1,
+		493,1,493,1,493,1,494,1,494,3,494,7326,8,494,1,495,1,495,1,495,1,495,1,
+		495,1,495,1,496,1,496,1,496,5,496,7337,8,496,10,496,12,496,7340,9,496,
+		1,497,1,497,1,497,5,497,7345,8,497,10,497,12,497,7348,9,497,1,498,1,498,
+		1,498,1,498,3,498,7776,1,462,4,462,7356,8,462,11,462,12,462,7357,1,463,
+		1,463,1,463,1,463,1,463,1,463,3,463,7366,8,463,1,463,1,463,1,463,1,463,
+		3,463,7372,8,463,3,463,7374,8,463,1,464,1,464,3,464,7378,8,464,1,464,1,
+		464,3,464,7382,8,464,1,465,1,465,3,465,7386,8,465,1,465,1,465,3,465,7390,
+		8,465,1,466,1,466,1,466,1,466,1,467,1,467,1,467,1,467,1,468,1,468,1,468,
+		1,468,3,468,7404,8,468,1,469,1,469,1,469,1,469,1,469,3,469,7411,8,469,
+		1,470,1,470,3,470,7415,8,470,1,470,5,470,7418,8,470,10,470,12,470,7421,
+		9,470,1,471,4,471,7424,8,471,11,471,12,471,7425,1,472,1,472,3,472,7430,
+		8,472,1,472,1,472,1,472,1,472,3,472,7436,8,472,1,472,1,472,3,472,7440,
+		8,472,1,472,1,472,3,472,7444,8,472,1,472,1,472,1,472,3,472,7449,8,472,
+		1,472,1,472,1,472,3,472,7454,8,472,1,472,1,472,1,472,3,472,7459,8,472,
+		1,472,1,472,1,472,3,472,7464,8,472,1,472,1,472,1,472,1,472,3,472,7470,
+		8,472,1,472,1,472,1,472,1,472,3,472,7476,8,472,1,472,1,472,1,472,3,472,
+		7481,8,472,1,472,1,472,1,472,3,472,7486,8,472,1,472,1,472,1,472,3,472,
+		7491,8,472,1,472,1,472,1,472,3,472,7496,8,472,1,472,1,472,1,472,3,472,
+		7501,8,472,1,472,1,472,1,472,3,472,7506,8,472,1,472,1,472,1,472,3,472,
+		7511,8,472,1,472,1,472,1,472,1,472,1,472,1,472,1,472,1,472,3,472,7521,
+		8,472,1,472,1,472,1,472,1,472,3,472,7527,8,472,1,472,1,472,1,472,1,472,
+		3,472,7533,8,472,1,472,1,472,1,472,1,472,3,472,7539,8,472,1,472,3,472,
+		7542,8,472,1,472,1,472,1,472,1,472,1,472,3,472,7549,8,472,1,472,1,472,
+		1,472,3,472,7554,8,472,1,472,3,472,7557,8,472,1,473,1,473,3,473,7561,8,
+		473,1,474,3,474,7564,8,474,1,474,1,474,3,474,7568,8,474,1,474,1,474,1,
+		475,3,475,7573,8,475,1,475,1,475,3,475,7577,8,475,1,475,1,475,1,476,3,
+		476,7582,8,476,1,476,1,476,3,476,7586,8,476,1,476,1,476,1,477,1,477,1,
+		477,1,477,1,477,3,477,7595,8,477,1,477,3,477,7598,8,477,1,477,3,477,7601,
+		8,477,1,478,3,478,7604,8,478,1,478,1,478,3,478,7608,8,478,1,478,1,478,
+		3,478,7612,8,478,1,478,1,478,3,478,7616,8,478,1,478,1,478,1,478,1,478,
+		1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,1,478,3,478,7631,8,478,
+		1,478,3,478,7634,8,478,3,478,7636,8,478,1,479,1,479,1,479,3,479,7641,8,
+		479,1,479,1,479,1,479,1,479,1,479,1,479,1,479,3,479,7650,8,479,1,479,3,
+		479,7653,8,479,1,479,1,479,3,479,7657,8,479,1,480,1,480,1,480,1,480,1,
+		480,1,481,1,481,1,481,1,481,5,481,7668,8,481,10,481,12,481,7671,9,481,
+		1,481,1,481,1,482,1,482,1,482,1,482,1,482,1,482,1,482,3,482,7682,8,482,
+		1,482,1,482,1,482,3,482,7687,8,482,1,482,5,482,7690,8,482,10,482,12,482,
+		7693,9,482,1,482,1,482,1,482,1,482,5,482,7699,8,482,10,482,12,482,7702,
+		9,482,1,482,1,482,3,482,7706,8,482,1,483,1,483,1,483,1,483,1,483,5,483,
+		7713,8,483,10,483,12,483,7716,9,483,1,483,1,483,3,483,7720,8,483,1,484,
+		1,484,3,484,7724,8,484,1,484,1,484,3,484,7728,8,484,1,484,1,484,3,484,
+		7732,8,484,1,484,1,484,1,484,3,484,7737,8,484,1,484,1,484,1,484,3,484,
+		7742,8,484,1,484,1,484,1,484,1,484,3,484,7748,8,484,1,484,1,484,1,484,
+		3,484,7753,8,484,1,484,3,484,7756,8,484,1,485,1,485,1,485,5,485,7761,8,
+		485,10,485,12,485,7764,9,485,1,486,1,486,1,486,1,486,5,486,7770,8,486,
+		10,486,12,486,7773,9,486,1,486,1,486,8,498,1,499,1,499,1,499,1,500,1,500,
+		4,500,7783,8,500,11,500,12,500,7784,1,501,1,501,1,501,1,501,3,501,7791,
+		8,501,1,501,1,501,1,501,1,501,1,501,1,501,3,501,7799,8,501,1,502,1,502,
+		4,502,7803,8,502,11,502,12,502,7804,1,503,1,503,1,503,1,503,1,504,1,504,
+		1,504,5,504,7814,8,504,10,504,12,504,7817,9,504,1,505,1,505,1,505,5,505,
+		7822,8,505,10,505,12,505,7825,9,505,1,506,1,506,1,506,5,506,7830,8,506,
+		10,506,12,506,7833,9,506,1,507,1,507,1,507,1,507,1,507,1,507,1,507,1,507,
+		1,507,1,507,1,507,1,507,1,507,1,507,1,507,3,507,7850,8,507,1,507,1,507,
+		1,507,1,507,1,507,3,507,7857,8,507,1,508,1,508,1,508,1,508,1,508,1,508,
+		1,508,3,508,7866,8,508,1,508,3,508,7869,8,508,1,508,1,508,1,508,1,508,
+		1,508,1,508,1,508,1,508,3,508,7879,8,508,1,508,3,508,7882,8,508,1,508,
+		1,508,3,508,7886,8,508,1,508,3,508,7889,8,508,1,509,1,509,1,509,1,509,
+		1,509,1,510,1,510,1,510,1,510,1,510,1,511,1,511,1,511,1,512,1,512,1,512,
+		1,512,3,512,7908,8,512,1,513,1,513,1,513,3,513,7913,8,513,3,513,7915,8,
+		513,1,514,1,514,1,514,1,515,1,515,3,515,7922,8,515,1,516,1,516,1,517,1,
+		517,1,518,1,518,1,518,1,518,1,519,1,519,3,519,7934,8,519,1,519,1,519,1,
+		519,3,519,7939,8,519,1,520,1,520,1,521,1,521,1,522,1,522,1,522,1,522,5,
+		522,7949,8,522,10,522,12,522,7952,9,522,1,522,1,522,1,523,1,523,1,524,
+		1,524,3,524,7960,8,524,1,525,1,525,1,526,1,526,1,527,1,527,1,527,1,527,
+		1,527,3,527,7971,8,527,1,527,1,527,1,528,1,528,1,529,1,529,1,530,1,530,
+		1,531,1,531,1,532,1,532,1,533,1,533,1,534,1,534,1,535,1,535,1,536,1,536,
+		3,536,7993,8,536,1,537,1,537,3,537,7997,8,537,1,538,1,538,1,539,1,539,
+		1,540,1,540,1,541,1,541,1,542,1,542,1,543,1,543,1,544,1,544,1,545,1,545,
+		1,546,1,546,1,547,1,547,1,548,1,548,3,548,8021,8,548,1,549,1,549,1,549,
+		1,550,1,550,1,550,1,550,1,550,1,550,3,550,8032,8,550,3,550,8034,8,550,
+		1,551,1,551,3,551,8038,8,551,1,552,1,552,1,552,5,552,8043,8,552,10,552,
+		12,552,8046,9,552,1,553,1,553,1,553,5,553,8051,8,553,10,553,12,553,8054,
+		9,553,1,554,1,554,1,555,1,555,3,555,8060,8,555,1,556,1,556,1,557,1,557,
+		3,557,8066,8,557,1,558,1,558,1,559,1,559,1,560,1,560,1,561,1,561,1,562,
+		1,562,1,563,1,563,1,563,3,563,8081,8,563,1,564,1,564,3,564,8085,8,564,
+		1,565,1,565,1,565,5,565,8090,8,565,10,565,12,565,8093,9,565,1,566,1,566,
+		1,566,1,566,1,567,1,567,3,567,8101,8,567,1,568,1,568,1,568,3,568,8106,
+		8,568,3,568,8108,8,568,1,569,1,569,1,569,1,570,1,570,1,571,1,571,1,572,
+		1,572,1,573,1,573,1,573,1,573,1,573,3,573,8124,8,573,1,574,1,574,1,574,
+		1,574,1,574,1,574,3,574,8132,8,574,1,574,3,574,8135,8,574,1,575,1,575,
+		1,575,1,575,1,575,3,575,8142,8,575,1,576,1,576,1,576,1,576,5,576,8148,
+		8,576,10,576,12,576,8151,9,576,1,576,1,576,1,577,1,577,1,577,3,577,8158,
+		8,577,1,578,1,578,1,578,3,578,8163,8,578,1,579,1,579,3,579,8167,8,579,
+		1,580,1,580,1,580,1,580,3,580,8173,8,580,1,580,5,580,8176,8,580,10,580,
+		12,580,8179,9,580,1,581,1,581,1,582,1,582,1,582,5,582,8186,8,582,10,582,
+		12,582,8189,9,582,1,583,1,583,1,584,1,584,1,585,1,585,1,586,1,586,1,586,
+		1,587,1,587,3,587,8202,8,587,1,588,1,588,1,589,1,589,1,589,1,589,1,589,
+		1,589,1,590,1,590,3,590,8214,8,590,1,591,1,591,3,591,8218,8,591,1,608,
+		1,608,1,609,1,609,1,609,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,
+		0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,6,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
 		1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,
-		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,592,1,592,3,592,8296,8,592,1,593,1,
-		593,3,593,8300,8,593,1,594,1,594,1,594,1,595,1,595,1,596,1,596,1,597,1,
-		597,1,597,1,597,1,597,1,597,3,597,8315,8,597,1,598,1,598,1,598,1,598,1,
-		598,1,598,1,598,1,598,1,598,1,598,3,598,8327,8,598,1,599,1,599,1,599,1,
-		599,1,599,1,599,1,599,1,599,3,599,8337,8,599,1,599,1,599,1,599,1,599,1,
-		599,3,599,8344,8,599,3,599,8346,8,599,1,600,1,600,1,601,1,601,1,602,1,
-		602,1,602,1,602,1,602,1,602,1,602,1,602,1,602,1,602,1,602,3,602,8363,8,
-		602,1,602,1,602,1,602,3,602,8368,8,602,3,602,8370,8,602,1,603,1,603,1,
-		604,1,604,1,604,3,604,8377,8,604,1,605,1,605,1,605,3,605,8382,8,605,1,
-		605,1,605,1,605,3,605,8387,8,605,3,605,8389,8,605,1,606,1,606,1,606,1,
-		606,3,606,8395,8,606,1,607,1,607,0,4,676,678,686,688,610,0,2,4,6,8,10,
-		12,14,16,18,20,22,24,26,28,30,32,34,36,38,40,42,44,46,48,50,52,54,56,58,
-		60,62,64,66,68,70,72,74,76,78,80,82,84,86,88,90,92,94,96,98,100,102,104,
-		106,108,110,112,114,116,118,120,122,124,126,128,130,132,134,136,138,140,
-		142,144,146,148,150,152,154,156,158,160,162,164,166,168,170,172,174,176,
-		178,180,182,184,186,188,190,192,194,196,198,200,202,204,206,208,210,212,
-		214,216,218,220,222,224,226,228,230,232,234,236,238,240,242,244,246,248,
-		250,252,254,256,258,260,262,264,266,268,270,272,274,276,278,280,282,284,
-		286,288,290,292,294,296,298,300,302,304,306,308,310,312,314,316,318,320,
-		322,324,326,328,330,332,334,336,338,340,342,344,346,348,350,352,354,356,
-		358,360,362,364,366,368,370,372,374,376,378,380,382,384,386,388,390,392,
-		394,396,398,400,402,404,406,408,410,412,414,416,418,420,422,424,426,428,
-		430,432,434,436,438,440,442,444,446,448,450,452,454,456,458,460,462,464,
-		466,468,470,472,474,476,478,480,482,484,486,488,490,492,494,496,498,500,
-		502,504,506,508,510,512,514,516,518,520,522,524,526,528,530,532,534,536,
-		538,540,542,544,546,548,550,552,554,556,558,560,562,564,566,568,570,572,
-		574,576,578,580,582,584,586,588,590,592,594,596,598,600,602,604,606,608,
-		610,612,614,616,618,620,622,624,626,628,630,632,634,636,638,640,642,644,
-		646,648,650,652,654,656,658,660,662,664,666,668,670,672,674,676,678,680,
-		682,684,686,688,690,692,694,696,698,700,702,704,706,708,710,712,714,716,
-		718,720,722,724,726,728,730,732,734,736,738,740,742,744,746,748,750,752,
-		754,756,758,760,762,764,766,768,770,772,774,776,778,780,782,784,786,788,
-		790,792,794,796,798,800,802,804,806,808,810,812,814,816,818,820,822,824,
-		826,828,830,832,834,836,838,840,842,844,846,848,850,852,854,856,858,860,
-		862,864,866,868,870,872,874,876,878,880,882,884,886,888,890,892,894,896,
-		898,900,902,904,906,908,910,912,914,916,918,920,922,924,926,928,930,932,
-		934,936,938,940,942,944,946,948,950,952,954,956,958,960,962,964,966,968,
-		970,972,974,976,978,980,982,984,986,988,990,992,994,996,998,1000,1002,
-		1004,1006,1008,1010,1012,1014,1016,1018,1020,1022,1024,1026,1028,1030,
-		1032,1034,1036,1038,1040,1042,1044,1046,1048,1050,1052,1054,1056,1058,
-		1060,1062,1064,1066,1068,1070,1072,1074,1076,1078,1080,1082,1084,1086,
-		1088,1090,1092,1094,1096,1098,1100,1102,1104,1106,1108,1110,1112,1114,
-		1116,1118,1120,1122,1124,1126,1128,1130,1132,1134,1136,1138,1140,1142,
-		1144,1146,1148,1150,1152,1154,1156,1158,1160,1162,1164,1166,1168,1170,
-		1172,1174,1176,1178,1180,1182,1184,1186,1188,1190,1192,1194,1196,1198,
-		1200,1202,1204,1206,1208,1210,1212,1214,1216,1218,0,144,1,0,722,723,2,
-		0,17,17,590,590,2,0,49,49,471,471,1,0,645,646,2,0,4,4,148,148,2,0,434,
-		434,436,436,1,0,724,725,2,0,50,50,284,284,2,0,232,232,458,458,4,0,126,
-		126,249,249,437,437,556,556,2,0,130,130,250,250,2,0,440,440,603,603,2,
-		0,441,441,604,604,2,0,374,374,638,638,3,0,335,335,578,578,602,602,2,0,
-		6,6,28,28,3,0,133,133,242,242,614,614,2,0,197,197,415,415,2,0,571,571,
-		574,574,3,0,232,232,295,295,431,431,2,0,191,191,367,367,4,0,191,191,268,
-		268,367,367,419,419,2,0,750,750,753,756,3,0,131,131,223,223,295,295,1,
-		0,626,627,2,0,82,82,295,295,2,0,112,112,653,653,2,0,278,278,484,484,2,
-		0,131,131,295,295,7,0,10,10,143,143,223,223,531,532,534,534,536,536,555,
-		555,2,0,381,381,773,773,2,0,747,749,787,787,3,0,432,432,484,484,683,683,
-		2,0,18,18,134,134,2,0,272,272,478,478,2,0,98,98,239,239,2,0,10,10,143,
-		143,2,0,198,198,232,232,2,0,236,236,265,265,2,0,386,386,649,649,2,0,543,
-		543,552,552,2,0,29,29,543,543,2,0,261,261,472,472,2,0,32,32,316,316,2,
-		0,383,383,743,744,2,0,528,528,530,530,2,0,449,449,538,538,2,0,123,123,
-		148,148,3,0,369,369,539,539,650,650,2,0,287,287,611,611,2,0,128,128,719,
-		719,3,0,206,206,422,422,574,574,4,0,242,242,443,443,497,497,614,614,13,
-		0,133,133,148,148,170,170,173,173,188,188,236,236,423,423,427,427,451,
-		451,510,510,565,565,594,594,616,616,4,0,483,483,572,572,618,618,636,636,
-		2,0,65,65,514,514,2,0,97,97,148,148,2,0,128,128,369,369,2,0,180,180,431,
-		431,5,0,56,56,180,180,184,184,333,333,431,431,3,0,180,180,431,431,619,
-		619,2,0,76,76,601,601,3,0,289,289,354,354,547,547,2,0,203,203,251,251,
-		2,0,33,33,446,446,2,0,235,236,263,263,2,0,166,166,639,639,2,0,547,547,
-		631,631,6,0,10,10,96,96,256,256,334,334,522,522,567,567,2,0,84,84,430,
-		430,5,0,136,136,225,225,421,421,547,547,617,617,5,0,32,32,163,163,165,
-		165,208,208,515,515,2,0,618,618,710,710,2,0,140,140,156,156,2,0,134,135,
-		178,178,3,0,183,183,596,596,610,610,2,0,15,15,767,767,2,0,394,394,770,
-		770,2,0,10,10,16,16,2,0,750,750,752,757,3,0,145,145,349,349,760,762,1,
-		0,758,759,1,0,765,766,2,0,758,759,764,764,2,0,35,36,38,38,2,0,326,326,
-		345,345,5,0,548,548,551,551,564,564,632,632,635,635,4,0,678,679,692,692,
-		694,694,696,696,2,0,684,684,686,686,2,0,681,681,685,685,2,0,191,191,268,
-		268,2,0,232,232,695,695,2,0,5,5,558,558,1,0,114,115,1,0,583,584,3,0,113,
-		113,116,116,585,586,2,0,371,371,745,745,2,0,745,745,763,763,5,0,118,121,
-		226,228,341,342,494,494,655,655,9,0,122,122,229,229,337,337,343,343,350,
-		350,429,429,495,495,640,640,656,656,1,0,661,662,2,0,599,599,621,621,5,
-		0,31,31,249,249,331,331,516,516,588,588,4,0,126,126,192,192,195,195,378,
-		378,3,0,92,92,175,175,605,605,2,0,377,377,485,485,10,0,53,53,64,64,74,
-		74,87,89,107,107,336,336,355,355,492,492,557,557,576,576,2,0,554,554,637,
-		637,3,0,128,128,152,152,192,192,3,0,128,128,142,142,334,334,3,0,204,204,
-		402,402,513,513,3,0,44,44,220,220,488,488,1,0,41,42,2,0,290,290,330,330,
-		4,0,211,212,279,279,351,353,411,412,3,0,240,240,251,251,397,397,3,0,512,
-		512,612,612,657,657,1,0,544,546,2,0,61,61,575,575,6,0,78,78,80,80,128,
-		128,152,152,192,192,442,442,3,0,191,191,268,268,373,373,2,0,142,142,334,
-		334,2,0,280,280,432,432,2,0,323,323,344,344,2,0,112,112,236,236,2,0,541,
-		541,579,579,2,0,380,380,385,385,2,0,284,284,375,375,2,0,793,793,795,795,
-		3,0,747,749,788,788,790,791,2,0,747,749,788,788,2,0,747,749,790,791,1,
-		0,788,789,2,0,183,183,596,596,2,0,116,116,585,586,2,0,2,2,19,19,115,0,
-		99,99,172,172,177,177,190,192,206,206,208,208,211,214,216,216,220,220,
-		225,225,229,230,233,235,238,238,243,244,250,250,255,256,258,259,262,262,
-		264,264,268,268,270,270,273,274,279,280,284,284,286,286,288,289,296,296,
-		298,314,316,319,321,325,327,328,333,337,340,340,343,344,346,346,348,348,
-		350,358,361,361,363,363,365,368,374,374,377,377,379,379,381,382,384,384,
-		386,386,399,400,402,404,406,412,418,419,421,421,424,426,429,431,434,434,
-		438,442,445,449,454,454,456,456,460,466,472,474,476,476,481,488,490,490,
-		492,492,495,495,500,502,508,508,510,510,513,513,515,515,517,517,521,522,
-		528,530,532,533,535,535,538,538,540,540,542,542,544,547,553,553,556,561,
-		565,568,571,572,575,578,580,581,583,586,592,593,598,604,610,610,613,613,
-		617,619,625,625,627,627,631,631,636,636,638,641,646,647,650,650,652,653,
-		656,656,660,660,669,671,674,674,676,676,689,690,693,693,695,695,697,698,
-		702,708,711,711,713,713,717,717,719,719,725,725,727,728,1,0,750,751,5,
-		0,214,214,284,284,502,502,658,658,673,673,3,0,173,173,510,510,714,714,
-		32,0,19,19,29,29,46,47,58,58,61,61,75,75,77,77,90,90,123,123,147,147,159,
-		159,196,197,219,219,222,222,234,234,245,245,267,267,373,373,415,415,417,
-		417,455,455,468,468,480,480,489,489,512,512,514,514,543,543,552,552,597,
-		597,606,607,651,651,677,677,9,0,170,170,188,188,369,369,423,423,427,427,
-		451,451,459,459,565,565,709,709,161,0,2,3,5,9,12,12,16,16,21,21,23,27,
-		33,33,37,37,40,42,44,44,50,50,53,54,56,57,63,68,70,71,73,74,76,76,78,82,
-		84,85,87,89,91,91,96,96,101,101,107,107,111,113,116,116,122,122,129,130,
-		132,132,138,142,150,152,156,156,158,158,160,160,162,166,168,169,171,172,
-		176,177,179,181,184,185,189,192,201,202,204,204,208,208,210,213,216,216,
-		220,220,224,225,229,230,233,233,235,235,238,238,243,244,250,250,255,256,
-		258,259,262,262,264,264,268,268,270,270,273,274,279,280,286,286,288,289,
-		296,296,298,314,316,319,321,324,327,328,333,337,340,340,343,344,346,346,
-		348,348,350,358,361,361,363,363,365,368,374,374,377,377,379,379,381,381,
-		384,384,386,387,390,390,398,404,406,413,418,419,421,421,424,426,429,431,
-		434,434,438,439,441,442,445,449,452,452,454,454,456,456,460,466,470,470,
-		472,474,476,476,481,483,485,486,488,488,490,490,492,492,495,496,500,501,
-		503,503,508,508,513,513,515,515,517,517,519,522,528,530,532,532,535,535,
-		538,538,540,540,542,542,544,547,553,553,556,561,566,568,571,572,575,578,
-		580,581,583,586,592,593,598,599,601,604,610,610,613,613,615,615,617,619,
-		625,625,627,627,631,631,636,636,638,641,646,648,650,650,652,653,656,656,
-		659,662,664,664,669,671,674,675,680,680,682,682,689,690,693,693,695,695,
-		697,698,702,708,711,713,715,725,727,730,732,732,735,738,4,0,583,583,586,
-		586,731,731,733,744,9418,0,1230,1,0,0,0,2,1266,1,0,0,0,4,1268,1,0,0,0,
-		6,1297,1,0,0,0,8,1312,1,0,0,0,10,1350,1,0,0,0,12,1359,1,0,0,0,14,1372,
-		1,0,0,0,16,1374,1,0,0,0,18,1379,1,0,0,0,20,1403,1,0,0,0,22,1412,1,0,0,
-		0,24,1416,1,0,0,0,26,1431,1,0,0,0,28,1529,1,0,0,0,30,1533,1,0,0,0,32,1549,
-		1,0,0,0,34,1696,1,0,0,0,36,1701,1,0,0,0,38,1703,1,0,0,0,40,1705,1,0,0,
-		0,42,1719,1,0,0,0,44,1727,1,0,0,0,46,1743,1,0,0,0,48,1745,1,0,0,0,50,1749,
-		1,0,0,0,52,1754,1,0,0,0,54,1756,1,0,0,0,56,1793,1,0,0,0,58,1801,1,0,0,
-		0,60,1811,1,0,0,0,62,1813,1,0,0,0,64,1833,1,0,0,0,66,1842,1,0,0,0,68,1845,
-		1,0,0,0,70,1858,1,0,0,0,72,1414,1,0,0,0,74,1865,1,0,0,0,76,1872,1,0,0,
-		0,78,1893,1,0,0,0,80,1908,1,0,0,0,82,1911,1,0,0,0,84,1942,1,0,0,0,86,1952,
-		1,0,0,0,88,1955,1,0,0,0,90,1964,1,0,0,0,92,1966,1,0,0,0,94,1978,1,0,0,
-		0,96,2003,1,0,0,0,98,2030,1,0,0,0,100,2044,1,0,0,0,102,2047,1,0,0,0,104,
-		2070,1,0,0,0,106,2073,1,0,0,0,108,2130,1,0,0,0,110,2132,1,0,0,0,112,2136,
-		1,0,0,0,114,2145,1,0,0,0,116,2161,1,0,0,0,118,2163,1,0,0,0,120,2171,1,
-		0,0,0,122,2197,1,0,0,0,124,2199,1,0,0,0,126,2211,1,0,0,0,128,2226,1,0,
-		0,0,130,2228,1,0,0,0,132,2231,1,0,0,0,134,2253,1,0,0,0,136,2255,1,0,0,
-		0,138,2261,1,0,0,0,140,2267,1,0,0,0,142,2273,1,0,0,0,144,2279,1,0,0,0,
-		146,2285,1,0,0,0,148,2292,1,0,0,0,150,2300,1,0,0,0,152,2302,1,0,0,0,154,
-		2308,1,0,0,0,156,2314,1,0,0,0,158,2321,1,0,0,0,160,2339,1,0,0,0,162,2341,
-		1,0,0,0,164,2345,1,0,0,0,166,2350,1,0,0,0,168,2366,1,0,0,0,170,2371,1,
-		0,0,0,172,2404,1,0,0,0,174,2435,1,0,0,0,176,2452,1,0,0,0,178,2454,1,0,
-		0,0,180,2474,1,0,0,0,182,2480,1,0,0,0,184,2486,1,0,0,0,186,2492,1,0,0,
-		0,188,2499,1,0,0,0,190,2508,1,0,0,0,192,2525,1,0,0,0,194,2527,1,0,0,0,
-		196,2534,1,0,0,0,198,2544,1,0,0,0,200,2558,1,0,0,0,202,2564,1,0,0,0,204,
-		2572,1,0,0,0,206,2578,1,0,0,0,208,2586,1,0,0,0,210,2592,1,0,0,0,212,2602,
-		1,0,0,0,214,2606,1,0,0,0,216,2612,1,0,0,0,218,2051,1,0,0,0,220,2626,1,
-		0,0,0,222,2669,1,0,0,0,224,2674,1,0,0,0,226,2676,1,0,0,0,228,2679,1,0,
-		0,0,230,2709,1,0,0,0,232,2711,1,0,0,0,234,2742,1,0,0,0,236,2749,1,0,0,
-		0,238,2753,1,0,0,0,240,2761,1,0,0,0,242,2769,1,0,0,0,244,2773,1,0,0,0,
-		246,2791,1,0,0,0,248,2803,1,0,0,0,250,2815,1,0,0,0,252,2821,1,0,0,0,254,
-		2854,1,0,0,0,256,2856,1,0,0,0,258,2864,1,0,0,0,260,2873,1,0,0,0,262,2881,
-		1,0,0,0,264,2893,1,0,0,0,266,2916,1,0,0,0,268,2930,1,0,0,0,270,2934,1,
-		0,0,0,272,2966,1,0,0,0,274,2981,1,0,0,0,276,2996,1,0,0,0,278,2998,1,0,
-		0,0,280,3025,1,0,0,0,282,3027,1,0,0,0,284,3029,1,0,0,0,286,3032,1,0,0,
-		0,288,3035,1,0,0,0,290,3042,1,0,0,0,292,3044,1,0,0,0,294,3074,1,0,0,0,
-		296,3086,1,0,0,0,298,3089,1,0,0,0,300,3098,1,0,0,0,302,3102,1,0,0,0,304,
-		3107,1,0,0,0,306,3120,1,0,0,0,308,3125,1,0,0,0,310,3129,1,0,0,0,312,3145,
-		1,0,0,0,314,3147,1,0,0,0,316,3165,1,0,0,0,318,3167,1,0,0,0,320,3176,1,
-		0,0,0,322,3188,1,0,0,0,324,2808,1,0,0,0,326,3198,1,0,0,0,328,3200,1,0,
-		0,0,330,3204,1,0,0,0,332,3206,1,0,0,0,334,3211,1,0,0,0,336,3219,1,0,0,
-		0,338,3228,1,0,0,0,340,3231,1,0,0,0,342,3246,1,0,0,0,344,3249,1,0,0,0,
-		346,3268,1,0,0,0,348,3273,1,0,0,0,350,3278,1,0,0,0,352,3282,1,0,0,0,354,
-		3299,1,0,0,0,356,3302,1,0,0,0,358,3308,1,0,0,0,360,3317,1,0,0,0,362,3325,
-		1,0,0,0,364,3351,1,0,0,0,366,3364,1,0,0,0,368,3371,1,0,0,0,370,3373,1,
-		0,0,0,372,3385,1,0,0,0,374,3387,1,0,0,0,376,3397,1,0,0,0,378,3421,1,0,
-		0,0,380,3423,1,0,0,0,382,3430,1,0,0,0,384,3440,1,0,0,0,386,3477,1,0,0,
-		0,388,3487,1,0,0,0,390,3489,1,0,0,0,392,3493,1,0,0,0,394,3501,1,0,0,0,
-		396,3503,1,0,0,0,398,3508,1,0,0,0,400,3512,1,0,0,0,402,3540,1,0,0,0,404,
-		3542,1,0,0,0,406,3544,1,0,0,0,408,3552,1,0,0,0,410,3554,1,0,0,0,412,3562,
-		1,0,0,0,414,3572,1,0,0,0,416,3576,1,0,0,0,418,3601,1,0,0,0,420,3628,1,
-		0,0,0,422,3630,1,0,0,0,424,3640,1,0,0,0,426,3671,1,0,0,0,428,3695,1,0,
-		0,0,430,3697,1,0,0,0,432,3711,1,0,0,0,434,3720,1,0,0,0,436,3755,1,0,0,
-		0,438,3757,1,0,0,0,440,3799,1,0,0,0,442,3815,1,0,0,0,444,3817,1,0,0,0,
-		446,3825,1,0,0,0,448,3834,1,0,0,0,450,3841,1,0,0,0,452,3940,1,0,0,0,454,
-		3944,1,0,0,0,456,3946,1,0,0,0,458,3950,1,0,0,0,460,3964,1,0,0,0,462,3966,
-		1,0,0,0,464,3979,1,0,0,0,466,4043,1,0,0,0,468,4045,1,0,0,0,470,4053,1,
-		0,0,0,472,4061,1,0,0,0,474,4069,1,0,0,0,476,4071,1,0,0,0,478,4100,1,0,
-		0,0,480,4109,1,0,0,0,482,4140,1,0,0,0,484,4142,1,0,0,0,486,4150,1,0,0,
-		0,488,3713,1,0,0,0,490,4159,1,0,0,0,492,4161,1,0,0,0,494,4167,1,0,0,0,
-		496,4175,1,0,0,0,498,4211,1,0,0,0,500,4213,1,0,0,0,502,4227,1,0,0,0,504,
-		4229,1,0,0,0,506,4294,1,0,0,0,508,4296,1,0,0,0,510,4299,1,0,0,0,512,4323,
-		1,0,0,0,514,4332,1,0,0,0,516,4334,1,0,0,0,518,4346,1,0,0,0,520,4392,1,
-		0,0,0,522,4394,1,0,0,0,524,4402,1,0,0,0,526,4451,1,0,0,0,528,4464,1,0,
-		0,0,530,4466,1,0,0,0,532,4469,1,0,0,0,534,4480,1,0,0,0,536,4485,1,0,0,
-		0,538,4488,1,0,0,0,540,4503,1,0,0,0,542,4553,1,0,0,0,544,4555,1,0,0,0,
-		546,4557,1,0,0,0,548,4606,1,0,0,0,550,4624,1,0,0,0,552,4626,1,0,0,0,554,
-		4642,1,0,0,0,556,4654,1,0,0,0,558,4679,1,0,0,0,560,4681,1,0,0,0,562,4689,
-		1,0,0,0,564,4738,1,0,0,0,566,4753,1,0,0,0,568,4758,1,0,0,0,570,4760,1,
-		0,0,0,572,4779,1,0,0,0,574,4781,1,0,0,0,576,4833,1,0,0,0,578,4845,1,0,
-		0,0,580,4847,1,0,0,0,582,4850,1,0,0,0,584,4863,1,0,0,0,586,4893,1,0,0,
-		0,588,4901,1,0,0,0,590,4903,1,0,0,0,592,4914,1,0,0,0,594,4916,1,0,0,0,
-		596,4927,1,0,0,0,598,4935,1,0,0,0,600,5163,1,0,0,0,602,5170,1,0,0,0,604,
-		5172,1,0,0,0,606,5174,1,0,0,0,608,5184,1,0,0,0,610,5217,1,0,0,0,612,5221,
-		1,0,0,0,614,5223,1,0,0,0,616,5231,1,0,0,0,618,5235,1,0,0,0,620,5243,1,
-		0,0,0,622,5252,1,0,0,0,624,5254,1,0,0,0,626,5277,1,0,0,0,628,5279,1,0,
-		0,0,630,5281,1,0,0,0,632,5297,1,0,0,0,634,5309,1,0,0,0,636,5311,1,0,0,
-		0,638,5319,1,0,0,0,640,5327,1,0,0,0,642,5336,1,0,0,0,644,5344,1,0,0,0,
-		646,5362,1,0,0,0,648,5376,1,0,0,0,650,5381,1,0,0,0,652,5387,1,0,0,0,654,
-		5389,1,0,0,0,656,5405,1,0,0,0,658,5413,1,0,0,0,660,5423,1,0,0,0,662,5436,
-		1,0,0,0,664,5438,1,0,0,0,666,5444,1,0,0,0,668,5476,1,0,0,0,670,5478,1,
-		0,0,0,672,5481,1,0,0,0,674,5484,1,0,0,0,676,5497,1,0,0,0,678,5513,1,0,
-		0,0,680,5536,1,0,0,0,682,5538,1,0,0,0,684,5575,1,0,0,0,686,5577,1,0,0,
-		0,688,5718,1,0,0,0,690,5731,1,0,0,0,692,5740,1,0,0,0,694,5823,1,0,0,0,
-		696,5825,1,0,0,0,698,5872,1,0,0,0,700,5874,1,0,0,0,702,5879,1,0,0,0,704,
-		5888,1,0,0,0,706,5907,1,0,0,0,708,5910,1,0,0,0,710,5919,1,0,0,0,712,5921,
-		1,0,0,0,714,5944,1,0,0,0,716,6219,1,0,0,0,718,6302,1,0,0,0,720,6304,1,
-		0,0,0,722,6310,1,0,0,0,724,6313,1,0,0,0,726,6328,1,0,0,0,728,6336,1,0,
-		0,0,730,6338,1,0,0,0,732,6367,1,0,0,0,734,6400,1,0,0,0,736,6402,1,0,0,
-		0,738,6410,1,0,0,0,740,6416,1,0,0,0,742,6421,1,0,0,0,744,6423,1,0,0,0,
-		746,6445,1,0,0,0,748,6447,1,0,0,0,750,6450,1,0,0,0,752,6453,1,0,0,0,754,
-		6266,1,0,0,0,756,6268,1,0,0,0,758,6464,1,0,0,0,760,6466,1,0,0,0,762,6468,
-		1,0,0,0,764,6472,1,0,0,0,766,6474,1,0,0,0,768,6476,1,0,0,0,770,6480,1,
-		0,0,0,772,6484,1,0,0,0,774,6488,1,0,0,0,776,6496,1,0,0,0,778,6500,1,0,
-		0,0,780,6508,1,0,0,0,782,6510,1,0,0,0,784,6528,1,0,0,0,786,6530,1,0,0,
-		0,788,6533,1,0,0,0,790,6538,1,0,0,0,792,6546,1,0,0,0,794,6602,1,0,0,0,
-		796,6606,1,0,0,0,798,6623,1,0,0,0,800,6626,1,0,0,0,802,6631,1,0,0,0,804,
-		6633,1,0,0,0,806,6636,1,0,0,0,808,6645,1,0,0,0,810,6653,1,0,0,0,812,6655,
-		1,0,0,0,814,6660,1,0,0,0,816,6667,1,0,0,0,818,6677,1,0,0,0,820,6685,1,
-		0,0,0,822,6687,1,0,0,0,824,6697,1,0,0,0,826,6705,1,0,0,0,828,6707,1,0,
-		0,0,830,6713,1,0,0,0,832,6734,1,0,0,0,834,6736,1,0,0,0,836,6742,1,0,0,
-		0,838,6745,1,0,0,0,840,6748,1,0,0,0,842,6778,1,0,0,0,844,6782,1,0,0,0,
-		846,6789,1,0,0,0,848,6796,1,0,0,0,850,6798,1,0,0,0,852,6814,1,0,0,0,854,
-		6830,1,0,0,0,856,6834,1,0,0,0,858,6837,1,0,0,0,860,6840,1,0,0,0,862,6864,
-		1,0,0,0,864,6866,1,0,0,0,866,6874,1,0,0,0,868,6876,1,0,0,0,870,6880,1,
-		0,0,0,872,6959,1,0,0,0,874,6961,1,0,0,0,876,6965,1,0,0,0,878,7055,1,0,
-		0,0,880,7057,1,0,0,0,882,7059,1,0,0,0,884,7075,1,0,0,0,886,7077,1,0,0,
-		0,888,7109,1,0,0,0,890,7111,1,0,0,0,892,7122,1,0,0,0,894,7129,1,0,0,0,
-		896,7145,1,0,0,0,898,7151,1,0,0,0,900,7153,1,0,0,0,902,7157,1,0,0,0,904,
-		6558,1,0,0,0,906,6560,1,0,0,0,908,6562,1,0,0,0,910,6569,1,0,0,0,912,6571,
-		1,0,0,0,914,6573,1,0,0,0,916,7277,1,0,0,0,918,7282,1,0,0,0,920,7289,1,
-		0,0,0,922,7291,1,0,0,0,924,7355,1,0,0,0,926,7373,1,0,0,0,928,7381,1,0,
-		0,0,930,7389,1,0,0,0,932,7391,1,0,0,0,934,7395,1,0,0,0,936,7403,1,0,0,
-		0,938,7410,1,0,0,0,940,7412,1,0,0,0,942,7423,1,0,0,0,944,7556,1,0,0,0,
-		946,7560,1,0,0,0,948,7563,1,0,0,0,950,7572,1,0,0,0,952,7581,1,0,0,0,954,
-		7589,1,0,0,0,956,7635,1,0,0,0,958,7637,1,0,0,0,960,7658,1,0,0,0,962,7663,
-		1,0,0,0,964,7674,1,0,0,0,966,7719,1,0,0,0,968,7755,1,0,0,0,970,7757,1,
-		0,0,0,972,7765,1,0,0,0,974,7297,1,0,0,0,976,7299,1,0,0,0,978,7303,1,0,
-		0,0,980,7306,1,0,0,0,982,7311,1,0,0,0,984,7315,1,0,0,0,986,7318,1,0,0,
-		0,988,7321,1,0,0,0,990,7325,1,0,0,0,992,7331,1,0,0,0,994,7339,1,0,0,0,
-		996,7347,1,0,0,0,998,7353,1,0,0,0,1000,7778,1,0,0,0,1002,7796,1,0,0,0,
-		1004,7798,1,0,0,0,1006,7804,1,0,0,0,1008,7808,1,0,0,0,1010,7816,1,0,0,
-		0,1012,7824,1,0,0,0,1014,7832,1,0,0,0,1016,7856,1,0,0,0,1018,7888,1,0,
-		0,0,1020,7893,1,0,0,0,1022,7898,1,0,0,0,1024,7901,1,0,0,0,1026,7912,1,
-		0,0,0,1028,7914,1,0,0,0,1030,7919,1,0,0,0,1032,7921,1,0,0,0,1034,7923,
-		1,0,0,0,1036,7925,1,0,0,0,1038,7936,1,0,0,0,1040,7938,1,0,0,0,1042,7940,
-		1,0,0,0,1044,7942,1,0,0,0,1046,7953,1,0,0,0,1048,7957,1,0,0,0,1050,7959,
-		1,0,0,0,1052,7961,1,0,0,0,1054,7963,1,0,0,0,1056,7972,1,0,0,0,1058,7974,
-		1,0,0,0,1060,7976,1,0,0,0,1062,7978,1,0,0,0,1064,7980,1,0,0,0,1066,7982,
-		1,0,0,0,1068,7984,1,0,0,0,1070,7986,1,0,0,0,1072,7990,1,0,0,0,1074,7994,
-		1,0,0,0,1076,7996,1,0,0,0,1078,7998,1,0,0,0,1080,8000,1,0,0,0,1082,8002,
-		1,0,0,0,1084,8004,1,0,0,0,1086,8006,1,0,0,0,1088,8008,1,0,0,0,1090,8010,
-		1,0,0,0,1092,8012,1,0,0,0,1094,8014,1,0,0,0,1096,8018,1,0,0,0,1098,8020,
-		1,0,0,0,1100,8023,1,0,0,0,1102,8035,1,0,0,0,1104,8037,1,0,0,0,1106,8045,
-		1,0,0,0,1108,8053,1,0,0,0,1110,8057,1,0,0,0,1112,8059,1,0,0,0,1114,8063,
-		1,0,0,0,1116,8065,1,0,0,0,1118,8067,1,0,0,0,1120,8069,1,0,0,0,1122,8071,
-		1,0,0,0,1124,8073,1,0,0,0,1126,8078,1,0,0,0,1128,8082,1,0,0,0,1130,8084,
-		1,0,0,0,1132,8092,1,0,0,0,1134,8096,1,0,0,0,1136,8100,1,0,0,0,1138,8107,
-		1,0,0,0,1140,8110,1,0,0,0,1142,8112,1,0,0,0,1144,8114,1,0,0,0,1146,8121,
-		1,0,0,0,1148,8132,1,0,0,0,1150,8139,1,0,0,0,1152,8141,1,0,0,0,1154,8155,
-		1,0,0,0,1156,8160,1,0,0,0,1158,8164,1,0,0,0,1160,8170,1,0,0,0,1162,8178,
-		1,0,0,0,1164,8180,1,0,0,0,1166,8188,1,0,0,0,1168,8190,1,0,0,0,1170,8192,
-		1,0,0,0,1172,8194,1,0,0,0,1174,8199,1,0,0,0,1176,8201,1,0,0,0,1178,8203,
-		1,0,0,0,1180,8211,1,0,0,0,1182,8215,1,0,0,0,1184,8295,1,0,0,0,1186,8299,
-		1,0,0,0,1188,8301,1,0,0,0,1190,8304,1,0,0,0,1192,8306,1,0,0,0,1194,8314,
-		1,0,0,0,1196,8326,1,0,0,0,1198,8345,1,0,0,0,1200,8347,1,0,0,0,1202,8349,
-		1,0,0,0,1204,8369,1,0,0,0,1206,8371,1,0,0,0,1208,8376,1,0,0,0,1210,8388,
-		1,0,0,0,1212,8394,1,0,0,0,1214,8396,1,0,0,0,1216,8217,1,0,0,0,1218,8219,
-		1,0,0,0,1220,1223,3,2,1,0,1221,1223,3,422,211,0,1222,1220,1,0,0,0,1222,
-		1221,1,0,0,0,1223,1225,1,0,0,0,1224,1226,5,774,0,0,1225,1224,1,0,0,0,1225,
-		1226,1,0,0,0,1226,1227,1,0,0,0,1227,1228,5,0,0,1,1228,1231,1,0,0,0,1229,
-		1231,3,92,46,0,1230,1222,1,0,0,0,1230,1229,1,0,0,0,1231,1,1,0,0,0,1232,
-		1267,3,4,2,0,1233,1267,3,76,38,0,1234,1267,3,178,89,0,1235,1267,3,210,
-		105,0,1236,1267,3,214,107,0,1237,1238,4,1,0,0,1238,1267,3,216,108,0,1239,
-		1267,3,218,109,0,1240,1267,3,220,110,0,1241,1267,3,226,113,0,1242,1267,
-		3,228,114,0,1243,1267,3,232,116,0,1244,1267,3,252,126,0,1245,1267,3,264,
-		132,0,1246,1267,3,266,133,0,1247,1267,3,416,208,0,1248,1267,3,418,209,
-		0,1249,1267,3,440,220,0,1250,1267,3,490,245,0,1251,1252,4,1,1,0,1252,1267,
-		3,496,248,0,1253,1267,3,502,251,0,1254,1267,3,564,282,0,1255,1267,3,572,
-		286,0,1256,1267,3,574,287,0,1257,1267,3,598,299,0,1258,1259,4,1,2,0,1259,
-		1267,3,642,321,0,1260,1267,3,610,305,0,1261,1267,3,662,331,0,1262,1263,
-		4,1,3,0,1263,1267,3,840,420,0,1264,1267,3,850,425,0,1265,1267,3,852,426,
-		0,1266,1232,1,0,0,0,1266,1233,1,0,0,0,1266,1234,1,0,0,0,1266,1235,1,0,
-		0,0,1266,1236,1,0,0,0,1266,1237,1,0,0,0,1266,1239,1,0,0,0,1266,1240,1,
-		0,0,0,1266,1241,1,0,0,0,1266,1242,1,0,0,0,1266,1243,1,0,0,0,1266,1244,
-		1,0,0,0,1266,1245,1,0,0,0,1266,1246,1,0,0,0,1266,1247,1,0,0,0,1266,1248,
-		1,0,0,0,1266,1249,1,0,0,0,1266,1250,1,0,0,0,1266,1251,1,0,0,0,1266,1253,
-		1,0,0,0,1266,1254,1,0,0,0,1266,1255,1,0,0,0,1266,1256,1,0,0,0,1266,1257,
-		1,0,0,0,1266,1258,1,0,0,0,1266,1260,1,0,0,0,1266,1261,1,0,0,0,1266,1262,
-		1,0,0,0,1266,1264,1,0,0,0,1266,1265,1,0,0,0,1267,3,1,0,0,0,1268,1295,5,
-		11,0,0,1269,1296,3,18,9,0,1270,1296,3,6,3,0,1271,1272,5,422,0,0,1272,1274,
-		3,1062,531,0,1273,1275,3,102,51,0,1274,1273,1,0,0,0,1274,1275,1,0,0,0,
-		1275,1296,1,0,0,0,1276,1277,5,206,0,0,1277,1279,3,1066,533,0,1278,1280,
-		3,102,51,0,1279,1278,1,0,0,0,1279,1280,1,0,0,0,1280,1296,1,0,0,0,1281,
-		1296,3,68,34,0,1282,1296,3,8,4,0,1283,1296,3,54,27,0,1284,1285,4,2,4,0,
-		1285,1296,3,56,28,0,1286,1296,3,10,5,0,1287,1296,3,16,8,0,1288,1289,4,
-		2,5,0,1289,1290,5,244,0,0,1290,1291,5,482,0,0,1291,1292,3,1180,590,0,1292,
-		1293,5,316,0,0,1293,1294,5,265,0,0,1294,1296,1,0,0,0,1295,1269,1,0,0,0,
-		1295,1270,1,0,0,0,1295,1271,1,0,0,0,1295,1276,1,0,0,0,1295,1281,1,0,0,
-		0,1295,1282,1,0,0,0,1295,1283,1,0,0,0,1295,1284,1,0,0,0,1295,1286,1,0,
-		0,0,1295,1287,1,0,0,0,1295,1288,1,0,0,0,1296,5,1,0,0,0,1297,1298,5,109,
-		0,0,1298,1309,3,1058,529,0,1299,1301,3,80,40,0,1300,1299,1,0,0,0,1301,
-		1302,1,0,0,0,1302,1300,1,0,0,0,1302,1303,1,0,0,0,1303,1310,1,0,0,0,1304,
-		1305,4,3,6,0,1305,1306,5,615,0,0,1306,1307,5,112,0,0,1307,1308,5,139,0,
-		0,1308,1310,5,357,0,0,1309,1300,1,0,0,0,1309,1304,1,0,0,0,1310,7,1,0,0,
-		0,1311,1313,3,976,488,0,1312,1311,1,0,0,0,1312,1313,1,0,0,0,1313,1314,
-		1,0,0,0,1314,1315,5,170,0,0,1315,1319,3,1086,543,0,1316,1317,5,383,0,0,
-		1317,1318,5,490,0,0,1318,1320,3,862,431,0,1319,1316,1,0,0,0,1319,1320,
-		1,0,0,0,1320,1327,1,0,0,0,1321,1322,5,383,0,0,1322,1324,5,79,0,0,1323,
-		1325,5,371,0,0,1324,1323,1,0,0,0,1324,1325,1,0,0,0,1325,1326,1,0,0,0,1326,
-		1328,5,418,0,0,1327,1321,1,0,0,0,1327,1328,1,0,0,0,1328,1332,1,0,0,0,1329,
-		1330,5,453,0,0,1330,1331,5,590,0,0,1331,1333,3,1128,564,0,1332,1329,1,
-		0,0,0,1332,1333,1,0,0,0,1333,1340,1,0,0,0,1334,1341,5,156,0,0,1335,1338,
-		5,140,0,0,1336,1337,5,383,0,0,1337,1339,5,514,0,0,1338,1336,1,0,0,0,1338,
-		1339,1,0,0,0,1339,1341,1,0,0,0,1340,1334,1,0,0,0,1340,1335,1,0,0,0,1340,
-		1341,1,0,0,0,1341,1344,1,0,0,0,1342,1343,5,75,0,0,1343,1345,3,1160,580,
-		0,1344,1342,1,0,0,0,1344,1345,1,0,0,0,1345,1348,1,0,0,0,1346,1347,5,147,
-		0,0,1347,1349,3,784,392,0,1348,1346,1,0,0,0,1348,1349,1,0,0,0,1349,9,1,
-		0,0,0,1350,1351,5,288,0,0,1351,1352,5,217,0,0,1352,1353,3,1082,541,0,1353,
-		1354,5,4,0,0,1354,1355,5,603,0,0,1355,1357,3,1160,580,0,1356,1358,3,12,
-		6,0,1357,1356,1,0,0,0,1357,1358,1,0,0,0,1358,11,1,0,0,0,1359,1366,3,14,
-		7,0,1360,1362,5,773,0,0,1361,1360,1,0,0,0,1361,1362,1,0,0,0,1362,1363,
-		1,0,0,0,1363,1365,3,14,7,0,1364,1361,1,0,0,0,1365,1368,1,0,0,0,1366,1364,
-		1,0,0,0,1366,1367,1,0,0,0,1367,13,1,0,0,0,1368,1366,1,0,0,0,1369,1373,
-		3,136,68,0,1370,1373,3,148,74,0,1371,1373,3,150,75,0,1372,1369,1,0,0,0,
-		1372,1370,1,0,0,0,1372,1371,1,0,0,0,1373,15,1,0,0,0,1374,1375,5,503,0,
-		0,1375,1376,3,1092,546,0,1376,1377,3,120,60,0,1377,17,1,0,0,0,1378,1380,
-		3,1032,516,0,1379,1378,1,0,0,0,1379,1380,1,0,0,0,1380,1383,1,0,0,0,1381,
-		1382,4,9,7,0,1382,1384,5,232,0,0,1383,1381,1,0,0,0,1383,1384,1,0,0,0,1384,
-		1385,1,0,0,0,1385,1386,5,574,0,0,1386,1388,3,1102,551,0,1387,1389,3,20,
-		10,0,1388,1387,1,0,0,0,1388,1389,1,0,0,0,1389,19,1,0,0,0,1390,1393,3,22,
-		11,0,1391,1394,3,954,477,0,1392,1394,3,50,25,0,1393,1391,1,0,0,0,1393,
-		1392,1,0,0,0,1393,1394,1,0,0,0,1394,1404,1,0,0,0,1395,1404,3,954,477,0,
-		1396,1404,3,50,25,0,1397,1398,3,24,12,0,1398,1399,5,773,0,0,1399,1401,
-		1,0,0,0,1400,1397,1,0,0,0,1400,1401,1,0,0,0,1401,1402,1,0,0,0,1402,1404,
-		3,26,13,0,1403,1390,1,0,0,0,1403,1395,1,0,0,0,1403,1396,1,0,0,0,1403,1400,
-		1,0,0,0,1404,21,1,0,0,0,1405,1413,3,24,12,0,1406,1407,3,24,12,0,1407,1408,
-		5,773,0,0,1408,1410,1,0,0,0,1409,1406,1,0,0,0,1409,1410,1,0,0,0,1410,1411,
-		1,0,0,0,1411,1413,3,30,15,0,1412,1405,1,0,0,0,1412,1409,1,0,0,0,1413,23,
-		1,0,0,0,1414,1863,3,90,45,0,1415,1864,3,74,37,0,1416,1421,3,32,16,0,1417,
-		1418,5,773,0,0,1418,1420,3,32,16,0,1419,1417,1,0,0,0,1420,1423,1,0,0,0,
-		1421,1419,1,0,0,0,1421,1422,1,0,0,0,1422,25,1,0,0,0,1423,1421,1,0,0,0,
-		1424,1425,5,141,0,0,1425,1432,5,572,0,0,1426,1427,5,234,0,0,1427,1432,
-		5,572,0,0,1428,1432,3,28,14,0,1429,1430,4,13,8,0,1430,1432,7,0,0,0,1431,
-		1424,1,0,0,0,1431,1426,1,0,0,0,1431,1428,1,0,0,0,1431,1429,1,0,0,0,1432,
-		27,1,0,0,0,1433,1434,5,4,0,0,1434,1436,5,405,0,0,1435,1437,3,1034,517,
-		0,1436,1435,1,0,0,0,1436,1437,1,0,0,0,1437,1441,1,0,0,0,1438,1442,3,962,
-		481,0,1439,1440,5,404,0,0,1440,1442,3,1142,571,0,1441,1438,1,0,0,0,1441,
-		1439,1,0,0,0,1442,1530,1,0,0,0,1443,1444,5,148,0,0,1444,1445,5,405,0,0,
-		1445,1530,3,1130,565,0,1446,1447,5,438,0,0,1447,1449,5,405,0,0,1448,1450,
-		3,1034,517,0,1449,1448,1,0,0,0,1449,1450,1,0,0,0,1450,1451,1,0,0,0,1451,
-		1530,3,52,26,0,1452,1453,5,388,0,0,1453,1455,5,405,0,0,1454,1456,3,1034,
-		517,0,1455,1454,1,0,0,0,1455,1456,1,0,0,0,1456,1457,1,0,0,0,1457,1459,
-		3,52,26,0,1458,1460,3,1034,517,0,1459,1458,1,0,0,0,1459,1460,1,0,0,0,1460,
-		1530,1,0,0,0,1461,1462,5,14,0,0,1462,1464,5,405,0,0,1463,1465,3,1034,517,
-		0,1464,1463,1,0,0,0,1464,1465,1,0,0,0,1465,1466,1,0,0,0,1466,1530,3,52,
-		26,0,1467,1468,5,62,0,0,1468,1469,5,405,0,0,1469,1473,3,52,26,0,1470,1472,
-		3,568,284,0,1471,1470,1,0,0,0,1472,1475,1,0,0,0,1473,1471,1,0,0,0,1473,
-		1474,1,0,0,0,1474,1530,1,0,0,0,1475,1473,1,0,0,0,1476,1477,5,455,0,0,1477,
-		1479,5,405,0,0,1478,1480,3,1034,517,0,1479,1478,1,0,0,0,1479,1480,1,0,
-		0,0,1480,1481,1,0,0,0,1481,1485,3,52,26,0,1482,1484,3,570,285,0,1483,1482,
-		1,0,0,0,1484,1487,1,0,0,0,1485,1483,1,0,0,0,1485,1486,1,0,0,0,1486,1530,
-		1,0,0,0,1487,1485,1,0,0,0,1488,1489,5,67,0,0,1489,1491,5,405,0,0,1490,
-		1492,3,1034,517,0,1491,1490,1,0,0,0,1491,1492,1,0,0,0,1492,1493,1,0,0,
-		0,1493,1530,3,1142,571,0,1494,1495,5,597,0,0,1495,1496,5,405,0,0,1496,
-		1530,3,52,26,0,1497,1498,5,454,0,0,1498,1500,5,405,0,0,1499,1501,3,1034,
-		517,0,1500,1499,1,0,0,0,1500,1501,1,0,0,0,1501,1506,1,0,0,0,1502,1503,
-		3,1130,565,0,1503,1504,5,248,0,0,1504,1505,3,962,481,0,1505,1507,1,0,0,
-		0,1506,1502,1,0,0,0,1506,1507,1,0,0,0,1507,1530,1,0,0,0,1508,1509,5,172,
-		0,0,1509,1510,5,405,0,0,1510,1511,3,1128,564,0,1511,1512,5,645,0,0,1512,
-		1513,5,574,0,0,1513,1515,3,1102,551,0,1514,1516,3,48,24,0,1515,1514,1,
-		0,0,0,1515,1516,1,0,0,0,1516,1530,1,0,0,0,1517,1518,4,14,9,0,1518,1519,
-		5,141,0,0,1519,1520,5,405,0,0,1520,1521,3,52,26,0,1521,1522,5,572,0,0,
-		1522,1530,1,0,0,0,1523,1524,4,14,10,0,1524,1525,5,234,0,0,1525,1526,5,
-		405,0,0,1526,1527,3,52,26,0,1527,1528,5,572,0,0,1528,1530,1,0,0,0,1529,
-		1433,1,0,0,0,1529,1443,1,0,0,0,1529,1446,1,0,0,0,1529,1452,1,0,0,0,1529,
-		1461,1,0,0,0,1529,1467,1,0,0,0,1529,1476,1,0,0,0,1529,1488,1,0,0,0,1529,
-		1494,1,0,0,0,1529,1497,1,0,0,0,1529,1508,1,0,0,0,1529,1517,1,0,0,0,1529,
-		1523,1,0,0,0,1530,29,1,0,0,0,1531,1534,3,34,17,0,1532,1534,3,942,471,0,
-		1533,1531,1,0,0,0,1533,1532,1,0,0,0,1534,1543,1,0,0,0,1535,1539,5,773,
-		0,0,1536,1540,3,34,17,0,1537,1540,3,32,16,0,1538,1540,3,942,471,0,1539,
-		1536,1,0,0,0,1539,1537,1,0,0,0,1539,1538,1,0,0,0,1540,1542,1,0,0,0,1541,
-		1535,1,0,0,0,1542,1545,1,0,0,0,1543,1541,1,0,0,0,1543,1544,1,0,0,0,1544,
-		31,1,0,0,0,1545,1543,1,0,0,0,1546,1550,3,42,21,0,1547,1550,3,44,22,0,1548,
-		1550,3,48,24,0,1549,1546,1,0,0,0,1549,1547,1,0,0,0,1549,1548,1,0,0,0,1550,
-		33,1,0,0,0,1551,1553,5,4,0,0,1552,1554,5,72,0,0,1553,1552,1,0,0,0,1553,
-		1554,1,0,0,0,1554,1567,1,0,0,0,1555,1556,3,1128,564,0,1556,1558,3,876,
-		438,0,1557,1559,3,866,433,0,1558,1557,1,0,0,0,1558,1559,1,0,0,0,1559,1561,
-		1,0,0,0,1560,1562,3,36,18,0,1561,1560,1,0,0,0,1561,1562,1,0,0,0,1562,1568,
-		1,0,0,0,1563,1564,5,776,0,0,1564,1565,3,84,42,0,1565,1566,5,777,0,0,1566,
-		1568,1,0,0,0,1567,1555,1,0,0,0,1567,1563,1,0,0,0,1568,1697,1,0,0,0,1569,
-		1570,5,4,0,0,1570,1697,3,872,436,0,1571,1573,5,55,0,0,1572,1574,5,72,0,
-		0,1573,1572,1,0,0,0,1573,1574,1,0,0,0,1574,1575,1,0,0,0,1575,1576,3,1042,
-		521,0,1576,1577,3,1128,564,0,1577,1579,3,876,438,0,1578,1580,3,36,18,0,
-		1579,1578,1,0,0,0,1579,1580,1,0,0,0,1580,1697,1,0,0,0,1581,1583,5,348,
-		0,0,1582,1584,5,72,0,0,1583,1582,1,0,0,0,1583,1584,1,0,0,0,1584,1585,1,
-		0,0,0,1585,1586,3,1042,521,0,1586,1588,3,876,438,0,1587,1589,3,36,18,0,
-		1588,1587,1,0,0,0,1588,1589,1,0,0,0,1589,1697,1,0,0,0,1590,1619,5,148,
-		0,0,1591,1593,5,72,0,0,1592,1591,1,0,0,0,1592,1593,1,0,0,0,1593,1594,1,
-		0,0,0,1594,1596,3,1042,521,0,1595,1597,3,38,19,0,1596,1595,1,0,0,0,1596,
-		1597,1,0,0,0,1597,1620,1,0,0,0,1598,1599,5,199,0,0,1599,1606,5,265,0,0,
-		1600,1601,4,17,11,0,1601,1607,3,1042,521,0,1602,1604,4,17,12,0,1603,1605,
-		3,1042,521,0,1604,1603,1,0,0,0,1604,1605,1,0,0,0,1605,1607,1,0,0,0,1606,
-		1600,1,0,0,0,1606,1602,1,0,0,0,1607,1620,1,0,0,0,1608,1609,5,420,0,0,1609,
-		1620,5,265,0,0,1610,1611,3,406,203,0,1611,1612,3,1052,526,0,1612,1620,
-		1,0,0,0,1613,1614,4,17,13,0,1614,1615,5,62,0,0,1615,1620,3,1128,564,0,
-		1616,1617,4,17,14,0,1617,1618,5,86,0,0,1618,1620,3,1128,564,0,1619,1592,
-		1,0,0,0,1619,1598,1,0,0,0,1619,1608,1,0,0,0,1619,1610,1,0,0,0,1619,1613,
-		1,0,0,0,1619,1616,1,0,0,0,1620,1697,1,0,0,0,1621,1622,5,140,0,0,1622,1697,
-		5,263,0,0,1623,1624,5,156,0,0,1624,1697,5,263,0,0,1625,1627,5,11,0,0,1626,
-		1628,5,72,0,0,1627,1626,1,0,0,0,1627,1628,1,0,0,0,1628,1629,1,0,0,0,1629,
-		1639,3,1042,521,0,1630,1631,5,506,0,0,1631,1635,5,128,0,0,1632,1633,4,
-		17,15,0,1633,1636,3,770,385,0,1634,1636,3,1150,575,0,1635,1632,1,0,0,0,
-		1635,1634,1,0,0,0,1636,1640,1,0,0,0,1637,1638,5,148,0,0,1638,1640,5,128,
-		0,0,1639,1630,1,0,0,0,1639,1637,1,0,0,0,1640,1697,1,0,0,0,1641,1642,4,
-		17,16,0,1642,1643,5,11,0,0,1643,1644,5,236,0,0,1644,1645,3,1052,526,0,
-		1645,1646,3,906,453,0,1646,1697,1,0,0,0,1647,1648,4,17,17,0,1648,1649,
-		5,11,0,0,1649,1650,5,62,0,0,1650,1651,3,1128,564,0,1651,1652,3,870,435,
-		0,1652,1697,1,0,0,0,1653,1654,4,17,18,0,1654,1655,5,11,0,0,1655,1656,5,
-		86,0,0,1656,1657,3,1128,564,0,1657,1658,3,870,435,0,1658,1697,1,0,0,0,
-		1659,1660,4,17,19,0,1660,1661,5,453,0,0,1661,1662,5,72,0,0,1662,1663,3,
-		1042,521,0,1663,1664,5,590,0,0,1664,1665,3,1128,564,0,1665,1697,1,0,0,
-		0,1666,1668,5,453,0,0,1667,1669,7,1,0,0,1668,1667,1,0,0,0,1668,1669,1,
-		0,0,0,1669,1670,1,0,0,0,1670,1697,3,1096,548,0,1671,1672,4,17,20,0,1672,
+		0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,1,0,
+		1,0,1,0,1,0,1,0,1,0,1,592,1,592,3,592,8296,8,592,1,593,1,593,3,593,8300,
+		8,593,1,594,1,594,1,594,1,595,1,595,1,596,1,596,1,597,1,597,1,597,1,597,
+		1,597,1,597,3,597,8315,8,597,1,598,1,598,1,598,1,598,1,598,1,598,1,598,
+		1,598,1,598,1,598,3,598,8327,8,598,1,599,1,599,1,599,1,599,1,599,1,599,
+		1,599,1,599,3,599,8337,8,599,1,599,1,599,1,599,1,599,1,599,3,599,8344,
+		8,599,3,599,8346,8,599,1,600,1,600,1,601,1,601,1,602,1,602,1,602,1,602,
+		1,602,1,602,1,602,1,602,1,602,1,602,1,602,3,602,8363,8,602,1,602,1,602,
+		1,602,3,602,8368,8,602,3,602,8370,8,602,1,603,1,603,1,604,1,604,1,604,
+		3,604,8377,8,604,1,605,1,605,1,605,3,605,8382,8,605,1,605,1,605,1,605,
+		3,605,8387,8,605,3,605,8389,8,605,1,606,1,606,1,606,1,606,3,606,8395,8,
+		606,1,607,1,607,0,4,676,678,686,688,610,0,2,4,6,8,10,12,14,16,18,20,22,
+		24,26,28,30,32,34,36,38,40,42,44,46,48,50,52,54,56,58,60,62,64,66,68,70,
+		72,74,76,78,80,82,84,86,88,90,92,94,96,98,100,102,104,106,108,110,112,
+		114,116,118,120,122,124,126,128,130,132,134,136,138,140,142,144,146,148,
+		150,152,154,156,158,160,162,164,166,168,170,172,174,176,178,180,182,184,
+		186,188,190,192,194,196,198,200,202,204,206,208,210,212,214,216,218,220,
+		222,224,226,228,230,232,234,236,238,240,242,244,246,248,250,252,254,256,
+		258,260,262,264,266,268,270,272,274,276,278,280,282,284,286,288,290,292,
+		294,296,298,300,302,304,306,308,310,312,314,316,318,320,322,324,326,328,
+		330,332,334,336,338,340,342,344,346,348,350,352,354,356,358,360,362,364,
+		366,368,370,372,374,376,378,380,382,384,386,388,390,392,394,396,398,400,
+		402,404,406,408,410,412,414,416,418,420,422,424,426,428,430,432,434,436,
+		438,440,442,444,446,448,450,452,454,456,458,460,462,464,466,468,470,472,
+		474,476,478,480,482,484,486,488,490,492,494,496,498,500,502,504,506,508,
+		510,512,514,516,518,520,522,524,526,528,530,532,534,536,538,540,542,544,
+		546,548,550,552,554,556,558,560,562,564,566,568,570,572,574,576,578,580,
+		582,584,586,588,590,592,594,596,598,600,602,604,606,608,610,612,614,616,
+		618,620,622,624,626,628,630,632,634,636,638,640,642,644,646,648,650,652,
+		654,656,658,660,662,664,666,668,670,672,674,676,678,680,682,684,686,688,
+		690,692,694,696,698,700,702,704,706,708,710,712,714,716,718,720,722,724,
+		726,728,730,732,734,736,738,740,742,744,746,748,750,752,754,756,758,760,
+		762,764,766,768,770,772,774,776,778,780,782,784,786,788,790,792,794,796,
+		798,800,802,804,806,808,810,812,814,816,818,820,822,824,826,828,830,832,
+		834,836,838,840,842,844,846,848,850,852,854,856,858,860,862,864,866,868,
+		870,872,874,876,878,880,882,884,886,888,890,892,894,896,898,900,902,904,
+		906,908,910,912,914,916,918,920,922,924,926,928,930,932,934,936,938,940,
+		942,944,946,948,950,952,954,956,958,960,962,964,966,968,970,972,974,976,
+		978,980,982,984,986,988,990,992,994,996,998,1000,1002,1004,1006,1008,1010,
+		1012,1014,1016,1018,1020,1022,1024,1026,1028,1030,1032,1034,1036,1038,
+		1040,1042,1044,1046,1048,1050,1052,1054,1056,1058,1060,1062,1064,1066,
+		1068,1070,1072,1074,1076,1078,1080,1082,1084,1086,1088,1090,1092,1094,
+		1096,1098,1100,1102,1104,1106,1108,1110,1112,1114,1116,1118,1120,1122,
+		1124,1126,1128,1130,1132,1134,1136,1138,1140,1142,1144,1146,1148,1150,
+		1152,1154,1156,1158,1160,1162,1164,1166,1168,1170,1172,1174,1176,1178,
+		1180,1182,1184,1186,1188,1190,1192,1194,1196,1198,1200,1202,1204,1206,
+		1208,1210,1212,1214,1216,1218,0,144,1,0,722,723,2,0,17,17,590,590,2,0,
+		49,49,471,471,1,0,645,646,2,0,4,4,148,148,2,0,434,434,436,436,1,0,724,
+		725,2,0,50,50,284,284,2,0,232,232,458,458,4,0,126,126,249,249,437,437,
+		556,556,2,0,130,130,250,250,2,0,440,440,603,603,2,0,441,441,604,604,2,
+		0,374,374,638,638,3,0,335,335,578,578,602,602,2,0,6,6,28,28,3,0,133,133,
+		242,242,614,614,2,0,197,197,415,415,2,0,571,571,574,574,3,0,232,232,295,
+		295,431,431,2,0,191,191,367,367,4,0,191,191,268,268,367,367,419,419,2,
+		0,750,750,753,756,3,0,131,131,223,223,295,295,1,0,626,627,2,0,82,82,295,
+		295,2,0,112,112,653,653,2,0,278,278,484,484,2,0,131,131,295,295,7,0,10,
+		10,143,143,223,223,531,532,534,534,536,536,555,555,2,0,381,381,773,773,
+		2,0,747,749,787,787,3,0,432,432,484,484,683,683,2,0,18,18,134,134,2,0,
+		272,272,478,478,2,0,98,98,239,239,2,0,10,10,143,143,2,0,198,198,232,232,
+		2,0,236,236,265,265,2,0,386,386,649,649,2,0,543,543,552,552,2,0,29,29,
+		543,543,2,0,261,261,472,472,2,0,32,32,316,316,2,0,383,383,743,744,2,0,
+		528,528,530,530,2,0,449,449,538,538,2,0,123,123,148,148,3,0,369,369,539,
+		539,650,650,2,0,287,287,611,611,2,0,128,128,719,719,3,0,206,206,422,422,
+		574,574,4,0,242,242,443,443,497,497,614,614,13,0,133,133,148,148,170,170,
+		173,173,188,188,236,236,423,423,427,427,451,451,510,510,565,565,594,594,
+		616,616,4,0,483,483,572,572,618,618,636,636,2,0,65,65,514,514,2,0,97,97,
+		148,148,2,0,128,128,369,369,2,0,180,180,431,431,5,0,56,56,180,180,184,
+		184,333,333,431,431,3,0,180,180,431,431,619,619,2,0,76,76,601,601,3,0,
+		289,289,354,354,547,547,2,0,203,203,251,251,2,0,33,33,446,446,2,0,235,
+		236,263,263,2,0,166,166,639,639,2,0,547,547,631,631,6,0,10,10,96,96,256,
+		256,334,334,522,522,567,567,2,0,84,84,430,430,5,0,136,136,225,225,421,
+		421,547,547,617,617,5,0,32,32,163,163,165,165,208,208,515,515,2,0,618,
+		618,710,710,2,0,140,140,156,156,2,0,134,135,178,178,3,0,183,183,596,596,
+		610,610,2,0,15,15,767,767,2,0,394,394,770,770,2,0,10,10,16,16,2,0,750,
+		750,752,757,3,0,145,145,349,349,760,762,1,0,758,759,1,0,765,766,2,0,758,
+		759,764,764,2,0,35,36,38,38,2,0,326,326,345,345,5,0,548,548,551,551,564,
+		564,632,632,635,635,4,0,678,679,692,692,694,694,696,696,2,0,684,684,686,
+		686,2,0,681,681,685,685,2,0,191,191,268,268,2,0,232,232,695,695,2,0,5,
+		5,558,558,1,0,114,115,1,0,583,584,3,0,113,113,116,116,585,586,2,0,371,
+		371,745,745,2,0,745,745,763,763,5,0,118,121,226,228,341,342,494,494,655,
+		655,9,0,122,122,229,229,337,337,343,343,350,350,429,429,495,495,640,640,
+		656,656,1,0,661,662,2,0,599,599,621,621,5,0,31,31,249,249,331,331,516,
+		516,588,588,4,0,126,126,192,192,195,195,378,378,3,0,92,92,175,175,605,
+		605,2,0,377,377,485,485,10,0,53,53,64,64,74,74,87,89,107,107,336,336,355,
+		355,492,492,557,557,576,576,2,0,554,554,637,637,3,0,128,128,152,152,192,
+		192,3,0,128,128,142,142,334,334,3,0,204,204,402,402,513,513,3,0,44,44,
+		220,220,488,488,1,0,41,42,2,0,290,290,330,330,4,0,211,212,279,279,351,
+		353,411,412,3,0,240,240,251,251,397,397,3,0,512,512,612,612,657,657,1,
+		0,544,546,2,0,61,61,575,575,6,0,78,78,80,80,128,128,152,152,192,192,442,
+		442,3,0,191,191,268,268,373,373,2,0,142,142,334,334,2,0,280,280,432,432,
+		2,0,323,323,344,344,2,0,112,112,236,236,2,0,541,541,579,579,2,0,380,380,
+		385,385,2,0,284,284,375,375,2,0,793,793,795,795,3,0,747,749,788,788,790,
+		791,2,0,747,749,788,788,2,0,747,749,790,791,1,0,788,789,2,0,183,183,596,
+		596,2,0,116,116,585,586,2,0,2,2,19,19,115,0,99,99,172,172,177,177,190,
+		192,206,206,208,208,211,214,216,216,220,220,225,225,229,230,233,235,238,
+		238,243,244,250,250,255,256,258,259,262,262,264,264,268,268,270,270,273,
+		274,279,280,284,284,286,286,288,289,296,296,298,314,316,319,321,325,327,
+		328,333,337,340,340,343,344,346,346,348,348,350,358,361,361,363,363,365,
+		368,374,374,377,377,379,379,381,382,384,384,386,386,399,400,402,404,406,
+		412,418,419,421,421,424,426,429,431,434,434,438,442,445,449,454,454,456,
+		456,460,466,472,474,476,476,481,488,490,490,492,492,495,495,500,502,508,
+		508,510,510,513,513,515,515,517,517,521,522,528,530,532,533,535,535,538,
+		538,540,540,542,542,544,547,553,553,556,561,565,568,571,572,575,578,580,
+		581,583,586,592,593,598,604,610,610,613,613,617,619,625,625,627,627,631,
+		631,636,636,638,641,646,647,650,650,652,653,656,656,660,660,669,671,674,
+		674,676,676,689,690,693,693,695,695,697,698,702,708,711,711,713,713,717,
+		717,719,719,725,725,727,728,1,0,750,751,5,0,214,214,284,284,502,502,658,
+		658,673,673,3,0,173,173,510,510,714,714,32,0,19,19,29,29,46,47,58,58,61,
+		61,75,75,77,77,90,90,123,123,147,147,159,159,196,197,219,219,222,222,234,
+		234,245,245,267,267,373,373,415,415,417,417,455,455,468,468,480,480,489,
+		489,512,512,514,514,543,543,552,552,597,597,606,607,651,651,677,677,9,
+		0,170,170,188,188,369,369,423,423,427,427,451,451,459,459,565,565,709,
+		709,161,0,2,3,5,9,12,12,16,16,21,21,23,27,33,33,37,37,40,42,44,44,50,50,
+		53,54,56,57,63,68,70,71,73,74,76,76,78,82,84,85,87,89,91,91,96,96,101,
+		101,107,107,111,113,116,116,122,122,129,130,132,132,138,142,150,152,156,
+		156,158,158,160,160,162,166,168,169,171,172,176,177,179,181,184,185,189,
+		192,201,202,204,204,208,208,210,213,216,216,220,220,224,225,229,230,233,
+		233,235,235,238,238,243,244,250,250,255,256,258,259,262,262,264,264,268,
+		268,270,270,273,274,279,280,286,286,288,289,296,296,298,314,316,319,321,
+		324,327,328,333,337,340,340,343,344,346,346,348,348,350,358,361,361,363,
+		363,365,368,374,374,377,377,379,379,381,381,384,384,386,387,390,390,398,
+		404,406,413,418,419,421,421,424,426,429,431,434,434,438,439,441,442,445,
+		449,452,452,454,454,456,456,460,466,470,470,472,474,476,476,481,483,485,
+		486,488,488,490,490,492,492,495,496,500,501,503,503,508,508,513,513,515,
+		515,517,517,519,522,528,530,532,532,535,535,538,538,540,540,542,542,544,
+		547,553,553,556,561,566,568,571,572,575,578,580,581,583,586,592,593,598,
+		599,601,604,610,610,613,613,615,615,617,619,625,625,627,627,631,631,636,
+		636,638,641,646,648,650,650,652,653,656,656,659,662,664,664,669,671,674,
+		675,680,680,682,682,689,690,693,693,695,695,697,698,702,708,711,713,715,
+		725,727,730,732,732,735,738,4,0,583,583,586,586,731,731,733,744,9421,0,
+		1230,1,0,0,0,2,1266,1,0,0,0,4,1268,1,0,0,0,6,1297,1,0,0,0,8,1312,1,0,0,
+		0,10,1350,1,0,0,0,12,1359,1,0,0,0,14,1372,1,0,0,0,16,1374,1,0,0,0,18,1379,
+		1,0,0,0,20,1403,1,0,0,0,22,1412,1,0,0,0,24,1416,1,0,0,0,26,1431,1,0,0,
+		0,28,1529,1,0,0,0,30,1533,1,0,0,0,32,1549,1,0,0,0,34,1696,1,0,0,0,36,1701,
+		1,0,0,0,38,1703,1,0,0,0,40,1705,1,0,0,0,42,1719,1,0,0,0,44,1727,1,0,0,
+		0,46,1743,1,0,0,0,48,1745,1,0,0,0,50,1749,1,0,0,0,52,1754,1,0,0,0,54,1756,
+		1,0,0,0,56,1793,1,0,0,0,58,1801,1,0,0,0,60,1811,1,0,0,0,62,1813,1,0,0,
+		0,64,1833,1,0,0,0,66,1842,1,0,0,0,68,1845,1,0,0,0,70,1858,1,0,0,0,72,1414,
+		1,0,0,0,74,1865,1,0,0,0,76,1872,1,0,0,0,78,1893,1,0,0,0,80,1908,1,0,0,
+		0,82,1911,1,0,0,0,84,1942,1,0,0,0,86,1952,1,0,0,0,88,1955,1,0,0,0,90,1964,
+		1,0,0,0,92,1966,1,0,0,0,94,1978,1,0,0,0,96,2003,1,0,0,0,98,2030,1,0,0,
+		0,100,2044,1,0,0,0,102,2047,1,0,0,0,104,2070,1,0,0,0,106,2073,1,0,0,0,
+		108,2130,1,0,0,0,110,2132,1,0,0,0,112,2136,1,0,0,0,114,2145,1,0,0,0,116,
+		2161,1,0,0,0,118,2163,1,0,0,0,120,2171,1,0,0,0,122,2197,1,0,0,0,124,2199,
+		1,0,0,0,126,2211,1,0,0,0,128,2226,1,0,0,0,130,2228,1,0,0,0,132,2231,1,
+		0,0,0,134,2253,1,0,0,0,136,2255,1,0,0,0,138,2261,1,0,0,0,140,2267,1,0,
+		0,0,142,2273,1,0,0,0,144,2279,1,0,0,0,146,2285,1,0,0,0,148,2292,1,0,0,
+		0,150,2300,1,0,0,0,152,2302,1,0,0,0,154,2308,1,0,0,0,156,2314,1,0,0,0,
+		158,2321,1,0,0,0,160,2339,1,0,0,0,162,2341,1,0,0,0,164,2345,1,0,0,0,166,
+		2350,1,0,0,0,168,2366,1,0,0,0,170,2371,1,0,0,0,172,2404,1,0,0,0,174,2435,
+		1,0,0,0,176,2452,1,0,0,0,178,2454,1,0,0,0,180,2474,1,0,0,0,182,2480,1,
+		0,0,0,184,2486,1,0,0,0,186,2492,1,0,0,0,188,2499,1,0,0,0,190,2508,1,0,
+		0,0,192,2525,1,0,0,0,194,2527,1,0,0,0,196,2534,1,0,0,0,198,2544,1,0,0,
+		0,200,2558,1,0,0,0,202,2564,1,0,0,0,204,2572,1,0,0,0,206,2578,1,0,0,0,
+		208,2586,1,0,0,0,210,2592,1,0,0,0,212,2602,1,0,0,0,214,2606,1,0,0,0,216,
+		2612,1,0,0,0,218,2051,1,0,0,0,220,2626,1,0,0,0,222,2669,1,0,0,0,224,2674,
+		1,0,0,0,226,2676,1,0,0,0,228,2679,1,0,0,0,230,2709,1,0,0,0,232,2711,1,
+		0,0,0,234,2742,1,0,0,0,236,2749,1,0,0,0,238,2753,1,0,0,0,240,2761,1,0,
+		0,0,242,2769,1,0,0,0,244,2773,1,0,0,0,246,2791,1,0,0,0,248,2803,1,0,0,
+		0,250,2815,1,0,0,0,252,2821,1,0,0,0,254,2854,1,0,0,0,256,2856,1,0,0,0,
+		258,2864,1,0,0,0,260,2873,1,0,0,0,262,2881,1,0,0,0,264,2893,1,0,0,0,266,
+		2916,1,0,0,0,268,2930,1,0,0,0,270,2934,1,0,0,0,272,2966,1,0,0,0,274,2981,
+		1,0,0,0,276,2996,1,0,0,0,278,2998,1,0,0,0,280,3025,1,0,0,0,282,3027,1,
+		0,0,0,284,3029,1,0,0,0,286,3032,1,0,0,0,288,3035,1,0,0,0,290,3042,1,0,
+		0,0,292,3044,1,0,0,0,294,3074,1,0,0,0,296,3086,1,0,0,0,298,3089,1,0,0,
+		0,300,3098,1,0,0,0,302,3102,1,0,0,0,304,3107,1,0,0,0,306,3120,1,0,0,0,
+		308,3125,1,0,0,0,310,3129,1,0,0,0,312,3145,1,0,0,0,314,3147,1,0,0,0,316,
+		3165,1,0,0,0,318,3167,1,0,0,0,320,3176,1,0,0,0,322,3188,1,0,0,0,324,2808,
+		1,0,0,0,326,3198,1,0,0,0,328,3200,1,0,0,0,330,3204,1,0,0,0,332,3206,1,
+		0,0,0,334,3211,1,0,0,0,336,3219,1,0,0,0,338,3228,1,0,0,0,340,3231,1,0,
+		0,0,342,3246,1,0,0,0,344,3249,1,0,0,0,346,3268,1,0,0,0,348,3273,1,0,0,
+		0,350,3278,1,0,0,0,352,3282,1,0,0,0,354,3299,1,0,0,0,356,3302,1,0,0,0,
+		358,3308,1,0,0,0,360,3317,1,0,0,0,362,3325,1,0,0,0,364,3351,1,0,0,0,366,
+		3364,1,0,0,0,368,3371,1,0,0,0,370,3373,1,0,0,0,372,3385,1,0,0,0,374,3387,
+		1,0,0,0,376,3397,1,0,0,0,378,3421,1,0,0,0,380,3423,1,0,0,0,382,3430,1,
+		0,0,0,384,3440,1,0,0,0,386,3477,1,0,0,0,388,3487,1,0,0,0,390,3489,1,0,
+		0,0,392,3493,1,0,0,0,394,3501,1,0,0,0,396,3503,1,0,0,0,398,3508,1,0,0,
+		0,400,3512,1,0,0,0,402,3542,1,0,0,0,404,3544,1,0,0,0,406,3546,1,0,0,0,
+		408,3554,1,0,0,0,410,3556,1,0,0,0,412,3564,1,0,0,0,414,3574,1,0,0,0,416,
+		3578,1,0,0,0,418,3603,1,0,0,0,420,3630,1,0,0,0,422,3632,1,0,0,0,424,3642,
+		1,0,0,0,426,3673,1,0,0,0,428,3697,1,0,0,0,430,3699,1,0,0,0,432,3713,1,
+		0,0,0,434,3720,1,0,0,0,436,3755,1,0,0,0,438,3757,1,0,0,0,440,3799,1,0,
+		0,0,442,3815,1,0,0,0,444,3817,1,0,0,0,446,3825,1,0,0,0,448,3834,1,0,0,
+		0,450,3841,1,0,0,0,452,3940,1,0,0,0,454,3944,1,0,0,0,456,3946,1,0,0,0,
+		458,3950,1,0,0,0,460,3964,1,0,0,0,462,3966,1,0,0,0,464,3979,1,0,0,0,466,
+		4043,1,0,0,0,468,4045,1,0,0,0,470,4053,1,0,0,0,472,4061,1,0,0,0,474,4069,
+		1,0,0,0,476,4071,1,0,0,0,478,4100,1,0,0,0,480,4109,1,0,0,0,482,4140,1,
+		0,0,0,484,4142,1,0,0,0,486,4150,1,0,0,0,488,3715,1,0,0,0,490,4161,1,0,
+		0,0,492,4163,1,0,0,0,494,4169,1,0,0,0,496,4177,1,0,0,0,498,4213,1,0,0,
+		0,500,4215,1,0,0,0,502,4229,1,0,0,0,504,4231,1,0,0,0,506,4296,1,0,0,0,
+		508,4298,1,0,0,0,510,4301,1,0,0,0,512,4325,1,0,0,0,514,4334,1,0,0,0,516,
+		4336,1,0,0,0,518,4346,1,0,0,0,520,4392,1,0,0,0,522,4394,1,0,0,0,524,4402,
+		1,0,0,0,526,4451,1,0,0,0,528,4464,1,0,0,0,530,4466,1,0,0,0,532,4469,1,
+		0,0,0,534,4480,1,0,0,0,536,4485,1,0,0,0,538,4488,1,0,0,0,540,4503,1,0,
+		0,0,542,4553,1,0,0,0,544,4555,1,0,0,0,546,4557,1,0,0,0,548,4606,1,0,0,
+		0,550,4624,1,0,0,0,552,4626,1,0,0,0,554,4642,1,0,0,0,556,4654,1,0,0,0,
+		558,4679,1,0,0,0,560,4681,1,0,0,0,562,4689,1,0,0,0,564,4738,1,0,0,0,566,
+		4753,1,0,0,0,568,4758,1,0,0,0,570,4760,1,0,0,0,572,4781,1,0,0,0,574,4783,
+		1,0,0,0,576,4835,1,0,0,0,578,4847,1,0,0,0,580,4849,1,0,0,0,582,4852,1,
+		0,0,0,584,4865,1,0,0,0,586,4895,1,0,0,0,588,4903,1,0,0,0,590,4905,1,0,
+		0,0,592,4916,1,0,0,0,594,4918,1,0,0,0,596,4929,1,0,0,0,598,4935,1,0,0,
+		0,600,5163,1,0,0,0,602,5170,1,0,0,0,604,5172,1,0,0,0,606,5174,1,0,0,0,
+		608,5184,1,0,0,0,610,5219,1,0,0,0,612,5223,1,0,0,0,614,5225,1,0,0,0,616,
+		5233,1,0,0,0,618,5237,1,0,0,0,620,5245,1,0,0,0,622,5254,1,0,0,0,624,5256,
+		1,0,0,0,626,5279,1,0,0,0,628,5281,1,0,0,0,630,5283,1,0,0,0,632,5299,1,
+		0,0,0,634,5311,1,0,0,0,636,5313,1,0,0,0,638,5321,1,0,0,0,640,5329,1,0,
+		0,0,642,5338,1,0,0,0,644,5344,1,0,0,0,646,5362,1,0,0,0,648,5376,1,0,0,
+		0,650,5381,1,0,0,0,652,5387,1,0,0,0,654,5389,1,0,0,0,656,5405,1,0,0,0,
+		658,5413,1,0,0,0,660,5423,1,0,0,0,662,5436,1,0,0,0,664,5438,1,0,0,0,666,
+		5444,1,0,0,0,668,5476,1,0,0,0,670,5478,1,0,0,0,672,5481,1,0,0,0,674,5484,
+		1,0,0,0,676,5497,1,0,0,0,678,5513,1,0,0,0,680,5536,1,0,0,0,682,5538,1,
+		0,0,0,684,5575,1,0,0,0,686,5577,1,0,0,0,688,5718,1,0,0,0,690,5731,1,0,
+		0,0,692,5740,1,0,0,0,694,5825,1,0,0,0,696,5827,1,0,0,0,698,5874,1,0,0,
+		0,700,5876,1,0,0,0,702,5881,1,0,0,0,704,5890,1,0,0,0,706,5909,1,0,0,0,
+		708,5912,1,0,0,0,710,5921,1,0,0,0,712,5923,1,0,0,0,714,5946,1,0,0,0,716,
+		6221,1,0,0,0,718,6302,1,0,0,0,720,6304,1,0,0,0,722,6310,1,0,0,0,724,6313,
+		1,0,0,0,726,6328,1,0,0,0,728,6336,1,0,0,0,730,6338,1,0,0,0,732,6367,1,
+		0,0,0,734,6400,1,0,0,0,736,6402,1,0,0,0,738,6410,1,0,0,0,740,6416,1,0,
+		0,0,742,6421,1,0,0,0,744,6423,1,0,0,0,746,6445,1,0,0,0,748,6447,1,0,0,
+		0,750,6450,1,0,0,0,752,6453,1,0,0,0,754,6268,1,0,0,0,756,6270,1,0,0,0,
+		758,6466,1,0,0,0,760,6468,1,0,0,0,762,6470,1,0,0,0,764,6474,1,0,0,0,766,
+		6476,1,0,0,0,768,6478,1,0,0,0,770,6482,1,0,0,0,772,6486,1,0,0,0,774,6490,
+		1,0,0,0,776,6498,1,0,0,0,778,6502,1,0,0,0,780,6510,1,0,0,0,782,6512,1,
+		0,0,0,784,6530,1,0,0,0,786,6532,1,0,0,0,788,6535,1,0,0,0,790,6540,1,0,
+		0,0,792,6548,1,0,0,0,794,6602,1,0,0,0,796,6606,1,0,0,0,798,6623,1,0,0,
+		0,800,6626,1,0,0,0,802,6631,1,0,0,0,804,6633,1,0,0,0,806,6636,1,0,0,0,
+		808,6645,1,0,0,0,810,6653,1,0,0,0,812,6655,1,0,0,0,814,6660,1,0,0,0,816,
+		6667,1,0,0,0,818,6677,1,0,0,0,820,6685,1,0,0,0,822,6687,1,0,0,0,824,6697,
+		1,0,0,0,826,6705,1,0,0,0,828,6707,1,0,0,0,830,6713,1,0,0,0,832,6734,1,
+		0,0,0,834,6736,1,0,0,0,836,6742,1,0,0,0,838,6745,1,0,0,0,840,6748,1,0,
+		0,0,842,6778,1,0,0,0,844,6782,1,0,0,0,846,6789,1,0,0,0,848,6796,1,0,0,
+		0,850,6798,1,0,0,0,852,6814,1,0,0,0,854,6830,1,0,0,0,856,6834,1,0,0,0,
+		858,6837,1,0,0,0,860,6840,1,0,0,0,862,6864,1,0,0,0,864,6866,1,0,0,0,866,
+		6874,1,0,0,0,868,6876,1,0,0,0,870,6880,1,0,0,0,872,6959,1,0,0,0,874,6961,
+		1,0,0,0,876,6965,1,0,0,0,878,7055,1,0,0,0,880,7057,1,0,0,0,882,7059,1,
+		0,0,0,884,7075,1,0,0,0,886,7077,1,0,0,0,888,7109,1,0,0,0,890,7111,1,0,
+		0,0,892,7122,1,0,0,0,894,7129,1,0,0,0,896,7145,1,0,0,0,898,7151,1,0,0,
+		0,900,7153,1,0,0,0,902,7157,1,0,0,0,904,6560,1,0,0,0,906,6562,1,0,0,0,
+		908,6564,1,0,0,0,910,6571,1,0,0,0,912,6573,1,0,0,0,914,6575,1,0,0,0,916,
+		7279,1,0,0,0,918,7284,1,0,0,0,920,7291,1,0,0,0,922,7293,1,0,0,0,924,7355,
+		1,0,0,0,926,7373,1,0,0,0,928,7381,1,0,0,0,930,7389,1,0,0,0,932,7391,1,
+		0,0,0,934,7395,1,0,0,0,936,7403,1,0,0,0,938,7410,1,0,0,0,940,7412,1,0,
+		0,0,942,7423,1,0,0,0,944,7556,1,0,0,0,946,7560,1,0,0,0,948,7563,1,0,0,
+		0,950,7572,1,0,0,0,952,7581,1,0,0,0,954,7589,1,0,0,0,956,7635,1,0,0,0,
+		958,7637,1,0,0,0,960,7658,1,0,0,0,962,7663,1,0,0,0,964,7674,1,0,0,0,966,
+		7719,1,0,0,0,968,7755,1,0,0,0,970,7757,1,0,0,0,972,7765,1,0,0,0,974,7299,
+		1,0,0,0,976,7301,1,0,0,0,978,7305,1,0,0,0,980,7308,1,0,0,0,982,7313,1,
+		0,0,0,984,7317,1,0,0,0,986,7320,1,0,0,0,988,7323,1,0,0,0,990,7327,1,0,
+		0,0,992,7333,1,0,0,0,994,7341,1,0,0,0,996,7349,1,0,0,0,998,7777,1,0,0,
+		0,1000,7780,1,0,0,0,1002,7798,1,0,0,0,1004,7800,1,0,0,0,1006,7806,1,0,
+		0,0,1008,7810,1,0,0,0,1010,7818,1,0,0,0,1012,7826,1,0,0,0,1014,7834,1,
+		0,0,0,1016,7858,1,0,0,0,1018,7890,1,0,0,0,1020,7895,1,0,0,0,1022,7900,
+		1,0,0,0,1024,7903,1,0,0,0,1026,7914,1,0,0,0,1028,7916,1,0,0,0,1030,7921,
+		1,0,0,0,1032,7923,1,0,0,0,1034,7925,1,0,0,0,1036,7927,1,0,0,0,1038,7938,
+		1,0,0,0,1040,7940,1,0,0,0,1042,7942,1,0,0,0,1044,7944,1,0,0,0,1046,7955,
+		1,0,0,0,1048,7959,1,0,0,0,1050,7961,1,0,0,0,1052,7963,1,0,0,0,1054,7965,
+		1,0,0,0,1056,7974,1,0,0,0,1058,7976,1,0,0,0,1060,7978,1,0,0,0,1062,7980,
+		1,0,0,0,1064,7982,1,0,0,0,1066,7984,1,0,0,0,1068,7986,1,0,0,0,1070,7988,
+		1,0,0,0,1072,7992,1,0,0,0,1074,7996,1,0,0,0,1076,7998,1,0,0,0,1078,8000,
+		1,0,0,0,1080,8002,1,0,0,0,1082,8004,1,0,0,0,1084,8006,1,0,0,0,1086,8008,
+		1,0,0,0,1088,8010,1,0,0,0,1090,8012,1,0,0,0,1092,8014,1,0,0,0,1094,8016,
+		1,0,0,0,1096,8020,1,0,0,0,1098,8022,1,0,0,0,1100,8025,1,0,0,0,1102,8037,
+		1,0,0,0,1104,8039,1,0,0,0,1106,8047,1,0,0,0,1108,8055,1,0,0,0,1110,8059,
+		1,0,0,0,1112,8061,1,0,0,0,1114,8065,1,0,0,0,1116,8067,1,0,0,0,1118,8069,
+		1,0,0,0,1120,8071,1,0,0,0,1122,8073,1,0,0,0,1124,8075,1,0,0,0,1126,8080,
+		1,0,0,0,1128,8084,1,0,0,0,1130,8086,1,0,0,0,1132,8094,1,0,0,0,1134,8098,
+		1,0,0,0,1136,8102,1,0,0,0,1138,8109,1,0,0,0,1140,8112,1,0,0,0,1142,8114,
+		1,0,0,0,1144,8116,1,0,0,0,1146,8123,1,0,0,0,1148,8134,1,0,0,0,1150,8141,
+		1,0,0,0,1152,8143,1,0,0,0,1154,8157,1,0,0,0,1156,8162,1,0,0,0,1158,8166,
+		1,0,0,0,1160,8172,1,0,0,0,1162,8180,1,0,0,0,1164,8182,1,0,0,0,1166,8190,
+		1,0,0,0,1168,8192,1,0,0,0,1170,8194,1,0,0,0,1172,8196,1,0,0,0,1174,8201,
+		1,0,0,0,1176,8203,1,0,0,0,1178,8205,1,0,0,0,1180,8213,1,0,0,0,1182,8217,
+		1,0,0,0,1184,8295,1,0,0,0,1186,8299,1,0,0,0,1188,8301,1,0,0,0,1190,8304,
+		1,0,0,0,1192,8306,1,0,0,0,1194,8314,1,0,0,0,1196,8326,1,0,0,0,1198,8345,
+		1,0,0,0,1200,8347,1,0,0,0,1202,8349,1,0,0,0,1204,8369,1,0,0,0,1206,8371,
+		1,0,0,0,1208,8376,1,0,0,0,1210,8388,1,0,0,0,1212,8394,1,0,0,0,1214,8396,
+		1,0,0,0,1216,8219,1,0,0,0,1218,8221,1,0,0,0,1220,1223,3,2,1,0,1221,1223,
+		3,422,211,0,1222,1220,1,0,0,0,1222,1221,1,0,0,0,1223,1225,1,0,0,0,1224,
+		1226,5,774,0,0,1225,1224,1,0,0,0,1225,1226,1,0,0,0,1226,1227,1,0,0,0,1227,
+		1228,5,0,0,1,1228,1231,1,0,0,0,1229,1231,3,92,46,0,1230,1222,1,0,0,0,1230,
+		1229,1,0,0,0,1231,1,1,0,0,0,1232,1267,3,4,2,0,1233,1267,3,76,38,0,1234,
+		1267,3,178,89,0,1235,1267,3,210,105,0,1236,1267,3,214,107,0,1237,1238,
+		4,1,0,0,1238,1267,3,216,108,0,1239,1267,3,218,109,0,1240,1267,3,220,110,
+		0,1241,1267,3,226,113,0,1242,1267,3,228,114,0,1243,1267,3,232,116,0,1244,
+		1267,3,252,126,0,1245,1267,3,264,132,0,1246,1267,3,266,133,0,1247,1267,
+		3,416,208,0,1248,1267,3,418,209,0,1249,1267,3,440,220,0,1250,1267,3,490,
+		245,0,1251,1252,4,1,1,0,1252,1267,3,496,248,0,1253,1267,3,502,251,0,1254,
+		1267,3,564,282,0,1255,1267,3,572,286,0,1256,1267,3,574,287,0,1257,1267,
+		3,598,299,0,1258,1259,4,1,2,0,1259,1267,3,642,321,0,1260,1267,3,610,305,
+		0,1261,1267,3,662,331,0,1262,1263,4,1,3,0,1263,1267,3,840,420,0,1264,1267,
+		3,850,425,0,1265,1267,3,852,426,0,1266,1232,1,0,0,0,1266,1233,1,0,0,0,
+		1266,1234,1,0,0,0,1266,1235,1,0,0,0,1266,1236,1,0,0,0,1266,1237,1,0,0,
+		0,1266,1239,1,0,0,0,1266,1240,1,0,0,0,1266,1241,1,0,0,0,1266,1242,1,0,
+		0,0,1266,1243,1,0,0,0,1266,1244,1,0,0,0,1266,1245,1,0,0,0,1266,1246,1,
+		0,0,0,1266,1247,1,0,0,0,1266,1248,1,0,0,0,1266,1249,1,0,0,0,1266,1250,
+		1,0,0,0,1266,1251,1,0,0,0,1266,1253,1,0,0,0,1266,1254,1,0,0,0,1266,1255,
+		1,0,0,0,1266,1256,1,0,0,0,1266,1257,1,0,0,0,1266,1258,1,0,0,0,1266,1260,
+		1,0,0,0,1266,1261,1,0,0,0,1266,1262,1,0,0,0,1266,1264,1,0,0,0,1266,1265,
+		1,0,0,0,1267,3,1,0,0,0,1268,1295,5,11,0,0,1269,1296,3,18,9,0,1270,1296,
+		3,6,3,0,1271,1272,5,422,0,0,1272,1274,3,1062,531,0,1273,1275,3,102,51,
+		0,1274,1273,1,0,0,0,1274,1275,1,0,0,0,1275,1296,1,0,0,0,1276,1277,5,206,
+		0,0,1277,1279,3,1066,533,0,1278,1280,3,102,51,0,1279,1278,1,0,0,0,1279,
+		1280,1,0,0,0,1280,1296,1,0,0,0,1281,1296,3,68,34,0,1282,1296,3,8,4,0,1283,
+		1296,3,54,27,0,1284,1285,4,2,4,0,1285,1296,3,56,28,0,1286,1296,3,10,5,
+		0,1287,1296,3,16,8,0,1288,1289,4,2,5,0,1289,1290,5,244,0,0,1290,1291,5,
+		482,0,0,1291,1292,3,1180,590,0,1292,1293,5,316,0,0,1293,1294,5,265,0,0,
+		1294,1296,1,0,0,0,1295,1269,1,0,0,0,1295,1270,1,0,0,0,1295,1271,1,0,0,
+		0,1295,1276,1,0,0,0,1295,1281,1,0,0,0,1295,1282,1,0,0,0,1295,1283,1,0,
+		0,0,1295,1284,1,0,0,0,1295,1286,1,0,0,0,1295,1287,1,0,0,0,1295,1288,1,
+		0,0,0,1296,5,1,0,0,0,1297,1298,5,109,0,0,1298,1309,3,1058,529,0,1299,1301,
+		3,80,40,0,1300,1299,1,0,0,0,1301,1302,1,0,0,0,1302,1300,1,0,0,0,1302,1303,
+		1,0,0,0,1303,1310,1,0,0,0,1304,1305,4,3,6,0,1305,1306,5,615,0,0,1306,1307,
+		5,112,0,0,1307,1308,5,139,0,0,1308,1310,5,357,0,0,1309,1300,1,0,0,0,1309,
+		1304,1,0,0,0,1310,7,1,0,0,0,1311,1313,3,976,488,0,1312,1311,1,0,0,0,1312,
+		1313,1,0,0,0,1313,1314,1,0,0,0,1314,1315,5,170,0,0,1315,1319,3,1086,543,
+		0,1316,1317,5,383,0,0,1317,1318,5,490,0,0,1318,1320,3,862,431,0,1319,1316,
+		1,0,0,0,1319,1320,1,0,0,0,1320,1327,1,0,0,0,1321,1322,5,383,0,0,1322,1324,
+		5,79,0,0,1323,1325,5,371,0,0,1324,1323,1,0,0,0,1324,1325,1,0,0,0,1325,
+		1326,1,0,0,0,1326,1328,5,418,0,0,1327,1321,1,0,0,0,1327,1328,1,0,0,0,1328,
+		1332,1,0,0,0,1329,1330,5,453,0,0,1330,1331,5,590,0,0,1331,1333,3,1128,
+		564,0,1332,1329,1,0,0,0,1332,1333,1,0,0,0,1333,1340,1,0,0,0,1334,1341,
+		5,156,0,0,1335,1338,5,140,0,0,1336,1337,5,383,0,0,1337,1339,5,514,0,0,
+		1338,1336,1,0,0,0,1338,1339,1,0,0,0,1339,1341,1,0,0,0,1340,1334,1,0,0,
+		0,1340,1335,1,0,0,0,1340,1341,1,0,0,0,1341,1344,1,0,0,0,1342,1343,5,75,
+		0,0,1343,1345,3,1160,580,0,1344,1342,1,0,0,0,1344,1345,1,0,0,0,1345,1348,
+		1,0,0,0,1346,1347,5,147,0,0,1347,1349,3,784,392,0,1348,1346,1,0,0,0,1348,
+		1349,1,0,0,0,1349,9,1,0,0,0,1350,1351,5,288,0,0,1351,1352,5,217,0,0,1352,
+		1353,3,1082,541,0,1353,1354,5,4,0,0,1354,1355,5,603,0,0,1355,1357,3,1160,
+		580,0,1356,1358,3,12,6,0,1357,1356,1,0,0,0,1357,1358,1,0,0,0,1358,11,1,
+		0,0,0,1359,1366,3,14,7,0,1360,1362,5,773,0,0,1361,1360,1,0,0,0,1361,1362,
+		1,0,0,0,1362,1363,1,0,0,0,1363,1365,3,14,7,0,1364,1361,1,0,0,0,1365,1368,
+		1,0,0,0,1366,1364,1,0,0,0,1366,1367,1,0,0,0,1367,13,1,0,0,0,1368,1366,
+		1,0,0,0,1369,1373,3,136,68,0,1370,1373,3,148,74,0,1371,1373,3,150,75,0,
+		1372,1369,1,0,0,0,1372,1370,1,0,0,0,1372,1371,1,0,0,0,1373,15,1,0,0,0,
+		1374,1375,5,503,0,0,1375,1376,3,1092,546,0,1376,1377,3,120,60,0,1377,17,
+		1,0,0,0,1378,1380,3,1032,516,0,1379,1378,1,0,0,0,1379,1380,1,0,0,0,1380,
+		1383,1,0,0,0,1381,1382,4,9,7,0,1382,1384,5,232,0,0,1383,1381,1,0,0,0,1383,
+		1384,1,0,0,0,1384,1385,1,0,0,0,1385,1386,5,574,0,0,1386,1388,3,1102,551,
+		0,1387,1389,3,20,10,0,1388,1387,1,0,0,0,1388,1389,1,0,0,0,1389,19,1,0,
+		0,0,1390,1393,3,22,11,0,1391,1394,3,954,477,0,1392,1394,3,50,25,0,1393,
+		1391,1,0,0,0,1393,1392,1,0,0,0,1393,1394,1,0,0,0,1394,1404,1,0,0,0,1395,
+		1404,3,954,477,0,1396,1404,3,50,25,0,1397,1398,3,24,12,0,1398,1399,5,773,
+		0,0,1399,1401,1,0,0,0,1400,1397,1,0,0,0,1400,1401,1,0,0,0,1401,1402,1,
+		0,0,0,1402,1404,3,26,13,0,1403,1390,1,0,0,0,1403,1395,1,0,0,0,1403,1396,
+		1,0,0,0,1403,1400,1,0,0,0,1404,21,1,0,0,0,1405,1413,3,24,12,0,1406,1407,
+		3,24,12,0,1407,1408,5,773,0,0,1408,1410,1,0,0,0,1409,1406,1,0,0,0,1409,
+		1410,1,0,0,0,1410,1411,1,0,0,0,1411,1413,3,30,15,0,1412,1405,1,0,0,0,1412,
+		1409,1,0,0,0,1413,23,1,0,0,0,1414,1863,3,90,45,0,1415,1864,3,74,37,0,1416,
+		1421,3,32,16,0,1417,1418,5,773,0,0,1418,1420,3,32,16,0,1419,1417,1,0,0,
+		0,1420,1423,1,0,0,0,1421,1419,1,0,0,0,1421,1422,1,0,0,0,1422,25,1,0,0,
+		0,1423,1421,1,0,0,0,1424,1425,5,141,0,0,1425,1432,5,572,0,0,1426,1427,
+		5,234,0,0,1427,1432,5,572,0,0,1428,1432,3,28,14,0,1429,1430,4,13,8,0,1430,
+		1432,7,0,0,0,1431,1424,1,0,0,0,1431,1426,1,0,0,0,1431,1428,1,0,0,0,1431,
+		1429,1,0,0,0,1432,27,1,0,0,0,1433,1434,5,4,0,0,1434,1436,5,405,0,0,1435,
+		1437,3,1034,517,0,1436,1435,1,0,0,0,1436,1437,1,0,0,0,1437,1441,1,0,0,
+		0,1438,1442,3,962,481,0,1439,1440,5,404,0,0,1440,1442,3,1142,571,0,1441,
+		1438,1,0,0,0,1441,1439,1,0,0,0,1442,1530,1,0,0,0,1443,1444,5,148,0,0,1444,
+		1445,5,405,0,0,1445,1530,3,1130,565,0,1446,1447,5,438,0,0,1447,1449,5,
+		405,0,0,1448,1450,3,1034,517,0,1449,1448,1,0,0,0,1449,1450,1,0,0,0,1450,
+		1451,1,0,0,0,1451,1530,3,52,26,0,1452,1453,5,388,0,0,1453,1455,5,405,0,
+		0,1454,1456,3,1034,517,0,1455,1454,1,0,0,0,1455,1456,1,0,0,0,1456,1457,
+		1,0,0,0,1457,1459,3,52,26,0,1458,1460,3,1034,517,0,1459,1458,1,0,0,0,1459,
+		1460,1,0,0,0,1460,1530,1,0,0,0,1461,1462,5,14,0,0,1462,1464,5,405,0,0,
+		1463,1465,3,1034,517,0,1464,1463,1,0,0,0,1464,1465,1,0,0,0,1465,1466,1,
+		0,0,0,1466,1530,3,52,26,0,1467,1468,5,62,0,0,1468,1469,5,405,0,0,1469,
+		1473,3,52,26,0,1470,1472,3,568,284,0,1471,1470,1,0,0,0,1472,1475,1,0,0,
+		0,1473,1471,1,0,0,0,1473,1474,1,0,0,0,1474,1530,1,0,0,0,1475,1473,1,0,
+		0,0,1476,1477,5,455,0,0,1477,1479,5,405,0,0,1478,1480,3,1034,517,0,1479,
+		1478,1,0,0,0,1479,1480,1,0,0,0,1480,1481,1,0,0,0,1481,1485,3,52,26,0,1482,
+		1484,3,570,285,0,1483,1482,1,0,0,0,1484,1487,1,0,0,0,1485,1483,1,0,0,0,
+		1485,1486,1,0,0,0,1486,1530,1,0,0,0,1487,1485,1,0,0,0,1488,1489,5,67,0,
+		0,1489,1491,5,405,0,0,1490,1492,3,1034,517,0,1491,1490,1,0,0,0,1491,1492,
+		1,0,0,0,1492,1493,1,0,0,0,1493,1530,3,1142,571,0,1494,1495,5,597,0,0,1495,
+		1496,5,405,0,0,1496,1530,3,52,26,0,1497,1498,5,454,0,0,1498,1500,5,405,
+		0,0,1499,1501,3,1034,517,0,1500,1499,1,0,0,0,1500,1501,1,0,0,0,1501,1506,
+		1,0,0,0,1502,1503,3,1130,565,0,1503,1504,5,248,0,0,1504,1505,3,962,481,
+		0,1505,1507,1,0,0,0,1506,1502,1,0,0,0,1506,1507,1,0,0,0,1507,1530,1,0,
+		0,0,1508,1509,5,172,0,0,1509,1510,5,405,0,0,1510,1511,3,1128,564,0,1511,
+		1512,5,645,0,0,1512,1513,5,574,0,0,1513,1515,3,1102,551,0,1514,1516,3,
+		48,24,0,1515,1514,1,0,0,0,1515,1516,1,0,0,0,1516,1530,1,0,0,0,1517,1518,
+		4,14,9,0,1518,1519,5,141,0,0,1519,1520,5,405,0,0,1520,1521,3,52,26,0,1521,
+		1522,5,572,0,0,1522,1530,1,0,0,0,1523,1524,4,14,10,0,1524,1525,5,234,0,
+		0,1525,1526,5,405,0,0,1526,1527,3,52,26,0,1527,1528,5,572,0,0,1528,1530,
+		1,0,0,0,1529,1433,1,0,0,0,1529,1443,1,0,0,0,1529,1446,1,0,0,0,1529,1452,
+		1,0,0,0,1529,1461,1,0,0,0,1529,1467,1,0,0,0,1529,1476,1,0,0,0,1529,1488,
+		1,0,0,0,1529,1494,1,0,0,0,1529,1497,1,0,0,0,1529,1508,1,0,0,0,1529,1517,
+		1,0,0,0,1529,1523,1,0,0,0,1530,29,1,0,0,0,1531,1534,3,34,17,0,1532,1534,
+		3,942,471,0,1533,1531,1,0,0,0,1533,1532,1,0,0,0,1534,1543,1,0,0,0,1535,
+		1539,5,773,0,0,1536,1540,3,34,17,0,1537,1540,3,32,16,0,1538,1540,3,942,
+		471,0,1539,1536,1,0,0,0,1539,1537,1,0,0,0,1539,1538,1,0,0,0,1540,1542,
+		1,0,0,0,1541,1535,1,0,0,0,1542,1545,1,0,0,0,1543,1541,1,0,0,0,1543,1544,
+		1,0,0,0,1544,31,1,0,0,0,1545,1543,1,0,0,0,1546,1550,3,42,21,0,1547,1550,
+		3,44,22,0,1548,1550,3,48,24,0,1549,1546,1,0,0,0,1549,1547,1,0,0,0,1549,
+		1548,1,0,0,0,1550,33,1,0,0,0,1551,1553,5,4,0,0,1552,1554,5,72,0,0,1553,
+		1552,1,0,0,0,1553,1554,1,0,0,0,1554,1567,1,0,0,0,1555,1556,3,1128,564,
+		0,1556,1558,3,876,438,0,1557,1559,3,866,433,0,1558,1557,1,0,0,0,1558,1559,
+		1,0,0,0,1559,1561,1,0,0,0,1560,1562,3,36,18,0,1561,1560,1,0,0,0,1561,1562,
+		1,0,0,0,1562,1568,1,0,0,0,1563,1564,5,776,0,0,1564,1565,3,84,42,0,1565,
+		1566,5,777,0,0,1566,1568,1,0,0,0,1567,1555,1,0,0,0,1567,1563,1,0,0,0,1568,
+		1697,1,0,0,0,1569,1570,5,4,0,0,1570,1697,3,872,436,0,1571,1573,5,55,0,
+		0,1572,1574,5,72,0,0,1573,1572,1,0,0,0,1573,1574,1,0,0,0,1574,1575,1,0,
+		0,0,1575,1576,3,1042,521,0,1576,1577,3,1128,564,0,1577,1579,3,876,438,
+		0,1578,1580,3,36,18,0,1579,1578,1,0,0,0,1579,1580,1,0,0,0,1580,1697,1,
+		0,0,0,1581,1583,5,348,0,0,1582,1584,5,72,0,0,1583,1582,1,0,0,0,1583,1584,
+		1,0,0,0,1584,1585,1,0,0,0,1585,1586,3,1042,521,0,1586,1588,3,876,438,0,
+		1587,1589,3,36,18,0,1588,1587,1,0,0,0,1588,1589,1,0,0,0,1589,1697,1,0,
+		0,0,1590,1619,5,148,0,0,1591,1593,5,72,0,0,1592,1591,1,0,0,0,1592,1593,
+		1,0,0,0,1593,1594,1,0,0,0,1594,1596,3,1042,521,0,1595,1597,3,38,19,0,1596,
+		1595,1,0,0,0,1596,1597,1,0,0,0,1597,1620,1,0,0,0,1598,1599,5,199,0,0,1599,
+		1606,5,265,0,0,1600,1601,4,17,11,0,1601,1607,3,1042,521,0,1602,1604,4,
+		17,12,0,1603,1605,3,1042,521,0,1604,1603,1,0,0,0,1604,1605,1,0,0,0,1605,
+		1607,1,0,0,0,1606,1600,1,0,0,0,1606,1602,1,0,0,0,1607,1620,1,0,0,0,1608,
+		1609,5,420,0,0,1609,1620,5,265,0,0,1610,1611,3,406,203,0,1611,1612,3,1052,
+		526,0,1612,1620,1,0,0,0,1613,1614,4,17,13,0,1614,1615,5,62,0,0,1615,1620,
+		3,1128,564,0,1616,1617,4,17,14,0,1617,1618,5,86,0,0,1618,1620,3,1128,564,
+		0,1619,1592,1,0,0,0,1619,1598,1,0,0,0,1619,1608,1,0,0,0,1619,1610,1,0,
+		0,0,1619,1613,1,0,0,0,1619,1616,1,0,0,0,1620,1697,1,0,0,0,1621,1622,5,
+		140,0,0,1622,1697,5,263,0,0,1623,1624,5,156,0,0,1624,1697,5,263,0,0,1625,
+		1627,5,11,0,0,1626,1628,5,72,0,0,1627,1626,1,0,0,0,1627,1628,1,0,0,0,1628,
+		1629,1,0,0,0,1629,1639,3,1042,521,0,1630,1631,5,506,0,0,1631,1635,5,128,
+		0,0,1632,1633,4,17,15,0,1633,1636,3,770,385,0,1634,1636,3,1150,575,0,1635,
+		1632,1,0,0,0,1635,1634,1,0,0,0,1636,1640,1,0,0,0,1637,1638,5,148,0,0,1638,
+		1640,5,128,0,0,1639,1630,1,0,0,0,1639,1637,1,0,0,0,1640,1697,1,0,0,0,1641,
+		1642,4,17,16,0,1642,1643,5,11,0,0,1643,1644,5,236,0,0,1644,1645,3,1052,
+		526,0,1645,1646,3,906,453,0,1646,1697,1,0,0,0,1647,1648,4,17,17,0,1648,
+		1649,5,11,0,0,1649,1650,5,62,0,0,1650,1651,3,1128,564,0,1651,1652,3,870,
+		435,0,1652,1697,1,0,0,0,1653,1654,4,17,18,0,1654,1655,5,11,0,0,1655,1656,
+		5,86,0,0,1656,1657,3,1128,564,0,1657,1658,3,870,435,0,1658,1697,1,0,0,
+		0,1659,1660,4,17,19,0,1660,1661,5,453,0,0,1661,1662,5,72,0,0,1662,1663,
+		3,1042,521,0,1663,1664,5,590,0,0,1664,1665,3,1128,564,0,1665,1697,1,0,
+		0,0,1666,1668,5,453,0,0,1667,1669,7,1,0,0,1668,1667,1,0,0,0,1668,1669,
+		1,0,0,0,1669,1670,1,0,0,0,1670,1697,3,1096,548,0,1671,1672,4,17,20,0,1672,
 		1673,5,453,0,0,1673,1674,3,406,203,0,1674,1675,3,1052,526,0,1675,1676,
 		5,590,0,0,1676,1677,3,1050,525,0,1677,1697,1,0,0,0,1678,1679,5,94,0,0,
 		1679,1680,5,590,0,0,1680,1684,3,758,379,0,1681,1682,4,17,21,0,1682,1685,
@@ -26233,107 +26241,107 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		3501,3498,1,0,0,0,3501,3499,1,0,0,0,3502,395,1,0,0,0,3503,3504,7,36,0,
 		0,3504,397,1,0,0,0,3505,3509,5,17,0,0,3506,3507,4,199,56,0,3507,3509,5,
 		750,0,0,3508,3505,1,0,0,0,3508,3506,1,0,0,0,3508,3509,1,0,0,0,3509,3510,
-		1,0,0,0,3510,3511,3,1128,564,0,3511,399,1,0,0,0,3512,3517,3,402,201,0,
-		3513,3514,5,773,0,0,3514,3516,3,402,201,0,3515,3513,1,0,0,0,3516,3519,
-		1,0,0,0,3517,3515,1,0,0,0,3517,3518,1,0,0,0,3518,401,1,0,0,0,3519,3517,
-		1,0,0,0,3520,3521,3,404,202,0,3521,3523,3,406,203,0,3522,3524,3,410,205,
-		0,3523,3522,1,0,0,0,3523,3524,1,0,0,0,3524,3525,1,0,0,0,3525,3526,5,776,
-		0,0,3526,3527,3,412,206,0,3527,3528,5,777,0,0,3528,3541,1,0,0,0,3529,3530,
-		5,620,0,0,3530,3532,3,406,203,0,3531,3533,3,410,205,0,3532,3531,1,0,0,
-		0,3532,3533,1,0,0,0,3533,3534,1,0,0,0,3534,3536,5,776,0,0,3535,3537,3,
-		412,206,0,3536,3535,1,0,0,0,3536,3537,1,0,0,0,3537,3538,1,0,0,0,3538,3539,
-		5,777,0,0,3539,3541,1,0,0,0,3540,3520,1,0,0,0,3540,3529,1,0,0,0,3541,403,
-		1,0,0,0,3542,3543,7,37,0,0,3543,405,1,0,0,0,3544,3545,7,38,0,0,3545,407,
-		1,0,0,0,3546,3547,5,420,0,0,3547,3553,5,265,0,0,3548,3550,5,609,0,0,3549,
-		3551,3,406,203,0,3550,3549,1,0,0,0,3550,3551,1,0,0,0,3551,3553,1,0,0,0,
-		3552,3546,1,0,0,0,3552,3548,1,0,0,0,3553,409,1,0,0,0,3554,3560,5,200,0,
-		0,3555,3561,5,261,0,0,3556,3557,5,393,0,0,3557,3561,5,45,0,0,3558,3559,
-		5,217,0,0,3559,3561,5,45,0,0,3560,3555,1,0,0,0,3560,3556,1,0,0,0,3560,
-		3558,1,0,0,0,3561,411,1,0,0,0,3562,3567,3,414,207,0,3563,3564,5,773,0,
-		0,3564,3566,3,414,207,0,3565,3563,1,0,0,0,3566,3569,1,0,0,0,3567,3565,
-		1,0,0,0,3567,3568,1,0,0,0,3568,413,1,0,0,0,3569,3567,1,0,0,0,3570,3573,
-		3,1128,564,0,3571,3573,5,420,0,0,3572,3570,1,0,0,0,3572,3571,1,0,0,0,3573,
-		415,1,0,0,0,3574,3575,4,208,57,0,3575,3577,3,320,160,0,3576,3574,1,0,0,
-		0,3576,3577,1,0,0,0,3577,3578,1,0,0,0,3578,3580,5,614,0,0,3579,3581,5,
-		295,0,0,3580,3579,1,0,0,0,3580,3581,1,0,0,0,3581,3583,1,0,0,0,3582,3584,
-		5,232,0,0,3583,3582,1,0,0,0,3583,3584,1,0,0,0,3584,3585,1,0,0,0,3585,3586,
-		3,334,167,0,3586,3587,5,506,0,0,3587,3589,3,994,497,0,3588,3590,3,358,
-		179,0,3589,3588,1,0,0,0,3589,3590,1,0,0,0,3590,3592,1,0,0,0,3591,3593,
-		3,328,164,0,3592,3591,1,0,0,0,3592,3593,1,0,0,0,3593,3595,1,0,0,0,3594,
-		3596,3,286,143,0,3595,3594,1,0,0,0,3595,3596,1,0,0,0,3596,417,1,0,0,0,
-		3597,3602,3,420,210,0,3598,3602,3,426,213,0,3599,3602,3,428,214,0,3600,
-		3602,3,434,217,0,3601,3597,1,0,0,0,3601,3598,1,0,0,0,3601,3599,1,0,0,0,
-		3601,3600,1,0,0,0,3602,419,1,0,0,0,3603,3604,5,543,0,0,3604,3608,5,592,
-		0,0,3605,3607,3,424,212,0,3606,3605,1,0,0,0,3607,3610,1,0,0,0,3608,3606,
-		1,0,0,0,3608,3609,1,0,0,0,3609,3629,1,0,0,0,3610,3608,1,0,0,0,3611,3613,
-		5,77,0,0,3612,3614,5,647,0,0,3613,3612,1,0,0,0,3613,3614,1,0,0,0,3614,
-		3620,1,0,0,0,3615,3617,5,15,0,0,3616,3618,5,373,0,0,3617,3616,1,0,0,0,
-		3617,3618,1,0,0,0,3618,3619,1,0,0,0,3619,3621,5,54,0,0,3620,3615,1,0,0,
-		0,3620,3621,1,0,0,0,3621,3626,1,0,0,0,3622,3624,5,373,0,0,3623,3622,1,
-		0,0,0,3623,3624,1,0,0,0,3624,3625,1,0,0,0,3625,3627,5,450,0,0,3626,3623,
-		1,0,0,0,3626,3627,1,0,0,0,3627,3629,1,0,0,0,3628,3603,1,0,0,0,3628,3611,
-		1,0,0,0,3629,421,1,0,0,0,3630,3632,5,29,0,0,3631,3633,5,647,0,0,3632,3631,
-		1,0,0,0,3632,3633,1,0,0,0,3633,423,1,0,0,0,3634,3635,5,645,0,0,3635,3636,
-		5,85,0,0,3636,3641,5,517,0,0,3637,3638,4,212,58,0,3638,3639,5,435,0,0,
-		3639,3641,7,39,0,0,3640,3634,1,0,0,0,3640,3637,1,0,0,0,3641,425,1,0,0,
-		0,3642,3643,5,489,0,0,3643,3672,3,1128,564,0,3644,3646,5,480,0,0,3645,
-		3647,5,647,0,0,3646,3645,1,0,0,0,3646,3647,1,0,0,0,3647,3666,1,0,0,0,3648,
-		3650,5,590,0,0,3649,3651,5,489,0,0,3650,3649,1,0,0,0,3650,3651,1,0,0,0,
-		3651,3652,1,0,0,0,3652,3667,3,1128,564,0,3653,3655,5,15,0,0,3654,3656,
-		5,373,0,0,3655,3654,1,0,0,0,3655,3656,1,0,0,0,3656,3657,1,0,0,0,3657,3659,
-		5,54,0,0,3658,3653,1,0,0,0,3658,3659,1,0,0,0,3659,3664,1,0,0,0,3660,3662,
-		5,373,0,0,3661,3660,1,0,0,0,3661,3662,1,0,0,0,3662,3663,1,0,0,0,3663,3665,
-		5,450,0,0,3664,3661,1,0,0,0,3664,3665,1,0,0,0,3665,3667,1,0,0,0,3666,3648,
-		1,0,0,0,3666,3658,1,0,0,0,3667,3672,1,0,0,0,3668,3669,5,450,0,0,3669,3670,
-		5,489,0,0,3670,3672,3,1128,564,0,3671,3642,1,0,0,0,3671,3644,1,0,0,0,3671,
-		3668,1,0,0,0,3672,427,1,0,0,0,3673,3674,5,287,0,0,3674,3675,7,18,0,0,3675,
-		3680,3,430,215,0,3676,3677,5,773,0,0,3677,3679,3,430,215,0,3678,3676,1,
-		0,0,0,3679,3682,1,0,0,0,3680,3678,1,0,0,0,3680,3681,1,0,0,0,3681,3696,
-		1,0,0,0,3682,3680,1,0,0,0,3683,3684,4,214,59,0,3684,3685,5,287,0,0,3685,
-		3686,5,244,0,0,3686,3687,5,200,0,0,3687,3696,5,27,0,0,3688,3693,5,611,
-		0,0,3689,3694,5,571,0,0,3690,3694,5,574,0,0,3691,3692,4,214,60,0,3692,
-		3694,5,244,0,0,3693,3689,1,0,0,0,3693,3690,1,0,0,0,3693,3691,1,0,0,0,3694,
-		3696,1,0,0,0,3695,3673,1,0,0,0,3695,3683,1,0,0,0,3695,3688,1,0,0,0,3696,
-		429,1,0,0,0,3697,3699,3,1102,551,0,3698,3700,3,398,199,0,3699,3698,1,0,
-		0,0,3699,3700,1,0,0,0,3700,3701,1,0,0,0,3701,3702,3,432,216,0,3702,431,
-		1,0,0,0,3703,3705,5,435,0,0,3704,3706,5,284,0,0,3705,3704,1,0,0,0,3705,
-		3706,1,0,0,0,3706,3712,1,0,0,0,3707,3709,5,295,0,0,3708,3707,1,0,0,0,3708,
-		3709,1,0,0,0,3709,3710,1,0,0,0,3710,3712,5,649,0,0,3711,3703,1,0,0,0,3711,
-		3708,1,0,0,0,3712,433,1,0,0,0,3713,3714,7,40,0,0,3714,3715,5,210,0,0,3715,
-		489,1,0,0,0,3716,3717,5,417,0,0,3717,3718,3,1128,564,0,3718,4153,5,203,
-		0,0,3719,4154,3,1160,580,0,3720,3747,5,651,0,0,3721,3722,7,41,0,0,3722,
-		3724,3,438,219,0,3723,3725,7,42,0,0,3724,3723,1,0,0,0,3724,3725,1,0,0,
-		0,3725,3748,1,0,0,0,3726,3727,5,159,0,0,3727,3733,3,438,219,0,3728,3731,
-		5,566,0,0,3729,3730,5,200,0,0,3730,3732,5,340,0,0,3731,3729,1,0,0,0,3731,
-		3732,1,0,0,0,3732,3734,1,0,0,0,3733,3728,1,0,0,0,3733,3734,1,0,0,0,3734,
-		3748,1,0,0,0,3735,3736,5,417,0,0,3736,3748,3,438,219,0,3737,3738,5,77,
-		0,0,3738,3741,3,438,219,0,3739,3740,5,384,0,0,3740,3742,5,407,0,0,3741,
-		3739,1,0,0,0,3741,3742,1,0,0,0,3742,3748,1,0,0,0,3743,3744,5,480,0,0,3744,
-		3748,3,438,219,0,3745,3746,5,439,0,0,3746,3748,3,436,218,0,3747,3721,1,
-		0,0,0,3747,3726,1,0,0,0,3747,3735,1,0,0,0,3747,3737,1,0,0,0,3747,3743,
-		1,0,0,0,3747,3745,1,0,0,0,3748,435,1,0,0,0,3749,3752,4,218,61,0,3750,3751,
-		5,94,0,0,3751,3753,5,652,0,0,3752,3750,1,0,0,0,3752,3753,1,0,0,0,3753,
-		3756,1,0,0,0,3754,3756,1,0,0,0,3755,3749,1,0,0,0,3755,3754,1,0,0,0,3756,
-		437,1,0,0,0,3757,3764,3,1156,578,0,3758,3759,5,773,0,0,3759,3762,3,1156,
-		578,0,3760,3761,5,773,0,0,3761,3763,3,1140,570,0,3762,3760,1,0,0,0,3762,
-		3763,1,0,0,0,3763,3765,1,0,0,0,3764,3758,1,0,0,0,3764,3765,1,0,0,0,3765,
-		439,1,0,0,0,3766,3767,5,428,0,0,3767,3768,7,43,0,0,3768,3773,5,289,0,0,
-		3769,3770,5,590,0,0,3770,3774,3,1160,580,0,3771,3772,5,28,0,0,3772,3774,
-		3,676,338,0,3773,3769,1,0,0,0,3773,3771,1,0,0,0,3774,3800,1,0,0,0,3775,
-		3800,3,448,224,0,3776,3777,5,468,0,0,3777,3782,3,442,221,0,3778,3779,5,
-		773,0,0,3779,3781,3,442,221,0,3780,3778,1,0,0,0,3781,3784,1,0,0,0,3782,
-		3780,1,0,0,0,3782,3783,1,0,0,0,3783,3800,1,0,0,0,3784,3782,1,0,0,0,3785,
-		3786,4,220,62,0,3786,3787,5,468,0,0,3787,3791,5,658,0,0,3788,3789,3,978,
-		489,0,3789,3790,3,1128,564,0,3790,3792,1,0,0,0,3791,3788,1,0,0,0,3791,
-		3792,1,0,0,0,3792,3800,1,0,0,0,3793,3800,3,478,239,0,3794,3795,4,220,63,
-		0,3795,3800,3,464,232,0,3796,3800,3,446,223,0,3797,3798,4,220,64,0,3798,
-		3800,3,488,244,0,3799,3766,1,0,0,0,3799,3775,1,0,0,0,3799,3776,1,0,0,0,
-		3799,3785,1,0,0,0,3799,3793,1,0,0,0,3799,3794,1,0,0,0,3799,3796,1,0,0,
-		0,3799,3797,1,0,0,0,3800,441,1,0,0,0,3801,3803,5,316,0,0,3802,3804,3,444,
-		222,0,3803,3802,1,0,0,0,3803,3804,1,0,0,0,3804,3816,1,0,0,0,3805,3806,
-		4,221,65,0,3806,3807,5,430,0,0,3807,3816,5,47,0,0,3808,3810,5,514,0,0,
-		3809,3811,5,10,0,0,3810,3809,1,0,0,0,3810,3811,1,0,0,0,3811,3813,1,0,0,
-		0,3812,3814,3,782,391,0,3813,3812,1,0,0,0,3813,3814,1,0,0,0,3814,3816,
+		1,0,0,0,3510,3511,3,1128,564,0,3511,399,1,0,0,0,3512,3519,3,402,201,0,
+		3513,3515,5,773,0,0,3514,3513,1,0,0,0,3514,3515,1,0,0,0,3515,3516,1,0,
+		0,0,3516,3518,3,402,201,0,3517,3514,1,0,0,0,3518,3521,1,0,0,0,3519,3517,
+		1,0,0,0,3519,3520,1,0,0,0,3520,401,1,0,0,0,3521,3519,1,0,0,0,3522,3523,
+		3,404,202,0,3523,3525,3,406,203,0,3524,3526,3,410,205,0,3525,3524,1,0,
+		0,0,3525,3526,1,0,0,0,3526,3527,1,0,0,0,3527,3528,5,776,0,0,3528,3529,
+		3,412,206,0,3529,3530,5,777,0,0,3530,3543,1,0,0,0,3531,3532,5,620,0,0,
+		3532,3534,3,406,203,0,3533,3535,3,410,205,0,3534,3533,1,0,0,0,3534,3535,
+		1,0,0,0,3535,3536,1,0,0,0,3536,3538,5,776,0,0,3537,3539,3,412,206,0,3538,
+		3537,1,0,0,0,3538,3539,1,0,0,0,3539,3540,1,0,0,0,3540,3541,5,777,0,0,3541,
+		3543,1,0,0,0,3542,3522,1,0,0,0,3542,3531,1,0,0,0,3543,403,1,0,0,0,3544,
+		3545,7,37,0,0,3545,405,1,0,0,0,3546,3547,7,38,0,0,3547,407,1,0,0,0,3548,
+		3549,5,420,0,0,3549,3555,5,265,0,0,3550,3552,5,609,0,0,3551,3553,3,406,
+		203,0,3552,3551,1,0,0,0,3552,3553,1,0,0,0,3553,3555,1,0,0,0,3554,3548,
+		1,0,0,0,3554,3550,1,0,0,0,3555,409,1,0,0,0,3556,3562,5,200,0,0,3557,3563,
+		5,261,0,0,3558,3559,5,393,0,0,3559,3563,5,45,0,0,3560,3561,5,217,0,0,3561,
+		3563,5,45,0,0,3562,3557,1,0,0,0,3562,3558,1,0,0,0,3562,3560,1,0,0,0,3563,
+		411,1,0,0,0,3564,3569,3,414,207,0,3565,3566,5,773,0,0,3566,3568,3,414,
+		207,0,3567,3565,1,0,0,0,3568,3571,1,0,0,0,3569,3567,1,0,0,0,3569,3570,
+		1,0,0,0,3570,413,1,0,0,0,3571,3569,1,0,0,0,3572,3575,3,1128,564,0,3573,
+		3575,5,420,0,0,3574,3572,1,0,0,0,3574,3573,1,0,0,0,3575,415,1,0,0,0,3576,
+		3577,4,208,57,0,3577,3579,3,320,160,0,3578,3576,1,0,0,0,3578,3579,1,0,
+		0,0,3579,3580,1,0,0,0,3580,3582,5,614,0,0,3581,3583,5,295,0,0,3582,3581,
+		1,0,0,0,3582,3583,1,0,0,0,3583,3585,1,0,0,0,3584,3586,5,232,0,0,3585,3584,
+		1,0,0,0,3585,3586,1,0,0,0,3586,3587,1,0,0,0,3587,3588,3,334,167,0,3588,
+		3589,5,506,0,0,3589,3591,3,994,497,0,3590,3592,3,358,179,0,3591,3590,1,
+		0,0,0,3591,3592,1,0,0,0,3592,3594,1,0,0,0,3593,3595,3,328,164,0,3594,3593,
+		1,0,0,0,3594,3595,1,0,0,0,3595,3597,1,0,0,0,3596,3598,3,286,143,0,3597,
+		3596,1,0,0,0,3597,3598,1,0,0,0,3598,417,1,0,0,0,3599,3604,3,420,210,0,
+		3600,3604,3,426,213,0,3601,3604,3,428,214,0,3602,3604,3,434,217,0,3603,
+		3599,1,0,0,0,3603,3600,1,0,0,0,3603,3601,1,0,0,0,3603,3602,1,0,0,0,3604,
+		419,1,0,0,0,3605,3606,5,543,0,0,3606,3610,5,592,0,0,3607,3609,3,424,212,
+		0,3608,3607,1,0,0,0,3609,3612,1,0,0,0,3610,3608,1,0,0,0,3610,3611,1,0,
+		0,0,3611,3631,1,0,0,0,3612,3610,1,0,0,0,3613,3615,5,77,0,0,3614,3616,5,
+		647,0,0,3615,3614,1,0,0,0,3615,3616,1,0,0,0,3616,3622,1,0,0,0,3617,3619,
+		5,15,0,0,3618,3620,5,373,0,0,3619,3618,1,0,0,0,3619,3620,1,0,0,0,3620,
+		3621,1,0,0,0,3621,3623,5,54,0,0,3622,3617,1,0,0,0,3622,3623,1,0,0,0,3623,
+		3628,1,0,0,0,3624,3626,5,373,0,0,3625,3624,1,0,0,0,3625,3626,1,0,0,0,3626,
+		3627,1,0,0,0,3627,3629,5,450,0,0,3628,3625,1,0,0,0,3628,3629,1,0,0,0,3629,
+		3631,1,0,0,0,3630,3605,1,0,0,0,3630,3613,1,0,0,0,3631,421,1,0,0,0,3632,
+		3634,5,29,0,0,3633,3635,5,647,0,0,3634,3633,1,0,0,0,3634,3635,1,0,0,0,
+		3635,423,1,0,0,0,3636,3637,5,645,0,0,3637,3638,5,85,0,0,3638,3643,5,517,
+		0,0,3639,3640,4,212,58,0,3640,3641,5,435,0,0,3641,3643,7,39,0,0,3642,3636,
+		1,0,0,0,3642,3639,1,0,0,0,3643,425,1,0,0,0,3644,3645,5,489,0,0,3645,3674,
+		3,1128,564,0,3646,3648,5,480,0,0,3647,3649,5,647,0,0,3648,3647,1,0,0,0,
+		3648,3649,1,0,0,0,3649,3668,1,0,0,0,3650,3652,5,590,0,0,3651,3653,5,489,
+		0,0,3652,3651,1,0,0,0,3652,3653,1,0,0,0,3653,3654,1,0,0,0,3654,3669,3,
+		1128,564,0,3655,3657,5,15,0,0,3656,3658,5,373,0,0,3657,3656,1,0,0,0,3657,
+		3658,1,0,0,0,3658,3659,1,0,0,0,3659,3661,5,54,0,0,3660,3655,1,0,0,0,3660,
+		3661,1,0,0,0,3661,3666,1,0,0,0,3662,3664,5,373,0,0,3663,3662,1,0,0,0,3663,
+		3664,1,0,0,0,3664,3665,1,0,0,0,3665,3667,5,450,0,0,3666,3663,1,0,0,0,3666,
+		3667,1,0,0,0,3667,3669,1,0,0,0,3668,3650,1,0,0,0,3668,3660,1,0,0,0,3669,
+		3674,1,0,0,0,3670,3671,5,450,0,0,3671,3672,5,489,0,0,3672,3674,3,1128,
+		564,0,3673,3644,1,0,0,0,3673,3646,1,0,0,0,3673,3670,1,0,0,0,3674,427,1,
+		0,0,0,3675,3676,5,287,0,0,3676,3677,7,18,0,0,3677,3682,3,430,215,0,3678,
+		3679,5,773,0,0,3679,3681,3,430,215,0,3680,3678,1,0,0,0,3681,3684,1,0,0,
+		0,3682,3680,1,0,0,0,3682,3683,1,0,0,0,3683,3698,1,0,0,0,3684,3682,1,0,
+		0,0,3685,3686,4,214,59,0,3686,3687,5,287,0,0,3687,3688,5,244,0,0,3688,
+		3689,5,200,0,0,3689,3698,5,27,0,0,3690,3695,5,611,0,0,3691,3696,5,571,
+		0,0,3692,3696,5,574,0,0,3693,3694,4,214,60,0,3694,3696,5,244,0,0,3695,
+		3691,1,0,0,0,3695,3692,1,0,0,0,3695,3693,1,0,0,0,3696,3698,1,0,0,0,3697,
+		3675,1,0,0,0,3697,3685,1,0,0,0,3697,3690,1,0,0,0,3698,429,1,0,0,0,3699,
+		3701,3,1102,551,0,3700,3702,3,398,199,0,3701,3700,1,0,0,0,3701,3702,1,
+		0,0,0,3702,3703,1,0,0,0,3703,3704,3,432,216,0,3704,431,1,0,0,0,3705,3707,
+		5,435,0,0,3706,3708,5,284,0,0,3707,3706,1,0,0,0,3707,3708,1,0,0,0,3708,
+		3714,1,0,0,0,3709,3711,5,295,0,0,3710,3709,1,0,0,0,3710,3711,1,0,0,0,3711,
+		3712,1,0,0,0,3712,3714,5,649,0,0,3713,3705,1,0,0,0,3713,3710,1,0,0,0,3714,
+		433,1,0,0,0,3715,3716,7,40,0,0,3716,3717,5,210,0,0,3717,489,1,0,0,0,3718,
+		3719,5,417,0,0,3719,4152,3,1128,564,0,3720,3747,5,651,0,0,3721,3722,7,
+		41,0,0,3722,3724,3,438,219,0,3723,3725,7,42,0,0,3724,3723,1,0,0,0,3724,
+		3725,1,0,0,0,3725,3748,1,0,0,0,3726,3727,5,159,0,0,3727,3733,3,438,219,
+		0,3728,3731,5,566,0,0,3729,3730,5,200,0,0,3730,3732,5,340,0,0,3731,3729,
+		1,0,0,0,3731,3732,1,0,0,0,3732,3734,1,0,0,0,3733,3728,1,0,0,0,3733,3734,
+		1,0,0,0,3734,3748,1,0,0,0,3735,3736,5,417,0,0,3736,3748,3,438,219,0,3737,
+		3738,5,77,0,0,3738,3741,3,438,219,0,3739,3740,5,384,0,0,3740,3742,5,407,
+		0,0,3741,3739,1,0,0,0,3741,3742,1,0,0,0,3742,3748,1,0,0,0,3743,3744,5,
+		480,0,0,3744,3748,3,438,219,0,3745,3746,5,439,0,0,3746,3748,3,436,218,
+		0,3747,3721,1,0,0,0,3747,3726,1,0,0,0,3747,3735,1,0,0,0,3747,3737,1,0,
+		0,0,3747,3743,1,0,0,0,3747,3745,1,0,0,0,3748,435,1,0,0,0,3749,3752,4,218,
+		61,0,3750,3751,5,94,0,0,3751,3753,5,652,0,0,3752,3750,1,0,0,0,3752,3753,
+		1,0,0,0,3753,3756,1,0,0,0,3754,3756,1,0,0,0,3755,3749,1,0,0,0,3755,3754,
+		1,0,0,0,3756,437,1,0,0,0,3757,3764,3,1156,578,0,3758,3759,5,773,0,0,3759,
+		3762,3,1156,578,0,3760,3761,5,773,0,0,3761,3763,3,1140,570,0,3762,3760,
+		1,0,0,0,3762,3763,1,0,0,0,3763,3765,1,0,0,0,3764,3758,1,0,0,0,3764,3765,
+		1,0,0,0,3765,439,1,0,0,0,3766,3767,5,428,0,0,3767,3768,7,43,0,0,3768,3773,
+		5,289,0,0,3769,3770,5,590,0,0,3770,3774,3,1160,580,0,3771,3772,5,28,0,
+		0,3772,3774,3,676,338,0,3773,3769,1,0,0,0,3773,3771,1,0,0,0,3774,3800,
+		1,0,0,0,3775,3800,3,448,224,0,3776,3777,5,468,0,0,3777,3782,3,442,221,
+		0,3778,3779,5,773,0,0,3779,3781,3,442,221,0,3780,3778,1,0,0,0,3781,3784,
+		1,0,0,0,3782,3780,1,0,0,0,3782,3783,1,0,0,0,3783,3800,1,0,0,0,3784,3782,
+		1,0,0,0,3785,3786,4,220,62,0,3786,3787,5,468,0,0,3787,3791,5,658,0,0,3788,
+		3789,3,978,489,0,3789,3790,3,1128,564,0,3790,3792,1,0,0,0,3791,3788,1,
+		0,0,0,3791,3792,1,0,0,0,3792,3800,1,0,0,0,3793,3800,3,478,239,0,3794,3795,
+		4,220,63,0,3795,3800,3,464,232,0,3796,3800,3,446,223,0,3797,3798,4,220,
+		64,0,3798,3800,3,488,244,0,3799,3766,1,0,0,0,3799,3775,1,0,0,0,3799,3776,
+		1,0,0,0,3799,3785,1,0,0,0,3799,3793,1,0,0,0,3799,3794,1,0,0,0,3799,3796,
+		1,0,0,0,3799,3797,1,0,0,0,3800,441,1,0,0,0,3801,3803,5,316,0,0,3802,3804,
+		3,444,222,0,3803,3802,1,0,0,0,3803,3804,1,0,0,0,3804,3816,1,0,0,0,3805,
+		3806,4,221,65,0,3806,3807,5,430,0,0,3807,3816,5,47,0,0,3808,3810,5,514,
+		0,0,3809,3811,5,10,0,0,3810,3809,1,0,0,0,3810,3811,1,0,0,0,3811,3813,1,
+		0,0,0,3812,3814,3,782,391,0,3813,3812,1,0,0,0,3813,3814,1,0,0,0,3814,3816,
 		1,0,0,0,3815,3801,1,0,0,0,3815,3805,1,0,0,0,3815,3808,1,0,0,0,3816,443,
 		1,0,0,0,3817,3818,4,222,66,0,3818,3823,5,590,0,0,3819,3820,4,222,67,0,
 		3820,3824,3,1142,571,0,3821,3822,4,222,68,0,3822,3824,3,1146,573,0,3823,
@@ -26447,78 +26455,78 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		1,0,0,0,4140,4118,1,0,0,0,4140,4139,1,0,0,0,4141,483,1,0,0,0,4142,4147,
 		3,486,243,0,4143,4144,5,773,0,0,4144,4146,3,486,243,0,4145,4143,1,0,0,
 		0,4146,4149,1,0,0,0,4147,4145,1,0,0,0,4147,4148,1,0,0,0,4148,485,1,0,0,
-		0,4149,4147,1,0,0,0,4150,4151,7,46,0,0,4151,487,1,0,0,0,4152,4154,3,742,
-		371,0,4153,3719,1,0,0,0,4153,4152,1,0,0,0,4154,4160,1,0,0,0,4155,4160,
-		3,492,246,0,4156,4157,7,47,0,0,4157,4158,5,417,0,0,4158,4160,3,1128,564,
-		0,4159,3716,1,0,0,0,4159,4155,1,0,0,0,4159,4156,1,0,0,0,4160,491,1,0,0,
-		0,4161,4162,5,173,0,0,4162,4165,3,1128,564,0,4163,4164,5,621,0,0,4164,
-		4166,3,494,247,0,4165,4163,1,0,0,0,4165,4166,1,0,0,0,4166,493,1,0,0,0,
-		4167,4172,3,742,371,0,4168,4169,5,773,0,0,4169,4171,3,742,371,0,4170,4168,
-		1,0,0,0,4171,4174,1,0,0,0,4172,4170,1,0,0,0,4172,4173,1,0,0,0,4173,495,
-		1,0,0,0,4174,4172,1,0,0,0,4175,4199,5,677,0,0,4176,4177,5,284,0,0,4177,
-		4178,5,112,0,0,4178,4180,5,139,0,0,4179,4181,3,1190,595,0,4180,4179,1,
-		0,0,0,4180,4181,1,0,0,0,4181,4182,1,0,0,0,4182,4200,3,1154,577,0,4183,
-		4186,5,676,0,0,4184,4185,5,200,0,0,4185,4187,5,459,0,0,4186,4184,1,0,0,
-		0,4186,4187,1,0,0,0,4187,4200,1,0,0,0,4188,4189,5,244,0,0,4189,4190,5,
-		203,0,0,4190,4191,3,1026,513,0,4191,4192,5,775,0,0,4192,4193,3,1140,570,
-		0,4193,4194,5,230,0,0,4194,4195,5,45,0,0,4195,4197,3,1154,577,0,4196,4198,
-		3,498,249,0,4197,4196,1,0,0,0,4197,4198,1,0,0,0,4198,4200,1,0,0,0,4199,
-		4176,1,0,0,0,4199,4183,1,0,0,0,4199,4188,1,0,0,0,4200,497,1,0,0,0,4201,
-		4212,3,500,250,0,4202,4203,5,112,0,0,4203,4205,5,139,0,0,4204,4206,3,1190,
-		595,0,4205,4204,1,0,0,0,4205,4206,1,0,0,0,4206,4207,1,0,0,0,4207,4209,
-		3,1154,577,0,4208,4210,3,500,250,0,4209,4208,1,0,0,0,4209,4210,1,0,0,0,
-		4210,4212,1,0,0,0,4211,4201,1,0,0,0,4211,4202,1,0,0,0,4212,499,1,0,0,0,
-		4213,4215,5,467,0,0,4214,4216,5,373,0,0,4215,4214,1,0,0,0,4215,4216,1,
-		0,0,0,4216,4217,1,0,0,0,4217,4218,5,539,0,0,4218,501,1,0,0,0,4219,4228,
-		3,504,252,0,4220,4228,3,510,255,0,4221,4228,3,522,261,0,4222,4228,3,524,
-		262,0,4223,4228,3,538,269,0,4224,4228,3,540,270,0,4225,4226,4,251,73,0,
-		4226,4228,3,558,279,0,4227,4219,1,0,0,0,4227,4220,1,0,0,0,4227,4221,1,
-		0,0,0,4227,4222,1,0,0,0,4227,4223,1,0,0,0,4227,4224,1,0,0,0,4227,4225,
-		1,0,0,0,4228,503,1,0,0,0,4229,4230,5,11,0,0,4230,4233,5,618,0,0,4231,4232,
-		4,252,74,0,4232,4234,3,978,489,0,4233,4231,1,0,0,0,4233,4234,1,0,0,0,4234,
-		4235,1,0,0,0,4235,4236,3,506,253,0,4236,505,1,0,0,0,4237,4238,4,253,75,
-		0,4238,4242,3,1010,505,0,4239,4240,4,253,76,0,4240,4242,3,1012,506,0,4241,
-		4237,1,0,0,0,4241,4239,1,0,0,0,4242,4243,1,0,0,0,4243,4244,3,512,256,0,
-		4244,4295,1,0,0,0,4245,4246,4,253,77,0,4246,4247,3,1026,513,0,4247,4248,
-		5,230,0,0,4248,4249,5,45,0,0,4249,4251,3,1156,578,0,4250,4252,3,1022,511,
-		0,4251,4250,1,0,0,0,4251,4252,1,0,0,0,4252,4254,1,0,0,0,4253,4255,3,1018,
-		509,0,4254,4253,1,0,0,0,4254,4255,1,0,0,0,4255,4295,1,0,0,0,4256,4257,
-		4,253,78,0,4257,4258,3,1026,513,0,4258,4259,3,1020,510,0,4259,4295,1,0,
-		0,0,4260,4261,4,253,79,0,4261,4262,3,1026,513,0,4262,4263,5,128,0,0,4263,
-		4267,5,659,0,0,4264,4268,5,10,0,0,4265,4268,5,369,0,0,4266,4268,3,560,
-		280,0,4267,4264,1,0,0,0,4267,4265,1,0,0,0,4267,4266,1,0,0,0,4268,4295,
-		1,0,0,0,4269,4270,4,253,80,0,4270,4271,3,1026,513,0,4271,4274,5,230,0,
-		0,4272,4273,5,645,0,0,4273,4275,3,1180,590,0,4274,4272,1,0,0,0,4274,4275,
-		1,0,0,0,4275,4276,1,0,0,0,4276,4277,5,45,0,0,4277,4278,5,734,0,0,4278,
-		4280,5,406,0,0,4279,4281,3,1018,509,0,4280,4279,1,0,0,0,4280,4281,1,0,
-		0,0,4281,4295,1,0,0,0,4282,4283,4,253,81,0,4283,4284,3,1026,513,0,4284,
-		4285,5,739,0,0,4285,4286,3,1142,571,0,4286,4295,1,0,0,0,4287,4288,4,253,
-		82,0,4288,4289,3,1026,513,0,4289,4292,5,740,0,0,4290,4293,3,1142,571,0,
-		4291,4293,5,698,0,0,4292,4290,1,0,0,0,4292,4291,1,0,0,0,4293,4295,1,0,
-		0,0,4294,4241,1,0,0,0,4294,4245,1,0,0,0,4294,4256,1,0,0,0,4294,4260,1,
-		0,0,0,4294,4269,1,0,0,0,4294,4282,1,0,0,0,4294,4287,1,0,0,0,4295,507,1,
-		0,0,0,4296,4297,5,618,0,0,4297,4298,3,1188,594,0,4298,509,1,0,0,0,4299,
-		4300,5,97,0,0,4300,4303,5,618,0,0,4301,4302,4,255,83,0,4302,4304,3,980,
-		490,0,4303,4301,1,0,0,0,4303,4304,1,0,0,0,4304,4305,1,0,0,0,4305,4306,
-		3,1010,505,0,4306,4307,3,514,257,0,4307,4308,3,512,256,0,4308,511,1,0,
-		0,0,4309,4311,4,256,84,0,4310,4312,3,516,258,0,4311,4310,1,0,0,0,4311,
-		4312,1,0,0,0,4312,4314,1,0,0,0,4313,4315,3,518,259,0,4314,4313,1,0,0,0,
-		4314,4315,1,0,0,0,4315,4319,1,0,0,0,4316,4318,3,520,260,0,4317,4316,1,
-		0,0,0,4318,4321,1,0,0,0,4319,4317,1,0,0,0,4319,4320,1,0,0,0,4320,4324,
-		1,0,0,0,4321,4319,1,0,0,0,4322,4324,1,0,0,0,4323,4309,1,0,0,0,4323,4322,
-		1,0,0,0,4324,513,1,0,0,0,4325,4329,4,257,85,0,4326,4327,5,128,0,0,4327,
-		4328,5,659,0,0,4328,4330,3,560,280,0,4329,4326,1,0,0,0,4329,4330,1,0,0,
-		0,4330,4333,1,0,0,0,4331,4333,1,0,0,0,4332,4325,1,0,0,0,4332,4331,1,0,
-		0,0,4333,515,1,0,0,0,4334,4337,5,467,0,0,4335,4338,3,552,276,0,4336,4338,
-		7,48,0,0,4337,4335,1,0,0,0,4337,4336,1,0,0,0,4338,517,1,0,0,0,4339,4340,
-		5,245,0,0,4340,4341,5,410,0,0,4341,4342,3,1128,564,0,4342,4343,5,520,0,
-		0,4343,4344,3,1154,577,0,4344,4780,1,0,0,0,4345,4762,4,286,102,0,4346,
-		4355,5,645,0,0,4347,4348,5,322,0,0,4348,4356,3,1140,570,0,4349,4350,5,
-		327,0,0,4350,4356,3,1140,570,0,4351,4352,5,321,0,0,4352,4356,3,1140,570,
-		0,4353,4354,5,328,0,0,4354,4356,3,1140,570,0,4355,4347,1,0,0,0,4355,4349,
-		1,0,0,0,4355,4351,1,0,0,0,4355,4353,1,0,0,0,4356,4357,1,0,0,0,4357,4355,
-		1,0,0,0,4357,4358,1,0,0,0,4358,519,1,0,0,0,4359,4360,5,2,0,0,4360,4393,
-		7,49,0,0,4361,4390,5,406,0,0,4362,4369,5,177,0,0,4363,4364,5,247,0,0,4364,
+		0,4149,4147,1,0,0,0,4150,4151,7,46,0,0,4151,487,1,0,0,0,4152,4155,5,203,
+		0,0,4153,4156,3,1160,580,0,4154,4156,3,742,371,0,4155,4153,1,0,0,0,4155,
+		4154,1,0,0,0,4156,4162,1,0,0,0,4157,4162,3,492,246,0,4158,4159,7,47,0,
+		0,4159,4160,5,417,0,0,4160,4162,3,1128,564,0,4161,3718,1,0,0,0,4161,4157,
+		1,0,0,0,4161,4158,1,0,0,0,4162,491,1,0,0,0,4163,4164,5,173,0,0,4164,4167,
+		3,1128,564,0,4165,4166,5,621,0,0,4166,4168,3,494,247,0,4167,4165,1,0,0,
+		0,4167,4168,1,0,0,0,4168,493,1,0,0,0,4169,4174,3,742,371,0,4170,4171,5,
+		773,0,0,4171,4173,3,742,371,0,4172,4170,1,0,0,0,4173,4176,1,0,0,0,4174,
+		4172,1,0,0,0,4174,4175,1,0,0,0,4175,495,1,0,0,0,4176,4174,1,0,0,0,4177,
+		4201,5,677,0,0,4178,4179,5,284,0,0,4179,4180,5,112,0,0,4180,4182,5,139,
+		0,0,4181,4183,3,1190,595,0,4182,4181,1,0,0,0,4182,4183,1,0,0,0,4183,4184,
+		1,0,0,0,4184,4202,3,1154,577,0,4185,4188,5,676,0,0,4186,4187,5,200,0,0,
+		4187,4189,5,459,0,0,4188,4186,1,0,0,0,4188,4189,1,0,0,0,4189,4202,1,0,
+		0,0,4190,4191,5,244,0,0,4191,4192,5,203,0,0,4192,4193,3,1026,513,0,4193,
+		4194,5,775,0,0,4194,4195,3,1140,570,0,4195,4196,5,230,0,0,4196,4197,5,
+		45,0,0,4197,4199,3,1154,577,0,4198,4200,3,498,249,0,4199,4198,1,0,0,0,
+		4199,4200,1,0,0,0,4200,4202,1,0,0,0,4201,4178,1,0,0,0,4201,4185,1,0,0,
+		0,4201,4190,1,0,0,0,4202,497,1,0,0,0,4203,4214,3,500,250,0,4204,4205,5,
+		112,0,0,4205,4207,5,139,0,0,4206,4208,3,1190,595,0,4207,4206,1,0,0,0,4207,
+		4208,1,0,0,0,4208,4209,1,0,0,0,4209,4211,3,1154,577,0,4210,4212,3,500,
+		250,0,4211,4210,1,0,0,0,4211,4212,1,0,0,0,4212,4214,1,0,0,0,4213,4203,
+		1,0,0,0,4213,4204,1,0,0,0,4214,499,1,0,0,0,4215,4217,5,467,0,0,4216,4218,
+		5,373,0,0,4217,4216,1,0,0,0,4217,4218,1,0,0,0,4218,4219,1,0,0,0,4219,4220,
+		5,539,0,0,4220,501,1,0,0,0,4221,4230,3,504,252,0,4222,4230,3,510,255,0,
+		4223,4230,3,522,261,0,4224,4230,3,524,262,0,4225,4230,3,538,269,0,4226,
+		4230,3,540,270,0,4227,4228,4,251,73,0,4228,4230,3,558,279,0,4229,4221,
+		1,0,0,0,4229,4222,1,0,0,0,4229,4223,1,0,0,0,4229,4224,1,0,0,0,4229,4225,
+		1,0,0,0,4229,4226,1,0,0,0,4229,4227,1,0,0,0,4230,503,1,0,0,0,4231,4232,
+		5,11,0,0,4232,4235,5,618,0,0,4233,4234,4,252,74,0,4234,4236,3,978,489,
+		0,4235,4233,1,0,0,0,4235,4236,1,0,0,0,4236,4237,1,0,0,0,4237,4238,3,506,
+		253,0,4238,505,1,0,0,0,4239,4240,4,253,75,0,4240,4244,3,1010,505,0,4241,
+		4242,4,253,76,0,4242,4244,3,1012,506,0,4243,4239,1,0,0,0,4243,4241,1,0,
+		0,0,4244,4245,1,0,0,0,4245,4246,3,512,256,0,4246,4297,1,0,0,0,4247,4248,
+		4,253,77,0,4248,4249,3,1026,513,0,4249,4250,5,230,0,0,4250,4251,5,45,0,
+		0,4251,4253,3,1156,578,0,4252,4254,3,1022,511,0,4253,4252,1,0,0,0,4253,
+		4254,1,0,0,0,4254,4256,1,0,0,0,4255,4257,3,1018,509,0,4256,4255,1,0,0,
+		0,4256,4257,1,0,0,0,4257,4297,1,0,0,0,4258,4259,4,253,78,0,4259,4260,3,
+		1026,513,0,4260,4261,3,1020,510,0,4261,4297,1,0,0,0,4262,4263,4,253,79,
+		0,4263,4264,3,1026,513,0,4264,4265,5,128,0,0,4265,4269,5,659,0,0,4266,
+		4270,5,10,0,0,4267,4270,5,369,0,0,4268,4270,3,560,280,0,4269,4266,1,0,
+		0,0,4269,4267,1,0,0,0,4269,4268,1,0,0,0,4270,4297,1,0,0,0,4271,4272,4,
+		253,80,0,4272,4273,3,1026,513,0,4273,4276,5,230,0,0,4274,4275,5,645,0,
+		0,4275,4277,3,1180,590,0,4276,4274,1,0,0,0,4276,4277,1,0,0,0,4277,4278,
+		1,0,0,0,4278,4279,5,45,0,0,4279,4280,5,734,0,0,4280,4282,5,406,0,0,4281,
+		4283,3,1018,509,0,4282,4281,1,0,0,0,4282,4283,1,0,0,0,4283,4297,1,0,0,
+		0,4284,4285,4,253,81,0,4285,4286,3,1026,513,0,4286,4287,5,739,0,0,4287,
+		4288,3,1142,571,0,4288,4297,1,0,0,0,4289,4290,4,253,82,0,4290,4291,3,1026,
+		513,0,4291,4294,5,740,0,0,4292,4295,3,1142,571,0,4293,4295,5,698,0,0,4294,
+		4292,1,0,0,0,4294,4293,1,0,0,0,4295,4297,1,0,0,0,4296,4243,1,0,0,0,4296,
+		4247,1,0,0,0,4296,4258,1,0,0,0,4296,4262,1,0,0,0,4296,4271,1,0,0,0,4296,
+		4284,1,0,0,0,4296,4289,1,0,0,0,4297,507,1,0,0,0,4298,4299,5,618,0,0,4299,
+		4300,3,1188,594,0,4300,509,1,0,0,0,4301,4302,5,97,0,0,4302,4305,5,618,
+		0,0,4303,4304,4,255,83,0,4304,4306,3,980,490,0,4305,4303,1,0,0,0,4305,
+		4306,1,0,0,0,4306,4307,1,0,0,0,4307,4308,3,1010,505,0,4308,4309,3,514,
+		257,0,4309,4310,3,512,256,0,4310,511,1,0,0,0,4311,4313,4,256,84,0,4312,
+		4314,3,516,258,0,4313,4312,1,0,0,0,4313,4314,1,0,0,0,4314,4316,1,0,0,0,
+		4315,4317,3,518,259,0,4316,4315,1,0,0,0,4316,4317,1,0,0,0,4317,4321,1,
+		0,0,0,4318,4320,3,520,260,0,4319,4318,1,0,0,0,4320,4323,1,0,0,0,4321,4319,
+		1,0,0,0,4321,4322,1,0,0,0,4322,4326,1,0,0,0,4323,4321,1,0,0,0,4324,4326,
+		1,0,0,0,4325,4311,1,0,0,0,4325,4324,1,0,0,0,4326,513,1,0,0,0,4327,4331,
+		4,257,85,0,4328,4329,5,128,0,0,4329,4330,5,659,0,0,4330,4332,3,560,280,
+		0,4331,4328,1,0,0,0,4331,4332,1,0,0,0,4332,4335,1,0,0,0,4333,4335,1,0,
+		0,0,4334,4327,1,0,0,0,4334,4333,1,0,0,0,4335,515,1,0,0,0,4336,4339,5,467,
+		0,0,4337,4340,3,552,276,0,4338,4340,7,48,0,0,4339,4337,1,0,0,0,4339,4338,
+		1,0,0,0,4340,517,1,0,0,0,4341,4342,5,245,0,0,4342,4343,5,410,0,0,4343,
+		4344,3,1128,564,0,4344,4345,5,520,0,0,4345,4762,3,1154,577,0,4346,4355,
+		5,645,0,0,4347,4348,5,322,0,0,4348,4356,3,1140,570,0,4349,4350,5,327,0,
+		0,4350,4356,3,1140,570,0,4351,4352,5,321,0,0,4352,4356,3,1140,570,0,4353,
+		4354,5,328,0,0,4354,4356,3,1140,570,0,4355,4347,1,0,0,0,4355,4349,1,0,
+		0,0,4355,4351,1,0,0,0,4355,4353,1,0,0,0,4356,4357,1,0,0,0,4357,4355,1,
+		0,0,0,4357,4358,1,0,0,0,4358,519,1,0,0,0,4359,4360,5,2,0,0,4360,4393,7,
+		49,0,0,4361,4390,5,406,0,0,4362,4369,5,177,0,0,4363,4364,5,247,0,0,4364,
 		4365,3,1142,571,0,4365,4366,5,122,0,0,4366,4370,1,0,0,0,4367,4370,5,365,
 		0,0,4368,4370,5,128,0,0,4369,4363,1,0,0,0,4369,4367,1,0,0,0,4369,4368,
 		1,0,0,0,4369,4370,1,0,0,0,4370,4391,1,0,0,0,4371,4374,5,705,0,0,4372,4375,
@@ -26652,274 +26660,274 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		4754,3,1130,565,0,4753,4740,1,0,0,0,4753,4749,1,0,0,0,4754,567,1,0,0,0,
 		4755,4756,5,200,0,0,4756,4759,5,615,0,0,4757,4759,7,59,0,0,4758,4755,1,
 		0,0,0,4758,4757,1,0,0,0,4759,569,1,0,0,0,4760,4761,7,60,0,0,4761,571,1,
-		0,0,0,4762,4763,5,245,0,0,4763,4764,5,664,0,0,4764,4780,3,1164,582,0,4765,
-		4766,5,607,0,0,4766,4767,5,410,0,0,4767,4780,3,1118,559,0,4768,4769,4,
-		286,103,0,4769,4770,5,607,0,0,4770,4771,5,664,0,0,4771,4776,3,1120,560,
-		0,4772,4773,5,773,0,0,4773,4775,3,1120,560,0,4774,4772,1,0,0,0,4775,4778,
-		1,0,0,0,4776,4774,1,0,0,0,4776,4777,1,0,0,0,4777,4780,1,0,0,0,4778,4776,
-		1,0,0,0,4779,4339,1,0,0,0,4779,4345,1,0,0,0,4779,4765,1,0,0,0,4779,4768,
-		1,0,0,0,4780,573,1,0,0,0,4781,4782,5,506,0,0,4782,4783,3,576,288,0,4783,
-		575,1,0,0,0,4784,4787,5,406,0,0,4785,4786,5,200,0,0,4786,4788,3,1026,513,
-		0,4787,4785,1,0,0,0,4787,4788,1,0,0,0,4788,4789,1,0,0,0,4789,4809,3,1190,
-		595,0,4790,4792,3,1156,578,0,4791,4793,3,1022,511,0,4792,4791,1,0,0,0,
-		4792,4793,1,0,0,0,4793,4795,1,0,0,0,4794,4796,3,1018,509,0,4795,4794,1,
-		0,0,0,4795,4796,1,0,0,0,4796,4810,1,0,0,0,4797,4798,4,288,104,0,4798,4799,
-		5,406,0,0,4799,4800,5,776,0,0,4800,4801,3,1156,578,0,4801,4802,5,777,0,
-		0,4802,4810,1,0,0,0,4803,4804,4,288,105,0,4804,4805,5,382,0,0,4805,4806,
-		5,776,0,0,4806,4807,3,1156,578,0,4807,4808,5,777,0,0,4808,4810,1,0,0,0,
-		4809,4790,1,0,0,0,4809,4797,1,0,0,0,4809,4803,1,0,0,0,4810,4834,1,0,0,
-		0,4811,4812,4,288,106,0,4812,4815,5,406,0,0,4813,4814,5,200,0,0,4814,4816,
-		3,1026,513,0,4815,4813,1,0,0,0,4815,4816,1,0,0,0,4816,4817,1,0,0,0,4817,
-		4818,5,590,0,0,4818,4820,5,734,0,0,4819,4821,3,1022,511,0,4820,4819,1,
-		0,0,0,4820,4821,1,0,0,0,4821,4823,1,0,0,0,4822,4824,3,1018,509,0,4823,
-		4822,1,0,0,0,4823,4824,1,0,0,0,4824,4834,1,0,0,0,4825,4826,5,592,0,0,4826,
-		4834,3,578,289,0,4827,4828,3,1192,596,0,4828,4829,3,592,296,0,4829,4834,
-		1,0,0,0,4830,4831,3,586,293,0,4831,4832,3,584,292,0,4832,4834,1,0,0,0,
-		4833,4784,1,0,0,0,4833,4811,1,0,0,0,4833,4825,1,0,0,0,4833,4827,1,0,0,
-		0,4833,4830,1,0,0,0,4834,577,1,0,0,0,4835,4838,3,580,290,0,4836,4837,5,
-		773,0,0,4837,4839,3,582,291,0,4838,4836,1,0,0,0,4838,4839,1,0,0,0,4839,
-		4846,1,0,0,0,4840,4843,3,582,291,0,4841,4842,5,773,0,0,4842,4844,3,580,
-		290,0,4843,4841,1,0,0,0,4843,4844,1,0,0,0,4844,4846,1,0,0,0,4845,4835,
-		1,0,0,0,4845,4840,1,0,0,0,4846,579,1,0,0,0,4847,4848,5,435,0,0,4848,4849,
-		7,39,0,0,4849,581,1,0,0,0,4850,4851,5,258,0,0,4851,4857,5,274,0,0,4852,
-		4853,5,456,0,0,4853,4858,5,435,0,0,4854,4855,5,435,0,0,4855,4858,7,61,
-		0,0,4856,4858,5,500,0,0,4857,4852,1,0,0,0,4857,4854,1,0,0,0,4857,4856,
-		1,0,0,0,4858,583,1,0,0,0,4859,4860,5,773,0,0,4860,4862,3,588,294,0,4861,
-		4859,1,0,0,0,4862,4865,1,0,0,0,4863,4861,1,0,0,0,4863,4864,1,0,0,0,4864,
-		585,1,0,0,0,4865,4863,1,0,0,0,4866,4867,3,746,373,0,4867,4868,3,1190,595,
-		0,4868,4869,3,596,298,0,4869,4894,1,0,0,0,4870,4874,3,758,379,0,4871,4875,
-		3,936,468,0,4872,4873,4,293,107,0,4873,4875,5,128,0,0,4874,4871,1,0,0,
-		0,4874,4872,1,0,0,0,4875,4894,1,0,0,0,4876,4877,3,742,371,0,4877,4878,
-		3,1190,595,0,4878,4879,3,676,338,0,4879,4894,1,0,0,0,4880,4881,3,590,295,
-		0,4881,4882,3,1190,595,0,4882,4883,3,596,298,0,4883,4894,1,0,0,0,4884,
-		4891,5,356,0,0,4885,4887,3,936,468,0,4886,4888,3,986,493,0,4887,4886,1,
-		0,0,0,4887,4888,1,0,0,0,4888,4892,1,0,0,0,4889,4890,4,293,108,0,4890,4892,
-		5,128,0,0,4891,4885,1,0,0,0,4891,4889,1,0,0,0,4892,4894,1,0,0,0,4893,4866,
-		1,0,0,0,4893,4870,1,0,0,0,4893,4876,1,0,0,0,4893,4880,1,0,0,0,4893,4884,
-		1,0,0,0,4894,587,1,0,0,0,4895,4896,3,1192,596,0,4896,4897,3,746,373,0,
-		4897,4898,3,1190,595,0,4898,4899,3,596,298,0,4899,4902,1,0,0,0,4900,4902,
-		3,586,293,0,4901,4895,1,0,0,0,4901,4900,1,0,0,0,4902,589,1,0,0,0,4903,
-		4905,5,785,0,0,4904,4906,3,1196,598,0,4905,4904,1,0,0,0,4905,4906,1,0,
-		0,0,4906,4907,1,0,0,0,4907,4908,3,746,373,0,4908,591,1,0,0,0,4909,4910,
-		3,594,297,0,4910,4911,3,584,292,0,4911,4915,1,0,0,0,4912,4913,5,592,0,
-		0,4913,4915,3,578,289,0,4914,4909,1,0,0,0,4914,4912,1,0,0,0,4915,593,1,
-		0,0,0,4916,4917,3,746,373,0,4917,4918,3,1190,595,0,4918,4919,3,596,298,
-		0,4919,595,1,0,0,0,4920,4928,3,676,338,0,4921,4928,5,128,0,0,4922,4928,
-		5,383,0,0,4923,4928,5,10,0,0,4924,4928,5,32,0,0,4925,4928,5,487,0,0,4926,
-		4928,5,710,0,0,4927,4920,1,0,0,0,4927,4921,1,0,0,0,4927,4922,1,0,0,0,4927,
-		4923,1,0,0,0,4927,4924,1,0,0,0,4927,4925,1,0,0,0,4927,4926,1,0,0,0,4928,
-		597,1,0,0,0,4929,4930,5,33,0,0,4930,5218,3,1160,580,0,4931,4932,5,47,0,
-		0,4932,4933,5,236,0,0,4933,4934,3,612,306,0,4934,5188,5,251,0,0,4935,5155,
-		5,509,0,0,4936,4937,4,299,109,0,4937,5156,5,22,0,0,4938,4940,5,110,0,0,
-		4939,4941,3,1030,515,0,4940,4939,1,0,0,0,4940,4941,1,0,0,0,4941,5156,1,
-		0,0,0,4942,4944,3,600,300,0,4943,4942,1,0,0,0,4943,4944,1,0,0,0,4944,4945,
-		1,0,0,0,4945,4947,5,571,0,0,4946,4948,3,606,303,0,4947,4946,1,0,0,0,4947,
-		4948,1,0,0,0,4948,4950,1,0,0,0,4949,4951,3,1030,515,0,4950,4949,1,0,0,
-		0,4950,4951,1,0,0,0,4951,5156,1,0,0,0,4952,4954,5,204,0,0,4953,4952,1,
-		0,0,0,4953,4954,1,0,0,0,4954,4955,1,0,0,0,4955,4957,5,593,0,0,4956,4958,
-		3,606,303,0,4957,4956,1,0,0,0,4957,4958,1,0,0,0,4958,4960,1,0,0,0,4959,
-		4961,3,1030,515,0,4960,4959,1,0,0,0,4960,4961,1,0,0,0,4961,5156,1,0,0,
-		0,4962,4964,5,169,0,0,4963,4965,3,606,303,0,4964,4963,1,0,0,0,4964,4965,
-		1,0,0,0,4965,4967,1,0,0,0,4966,4968,3,1030,515,0,4967,4966,1,0,0,0,4967,
-		4968,1,0,0,0,4968,5156,1,0,0,0,4969,4970,5,574,0,0,4970,4972,5,547,0,0,
-		4971,4973,3,606,303,0,4972,4971,1,0,0,0,4972,4973,1,0,0,0,4973,4975,1,
-		0,0,0,4974,4976,3,1030,515,0,4975,4974,1,0,0,0,4975,4976,1,0,0,0,4976,
-		5156,1,0,0,0,4977,4978,5,387,0,0,4978,4980,5,571,0,0,4979,4981,3,606,303,
-		0,4980,4979,1,0,0,0,4980,4981,1,0,0,0,4981,4983,1,0,0,0,4982,4984,3,1030,
-		515,0,4983,4982,1,0,0,0,4983,4984,1,0,0,0,4984,5156,1,0,0,0,4985,5156,
-		5,408,0,0,4986,4989,5,163,0,0,4987,4990,3,1094,547,0,4988,4990,5,10,0,
-		0,4989,4987,1,0,0,0,4989,4988,1,0,0,0,4990,4991,1,0,0,0,4991,5156,7,62,
-		0,0,4992,4994,3,600,300,0,4993,4992,1,0,0,0,4993,4994,1,0,0,0,4994,4995,
-		1,0,0,0,4995,4996,5,71,0,0,4996,4997,7,63,0,0,4997,4999,3,1102,551,0,4998,
-		5000,3,606,303,0,4999,4998,1,0,0,0,4999,5000,1,0,0,0,5000,5002,1,0,0,0,
-		5001,5003,3,1030,515,0,5002,5001,1,0,0,0,5002,5003,1,0,0,0,5003,5156,1,
-		0,0,0,5004,5005,7,43,0,0,5005,5156,5,289,0,0,5006,5013,5,514,0,0,5007,
-		5014,5,225,0,0,5008,5009,5,547,0,0,5009,5011,3,602,301,0,5010,5012,3,782,
-		391,0,5011,5010,1,0,0,0,5011,5012,1,0,0,0,5012,5014,1,0,0,0,5013,5007,
-		1,0,0,0,5013,5008,1,0,0,0,5014,5156,1,0,0,0,5015,5016,7,64,0,0,5016,5019,
-		5,169,0,0,5017,5018,5,251,0,0,5018,5020,3,1156,578,0,5019,5017,1,0,0,0,
-		5019,5020,1,0,0,0,5020,5023,1,0,0,0,5021,5022,5,203,0,0,5022,5024,3,1144,
-		572,0,5023,5021,1,0,0,0,5023,5024,1,0,0,0,5024,5026,1,0,0,0,5025,5027,
-		3,284,142,0,5026,5025,1,0,0,0,5026,5027,1,0,0,0,5027,5029,1,0,0,0,5028,
-		5030,3,782,391,0,5029,5028,1,0,0,0,5029,5030,1,0,0,0,5030,5156,1,0,0,0,
-		5031,5032,4,299,110,0,5032,5034,5,180,0,0,5033,5031,1,0,0,0,5033,5034,
-		1,0,0,0,5034,5035,1,0,0,0,5035,5036,7,65,0,0,5036,5037,3,604,302,0,5037,
-		5039,3,1102,551,0,5038,5040,3,606,303,0,5039,5038,1,0,0,0,5039,5040,1,
-		0,0,0,5040,5042,1,0,0,0,5041,5043,3,358,179,0,5042,5041,1,0,0,0,5042,5043,
-		1,0,0,0,5043,5156,1,0,0,0,5044,5046,5,553,0,0,5045,5044,1,0,0,0,5045,5046,
-		1,0,0,0,5046,5047,1,0,0,0,5047,5156,5,162,0,0,5048,5049,5,95,0,0,5049,
-		5050,5,776,0,0,5050,5051,5,760,0,0,5051,5052,5,777,0,0,5052,5156,7,66,
-		0,0,5053,5055,5,639,0,0,5054,5056,3,284,142,0,5055,5054,1,0,0,0,5055,5056,
-		1,0,0,0,5056,5156,1,0,0,0,5057,5059,5,166,0,0,5058,5060,3,284,142,0,5059,
-		5058,1,0,0,0,5059,5060,1,0,0,0,5060,5156,1,0,0,0,5061,5156,5,426,0,0,5062,
-		5071,5,425,0,0,5063,5068,3,608,304,0,5064,5065,5,773,0,0,5065,5067,3,608,
-		304,0,5066,5064,1,0,0,0,5067,5070,1,0,0,0,5068,5066,1,0,0,0,5068,5069,
-		1,0,0,0,5069,5072,1,0,0,0,5070,5068,1,0,0,0,5071,5063,1,0,0,0,5071,5072,
-		1,0,0,0,5072,5076,1,0,0,0,5073,5074,5,200,0,0,5074,5075,5,430,0,0,5075,
-		5077,5,747,0,0,5076,5073,1,0,0,0,5076,5077,1,0,0,0,5077,5079,1,0,0,0,5078,
-		5080,3,284,142,0,5079,5078,1,0,0,0,5079,5080,1,0,0,0,5080,5156,1,0,0,0,
-		5081,5083,3,1192,596,0,5082,5081,1,0,0,0,5082,5083,1,0,0,0,5083,5084,1,
-		0,0,0,5084,5086,7,67,0,0,5085,5087,3,1030,515,0,5086,5085,1,0,0,0,5086,
-		5087,1,0,0,0,5087,5156,1,0,0,0,5088,5090,5,204,0,0,5089,5088,1,0,0,0,5089,
-		5090,1,0,0,0,5090,5091,1,0,0,0,5091,5156,5,424,0,0,5092,5094,3,758,379,
-		0,5093,5095,3,1030,515,0,5094,5093,1,0,0,0,5094,5095,1,0,0,0,5095,5156,
-		1,0,0,0,5096,5098,5,70,0,0,5097,5099,3,1030,515,0,5098,5097,1,0,0,0,5098,
-		5099,1,0,0,0,5099,5156,1,0,0,0,5100,5101,4,299,111,0,5101,5156,5,93,0,
-		0,5102,5156,5,421,0,0,5103,5106,5,216,0,0,5104,5105,5,200,0,0,5105,5107,
-		3,1026,513,0,5106,5104,1,0,0,0,5106,5107,1,0,0,0,5107,5156,1,0,0,0,5108,
-		5109,5,216,0,0,5109,5110,5,200,0,0,5110,5111,3,1026,513,0,5111,5112,5,
-		621,0,0,5112,5113,3,1008,504,0,5113,5156,1,0,0,0,5114,5115,5,316,0,0,5115,
-		5156,5,547,0,0,5116,5137,5,97,0,0,5117,5119,5,109,0,0,5118,5120,3,980,
-		490,0,5119,5118,1,0,0,0,5119,5120,1,0,0,0,5120,5121,1,0,0,0,5121,5138,
-		3,1058,529,0,5122,5123,5,170,0,0,5123,5138,3,1086,543,0,5124,5125,5,206,
-		0,0,5125,5138,3,1066,533,0,5126,5127,5,422,0,0,5127,5138,3,1062,531,0,
-		5128,5129,5,574,0,0,5129,5138,3,1102,551,0,5130,5131,5,594,0,0,5131,5138,
-		3,1070,535,0,5132,5133,5,636,0,0,5133,5138,3,1074,537,0,5134,5135,4,299,
-		112,0,5135,5136,5,618,0,0,5136,5138,3,1026,513,0,5137,5117,1,0,0,0,5137,
-		5122,1,0,0,0,5137,5124,1,0,0,0,5137,5126,1,0,0,0,5137,5128,1,0,0,0,5137,
-		5130,1,0,0,0,5137,5132,1,0,0,0,5137,5134,1,0,0,0,5138,5156,1,0,0,0,5139,
-		5140,5,422,0,0,5140,5142,5,547,0,0,5141,5143,3,1030,515,0,5142,5141,1,
-		0,0,0,5142,5143,1,0,0,0,5143,5156,1,0,0,0,5144,5145,5,206,0,0,5145,5147,
-		5,547,0,0,5146,5148,3,1030,515,0,5147,5146,1,0,0,0,5147,5148,1,0,0,0,5148,
-		5156,1,0,0,0,5149,5150,5,422,0,0,5150,5151,5,68,0,0,5151,5156,3,1062,531,
-		0,5152,5153,5,206,0,0,5153,5154,5,68,0,0,5154,5156,3,1066,533,0,5155,4936,
-		1,0,0,0,5155,4938,1,0,0,0,5155,4943,1,0,0,0,5155,4953,1,0,0,0,5155,4962,
-		1,0,0,0,5155,4969,1,0,0,0,5155,4977,1,0,0,0,5155,4985,1,0,0,0,5155,4986,
-		1,0,0,0,5155,4993,1,0,0,0,5155,5004,1,0,0,0,5155,5006,1,0,0,0,5155,5015,
-		1,0,0,0,5155,5033,1,0,0,0,5155,5045,1,0,0,0,5155,5048,1,0,0,0,5155,5053,
-		1,0,0,0,5155,5057,1,0,0,0,5155,5061,1,0,0,0,5155,5062,1,0,0,0,5155,5082,
-		1,0,0,0,5155,5089,1,0,0,0,5155,5092,1,0,0,0,5155,5096,1,0,0,0,5155,5100,
-		1,0,0,0,5155,5102,1,0,0,0,5155,5103,1,0,0,0,5155,5108,1,0,0,0,5155,5114,
-		1,0,0,0,5155,5116,1,0,0,0,5155,5139,1,0,0,0,5155,5144,1,0,0,0,5155,5149,
-		1,0,0,0,5155,5152,1,0,0,0,5156,599,1,0,0,0,5157,5164,5,204,0,0,5158,5159,
-		4,300,113,0,5159,5161,5,180,0,0,5160,5162,5,204,0,0,5161,5160,1,0,0,0,
-		5161,5162,1,0,0,0,5162,5164,1,0,0,0,5163,5157,1,0,0,0,5163,5158,1,0,0,
-		0,5164,601,1,0,0,0,5165,5167,4,301,114,0,5166,5168,5,370,0,0,5167,5166,
-		1,0,0,0,5167,5168,1,0,0,0,5168,5171,1,0,0,0,5169,5171,1,0,0,0,5170,5165,
-		1,0,0,0,5170,5169,1,0,0,0,5171,603,1,0,0,0,5172,5173,7,63,0,0,5173,605,
-		1,0,0,0,5174,5175,3,604,302,0,5175,5176,3,1128,564,0,5176,607,1,0,0,0,
-		5177,5178,5,40,0,0,5178,5185,5,255,0,0,5179,5180,5,91,0,0,5180,5185,5,
-		568,0,0,5181,5182,5,400,0,0,5182,5185,5,185,0,0,5183,5185,7,68,0,0,5184,
-		5177,1,0,0,0,5184,5179,1,0,0,0,5184,5181,1,0,0,0,5184,5183,1,0,0,0,5185,
-		609,1,0,0,0,5186,5189,3,1128,564,0,5187,5189,5,128,0,0,5188,5186,1,0,0,
-		0,5188,5187,1,0,0,0,5189,5218,1,0,0,0,5190,5192,5,196,0,0,5191,5193,3,
-		1034,517,0,5192,5191,1,0,0,0,5192,5193,1,0,0,0,5193,5203,1,0,0,0,5194,
-		5204,3,630,315,0,5195,5200,3,626,313,0,5196,5197,5,773,0,0,5197,5199,3,
-		626,313,0,5198,5196,1,0,0,0,5199,5202,1,0,0,0,5200,5198,1,0,0,0,5200,5201,
-		1,0,0,0,5201,5204,1,0,0,0,5202,5200,1,0,0,0,5203,5194,1,0,0,0,5203,5195,
-		1,0,0,0,5204,5218,1,0,0,0,5205,5207,5,266,0,0,5206,5208,7,69,0,0,5207,
-		5206,1,0,0,0,5207,5208,1,0,0,0,5208,5209,1,0,0,0,5209,5218,3,676,338,0,
-		5210,5211,5,281,0,0,5211,5212,5,236,0,0,5212,5213,5,248,0,0,5213,5214,
-		5,47,0,0,5214,5218,3,634,317,0,5215,5216,4,305,115,0,5216,5218,5,510,0,
-		0,5217,4929,1,0,0,0,5217,4931,1,0,0,0,5217,5190,1,0,0,0,5217,5205,1,0,
-		0,0,5217,5210,1,0,0,0,5217,5215,1,0,0,0,5218,611,1,0,0,0,5219,5222,3,614,
-		307,0,5220,5222,3,618,309,0,5221,5219,1,0,0,0,5221,5220,1,0,0,0,5222,613,
-		1,0,0,0,5223,5228,3,616,308,0,5224,5225,5,773,0,0,5225,5227,3,616,308,
-		0,5226,5224,1,0,0,0,5227,5230,1,0,0,0,5228,5226,1,0,0,0,5228,5229,1,0,
-		0,0,5229,615,1,0,0,0,5230,5228,1,0,0,0,5231,5233,3,1102,551,0,5232,5234,
-		3,620,310,0,5233,5232,1,0,0,0,5233,5234,1,0,0,0,5234,617,1,0,0,0,5235,
-		5236,3,1102,551,0,5236,5237,5,405,0,0,5237,5238,5,776,0,0,5238,5239,3,
-		52,26,0,5239,5241,5,777,0,0,5240,5242,3,620,310,0,5241,5240,1,0,0,0,5241,
-		5242,1,0,0,0,5242,619,1,0,0,0,5243,5244,3,406,203,0,5244,5246,5,776,0,
-		0,5245,5247,3,624,312,0,5246,5245,1,0,0,0,5246,5247,1,0,0,0,5247,5248,
-		1,0,0,0,5248,5249,5,777,0,0,5249,621,1,0,0,0,5250,5253,3,1128,564,0,5251,
-		5253,5,420,0,0,5252,5250,1,0,0,0,5252,5251,1,0,0,0,5253,623,1,0,0,0,5254,
-		5259,3,622,311,0,5255,5256,5,773,0,0,5256,5258,3,622,311,0,5257,5255,1,
-		0,0,0,5258,5261,1,0,0,0,5259,5257,1,0,0,0,5259,5260,1,0,0,0,5260,625,1,
-		0,0,0,5261,5259,1,0,0,0,5262,5278,7,70,0,0,5263,5265,3,628,314,0,5264,
-		5263,1,0,0,0,5264,5265,1,0,0,0,5265,5266,1,0,0,0,5266,5278,5,289,0,0,5267,
-		5268,5,445,0,0,5268,5270,5,289,0,0,5269,5271,3,782,391,0,5270,5269,1,0,
-		0,0,5270,5271,1,0,0,0,5271,5278,1,0,0,0,5272,5273,4,313,116,0,5273,5274,
-		5,430,0,0,5274,5278,5,47,0,0,5275,5276,4,313,117,0,5276,5278,5,389,0,0,
-		5277,5262,1,0,0,0,5277,5264,1,0,0,0,5277,5267,1,0,0,0,5277,5272,1,0,0,
-		0,5277,5275,1,0,0,0,5278,627,1,0,0,0,5279,5280,7,71,0,0,5280,629,1,0,0,
-		0,5281,5289,7,18,0,0,5282,5283,5,645,0,0,5283,5284,5,435,0,0,5284,5290,
-		5,287,0,0,5285,5287,3,1130,565,0,5286,5288,3,632,316,0,5287,5286,1,0,0,
-		0,5287,5288,1,0,0,0,5288,5290,1,0,0,0,5289,5282,1,0,0,0,5289,5285,1,0,
-		0,0,5289,5290,1,0,0,0,5290,631,1,0,0,0,5291,5292,4,316,118,0,5292,5293,
-		5,200,0,0,5293,5298,5,179,0,0,5294,5295,5,645,0,0,5295,5296,5,435,0,0,
-		5296,5298,5,287,0,0,5297,5291,1,0,0,0,5297,5294,1,0,0,0,5298,633,1,0,0,
-		0,5299,5300,3,1102,551,0,5300,5302,3,640,320,0,5301,5303,3,620,310,0,5302,
-		5301,1,0,0,0,5302,5303,1,0,0,0,5303,5306,1,0,0,0,5304,5305,5,232,0,0,5305,
-		5307,5,270,0,0,5306,5304,1,0,0,0,5306,5307,1,0,0,0,5307,5310,1,0,0,0,5308,
-		5310,3,636,318,0,5309,5299,1,0,0,0,5309,5308,1,0,0,0,5310,635,1,0,0,0,
-		5311,5316,3,638,319,0,5312,5313,5,773,0,0,5313,5315,3,638,319,0,5314,5312,
-		1,0,0,0,5315,5318,1,0,0,0,5316,5314,1,0,0,0,5316,5317,1,0,0,0,5317,637,
-		1,0,0,0,5318,5316,1,0,0,0,5319,5321,3,1102,551,0,5320,5322,3,620,310,0,
-		5321,5320,1,0,0,0,5321,5322,1,0,0,0,5322,5325,1,0,0,0,5323,5324,5,232,
-		0,0,5324,5326,5,270,0,0,5325,5323,1,0,0,0,5325,5326,1,0,0,0,5326,639,1,
-		0,0,0,5327,5328,5,405,0,0,5328,5329,5,776,0,0,5329,5330,3,52,26,0,5330,
-		5331,5,777,0,0,5331,641,1,0,0,0,5332,5337,3,644,322,0,5333,5337,3,654,
-		327,0,5334,5337,3,656,328,0,5335,5337,3,660,330,0,5336,5332,1,0,0,0,5336,
-		5333,1,0,0,0,5336,5334,1,0,0,0,5336,5335,1,0,0,0,5337,643,1,0,0,0,5338,
-		5339,5,26,0,0,5339,5341,5,776,0,0,5340,5342,5,143,0,0,5341,5340,1,0,0,
-		0,5341,5342,1,0,0,0,5342,5343,1,0,0,0,5343,5742,3,708,354,0,5344,5345,
-		5,97,0,0,5345,5346,5,709,0,0,5346,5347,5,217,0,0,5347,5348,3,1128,564,
-		0,5348,5350,5,599,0,0,5349,5351,3,1190,595,0,5350,5349,1,0,0,0,5350,5351,
-		1,0,0,0,5351,5352,1,0,0,0,5352,5354,7,72,0,0,5353,5355,3,646,323,0,5354,
-		5353,1,0,0,0,5354,5355,1,0,0,0,5355,5357,1,0,0,0,5356,5358,3,650,325,0,
-		5357,5356,1,0,0,0,5357,5358,1,0,0,0,5358,5360,1,0,0,0,5359,5361,3,652,
-		326,0,5360,5359,1,0,0,0,5360,5361,1,0,0,0,5361,645,1,0,0,0,5362,5364,5,
-		711,0,0,5363,5365,3,1190,595,0,5364,5363,1,0,0,0,5364,5365,1,0,0,0,5365,
-		5366,1,0,0,0,5366,5373,3,648,324,0,5367,5369,5,773,0,0,5368,5367,1,0,0,
-		0,5368,5369,1,0,0,0,5369,5370,1,0,0,0,5370,5372,3,648,324,0,5371,5368,
-		1,0,0,0,5372,5375,1,0,0,0,5373,5371,1,0,0,0,5373,5374,1,0,0,0,5374,647,
-		1,0,0,0,5375,5373,1,0,0,0,5376,5379,5,747,0,0,5377,5378,5,759,0,0,5378,
-		5380,5,747,0,0,5379,5377,1,0,0,0,5379,5380,1,0,0,0,5380,649,1,0,0,0,5381,
-		5383,5,708,0,0,5382,5384,3,1190,595,0,5383,5382,1,0,0,0,5383,5384,1,0,
-		0,0,5384,5385,1,0,0,0,5385,5386,5,747,0,0,5386,651,1,0,0,0,5387,5388,7,
-		73,0,0,5388,653,1,0,0,0,5389,5390,5,11,0,0,5390,5391,5,709,0,0,5391,5392,
-		5,217,0,0,5392,5394,3,1122,561,0,5393,5395,3,646,323,0,5394,5393,1,0,0,
-		0,5394,5395,1,0,0,0,5395,5397,1,0,0,0,5396,5398,3,650,325,0,5397,5396,
-		1,0,0,0,5397,5398,1,0,0,0,5398,5400,1,0,0,0,5399,5401,3,652,326,0,5400,
-		5399,1,0,0,0,5400,5401,1,0,0,0,5401,5403,1,0,0,0,5402,5404,5,198,0,0,5403,
-		5402,1,0,0,0,5403,5404,1,0,0,0,5404,655,1,0,0,0,5405,5406,5,506,0,0,5406,
-		5407,5,709,0,0,5407,5408,5,217,0,0,5408,5411,3,1128,564,0,5409,5410,5,
-		200,0,0,5410,5412,3,658,329,0,5411,5409,1,0,0,0,5411,5412,1,0,0,0,5412,
-		657,1,0,0,0,5413,5420,3,1142,571,0,5414,5416,5,773,0,0,5415,5414,1,0,0,
-		0,5415,5416,1,0,0,0,5416,5417,1,0,0,0,5417,5419,3,1142,571,0,5418,5415,
-		1,0,0,0,5419,5422,1,0,0,0,5420,5418,1,0,0,0,5420,5421,1,0,0,0,5421,659,
-		1,0,0,0,5422,5420,1,0,0,0,5423,5424,5,148,0,0,5424,5425,5,709,0,0,5425,
-		5426,5,217,0,0,5426,5428,3,1122,561,0,5427,5429,5,198,0,0,5428,5427,1,
-		0,0,0,5428,5429,1,0,0,0,5429,661,1,0,0,0,5430,5437,3,664,332,0,5431,5437,
-		3,666,333,0,5432,5437,3,670,335,0,5433,5437,3,672,336,0,5434,5435,4,331,
-		119,0,5435,5437,3,674,337,0,5436,5430,1,0,0,0,5436,5431,1,0,0,0,5436,5432,
-		1,0,0,0,5436,5433,1,0,0,0,5436,5434,1,0,0,0,5437,663,1,0,0,0,5438,5439,
-		7,74,0,0,5439,5442,3,1102,551,0,5440,5443,3,1156,578,0,5441,5443,3,1046,
-		523,0,5442,5440,1,0,0,0,5442,5441,1,0,0,0,5442,5443,1,0,0,0,5443,665,1,
-		0,0,0,5444,5460,7,74,0,0,5445,5446,4,333,120,0,5446,5461,5,180,0,0,5447,
-		5448,4,333,121,0,5448,5461,5,404,0,0,5449,5450,4,333,122,0,5450,5451,5,
-		201,0,0,5451,5452,5,750,0,0,5452,5461,3,1180,590,0,5453,5454,4,333,123,
-		0,5454,5461,5,14,0,0,5455,5456,4,333,124,0,5456,5457,5,14,0,0,5457,5458,
-		5,201,0,0,5458,5459,5,750,0,0,5459,5461,3,1180,590,0,5460,5445,1,0,0,0,
-		5460,5447,1,0,0,0,5460,5449,1,0,0,0,5460,5453,1,0,0,0,5460,5455,1,0,0,
-		0,5460,5461,1,0,0,0,5461,5462,1,0,0,0,5462,5463,3,668,334,0,5463,667,1,
-		0,0,0,5464,5477,3,266,133,0,5465,5470,4,334,125,0,5466,5471,3,220,110,
-		0,5467,5471,3,232,116,0,5468,5471,3,264,132,0,5469,5471,3,416,208,0,5470,
-		5466,1,0,0,0,5470,5467,1,0,0,0,5470,5468,1,0,0,0,5470,5469,1,0,0,0,5471,
-		5477,1,0,0,0,5472,5473,4,334,126,0,5473,5474,5,200,0,0,5474,5475,5,84,
-		0,0,5475,5477,3,1142,571,0,5476,5464,1,0,0,0,5476,5465,1,0,0,0,5476,5472,
-		1,0,0,0,5477,669,1,0,0,0,5478,5479,5,222,0,0,5479,5480,3,1180,590,0,5480,
-		671,1,0,0,0,5481,5482,5,620,0,0,5482,5483,3,1128,564,0,5483,673,1,0,0,
-		0,5484,5485,5,714,0,0,5485,675,1,0,0,0,5486,5487,6,338,-1,0,5487,5493,
-		3,678,339,0,5488,5490,5,257,0,0,5489,5491,3,760,380,0,5490,5489,1,0,0,
-		0,5490,5491,1,0,0,0,5491,5492,1,0,0,0,5492,5494,7,75,0,0,5493,5488,1,0,
-		0,0,5493,5494,1,0,0,0,5494,5498,1,0,0,0,5495,5496,5,371,0,0,5496,5498,
-		3,676,338,4,5497,5486,1,0,0,0,5497,5495,1,0,0,0,5498,5510,1,0,0,0,5499,
-		5500,10,3,0,0,5500,5501,7,76,0,0,5501,5509,3,676,338,4,5502,5503,10,2,
-		0,0,5503,5504,5,654,0,0,5504,5509,3,676,338,3,5505,5506,10,1,0,0,5506,
-		5507,7,77,0,0,5507,5509,3,676,338,2,5508,5499,1,0,0,0,5508,5502,1,0,0,
-		0,5508,5505,1,0,0,0,5509,5512,1,0,0,0,5510,5508,1,0,0,0,5510,5511,1,0,
-		0,0,5511,677,1,0,0,0,5512,5510,1,0,0,0,5513,5514,6,339,-1,0,5514,5515,
-		3,682,341,0,5515,5533,1,0,0,0,5516,5517,10,3,0,0,5517,5519,5,257,0,0,5518,
-		5520,3,760,380,0,5519,5518,1,0,0,0,5519,5520,1,0,0,0,5520,5521,1,0,0,0,
-		5521,5532,5,376,0,0,5522,5523,10,2,0,0,5523,5524,3,680,340,0,5524,5525,
-		3,682,341,0,5525,5532,1,0,0,0,5526,5527,10,1,0,0,5527,5528,3,680,340,0,
-		5528,5529,7,78,0,0,5529,5530,3,280,140,0,5530,5532,1,0,0,0,5531,5516,1,
-		0,0,0,5531,5522,1,0,0,0,5531,5526,1,0,0,0,5532,5535,1,0,0,0,5533,5531,
-		1,0,0,0,5533,5534,1,0,0,0,5534,679,1,0,0,0,5535,5533,1,0,0,0,5536,5537,
-		7,79,0,0,5537,681,1,0,0,0,5538,5552,3,686,343,0,5539,5541,3,760,380,0,
-		5540,5539,1,0,0,0,5540,5541,1,0,0,0,5541,5542,1,0,0,0,5542,5553,3,684,
+		0,0,0,4762,4782,1,0,0,0,4763,4764,4,286,102,0,4764,4765,5,245,0,0,4765,
+		4766,5,664,0,0,4766,4782,3,1164,582,0,4767,4768,5,607,0,0,4768,4769,5,
+		410,0,0,4769,4782,3,1118,559,0,4770,4771,4,286,103,0,4771,4772,5,607,0,
+		0,4772,4773,5,664,0,0,4773,4778,3,1120,560,0,4774,4775,5,773,0,0,4775,
+		4777,3,1120,560,0,4776,4774,1,0,0,0,4777,4780,1,0,0,0,4778,4776,1,0,0,
+		0,4778,4779,1,0,0,0,4779,4782,1,0,0,0,4780,4778,1,0,0,0,4781,4341,1,0,
+		0,0,4781,4763,1,0,0,0,4781,4767,1,0,0,0,4781,4770,1,0,0,0,4782,573,1,0,
+		0,0,4783,4784,5,506,0,0,4784,4785,3,576,288,0,4785,575,1,0,0,0,4786,4789,
+		5,406,0,0,4787,4788,5,200,0,0,4788,4790,3,1026,513,0,4789,4787,1,0,0,0,
+		4789,4790,1,0,0,0,4790,4791,1,0,0,0,4791,4811,3,1190,595,0,4792,4794,3,
+		1156,578,0,4793,4795,3,1022,511,0,4794,4793,1,0,0,0,4794,4795,1,0,0,0,
+		4795,4797,1,0,0,0,4796,4798,3,1018,509,0,4797,4796,1,0,0,0,4797,4798,1,
+		0,0,0,4798,4812,1,0,0,0,4799,4800,4,288,104,0,4800,4801,5,406,0,0,4801,
+		4802,5,776,0,0,4802,4803,3,1156,578,0,4803,4804,5,777,0,0,4804,4812,1,
+		0,0,0,4805,4806,4,288,105,0,4806,4807,5,382,0,0,4807,4808,5,776,0,0,4808,
+		4809,3,1156,578,0,4809,4810,5,777,0,0,4810,4812,1,0,0,0,4811,4792,1,0,
+		0,0,4811,4799,1,0,0,0,4811,4805,1,0,0,0,4812,4836,1,0,0,0,4813,4814,4,
+		288,106,0,4814,4817,5,406,0,0,4815,4816,5,200,0,0,4816,4818,3,1026,513,
+		0,4817,4815,1,0,0,0,4817,4818,1,0,0,0,4818,4819,1,0,0,0,4819,4820,5,590,
+		0,0,4820,4822,5,734,0,0,4821,4823,3,1022,511,0,4822,4821,1,0,0,0,4822,
+		4823,1,0,0,0,4823,4825,1,0,0,0,4824,4826,3,1018,509,0,4825,4824,1,0,0,
+		0,4825,4826,1,0,0,0,4826,4836,1,0,0,0,4827,4828,5,592,0,0,4828,4836,3,
+		578,289,0,4829,4830,3,1192,596,0,4830,4831,3,592,296,0,4831,4836,1,0,0,
+		0,4832,4833,3,586,293,0,4833,4834,3,584,292,0,4834,4836,1,0,0,0,4835,4786,
+		1,0,0,0,4835,4813,1,0,0,0,4835,4827,1,0,0,0,4835,4829,1,0,0,0,4835,4832,
+		1,0,0,0,4836,577,1,0,0,0,4837,4840,3,580,290,0,4838,4839,5,773,0,0,4839,
+		4841,3,582,291,0,4840,4838,1,0,0,0,4840,4841,1,0,0,0,4841,4848,1,0,0,0,
+		4842,4845,3,582,291,0,4843,4844,5,773,0,0,4844,4846,3,580,290,0,4845,4843,
+		1,0,0,0,4845,4846,1,0,0,0,4846,4848,1,0,0,0,4847,4837,1,0,0,0,4847,4842,
+		1,0,0,0,4848,579,1,0,0,0,4849,4850,5,435,0,0,4850,4851,7,39,0,0,4851,581,
+		1,0,0,0,4852,4853,5,258,0,0,4853,4859,5,274,0,0,4854,4855,5,456,0,0,4855,
+		4860,5,435,0,0,4856,4857,5,435,0,0,4857,4860,7,61,0,0,4858,4860,5,500,
+		0,0,4859,4854,1,0,0,0,4859,4856,1,0,0,0,4859,4858,1,0,0,0,4860,583,1,0,
+		0,0,4861,4862,5,773,0,0,4862,4864,3,588,294,0,4863,4861,1,0,0,0,4864,4867,
+		1,0,0,0,4865,4863,1,0,0,0,4865,4866,1,0,0,0,4866,585,1,0,0,0,4867,4865,
+		1,0,0,0,4868,4869,3,746,373,0,4869,4870,3,1190,595,0,4870,4871,3,596,298,
+		0,4871,4896,1,0,0,0,4872,4876,3,758,379,0,4873,4877,3,936,468,0,4874,4875,
+		4,293,107,0,4875,4877,5,128,0,0,4876,4873,1,0,0,0,4876,4874,1,0,0,0,4877,
+		4896,1,0,0,0,4878,4879,3,742,371,0,4879,4880,3,1190,595,0,4880,4881,3,
+		676,338,0,4881,4896,1,0,0,0,4882,4883,3,590,295,0,4883,4884,3,1190,595,
+		0,4884,4885,3,596,298,0,4885,4896,1,0,0,0,4886,4893,5,356,0,0,4887,4889,
+		3,936,468,0,4888,4890,3,986,493,0,4889,4888,1,0,0,0,4889,4890,1,0,0,0,
+		4890,4894,1,0,0,0,4891,4892,4,293,108,0,4892,4894,5,128,0,0,4893,4887,
+		1,0,0,0,4893,4891,1,0,0,0,4894,4896,1,0,0,0,4895,4868,1,0,0,0,4895,4872,
+		1,0,0,0,4895,4878,1,0,0,0,4895,4882,1,0,0,0,4895,4886,1,0,0,0,4896,587,
+		1,0,0,0,4897,4898,3,1192,596,0,4898,4899,3,746,373,0,4899,4900,3,1190,
+		595,0,4900,4901,3,596,298,0,4901,4904,1,0,0,0,4902,4904,3,586,293,0,4903,
+		4897,1,0,0,0,4903,4902,1,0,0,0,4904,589,1,0,0,0,4905,4907,5,785,0,0,4906,
+		4908,3,1196,598,0,4907,4906,1,0,0,0,4907,4908,1,0,0,0,4908,4909,1,0,0,
+		0,4909,4910,3,746,373,0,4910,591,1,0,0,0,4911,4912,3,594,297,0,4912,4913,
+		3,584,292,0,4913,4917,1,0,0,0,4914,4915,5,592,0,0,4915,4917,3,578,289,
+		0,4916,4911,1,0,0,0,4916,4914,1,0,0,0,4917,593,1,0,0,0,4918,4919,3,746,
+		373,0,4919,4920,3,1190,595,0,4920,4921,3,596,298,0,4921,595,1,0,0,0,4922,
+		4930,3,676,338,0,4923,4930,5,128,0,0,4924,4930,5,383,0,0,4925,4930,5,10,
+		0,0,4926,4930,5,32,0,0,4927,4930,5,487,0,0,4928,4930,5,710,0,0,4929,4922,
+		1,0,0,0,4929,4923,1,0,0,0,4929,4924,1,0,0,0,4929,4925,1,0,0,0,4929,4926,
+		1,0,0,0,4929,4927,1,0,0,0,4929,4928,1,0,0,0,4930,597,1,0,0,0,4931,4932,
+		5,33,0,0,4932,5220,3,1160,580,0,4933,4934,5,47,0,0,4934,5186,5,236,0,0,
+		4935,5155,5,509,0,0,4936,4937,4,299,109,0,4937,5156,5,22,0,0,4938,4940,
+		5,110,0,0,4939,4941,3,1030,515,0,4940,4939,1,0,0,0,4940,4941,1,0,0,0,4941,
+		5156,1,0,0,0,4942,4944,3,600,300,0,4943,4942,1,0,0,0,4943,4944,1,0,0,0,
+		4944,4945,1,0,0,0,4945,4947,5,571,0,0,4946,4948,3,606,303,0,4947,4946,
+		1,0,0,0,4947,4948,1,0,0,0,4948,4950,1,0,0,0,4949,4951,3,1030,515,0,4950,
+		4949,1,0,0,0,4950,4951,1,0,0,0,4951,5156,1,0,0,0,4952,4954,5,204,0,0,4953,
+		4952,1,0,0,0,4953,4954,1,0,0,0,4954,4955,1,0,0,0,4955,4957,5,593,0,0,4956,
+		4958,3,606,303,0,4957,4956,1,0,0,0,4957,4958,1,0,0,0,4958,4960,1,0,0,0,
+		4959,4961,3,1030,515,0,4960,4959,1,0,0,0,4960,4961,1,0,0,0,4961,5156,1,
+		0,0,0,4962,4964,5,169,0,0,4963,4965,3,606,303,0,4964,4963,1,0,0,0,4964,
+		4965,1,0,0,0,4965,4967,1,0,0,0,4966,4968,3,1030,515,0,4967,4966,1,0,0,
+		0,4967,4968,1,0,0,0,4968,5156,1,0,0,0,4969,4970,5,574,0,0,4970,4972,5,
+		547,0,0,4971,4973,3,606,303,0,4972,4971,1,0,0,0,4972,4973,1,0,0,0,4973,
+		4975,1,0,0,0,4974,4976,3,1030,515,0,4975,4974,1,0,0,0,4975,4976,1,0,0,
+		0,4976,5156,1,0,0,0,4977,4978,5,387,0,0,4978,4980,5,571,0,0,4979,4981,
+		3,606,303,0,4980,4979,1,0,0,0,4980,4981,1,0,0,0,4981,4983,1,0,0,0,4982,
+		4984,3,1030,515,0,4983,4982,1,0,0,0,4983,4984,1,0,0,0,4984,5156,1,0,0,
+		0,4985,5156,5,408,0,0,4986,4989,5,163,0,0,4987,4990,3,1094,547,0,4988,
+		4990,5,10,0,0,4989,4987,1,0,0,0,4989,4988,1,0,0,0,4990,4991,1,0,0,0,4991,
+		5156,7,62,0,0,4992,4994,3,600,300,0,4993,4992,1,0,0,0,4993,4994,1,0,0,
+		0,4994,4995,1,0,0,0,4995,4996,5,71,0,0,4996,4997,7,63,0,0,4997,4999,3,
+		1102,551,0,4998,5000,3,606,303,0,4999,4998,1,0,0,0,4999,5000,1,0,0,0,5000,
+		5002,1,0,0,0,5001,5003,3,1030,515,0,5002,5001,1,0,0,0,5002,5003,1,0,0,
+		0,5003,5156,1,0,0,0,5004,5005,7,43,0,0,5005,5156,5,289,0,0,5006,5013,5,
+		514,0,0,5007,5014,5,225,0,0,5008,5009,5,547,0,0,5009,5011,3,602,301,0,
+		5010,5012,3,782,391,0,5011,5010,1,0,0,0,5011,5012,1,0,0,0,5012,5014,1,
+		0,0,0,5013,5007,1,0,0,0,5013,5008,1,0,0,0,5014,5156,1,0,0,0,5015,5016,
+		7,64,0,0,5016,5019,5,169,0,0,5017,5018,5,251,0,0,5018,5020,3,1156,578,
+		0,5019,5017,1,0,0,0,5019,5020,1,0,0,0,5020,5023,1,0,0,0,5021,5022,5,203,
+		0,0,5022,5024,3,1144,572,0,5023,5021,1,0,0,0,5023,5024,1,0,0,0,5024,5026,
+		1,0,0,0,5025,5027,3,284,142,0,5026,5025,1,0,0,0,5026,5027,1,0,0,0,5027,
+		5029,1,0,0,0,5028,5030,3,782,391,0,5029,5028,1,0,0,0,5029,5030,1,0,0,0,
+		5030,5156,1,0,0,0,5031,5032,4,299,110,0,5032,5034,5,180,0,0,5033,5031,
+		1,0,0,0,5033,5034,1,0,0,0,5034,5035,1,0,0,0,5035,5036,7,65,0,0,5036,5037,
+		3,604,302,0,5037,5039,3,1102,551,0,5038,5040,3,606,303,0,5039,5038,1,0,
+		0,0,5039,5040,1,0,0,0,5040,5042,1,0,0,0,5041,5043,3,358,179,0,5042,5041,
+		1,0,0,0,5042,5043,1,0,0,0,5043,5156,1,0,0,0,5044,5046,5,553,0,0,5045,5044,
+		1,0,0,0,5045,5046,1,0,0,0,5046,5047,1,0,0,0,5047,5156,5,162,0,0,5048,5049,
+		5,95,0,0,5049,5050,5,776,0,0,5050,5051,5,760,0,0,5051,5052,5,777,0,0,5052,
+		5156,7,66,0,0,5053,5055,5,639,0,0,5054,5056,3,284,142,0,5055,5054,1,0,
+		0,0,5055,5056,1,0,0,0,5056,5156,1,0,0,0,5057,5059,5,166,0,0,5058,5060,
+		3,284,142,0,5059,5058,1,0,0,0,5059,5060,1,0,0,0,5060,5156,1,0,0,0,5061,
+		5156,5,426,0,0,5062,5071,5,425,0,0,5063,5068,3,608,304,0,5064,5065,5,773,
+		0,0,5065,5067,3,608,304,0,5066,5064,1,0,0,0,5067,5070,1,0,0,0,5068,5066,
+		1,0,0,0,5068,5069,1,0,0,0,5069,5072,1,0,0,0,5070,5068,1,0,0,0,5071,5063,
+		1,0,0,0,5071,5072,1,0,0,0,5072,5076,1,0,0,0,5073,5074,5,200,0,0,5074,5075,
+		5,430,0,0,5075,5077,5,747,0,0,5076,5073,1,0,0,0,5076,5077,1,0,0,0,5077,
+		5079,1,0,0,0,5078,5080,3,284,142,0,5079,5078,1,0,0,0,5079,5080,1,0,0,0,
+		5080,5156,1,0,0,0,5081,5083,3,1192,596,0,5082,5081,1,0,0,0,5082,5083,1,
+		0,0,0,5083,5084,1,0,0,0,5084,5086,7,67,0,0,5085,5087,3,1030,515,0,5086,
+		5085,1,0,0,0,5086,5087,1,0,0,0,5087,5156,1,0,0,0,5088,5090,5,204,0,0,5089,
+		5088,1,0,0,0,5089,5090,1,0,0,0,5090,5091,1,0,0,0,5091,5156,5,424,0,0,5092,
+		5094,3,758,379,0,5093,5095,3,1030,515,0,5094,5093,1,0,0,0,5094,5095,1,
+		0,0,0,5095,5156,1,0,0,0,5096,5098,5,70,0,0,5097,5099,3,1030,515,0,5098,
+		5097,1,0,0,0,5098,5099,1,0,0,0,5099,5156,1,0,0,0,5100,5101,4,299,111,0,
+		5101,5156,5,93,0,0,5102,5156,5,421,0,0,5103,5106,5,216,0,0,5104,5105,5,
+		200,0,0,5105,5107,3,1026,513,0,5106,5104,1,0,0,0,5106,5107,1,0,0,0,5107,
+		5156,1,0,0,0,5108,5109,5,216,0,0,5109,5110,5,200,0,0,5110,5111,3,1026,
+		513,0,5111,5112,5,621,0,0,5112,5113,3,1008,504,0,5113,5156,1,0,0,0,5114,
+		5115,5,316,0,0,5115,5156,5,547,0,0,5116,5137,5,97,0,0,5117,5119,5,109,
+		0,0,5118,5120,3,980,490,0,5119,5118,1,0,0,0,5119,5120,1,0,0,0,5120,5121,
+		1,0,0,0,5121,5138,3,1058,529,0,5122,5123,5,170,0,0,5123,5138,3,1086,543,
+		0,5124,5125,5,206,0,0,5125,5138,3,1066,533,0,5126,5127,5,422,0,0,5127,
+		5138,3,1062,531,0,5128,5129,5,574,0,0,5129,5138,3,1102,551,0,5130,5131,
+		5,594,0,0,5131,5138,3,1070,535,0,5132,5133,5,636,0,0,5133,5138,3,1074,
+		537,0,5134,5135,4,299,112,0,5135,5136,5,618,0,0,5136,5138,3,1026,513,0,
+		5137,5117,1,0,0,0,5137,5122,1,0,0,0,5137,5124,1,0,0,0,5137,5126,1,0,0,
+		0,5137,5128,1,0,0,0,5137,5130,1,0,0,0,5137,5132,1,0,0,0,5137,5134,1,0,
+		0,0,5138,5156,1,0,0,0,5139,5140,5,422,0,0,5140,5142,5,547,0,0,5141,5143,
+		3,1030,515,0,5142,5141,1,0,0,0,5142,5143,1,0,0,0,5143,5156,1,0,0,0,5144,
+		5145,5,206,0,0,5145,5147,5,547,0,0,5146,5148,3,1030,515,0,5147,5146,1,
+		0,0,0,5147,5148,1,0,0,0,5148,5156,1,0,0,0,5149,5150,5,422,0,0,5150,5151,
+		5,68,0,0,5151,5156,3,1062,531,0,5152,5153,5,206,0,0,5153,5154,5,68,0,0,
+		5154,5156,3,1066,533,0,5155,4936,1,0,0,0,5155,4938,1,0,0,0,5155,4943,1,
+		0,0,0,5155,4953,1,0,0,0,5155,4962,1,0,0,0,5155,4969,1,0,0,0,5155,4977,
+		1,0,0,0,5155,4985,1,0,0,0,5155,4986,1,0,0,0,5155,4993,1,0,0,0,5155,5004,
+		1,0,0,0,5155,5006,1,0,0,0,5155,5015,1,0,0,0,5155,5033,1,0,0,0,5155,5045,
+		1,0,0,0,5155,5048,1,0,0,0,5155,5053,1,0,0,0,5155,5057,1,0,0,0,5155,5061,
+		1,0,0,0,5155,5062,1,0,0,0,5155,5082,1,0,0,0,5155,5089,1,0,0,0,5155,5092,
+		1,0,0,0,5155,5096,1,0,0,0,5155,5100,1,0,0,0,5155,5102,1,0,0,0,5155,5103,
+		1,0,0,0,5155,5108,1,0,0,0,5155,5114,1,0,0,0,5155,5116,1,0,0,0,5155,5139,
+		1,0,0,0,5155,5144,1,0,0,0,5155,5149,1,0,0,0,5155,5152,1,0,0,0,5156,599,
+		1,0,0,0,5157,5164,5,204,0,0,5158,5159,4,300,113,0,5159,5161,5,180,0,0,
+		5160,5162,5,204,0,0,5161,5160,1,0,0,0,5161,5162,1,0,0,0,5162,5164,1,0,
+		0,0,5163,5157,1,0,0,0,5163,5158,1,0,0,0,5164,601,1,0,0,0,5165,5167,4,301,
+		114,0,5166,5168,5,370,0,0,5167,5166,1,0,0,0,5167,5168,1,0,0,0,5168,5171,
+		1,0,0,0,5169,5171,1,0,0,0,5170,5165,1,0,0,0,5170,5169,1,0,0,0,5171,603,
+		1,0,0,0,5172,5173,7,63,0,0,5173,605,1,0,0,0,5174,5175,3,604,302,0,5175,
+		5176,3,1128,564,0,5176,607,1,0,0,0,5177,5178,5,40,0,0,5178,5185,5,255,
+		0,0,5179,5180,5,91,0,0,5180,5185,5,568,0,0,5181,5182,5,400,0,0,5182,5185,
+		5,185,0,0,5183,5185,7,68,0,0,5184,5177,1,0,0,0,5184,5179,1,0,0,0,5184,
+		5181,1,0,0,0,5184,5183,1,0,0,0,5185,609,1,0,0,0,5186,5187,3,612,306,0,
+		5187,5190,5,251,0,0,5188,5191,3,1128,564,0,5189,5191,5,128,0,0,5190,5188,
+		1,0,0,0,5190,5189,1,0,0,0,5191,5220,1,0,0,0,5192,5194,5,196,0,0,5193,5195,
+		3,1034,517,0,5194,5193,1,0,0,0,5194,5195,1,0,0,0,5195,5205,1,0,0,0,5196,
+		5206,3,630,315,0,5197,5202,3,626,313,0,5198,5199,5,773,0,0,5199,5201,3,
+		626,313,0,5200,5198,1,0,0,0,5201,5204,1,0,0,0,5202,5200,1,0,0,0,5202,5203,
+		1,0,0,0,5203,5206,1,0,0,0,5204,5202,1,0,0,0,5205,5196,1,0,0,0,5205,5197,
+		1,0,0,0,5206,5220,1,0,0,0,5207,5209,5,266,0,0,5208,5210,7,69,0,0,5209,
+		5208,1,0,0,0,5209,5210,1,0,0,0,5210,5211,1,0,0,0,5211,5220,3,676,338,0,
+		5212,5213,5,281,0,0,5213,5214,5,236,0,0,5214,5215,5,248,0,0,5215,5216,
+		5,47,0,0,5216,5220,3,634,317,0,5217,5218,4,305,115,0,5218,5220,5,510,0,
+		0,5219,4931,1,0,0,0,5219,4933,1,0,0,0,5219,5192,1,0,0,0,5219,5207,1,0,
+		0,0,5219,5212,1,0,0,0,5219,5217,1,0,0,0,5220,611,1,0,0,0,5221,5224,3,614,
+		307,0,5222,5224,3,618,309,0,5223,5221,1,0,0,0,5223,5222,1,0,0,0,5224,613,
+		1,0,0,0,5225,5230,3,616,308,0,5226,5227,5,773,0,0,5227,5229,3,616,308,
+		0,5228,5226,1,0,0,0,5229,5232,1,0,0,0,5230,5228,1,0,0,0,5230,5231,1,0,
+		0,0,5231,615,1,0,0,0,5232,5230,1,0,0,0,5233,5235,3,1102,551,0,5234,5236,
+		3,620,310,0,5235,5234,1,0,0,0,5235,5236,1,0,0,0,5236,617,1,0,0,0,5237,
+		5238,3,1102,551,0,5238,5239,5,405,0,0,5239,5240,5,776,0,0,5240,5241,3,
+		52,26,0,5241,5243,5,777,0,0,5242,5244,3,620,310,0,5243,5242,1,0,0,0,5243,
+		5244,1,0,0,0,5244,619,1,0,0,0,5245,5246,3,406,203,0,5246,5248,5,776,0,
+		0,5247,5249,3,624,312,0,5248,5247,1,0,0,0,5248,5249,1,0,0,0,5249,5250,
+		1,0,0,0,5250,5251,5,777,0,0,5251,621,1,0,0,0,5252,5255,3,1128,564,0,5253,
+		5255,5,420,0,0,5254,5252,1,0,0,0,5254,5253,1,0,0,0,5255,623,1,0,0,0,5256,
+		5261,3,622,311,0,5257,5258,5,773,0,0,5258,5260,3,622,311,0,5259,5257,1,
+		0,0,0,5260,5263,1,0,0,0,5261,5259,1,0,0,0,5261,5262,1,0,0,0,5262,625,1,
+		0,0,0,5263,5261,1,0,0,0,5264,5280,7,70,0,0,5265,5267,3,628,314,0,5266,
+		5265,1,0,0,0,5266,5267,1,0,0,0,5267,5268,1,0,0,0,5268,5280,5,289,0,0,5269,
+		5270,5,445,0,0,5270,5272,5,289,0,0,5271,5273,3,782,391,0,5272,5271,1,0,
+		0,0,5272,5273,1,0,0,0,5273,5280,1,0,0,0,5274,5275,4,313,116,0,5275,5276,
+		5,430,0,0,5276,5280,5,47,0,0,5277,5278,4,313,117,0,5278,5280,5,389,0,0,
+		5279,5264,1,0,0,0,5279,5266,1,0,0,0,5279,5269,1,0,0,0,5279,5274,1,0,0,
+		0,5279,5277,1,0,0,0,5280,627,1,0,0,0,5281,5282,7,71,0,0,5282,629,1,0,0,
+		0,5283,5291,7,18,0,0,5284,5285,5,645,0,0,5285,5286,5,435,0,0,5286,5292,
+		5,287,0,0,5287,5289,3,1130,565,0,5288,5290,3,632,316,0,5289,5288,1,0,0,
+		0,5289,5290,1,0,0,0,5290,5292,1,0,0,0,5291,5284,1,0,0,0,5291,5287,1,0,
+		0,0,5291,5292,1,0,0,0,5292,631,1,0,0,0,5293,5294,4,316,118,0,5294,5295,
+		5,200,0,0,5295,5300,5,179,0,0,5296,5297,5,645,0,0,5297,5298,5,435,0,0,
+		5298,5300,5,287,0,0,5299,5293,1,0,0,0,5299,5296,1,0,0,0,5300,633,1,0,0,
+		0,5301,5302,3,1102,551,0,5302,5304,3,640,320,0,5303,5305,3,620,310,0,5304,
+		5303,1,0,0,0,5304,5305,1,0,0,0,5305,5308,1,0,0,0,5306,5307,5,232,0,0,5307,
+		5309,5,270,0,0,5308,5306,1,0,0,0,5308,5309,1,0,0,0,5309,5312,1,0,0,0,5310,
+		5312,3,636,318,0,5311,5301,1,0,0,0,5311,5310,1,0,0,0,5312,635,1,0,0,0,
+		5313,5318,3,638,319,0,5314,5315,5,773,0,0,5315,5317,3,638,319,0,5316,5314,
+		1,0,0,0,5317,5320,1,0,0,0,5318,5316,1,0,0,0,5318,5319,1,0,0,0,5319,637,
+		1,0,0,0,5320,5318,1,0,0,0,5321,5323,3,1102,551,0,5322,5324,3,620,310,0,
+		5323,5322,1,0,0,0,5323,5324,1,0,0,0,5324,5327,1,0,0,0,5325,5326,5,232,
+		0,0,5326,5328,5,270,0,0,5327,5325,1,0,0,0,5327,5328,1,0,0,0,5328,639,1,
+		0,0,0,5329,5330,5,405,0,0,5330,5331,5,776,0,0,5331,5332,3,52,26,0,5332,
+		5333,5,777,0,0,5333,641,1,0,0,0,5334,5339,3,644,322,0,5335,5339,3,654,
+		327,0,5336,5339,3,656,328,0,5337,5339,3,660,330,0,5338,5334,1,0,0,0,5338,
+		5335,1,0,0,0,5338,5336,1,0,0,0,5338,5337,1,0,0,0,5339,643,1,0,0,0,5340,
+		5341,5,26,0,0,5341,5343,5,776,0,0,5342,5742,5,143,0,0,5343,5342,1,0,0,
+		0,5343,5742,1,0,0,0,5344,5345,5,97,0,0,5345,5346,5,709,0,0,5346,5347,5,
+		217,0,0,5347,5348,3,1128,564,0,5348,5350,5,599,0,0,5349,5351,3,1190,595,
+		0,5350,5349,1,0,0,0,5350,5351,1,0,0,0,5351,5352,1,0,0,0,5352,5354,7,72,
+		0,0,5353,5355,3,646,323,0,5354,5353,1,0,0,0,5354,5355,1,0,0,0,5355,5357,
+		1,0,0,0,5356,5358,3,650,325,0,5357,5356,1,0,0,0,5357,5358,1,0,0,0,5358,
+		5360,1,0,0,0,5359,5361,3,652,326,0,5360,5359,1,0,0,0,5360,5361,1,0,0,0,
+		5361,645,1,0,0,0,5362,5364,5,711,0,0,5363,5365,3,1190,595,0,5364,5363,
+		1,0,0,0,5364,5365,1,0,0,0,5365,5366,1,0,0,0,5366,5373,3,648,324,0,5367,
+		5369,5,773,0,0,5368,5367,1,0,0,0,5368,5369,1,0,0,0,5369,5370,1,0,0,0,5370,
+		5372,3,648,324,0,5371,5368,1,0,0,0,5372,5375,1,0,0,0,5373,5371,1,0,0,0,
+		5373,5374,1,0,0,0,5374,647,1,0,0,0,5375,5373,1,0,0,0,5376,5379,5,747,0,
+		0,5377,5378,5,759,0,0,5378,5380,5,747,0,0,5379,5377,1,0,0,0,5379,5380,
+		1,0,0,0,5380,649,1,0,0,0,5381,5383,5,708,0,0,5382,5384,3,1190,595,0,5383,
+		5382,1,0,0,0,5383,5384,1,0,0,0,5384,5385,1,0,0,0,5385,5386,5,747,0,0,5386,
+		651,1,0,0,0,5387,5388,7,73,0,0,5388,653,1,0,0,0,5389,5390,5,11,0,0,5390,
+		5391,5,709,0,0,5391,5392,5,217,0,0,5392,5394,3,1122,561,0,5393,5395,3,
+		646,323,0,5394,5393,1,0,0,0,5394,5395,1,0,0,0,5395,5397,1,0,0,0,5396,5398,
+		3,650,325,0,5397,5396,1,0,0,0,5397,5398,1,0,0,0,5398,5400,1,0,0,0,5399,
+		5401,3,652,326,0,5400,5399,1,0,0,0,5400,5401,1,0,0,0,5401,5403,1,0,0,0,
+		5402,5404,5,198,0,0,5403,5402,1,0,0,0,5403,5404,1,0,0,0,5404,655,1,0,0,
+		0,5405,5406,5,506,0,0,5406,5407,5,709,0,0,5407,5408,5,217,0,0,5408,5411,
+		3,1128,564,0,5409,5410,5,200,0,0,5410,5412,3,658,329,0,5411,5409,1,0,0,
+		0,5411,5412,1,0,0,0,5412,657,1,0,0,0,5413,5420,3,1142,571,0,5414,5416,
+		5,773,0,0,5415,5414,1,0,0,0,5415,5416,1,0,0,0,5416,5417,1,0,0,0,5417,5419,
+		3,1142,571,0,5418,5415,1,0,0,0,5419,5422,1,0,0,0,5420,5418,1,0,0,0,5420,
+		5421,1,0,0,0,5421,659,1,0,0,0,5422,5420,1,0,0,0,5423,5424,5,148,0,0,5424,
+		5425,5,709,0,0,5425,5426,5,217,0,0,5426,5428,3,1122,561,0,5427,5429,5,
+		198,0,0,5428,5427,1,0,0,0,5428,5429,1,0,0,0,5429,661,1,0,0,0,5430,5437,
+		3,664,332,0,5431,5437,3,666,333,0,5432,5437,3,670,335,0,5433,5437,3,672,
+		336,0,5434,5435,4,331,119,0,5435,5437,3,674,337,0,5436,5430,1,0,0,0,5436,
+		5431,1,0,0,0,5436,5432,1,0,0,0,5436,5433,1,0,0,0,5436,5434,1,0,0,0,5437,
+		663,1,0,0,0,5438,5439,7,74,0,0,5439,5442,3,1102,551,0,5440,5443,3,1156,
+		578,0,5441,5443,3,1046,523,0,5442,5440,1,0,0,0,5442,5441,1,0,0,0,5442,
+		5443,1,0,0,0,5443,665,1,0,0,0,5444,5460,7,74,0,0,5445,5446,4,333,120,0,
+		5446,5461,5,180,0,0,5447,5448,4,333,121,0,5448,5461,5,404,0,0,5449,5450,
+		4,333,122,0,5450,5451,5,201,0,0,5451,5452,5,750,0,0,5452,5461,3,1180,590,
+		0,5453,5454,4,333,123,0,5454,5461,5,14,0,0,5455,5456,4,333,124,0,5456,
+		5457,5,14,0,0,5457,5458,5,201,0,0,5458,5459,5,750,0,0,5459,5461,3,1180,
+		590,0,5460,5445,1,0,0,0,5460,5447,1,0,0,0,5460,5449,1,0,0,0,5460,5453,
+		1,0,0,0,5460,5455,1,0,0,0,5460,5461,1,0,0,0,5461,5462,1,0,0,0,5462,5463,
+		3,668,334,0,5463,667,1,0,0,0,5464,5477,3,266,133,0,5465,5470,4,334,125,
+		0,5466,5471,3,220,110,0,5467,5471,3,232,116,0,5468,5471,3,264,132,0,5469,
+		5471,3,416,208,0,5470,5466,1,0,0,0,5470,5467,1,0,0,0,5470,5468,1,0,0,0,
+		5470,5469,1,0,0,0,5471,5477,1,0,0,0,5472,5473,4,334,126,0,5473,5474,5,
+		200,0,0,5474,5475,5,84,0,0,5475,5477,3,1142,571,0,5476,5464,1,0,0,0,5476,
+		5465,1,0,0,0,5476,5472,1,0,0,0,5477,669,1,0,0,0,5478,5479,5,222,0,0,5479,
+		5480,3,1180,590,0,5480,671,1,0,0,0,5481,5482,5,620,0,0,5482,5483,3,1128,
+		564,0,5483,673,1,0,0,0,5484,5485,5,714,0,0,5485,675,1,0,0,0,5486,5487,
+		6,338,-1,0,5487,5493,3,678,339,0,5488,5490,5,257,0,0,5489,5491,3,760,380,
+		0,5490,5489,1,0,0,0,5490,5491,1,0,0,0,5491,5492,1,0,0,0,5492,5494,7,75,
+		0,0,5493,5488,1,0,0,0,5493,5494,1,0,0,0,5494,5498,1,0,0,0,5495,5496,5,
+		371,0,0,5496,5498,3,676,338,4,5497,5486,1,0,0,0,5497,5495,1,0,0,0,5498,
+		5510,1,0,0,0,5499,5500,10,3,0,0,5500,5501,7,76,0,0,5501,5509,3,676,338,
+		4,5502,5503,10,2,0,0,5503,5504,5,654,0,0,5504,5509,3,676,338,3,5505,5506,
+		10,1,0,0,5506,5507,7,77,0,0,5507,5509,3,676,338,2,5508,5499,1,0,0,0,5508,
+		5502,1,0,0,0,5508,5505,1,0,0,0,5509,5512,1,0,0,0,5510,5508,1,0,0,0,5510,
+		5511,1,0,0,0,5511,677,1,0,0,0,5512,5510,1,0,0,0,5513,5514,6,339,-1,0,5514,
+		5515,3,682,341,0,5515,5533,1,0,0,0,5516,5517,10,3,0,0,5517,5519,5,257,
+		0,0,5518,5520,3,760,380,0,5519,5518,1,0,0,0,5519,5520,1,0,0,0,5520,5521,
+		1,0,0,0,5521,5532,5,376,0,0,5522,5523,10,2,0,0,5523,5524,3,680,340,0,5524,
+		5525,3,682,341,0,5525,5532,1,0,0,0,5526,5527,10,1,0,0,5527,5528,3,680,
+		340,0,5528,5529,7,78,0,0,5529,5530,3,280,140,0,5530,5532,1,0,0,0,5531,
+		5516,1,0,0,0,5531,5522,1,0,0,0,5531,5526,1,0,0,0,5532,5535,1,0,0,0,5533,
+		5531,1,0,0,0,5533,5534,1,0,0,0,5534,679,1,0,0,0,5535,5533,1,0,0,0,5536,
+		5537,7,79,0,0,5537,681,1,0,0,0,5538,5552,3,686,343,0,5539,5541,3,760,380,
+		0,5540,5539,1,0,0,0,5540,5541,1,0,0,0,5541,5542,1,0,0,0,5542,5553,3,684,
 		342,0,5543,5544,4,341,133,0,5544,5546,5,733,0,0,5545,5547,5,668,0,0,5546,
 		5545,1,0,0,0,5546,5547,1,0,0,0,5547,5548,1,0,0,0,5548,5553,3,772,386,0,
 		5549,5550,5,521,0,0,5550,5551,5,275,0,0,5551,5553,3,686,343,0,5552,5540,
@@ -26988,421 +26996,421 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		5732,4,345,145,0,5732,5733,5,731,0,0,5733,691,1,0,0,0,5734,5735,4,346,
 		146,0,5735,5736,5,781,0,0,5736,5741,3,1154,577,0,5737,5738,4,346,147,0,
 		5738,5739,5,782,0,0,5739,5741,3,1154,577,0,5740,5734,1,0,0,0,5740,5737,
-		1,0,0,0,5741,693,1,0,0,0,5742,5745,5,777,0,0,5743,5744,4,347,148,0,5744,
-		5746,3,700,350,0,5745,5743,1,0,0,0,5745,5746,1,0,0,0,5746,5824,1,0,0,0,
-		5747,5748,7,84,0,0,5748,5749,5,776,0,0,5749,5750,3,708,354,0,5750,5753,
-		5,777,0,0,5751,5752,4,347,149,0,5752,5754,3,700,350,0,5753,5751,1,0,0,
-		0,5753,5754,1,0,0,0,5754,5824,1,0,0,0,5755,5756,4,347,150,0,5756,5824,
-		3,706,353,0,5757,5758,5,95,0,0,5758,5760,5,776,0,0,5759,5761,5,10,0,0,
-		5760,5759,1,0,0,0,5760,5761,1,0,0,0,5761,5762,1,0,0,0,5762,5763,5,760,
-		0,0,5763,5766,5,777,0,0,5764,5765,4,347,151,0,5765,5767,3,700,350,0,5766,
-		5764,1,0,0,0,5766,5767,1,0,0,0,5767,5824,1,0,0,0,5768,5769,5,95,0,0,5769,
-		5773,5,776,0,0,5770,5774,3,708,354,0,5771,5772,5,143,0,0,5772,5774,3,756,
-		378,0,5773,5770,1,0,0,0,5773,5771,1,0,0,0,5774,5775,1,0,0,0,5775,5778,
-		5,777,0,0,5776,5777,4,347,152,0,5777,5779,3,700,350,0,5778,5776,1,0,0,
-		0,5778,5779,1,0,0,0,5779,5824,1,0,0,0,5780,5781,7,85,0,0,5781,5783,5,776,
-		0,0,5782,5784,5,143,0,0,5783,5782,1,0,0,0,5783,5784,1,0,0,0,5784,5785,
-		1,0,0,0,5785,5786,3,708,354,0,5786,5789,5,777,0,0,5787,5788,4,347,153,
-		0,5788,5790,3,700,350,0,5789,5787,1,0,0,0,5789,5790,1,0,0,0,5790,5824,
-		1,0,0,0,5791,5792,7,86,0,0,5792,5793,5,776,0,0,5793,5794,3,708,354,0,5794,
-		5797,5,777,0,0,5795,5796,4,347,154,0,5796,5798,3,700,350,0,5797,5795,1,
-		0,0,0,5797,5798,1,0,0,0,5798,5824,1,0,0,0,5799,5800,5,564,0,0,5800,5801,
-		5,776,0,0,5801,5802,5,143,0,0,5802,5803,3,708,354,0,5803,5806,5,777,0,
-		0,5804,5805,4,347,155,0,5805,5807,3,700,350,0,5806,5804,1,0,0,0,5806,5807,
-		1,0,0,0,5807,5824,1,0,0,0,5808,5809,5,218,0,0,5809,5811,5,776,0,0,5810,
-		5812,5,143,0,0,5811,5810,1,0,0,0,5811,5812,1,0,0,0,5812,5813,1,0,0,0,5813,
-		5815,3,756,378,0,5814,5816,3,328,164,0,5815,5814,1,0,0,0,5815,5816,1,0,
-		0,0,5816,5819,1,0,0,0,5817,5818,5,499,0,0,5818,5820,3,1156,578,0,5819,
-		5817,1,0,0,0,5819,5820,1,0,0,0,5820,5821,1,0,0,0,5821,5822,5,777,0,0,5822,
-		5824,1,0,0,0,5823,5338,1,0,0,0,5823,5747,1,0,0,0,5823,5755,1,0,0,0,5823,
-		5757,1,0,0,0,5823,5768,1,0,0,0,5823,5780,1,0,0,0,5823,5791,1,0,0,0,5823,
-		5799,1,0,0,0,5823,5808,1,0,0,0,5824,695,1,0,0,0,5825,5826,5,672,0,0,5826,
-		5827,5,776,0,0,5827,5828,3,756,378,0,5828,5829,5,777,0,0,5829,697,1,0,
-		0,0,5830,5831,7,87,0,0,5831,5832,3,1188,594,0,5832,5833,3,700,350,0,5833,
-		5873,1,0,0,0,5834,5835,5,688,0,0,5835,5836,3,772,386,0,5836,5837,3,700,
-		350,0,5837,5873,1,0,0,0,5838,5839,7,88,0,0,5839,5840,5,776,0,0,5840,5842,
-		3,676,338,0,5841,5843,3,702,351,0,5842,5841,1,0,0,0,5842,5843,1,0,0,0,
-		5843,5844,1,0,0,0,5844,5846,5,777,0,0,5845,5847,3,704,352,0,5846,5845,
-		1,0,0,0,5846,5847,1,0,0,0,5847,5848,1,0,0,0,5848,5849,3,700,350,0,5849,
-		5873,1,0,0,0,5850,5851,7,89,0,0,5851,5853,3,770,385,0,5852,5854,3,704,
-		352,0,5853,5852,1,0,0,0,5853,5854,1,0,0,0,5854,5855,1,0,0,0,5855,5856,
-		3,700,350,0,5856,5873,1,0,0,0,5857,5858,5,687,0,0,5858,5859,5,776,0,0,
-		5859,5860,3,676,338,0,5860,5861,5,773,0,0,5861,5862,3,688,344,0,5862,5865,
-		5,777,0,0,5863,5864,5,203,0,0,5864,5866,7,90,0,0,5865,5863,1,0,0,0,5865,
-		5866,1,0,0,0,5866,5868,1,0,0,0,5867,5869,3,704,352,0,5868,5867,1,0,0,0,
-		5868,5869,1,0,0,0,5869,5870,1,0,0,0,5870,5871,3,700,350,0,5871,5873,1,
-		0,0,0,5872,5830,1,0,0,0,5872,5834,1,0,0,0,5872,5838,1,0,0,0,5872,5850,
-		1,0,0,0,5872,5857,1,0,0,0,5873,699,1,0,0,0,5874,5877,5,691,0,0,5875,5878,
-		3,1124,562,0,5876,5878,3,302,151,0,5877,5875,1,0,0,0,5877,5876,1,0,0,0,
-		5878,701,1,0,0,0,5879,5882,5,773,0,0,5880,5883,3,1144,572,0,5881,5883,
-		5,787,0,0,5882,5880,1,0,0,0,5882,5881,1,0,0,0,5883,5886,1,0,0,0,5884,5885,
-		5,773,0,0,5885,5887,3,676,338,0,5886,5884,1,0,0,0,5886,5887,1,0,0,0,5887,
-		703,1,0,0,0,5888,5889,7,91,0,0,5889,5890,5,689,0,0,5890,705,1,0,0,0,5891,
-		5892,5,665,0,0,5892,5893,5,776,0,0,5893,5894,3,708,354,0,5894,5896,5,777,
-		0,0,5895,5897,3,700,350,0,5896,5895,1,0,0,0,5896,5897,1,0,0,0,5897,5908,
-		1,0,0,0,5898,5899,5,666,0,0,5899,5900,5,776,0,0,5900,5901,3,708,354,0,
-		5901,5902,5,773,0,0,5902,5903,3,708,354,0,5903,5905,5,777,0,0,5904,5906,
-		3,700,350,0,5905,5904,1,0,0,0,5905,5906,1,0,0,0,5906,5908,1,0,0,0,5907,
-		5891,1,0,0,0,5907,5898,1,0,0,0,5908,707,1,0,0,0,5909,5911,5,10,0,0,5910,
-		5909,1,0,0,0,5910,5911,1,0,0,0,5911,5912,1,0,0,0,5912,5913,3,676,338,0,
-		5913,709,1,0,0,0,5914,5920,3,712,356,0,5915,5916,5,776,0,0,5916,5917,3,
-		712,356,0,5917,5918,5,777,0,0,5918,5920,1,0,0,0,5919,5914,1,0,0,0,5919,
-		5915,1,0,0,0,5920,711,1,0,0,0,5921,5926,3,1136,568,0,5922,5923,5,773,0,
-		0,5923,5925,3,1136,568,0,5924,5922,1,0,0,0,5925,5928,1,0,0,0,5926,5924,
-		1,0,0,0,5926,5927,1,0,0,0,5927,713,1,0,0,0,5928,5926,1,0,0,0,5929,5930,
-		5,251,0,0,5930,5931,5,41,0,0,5931,5945,5,346,0,0,5932,5933,5,251,0,0,5933,
-		5934,5,359,0,0,5934,5935,5,267,0,0,5935,5939,5,346,0,0,5936,5937,5,645,
-		0,0,5937,5938,5,430,0,0,5938,5940,5,176,0,0,5939,5936,1,0,0,0,5939,5940,
-		1,0,0,0,5940,5945,1,0,0,0,5941,5942,5,645,0,0,5942,5943,5,430,0,0,5943,
-		5945,5,176,0,0,5944,5929,1,0,0,0,5944,5932,1,0,0,0,5944,5941,1,0,0,0,5945,
-		715,1,0,0,0,5946,5947,5,60,0,0,5947,5948,5,776,0,0,5948,5951,3,756,378,
-		0,5949,5950,5,621,0,0,5950,5952,3,936,468,0,5951,5949,1,0,0,0,5951,5952,
-		1,0,0,0,5952,5953,1,0,0,0,5953,5954,5,777,0,0,5954,6220,1,0,0,0,5955,5957,
-		5,105,0,0,5956,5958,3,1188,594,0,5957,5956,1,0,0,0,5957,5958,1,0,0,0,5958,
-		6220,1,0,0,0,5959,5960,5,116,0,0,5960,6220,3,770,385,0,5961,5962,5,122,
-		0,0,5962,6220,3,770,385,0,5963,5964,5,229,0,0,5964,6220,3,770,385,0,5965,
-		5966,5,242,0,0,5966,5967,5,776,0,0,5967,5968,3,676,338,0,5968,5969,5,773,
-		0,0,5969,5970,3,676,338,0,5970,5971,5,773,0,0,5971,5972,3,676,338,0,5972,
-		5973,5,773,0,0,5973,5974,3,676,338,0,5974,5975,5,777,0,0,5975,6220,1,0,
-		0,0,5976,5977,5,247,0,0,5977,5978,5,776,0,0,5978,5981,3,676,338,0,5979,
-		5980,5,773,0,0,5980,5982,3,676,338,0,5981,5979,1,0,0,0,5982,5983,1,0,0,
-		0,5983,5981,1,0,0,0,5983,5984,1,0,0,0,5984,5985,1,0,0,0,5985,5986,5,777,
-		0,0,5986,6220,1,0,0,0,5987,5988,5,272,0,0,5988,5989,5,776,0,0,5989,5990,
-		3,676,338,0,5990,5991,5,773,0,0,5991,5992,3,676,338,0,5992,5993,5,777,
-		0,0,5993,6220,1,0,0,0,5994,5995,5,343,0,0,5995,6220,3,770,385,0,5996,5997,
-		5,350,0,0,5997,6220,3,770,385,0,5998,5999,5,478,0,0,5999,6000,5,776,0,
-		0,6000,6001,3,676,338,0,6001,6002,5,773,0,0,6002,6003,3,676,338,0,6003,
-		6004,5,777,0,0,6004,6220,1,0,0,0,6005,6006,5,495,0,0,6006,6220,3,770,385,
-		0,6007,6008,5,586,0,0,6008,6220,3,770,385,0,6009,6010,5,585,0,0,6010,6011,
-		5,776,0,0,6011,6014,3,676,338,0,6012,6013,5,773,0,0,6013,6015,3,676,338,
-		0,6014,6012,1,0,0,0,6014,6015,1,0,0,0,6015,6016,1,0,0,0,6016,6017,5,777,
-		0,0,6017,6220,1,0,0,0,6018,6220,3,730,365,0,6019,6020,5,618,0,0,6020,6220,
-		3,1188,594,0,6021,6022,5,626,0,0,6022,6220,3,770,385,0,6023,6024,5,656,
-		0,0,6024,6220,3,770,385,0,6025,6026,7,92,0,0,6026,6027,5,776,0,0,6027,
-		6028,3,676,338,0,6028,6034,5,773,0,0,6029,6035,3,676,338,0,6030,6031,5,
-		247,0,0,6031,6032,3,676,338,0,6032,6033,3,764,382,0,6033,6035,1,0,0,0,
-		6034,6029,1,0,0,0,6034,6030,1,0,0,0,6035,6036,1,0,0,0,6036,6037,5,777,
-		0,0,6037,6220,1,0,0,0,6038,6040,5,100,0,0,6039,6041,3,1188,594,0,6040,
-		6039,1,0,0,0,6040,6041,1,0,0,0,6041,6220,1,0,0,0,6042,6044,5,108,0,0,6043,
-		6045,3,720,360,0,6044,6043,1,0,0,0,6044,6045,1,0,0,0,6045,6220,1,0,0,0,
-		6046,6047,7,93,0,0,6047,6048,5,776,0,0,6048,6049,3,676,338,0,6049,6050,
-		5,773,0,0,6050,6051,5,247,0,0,6051,6052,3,676,338,0,6052,6053,3,764,382,
-		0,6053,6054,5,777,0,0,6054,6220,1,0,0,0,6055,6056,5,182,0,0,6056,6057,
-		5,776,0,0,6057,6058,3,764,382,0,6058,6059,5,203,0,0,6059,6060,3,676,338,
-		0,6060,6061,5,777,0,0,6061,6220,1,0,0,0,6062,6063,5,213,0,0,6063,6064,
-		5,776,0,0,6064,6065,3,728,364,0,6065,6066,5,773,0,0,6066,6067,3,676,338,
-		0,6067,6068,5,777,0,0,6068,6220,1,0,0,0,6069,6071,5,372,0,0,6070,6072,
-		3,720,360,0,6071,6070,1,0,0,0,6071,6072,1,0,0,0,6072,6220,1,0,0,0,6073,
-		6074,5,414,0,0,6074,6075,5,776,0,0,6075,6076,3,686,343,0,6076,6077,5,251,
-		0,0,6077,6078,3,676,338,0,6078,6079,5,777,0,0,6079,6220,1,0,0,0,6080,6220,
-		3,732,366,0,6081,6083,5,569,0,0,6082,6084,3,720,360,0,6083,6082,1,0,0,
-		0,6083,6084,1,0,0,0,6084,6220,1,0,0,0,6085,6086,7,94,0,0,6086,6087,5,776,
-		0,0,6087,6088,3,766,383,0,6088,6089,5,773,0,0,6089,6090,3,676,338,0,6090,
-		6091,5,773,0,0,6091,6092,3,676,338,0,6092,6093,5,777,0,0,6093,6220,1,0,
-		0,0,6094,6096,5,622,0,0,6095,6097,3,1188,594,0,6096,6095,1,0,0,0,6096,
-		6097,1,0,0,0,6097,6220,1,0,0,0,6098,6100,5,624,0,0,6099,6101,3,720,360,
-		0,6100,6099,1,0,0,0,6100,6101,1,0,0,0,6101,6220,1,0,0,0,6102,6104,5,623,
-		0,0,6103,6105,3,720,360,0,6104,6103,1,0,0,0,6104,6105,1,0,0,0,6105,6220,
-		1,0,0,0,6106,6107,5,19,0,0,6107,6220,3,770,385,0,6108,6109,5,58,0,0,6109,
-		6220,3,770,385,0,6110,6111,5,67,0,0,6111,6220,3,768,384,0,6112,6113,5,
-		70,0,0,6113,6220,3,770,385,0,6114,6115,5,109,0,0,6115,6220,3,1188,594,
-		0,6116,6117,5,231,0,0,6117,6118,5,776,0,0,6118,6119,3,676,338,0,6119,6120,
-		5,773,0,0,6120,6121,3,676,338,0,6121,6122,5,773,0,0,6122,6123,3,676,338,
-		0,6123,6124,5,777,0,0,6124,6220,1,0,0,0,6125,6126,5,201,0,0,6126,6127,
-		5,776,0,0,6127,6128,3,676,338,0,6128,6129,5,773,0,0,6129,6132,3,676,338,
-		0,6130,6131,5,773,0,0,6131,6133,3,676,338,0,6132,6130,1,0,0,0,6132,6133,
-		1,0,0,0,6133,6134,1,0,0,0,6134,6135,5,777,0,0,6135,6220,1,0,0,0,6136,6137,
-		5,337,0,0,6137,6220,3,770,385,0,6138,6139,5,349,0,0,6139,6140,5,776,0,
-		0,6140,6141,3,676,338,0,6141,6142,5,773,0,0,6142,6143,3,676,338,0,6143,
-		6144,5,777,0,0,6144,6220,1,0,0,0,6145,6146,4,358,156,0,6146,6147,5,382,
-		0,0,6147,6148,5,776,0,0,6148,6149,3,1160,580,0,6149,6150,5,777,0,0,6150,
-		6220,1,0,0,0,6151,6152,4,358,157,0,6152,6153,5,406,0,0,6153,6220,3,770,
-		385,0,6154,6155,5,429,0,0,6155,6220,3,770,385,0,6156,6157,5,457,0,0,6157,
-		6158,5,776,0,0,6158,6159,3,676,338,0,6159,6160,5,773,0,0,6160,6161,3,676,
-		338,0,6161,6162,5,777,0,0,6162,6220,1,0,0,0,6163,6164,5,458,0,0,6164,6165,
-		5,776,0,0,6165,6166,3,676,338,0,6166,6167,5,773,0,0,6167,6168,3,676,338,
-		0,6168,6169,5,773,0,0,6169,6170,3,676,338,0,6170,6171,5,777,0,0,6171,6220,
-		1,0,0,0,6172,6173,5,476,0,0,6173,6220,3,770,385,0,6174,6175,5,485,0,0,
-		6175,6220,3,1188,594,0,6176,6177,5,597,0,0,6177,6178,5,776,0,0,6178,6179,
-		3,676,338,0,6179,6180,5,773,0,0,6180,6181,3,676,338,0,6181,6182,5,777,
-		0,0,6182,6220,1,0,0,0,6183,6184,5,640,0,0,6184,6185,5,776,0,0,6185,6188,
-		3,676,338,0,6186,6187,5,773,0,0,6187,6189,3,676,338,0,6188,6186,1,0,0,
-		0,6188,6189,1,0,0,0,6189,6190,1,0,0,0,6190,6191,5,777,0,0,6191,6220,1,
-		0,0,0,6192,6193,5,641,0,0,6193,6194,5,776,0,0,6194,6214,3,676,338,0,6195,
-		6196,5,17,0,0,6196,6197,5,60,0,0,6197,6199,3,932,466,0,6198,6195,1,0,0,
-		0,6198,6199,1,0,0,0,6199,6202,1,0,0,0,6200,6201,4,358,158,0,6201,6203,
-		3,724,362,0,6202,6200,1,0,0,0,6202,6203,1,0,0,0,6203,6215,1,0,0,0,6204,
-		6205,5,17,0,0,6205,6206,5,32,0,0,6206,6215,3,932,466,0,6207,6208,5,773,
-		0,0,6208,6209,3,1140,570,0,6209,6210,5,773,0,0,6210,6211,3,1140,570,0,
-		6211,6212,5,773,0,0,6212,6213,3,1140,570,0,6213,6215,1,0,0,0,6214,6198,
-		1,0,0,0,6214,6204,1,0,0,0,6214,6207,1,0,0,0,6215,6216,1,0,0,0,6216,6217,
-		5,777,0,0,6217,6220,1,0,0,0,6218,6220,3,718,359,0,6219,5946,1,0,0,0,6219,
-		5955,1,0,0,0,6219,5959,1,0,0,0,6219,5961,1,0,0,0,6219,5963,1,0,0,0,6219,
-		5965,1,0,0,0,6219,5976,1,0,0,0,6219,5987,1,0,0,0,6219,5994,1,0,0,0,6219,
-		5996,1,0,0,0,6219,5998,1,0,0,0,6219,6005,1,0,0,0,6219,6007,1,0,0,0,6219,
-		6009,1,0,0,0,6219,6018,1,0,0,0,6219,6019,1,0,0,0,6219,6021,1,0,0,0,6219,
-		6023,1,0,0,0,6219,6025,1,0,0,0,6219,6038,1,0,0,0,6219,6042,1,0,0,0,6219,
-		6046,1,0,0,0,6219,6055,1,0,0,0,6219,6062,1,0,0,0,6219,6069,1,0,0,0,6219,
-		6073,1,0,0,0,6219,6080,1,0,0,0,6219,6081,1,0,0,0,6219,6085,1,0,0,0,6219,
-		6094,1,0,0,0,6219,6098,1,0,0,0,6219,6102,1,0,0,0,6219,6106,1,0,0,0,6219,
-		6108,1,0,0,0,6219,6110,1,0,0,0,6219,6112,1,0,0,0,6219,6114,1,0,0,0,6219,
-		6116,1,0,0,0,6219,6125,1,0,0,0,6219,6136,1,0,0,0,6219,6138,1,0,0,0,6219,
-		6145,1,0,0,0,6219,6151,1,0,0,0,6219,6154,1,0,0,0,6219,6156,1,0,0,0,6219,
-		6163,1,0,0,0,6219,6172,1,0,0,0,6219,6174,1,0,0,0,6219,6176,1,0,0,0,6219,
-		6183,1,0,0,0,6219,6192,1,0,0,0,6219,6218,1,0,0,0,6220,717,1,0,0,0,6221,
-		6223,5,32,0,0,6222,6224,3,922,461,0,6223,6222,1,0,0,0,6223,6224,1,0,0,
-		0,6224,6267,1,0,0,0,6225,6227,5,60,0,0,6226,6228,3,922,461,0,6227,6226,
-		1,0,0,0,6227,6228,1,0,0,0,6228,6230,1,0,0,0,6229,6231,3,926,463,0,6230,
-		6229,1,0,0,0,6230,6231,1,0,0,0,6231,6267,1,0,0,0,6232,6234,3,918,459,0,
-		6233,6235,3,922,461,0,6234,6233,1,0,0,0,6234,6235,1,0,0,0,6235,6267,1,
-		0,0,0,6236,6238,5,512,0,0,6237,6239,5,249,0,0,6238,6237,1,0,0,0,6238,6239,
-		1,0,0,0,6239,6267,1,0,0,0,6240,6242,5,612,0,0,6241,6243,5,249,0,0,6242,
-		6241,1,0,0,0,6242,6243,1,0,0,0,6243,6267,1,0,0,0,6244,6267,5,116,0,0,6245,
-		6247,5,586,0,0,6246,6248,3,934,467,0,6247,6246,1,0,0,0,6247,6248,1,0,0,
-		0,6248,6267,1,0,0,0,6249,6251,5,113,0,0,6250,6252,3,934,467,0,6251,6250,
-		1,0,0,0,6251,6252,1,0,0,0,6252,6267,1,0,0,0,6253,6255,5,126,0,0,6254,6256,
-		3,1174,587,0,6255,6254,1,0,0,0,6255,6256,1,0,0,0,6256,6267,1,0,0,0,6257,
-		6258,4,377,163,0,6258,6267,5,262,0,0,6259,6260,4,377,164,0,6260,6267,3,
-		920,460,0,6261,6262,4,377,165,0,6262,6264,5,195,0,0,6263,6265,3,1176,588,
-		0,6264,6263,1,0,0,0,6264,6265,1,0,0,0,6265,6267,1,0,0,0,6266,6221,1,0,
-		0,0,6266,6225,1,0,0,0,6266,6232,1,0,0,0,6266,6236,1,0,0,0,6266,6240,1,
-		0,0,0,6266,6244,1,0,0,0,6266,6245,1,0,0,0,6266,6249,1,0,0,0,6266,6253,
-		1,0,0,0,6266,6257,1,0,0,0,6266,6259,1,0,0,0,6266,6261,1,0,0,0,6267,755,
-		1,0,0,0,6268,6458,3,676,338,0,6269,6270,5,773,0,0,6270,6457,3,676,338,
-		0,6271,6272,4,359,159,0,6272,6273,5,90,0,0,6273,6274,5,776,0,0,6274,6275,
-		3,676,338,0,6275,6276,5,773,0,0,6276,6277,3,676,338,0,6277,6278,5,777,
-		0,0,6278,6303,1,0,0,0,6279,6280,5,211,0,0,6280,6282,5,776,0,0,6281,6283,
-		3,756,378,0,6282,6281,1,0,0,0,6282,6283,1,0,0,0,6283,6284,1,0,0,0,6284,
-		6303,5,777,0,0,6285,6286,5,279,0,0,6286,6303,3,768,384,0,6287,6288,5,351,
-		0,0,6288,6303,3,768,384,0,6289,6290,5,352,0,0,6290,6303,3,768,384,0,6291,
-		6292,5,353,0,0,6292,6303,3,768,384,0,6293,6294,5,411,0,0,6294,6295,5,776,
-		0,0,6295,6296,3,676,338,0,6296,6297,5,773,0,0,6297,6298,3,676,338,0,6298,
-		6299,5,777,0,0,6299,6303,1,0,0,0,6300,6301,5,412,0,0,6301,6303,3,768,384,
-		0,6302,6271,1,0,0,0,6302,6279,1,0,0,0,6302,6285,1,0,0,0,6302,6287,1,0,
-		0,0,6302,6289,1,0,0,0,6302,6291,1,0,0,0,6302,6293,1,0,0,0,6302,6300,1,
-		0,0,0,6303,719,1,0,0,0,6304,6306,5,776,0,0,6305,6307,3,722,361,0,6306,
-		6305,1,0,0,0,6306,6307,1,0,0,0,6307,6308,1,0,0,0,6308,6309,5,777,0,0,6309,
-		721,1,0,0,0,6310,6311,4,361,160,0,6311,6312,5,747,0,0,6312,723,1,0,0,0,
-		6313,6326,5,274,0,0,6314,6315,3,1142,571,0,6315,6316,5,759,0,0,6316,6317,
-		3,1142,571,0,6317,6327,1,0,0,0,6318,6323,3,726,363,0,6319,6320,5,773,0,
-		0,6320,6322,3,726,363,0,6321,6319,1,0,0,0,6322,6325,1,0,0,0,6323,6321,
-		1,0,0,0,6323,6324,1,0,0,0,6324,6327,1,0,0,0,6325,6323,1,0,0,0,6326,6314,
-		1,0,0,0,6326,6318,1,0,0,0,6327,725,1,0,0,0,6328,6334,3,1142,571,0,6329,
-		6331,7,33,0,0,6330,6332,5,476,0,0,6331,6330,1,0,0,0,6331,6332,1,0,0,0,
-		6332,6335,1,0,0,0,6333,6335,5,476,0,0,6334,6329,1,0,0,0,6334,6333,1,0,
-		0,0,6334,6335,1,0,0,0,6335,727,1,0,0,0,6336,6337,7,95,0,0,6337,729,1,0,
-		0,0,6338,6339,5,595,0,0,6339,6363,5,776,0,0,6340,6343,3,676,338,0,6341,
-		6342,5,203,0,0,6342,6344,3,676,338,0,6343,6341,1,0,0,0,6343,6344,1,0,0,
-		0,6344,6364,1,0,0,0,6345,6347,5,269,0,0,6346,6348,3,676,338,0,6347,6346,
-		1,0,0,0,6347,6348,1,0,0,0,6348,6349,1,0,0,0,6349,6350,5,203,0,0,6350,6364,
-		3,676,338,0,6351,6353,5,591,0,0,6352,6354,3,676,338,0,6353,6352,1,0,0,
-		0,6353,6354,1,0,0,0,6354,6355,1,0,0,0,6355,6356,5,203,0,0,6356,6364,3,
-		676,338,0,6357,6359,5,43,0,0,6358,6360,3,676,338,0,6359,6358,1,0,0,0,6359,
-		6360,1,0,0,0,6360,6361,1,0,0,0,6361,6362,5,203,0,0,6362,6364,3,676,338,
-		0,6363,6340,1,0,0,0,6363,6345,1,0,0,0,6363,6351,1,0,0,0,6363,6357,1,0,
-		0,0,6364,6365,1,0,0,0,6365,6366,5,777,0,0,6366,731,1,0,0,0,6367,6368,5,
-		562,0,0,6368,6369,5,776,0,0,6369,6382,3,676,338,0,6370,6371,5,773,0,0,
-		6371,6374,3,676,338,0,6372,6373,5,773,0,0,6373,6375,3,676,338,0,6374,6372,
-		1,0,0,0,6374,6375,1,0,0,0,6375,6383,1,0,0,0,6376,6377,5,203,0,0,6377,6380,
-		3,676,338,0,6378,6379,5,200,0,0,6379,6381,3,676,338,0,6380,6378,1,0,0,
-		0,6380,6381,1,0,0,0,6381,6383,1,0,0,0,6382,6370,1,0,0,0,6382,6376,1,0,
-		0,0,6383,6384,1,0,0,0,6384,6385,5,777,0,0,6385,733,1,0,0,0,6386,6387,3,
-		1126,563,0,6387,6389,5,776,0,0,6388,6390,3,736,368,0,6389,6388,1,0,0,0,
-		6389,6390,1,0,0,0,6390,6391,1,0,0,0,6391,6392,5,777,0,0,6392,6401,1,0,
-		0,0,6393,6394,3,1134,567,0,6394,6396,5,776,0,0,6395,6397,3,756,378,0,6396,
-		6395,1,0,0,0,6396,6397,1,0,0,0,6397,6398,1,0,0,0,6398,6399,5,777,0,0,6399,
-		6401,1,0,0,0,6400,6386,1,0,0,0,6400,6393,1,0,0,0,6401,735,1,0,0,0,6402,
-		6407,3,738,369,0,6403,6404,5,773,0,0,6404,6406,3,738,369,0,6405,6403,1,
-		0,0,0,6406,6409,1,0,0,0,6407,6405,1,0,0,0,6407,6408,1,0,0,0,6408,737,1,
-		0,0,0,6409,6407,1,0,0,0,6410,6412,3,676,338,0,6411,6413,3,356,178,0,6412,
-		6411,1,0,0,0,6412,6413,1,0,0,0,6413,739,1,0,0,0,6414,6417,3,742,371,0,
-		6415,6417,3,744,372,0,6416,6414,1,0,0,0,6416,6415,1,0,0,0,6417,741,1,0,
-		0,0,6418,6419,5,783,0,0,6419,6422,3,1180,590,0,6420,6422,5,784,0,0,6421,
-		6418,1,0,0,0,6421,6420,1,0,0,0,6422,743,1,0,0,0,6423,6425,5,785,0,0,6424,
-		6426,3,1194,597,0,6425,6424,1,0,0,0,6425,6426,1,0,0,0,6426,6427,1,0,0,
-		0,6427,6429,3,1180,590,0,6428,6430,3,1138,569,0,6429,6428,1,0,0,0,6429,
-		6430,1,0,0,0,6430,745,1,0,0,0,6431,6432,4,373,161,0,6432,6434,3,1128,564,
-		0,6433,6435,3,1138,569,0,6434,6433,1,0,0,0,6434,6435,1,0,0,0,6435,6442,
-		1,0,0,0,6436,6437,4,373,162,0,6437,6439,3,1182,591,0,6438,6440,3,1138,
-		569,0,6439,6438,1,0,0,0,6439,6440,1,0,0,0,6440,6442,1,0,0,0,6441,6431,
-		1,0,0,0,6441,6436,1,0,0,0,6442,6446,1,0,0,0,6443,6444,5,128,0,0,6444,6446,
-		3,1138,569,0,6445,6441,1,0,0,0,6445,6443,1,0,0,0,6446,747,1,0,0,0,6447,
-		6448,5,642,0,0,6448,6449,3,676,338,0,6449,749,1,0,0,0,6450,6451,5,582,
-		0,0,6451,6452,3,676,338,0,6452,751,1,0,0,0,6453,6454,5,154,0,0,6454,6455,
-		3,676,338,0,6455,753,1,0,0,0,6456,6269,1,0,0,0,6457,6460,1,0,0,0,6458,
-		6456,1,0,0,0,6458,6459,1,0,0,0,6459,757,1,0,0,0,6460,6458,1,0,0,0,6461,
-		6462,5,60,0,0,6462,6465,5,506,0,0,6463,6465,5,58,0,0,6464,6461,1,0,0,0,
-		6464,6463,1,0,0,0,6465,759,1,0,0,0,6466,6467,7,96,0,0,6467,761,1,0,0,0,
-		6468,6469,7,97,0,0,6469,763,1,0,0,0,6470,6473,3,766,383,0,6471,6473,7,
-		98,0,0,6472,6470,1,0,0,0,6472,6471,1,0,0,0,6473,765,1,0,0,0,6474,6475,
-		7,99,0,0,6475,767,1,0,0,0,6476,6477,5,776,0,0,6477,6478,3,756,378,0,6478,
-		6479,5,777,0,0,6479,769,1,0,0,0,6480,6481,5,776,0,0,6481,6482,3,676,338,
-		0,6482,6483,5,777,0,0,6483,771,1,0,0,0,6484,6485,5,776,0,0,6485,6486,3,
-		688,344,0,6486,6487,5,777,0,0,6487,773,1,0,0,0,6488,6493,3,776,388,0,6489,
-		6490,5,773,0,0,6490,6492,3,776,388,0,6491,6489,1,0,0,0,6492,6495,1,0,0,
-		0,6493,6491,1,0,0,0,6493,6494,1,0,0,0,6494,775,1,0,0,0,6495,6493,1,0,0,
-		0,6496,6498,3,676,338,0,6497,6499,3,330,165,0,6498,6497,1,0,0,0,6498,6499,
-		1,0,0,0,6499,777,1,0,0,0,6500,6505,3,780,390,0,6501,6502,5,773,0,0,6502,
-		6504,3,780,390,0,6503,6501,1,0,0,0,6504,6507,1,0,0,0,6505,6503,1,0,0,0,
-		6505,6506,1,0,0,0,6506,779,1,0,0,0,6507,6505,1,0,0,0,6508,6509,3,676,338,
-		0,6509,781,1,0,0,0,6510,6511,4,391,166,0,6511,6512,5,200,0,0,6512,6513,
-		5,57,0,0,6513,6514,3,1162,581,0,6514,783,1,0,0,0,6515,6529,3,2,1,0,6516,
-		6529,3,786,393,0,6517,6529,3,788,394,0,6518,6529,3,796,398,0,6519,6529,
-		3,800,400,0,6520,6529,3,802,401,0,6521,6529,3,808,404,0,6522,6529,3,810,
-		405,0,6523,6529,3,838,419,0,6524,6529,3,836,418,0,6525,6529,3,856,428,
-		0,6526,6529,3,860,430,0,6527,6529,3,858,429,0,6528,6515,1,0,0,0,6528,6516,
-		1,0,0,0,6528,6517,1,0,0,0,6528,6518,1,0,0,0,6528,6519,1,0,0,0,6528,6520,
-		1,0,0,0,6528,6521,1,0,0,0,6528,6522,1,0,0,0,6528,6523,1,0,0,0,6528,6524,
-		1,0,0,0,6528,6525,1,0,0,0,6528,6526,1,0,0,0,6528,6527,1,0,0,0,6529,785,
-		1,0,0,0,6530,6531,5,475,0,0,6531,6532,3,676,338,0,6532,787,1,0,0,0,6533,
-		6534,5,231,0,0,6534,6535,3,790,395,0,6535,6536,5,159,0,0,6536,6537,5,231,
-		0,0,6537,789,1,0,0,0,6538,6539,3,676,338,0,6539,6544,3,792,396,0,6540,
-		6541,5,155,0,0,6541,6545,3,790,395,0,6542,6543,5,154,0,0,6543,6545,3,794,
-		397,0,6544,6540,1,0,0,0,6544,6542,1,0,0,0,6544,6545,1,0,0,0,6545,791,1,
-		0,0,0,6546,6547,5,582,0,0,6547,6548,3,794,397,0,6548,793,1,0,0,0,6549,
-		6551,5,264,0,0,6550,6552,5,750,0,0,6551,6550,1,0,0,0,6551,6552,1,0,0,0,
-		6552,6553,1,0,0,0,6553,6559,3,1140,570,0,6554,6555,5,75,0,0,6555,6559,
-		3,1160,580,0,6556,6557,4,452,180,0,6557,6559,3,906,453,0,6558,6549,1,0,
-		0,0,6558,6554,1,0,0,0,6558,6556,1,0,0,0,6559,905,1,0,0,0,6560,6561,7,100,
-		0,0,6561,907,1,0,0,0,6562,6563,7,101,0,0,6563,6564,3,900,450,0,6564,909,
-		1,0,0,0,6565,6570,3,904,452,0,6566,6567,5,645,0,0,6567,6568,5,401,0,0,
-		6568,6570,3,1128,564,0,6569,6565,1,0,0,0,6569,6566,1,0,0,0,6570,911,1,
-		0,0,0,6571,6572,3,904,452,0,6572,913,1,0,0,0,6573,6574,3,916,458,0,6574,
-		6575,5,0,0,1,6575,915,1,0,0,0,6576,6578,7,102,0,0,6577,6579,3,922,461,
-		0,6578,6577,1,0,0,0,6578,6579,1,0,0,0,6579,6581,1,0,0,0,6580,6582,3,924,
-		462,0,6581,6580,1,0,0,0,6581,6582,1,0,0,0,6582,7278,1,0,0,0,6583,6585,
-		3,920,460,0,6584,6586,3,1178,589,0,6585,6584,1,0,0,0,6585,6586,1,0,0,0,
-		6586,6588,1,0,0,0,6587,6589,3,924,462,0,6588,6587,1,0,0,0,6588,6589,1,
-		0,0,0,6589,7278,1,0,0,0,6590,6592,7,103,0,0,6591,6593,3,1174,587,0,6592,
-		6591,1,0,0,0,6592,6593,1,0,0,0,6593,6595,1,0,0,0,6594,6596,3,924,462,0,
-		6595,6594,1,0,0,0,6595,6596,1,0,0,0,6596,7278,1,0,0,0,6597,7159,5,37,0,
-		0,6598,7160,3,922,461,0,6599,6600,3,784,392,0,6600,6601,5,774,0,0,6601,
-		6603,1,0,0,0,6602,6599,1,0,0,0,6603,6604,1,0,0,0,6604,6602,1,0,0,0,6604,
-		6605,1,0,0,0,6605,795,1,0,0,0,6606,6608,5,51,0,0,6607,6609,3,676,338,0,
-		6608,6607,1,0,0,0,6608,6609,1,0,0,0,6609,6613,1,0,0,0,6610,6611,3,748,
-		374,0,6611,6612,3,792,396,0,6612,6614,1,0,0,0,6613,6610,1,0,0,0,6614,6615,
-		1,0,0,0,6615,6613,1,0,0,0,6615,6616,1,0,0,0,6616,6618,1,0,0,0,6617,6619,
-		3,798,399,0,6618,6617,1,0,0,0,6618,6619,1,0,0,0,6619,6620,1,0,0,0,6620,
-		6621,5,159,0,0,6621,6622,5,51,0,0,6622,797,1,0,0,0,6623,6624,5,154,0,0,
-		6624,6625,3,794,397,0,6625,799,1,0,0,0,6626,6627,3,804,402,0,6627,6629,
-		3,806,403,0,6628,6630,3,1112,556,0,6629,6628,1,0,0,0,6629,6630,1,0,0,0,
-		6630,801,1,0,0,0,6631,6632,3,806,403,0,6632,803,1,0,0,0,6633,6634,3,1110,
-		555,0,6634,6635,5,775,0,0,6635,805,1,0,0,0,6636,6638,5,29,0,0,6637,6639,
-		3,818,409,0,6638,6637,1,0,0,0,6638,6639,1,0,0,0,6639,6641,1,0,0,0,6640,
-		6642,3,794,397,0,6641,6640,1,0,0,0,6641,6642,1,0,0,0,6642,6643,1,0,0,0,
-		6643,6644,5,159,0,0,6644,807,1,0,0,0,6645,6646,3,804,402,0,6646,6648,3,
-		810,405,0,6647,6649,3,1112,556,0,6648,6647,1,0,0,0,6648,6649,1,0,0,0,6649,
-		809,1,0,0,0,6650,6654,3,812,406,0,6651,6654,3,814,407,0,6652,6654,3,816,
-		408,0,6653,6650,1,0,0,0,6653,6651,1,0,0,0,6653,6652,1,0,0,0,6654,811,1,
-		0,0,0,6655,6656,5,294,0,0,6656,6657,3,794,397,0,6657,6658,5,159,0,0,6658,
-		6659,5,294,0,0,6659,813,1,0,0,0,6660,6661,5,644,0,0,6661,6662,3,676,338,
-		0,6662,6663,5,147,0,0,6663,6664,3,794,397,0,6664,6665,5,159,0,0,6665,6666,
-		5,644,0,0,6666,815,1,0,0,0,6667,6668,5,457,0,0,6668,6669,3,794,397,0,6669,
-		6670,5,613,0,0,6670,6671,3,676,338,0,6671,6672,5,159,0,0,6672,6673,5,457,
-		0,0,6673,817,1,0,0,0,6674,6675,3,820,410,0,6675,6676,5,774,0,0,6676,6678,
-		1,0,0,0,6677,6674,1,0,0,0,6678,6679,1,0,0,0,6679,6677,1,0,0,0,6679,6680,
-		1,0,0,0,6680,819,1,0,0,0,6681,6686,3,822,411,0,6682,6686,3,824,412,0,6683,
-		6686,3,830,415,0,6684,6686,3,834,417,0,6685,6681,1,0,0,0,6685,6682,1,0,
-		0,0,6685,6683,1,0,0,0,6685,6684,1,0,0,0,6686,821,1,0,0,0,6687,6688,5,127,
-		0,0,6688,6689,3,1130,565,0,6689,6691,3,916,458,0,6690,6692,3,986,493,0,
-		6691,6690,1,0,0,0,6691,6692,1,0,0,0,6692,6695,1,0,0,0,6693,6694,5,128,
-		0,0,6694,6696,3,676,338,0,6695,6693,1,0,0,0,6695,6696,1,0,0,0,6696,823,
-		1,0,0,0,6697,6698,5,127,0,0,6698,6699,3,1128,564,0,6699,6700,5,83,0,0,
-		6700,6701,5,200,0,0,6701,6702,3,826,413,0,6702,825,1,0,0,0,6703,6706,3,
-		1140,570,0,6704,6706,3,828,414,0,6705,6703,1,0,0,0,6705,6704,1,0,0,0,6706,
-		827,1,0,0,0,6707,6709,5,526,0,0,6708,6710,5,627,0,0,6709,6708,1,0,0,0,
-		6709,6710,1,0,0,0,6710,6711,1,0,0,0,6711,6712,3,1160,580,0,6712,829,1,
-		0,0,0,6713,6714,5,127,0,0,6714,6715,7,104,0,0,6715,6716,5,219,0,0,6716,
-		6717,5,200,0,0,6717,6722,3,832,416,0,6718,6719,5,773,0,0,6719,6721,3,832,
-		416,0,6720,6718,1,0,0,0,6721,6724,1,0,0,0,6722,6720,1,0,0,0,6722,6723,
-		1,0,0,0,6723,6725,1,0,0,0,6724,6722,1,0,0,0,6725,6726,3,784,392,0,6726,
-		831,1,0,0,0,6727,6735,3,826,413,0,6728,6735,3,1128,564,0,6729,6735,5,527,
-		0,0,6730,6731,3,760,380,0,6731,6732,5,202,0,0,6732,6735,1,0,0,0,6733,6735,
-		5,525,0,0,6734,6727,1,0,0,0,6734,6728,1,0,0,0,6734,6729,1,0,0,0,6734,6730,
-		1,0,0,0,6734,6733,1,0,0,0,6735,833,1,0,0,0,6736,6737,5,127,0,0,6737,6738,
-		3,1128,564,0,6738,6739,5,106,0,0,6739,6740,5,200,0,0,6740,6741,3,266,133,
-		0,6741,835,1,0,0,0,6742,6743,5,260,0,0,6743,6744,3,1112,556,0,6744,837,
-		1,0,0,0,6745,6746,5,271,0,0,6746,6747,3,1112,556,0,6747,839,1,0,0,0,6748,
-		6752,5,207,0,0,6749,6753,5,101,0,0,6750,6751,4,420,167,0,6751,6753,5,540,
-		0,0,6752,6749,1,0,0,0,6752,6750,1,0,0,0,6752,6753,1,0,0,0,6753,6754,1,
-		0,0,0,6754,6773,5,138,0,0,6755,6760,3,844,422,0,6756,6757,5,773,0,0,6757,
-		6759,3,844,422,0,6758,6756,1,0,0,0,6759,6762,1,0,0,0,6760,6758,1,0,0,0,
-		6760,6761,1,0,0,0,6761,6774,1,0,0,0,6762,6760,1,0,0,0,6763,6764,5,83,0,
-		0,6764,6765,3,842,421,0,6765,6770,3,846,423,0,6766,6767,5,773,0,0,6767,
-		6769,3,846,423,0,6768,6766,1,0,0,0,6769,6772,1,0,0,0,6770,6768,1,0,0,0,
-		6770,6771,1,0,0,0,6771,6774,1,0,0,0,6772,6770,1,0,0,0,6773,6755,1,0,0,
-		0,6773,6763,1,0,0,0,6774,841,1,0,0,0,6775,6779,3,1148,574,0,6776,6779,
-		3,740,370,0,6777,6779,3,1134,567,0,6778,6775,1,0,0,0,6778,6776,1,0,0,0,
-		6778,6777,1,0,0,0,6779,843,1,0,0,0,6780,6783,3,740,370,0,6781,6783,3,1128,
-		564,0,6782,6780,1,0,0,0,6782,6781,1,0,0,0,6783,6784,1,0,0,0,6784,6785,
-		5,750,0,0,6785,6786,7,105,0,0,6786,845,1,0,0,0,6787,6790,3,740,370,0,6788,
-		6790,3,1128,564,0,6789,6787,1,0,0,0,6789,6788,1,0,0,0,6790,6791,1,0,0,
-		0,6791,6794,5,750,0,0,6792,6795,3,848,424,0,6793,6795,5,473,0,0,6794,6792,
-		1,0,0,0,6794,6793,1,0,0,0,6795,847,1,0,0,0,6796,6797,7,106,0,0,6797,849,
-		1,0,0,0,6798,6801,5,511,0,0,6799,6802,3,1128,564,0,6800,6802,3,828,414,
-		0,6801,6799,1,0,0,0,6801,6800,1,0,0,0,6802,6812,1,0,0,0,6803,6804,5,506,
-		0,0,6804,6809,3,854,427,0,6805,6806,5,773,0,0,6806,6808,3,854,427,0,6807,
-		6805,1,0,0,0,6808,6811,1,0,0,0,6809,6807,1,0,0,0,6809,6810,1,0,0,0,6810,
-		6813,1,0,0,0,6811,6809,1,0,0,0,6812,6803,1,0,0,0,6812,6813,1,0,0,0,6813,
-		851,1,0,0,0,6814,6817,5,469,0,0,6815,6818,3,1128,564,0,6816,6818,3,828,
-		414,0,6817,6815,1,0,0,0,6817,6816,1,0,0,0,6817,6818,1,0,0,0,6818,6828,
-		1,0,0,0,6819,6820,5,506,0,0,6820,6825,3,854,427,0,6821,6822,5,773,0,0,
-		6822,6824,3,854,427,0,6823,6821,1,0,0,0,6824,6827,1,0,0,0,6825,6823,1,
-		0,0,0,6825,6826,1,0,0,0,6826,6829,1,0,0,0,6827,6825,1,0,0,0,6828,6819,
-		1,0,0,0,6828,6829,1,0,0,0,6829,853,1,0,0,0,6830,6831,3,848,424,0,6831,
-		6832,5,750,0,0,6832,6833,3,842,421,0,6833,855,1,0,0,0,6834,6835,5,387,
-		0,0,6835,6836,3,1128,564,0,6836,857,1,0,0,0,6837,6838,5,66,0,0,6838,6839,
-		3,1128,564,0,6839,859,1,0,0,0,6840,6845,5,186,0,0,6841,6843,5,367,0,0,
-		6842,6841,1,0,0,0,6842,6843,1,0,0,0,6843,6844,1,0,0,0,6844,6846,5,203,
-		0,0,6845,6842,1,0,0,0,6845,6846,1,0,0,0,6846,6847,1,0,0,0,6847,6848,3,
-		1128,564,0,6848,6849,5,248,0,0,6849,6850,3,1130,565,0,6850,861,1,0,0,0,
-		6851,6852,5,21,0,0,6852,6865,3,676,338,0,6853,6854,5,171,0,0,6854,6855,
-		3,676,338,0,6855,6858,3,764,382,0,6856,6857,5,542,0,0,6857,6859,3,676,
-		338,0,6858,6856,1,0,0,0,6858,6859,1,0,0,0,6859,6862,1,0,0,0,6860,6861,
-		5,160,0,0,6861,6863,3,676,338,0,6862,6860,1,0,0,0,6862,6863,1,0,0,0,6863,
-		6865,1,0,0,0,6864,6851,1,0,0,0,6864,6853,1,0,0,0,6865,863,1,0,0,0,6866,
-		6867,3,1040,520,0,6867,6869,3,876,438,0,6868,6870,3,866,433,0,6869,6868,
-		1,0,0,0,6869,6870,1,0,0,0,6870,865,1,0,0,0,6871,6872,4,433,168,0,6872,
-		6875,3,868,434,0,6873,6875,3,886,443,0,6874,6871,1,0,0,0,6874,6873,1,0,
-		0,0,6875,867,1,0,0,0,6876,6877,5,62,0,0,6877,6878,3,770,385,0,6878,869,
-		1,0,0,0,6879,6881,5,371,0,0,6880,6879,1,0,0,0,6880,6881,1,0,0,0,6881,6882,
-		1,0,0,0,6882,6883,5,729,0,0,6883,871,1,0,0,0,6884,6886,7,38,0,0,6885,6887,
-		3,108,54,0,6886,6885,1,0,0,0,6886,6887,1,0,0,0,6887,6888,1,0,0,0,6888,
-		6892,3,898,449,0,6889,6891,3,902,451,0,6890,6889,1,0,0,0,6891,6894,1,0,
-		0,0,6892,6890,1,0,0,0,6892,6893,1,0,0,0,6893,6960,1,0,0,0,6894,6892,1,
-		0,0,0,6895,6897,5,205,0,0,6896,6898,3,406,203,0,6897,6896,1,0,0,0,6897,
-		6898,1,0,0,0,6898,6900,1,0,0,0,6899,6901,3,1050,525,0,6900,6899,1,0,0,
-		0,6900,6901,1,0,0,0,6901,6902,1,0,0,0,6902,6906,3,898,449,0,6903,6905,
-		3,910,455,0,6904,6903,1,0,0,0,6905,6908,1,0,0,0,6906,6904,1,0,0,0,6906,
-		6907,1,0,0,0,6907,6960,1,0,0,0,6908,6906,1,0,0,0,6909,6911,5,523,0,0,6910,
-		6912,3,406,203,0,6911,6910,1,0,0,0,6911,6912,1,0,0,0,6912,6914,1,0,0,0,
-		6913,6915,3,1050,525,0,6914,6913,1,0,0,0,6914,6915,1,0,0,0,6915,6916,1,
-		0,0,0,6916,6920,3,898,449,0,6917,6919,3,912,456,0,6918,6917,1,0,0,0,6919,
-		6922,1,0,0,0,6920,6918,1,0,0,0,6920,6921,1,0,0,0,6921,6960,1,0,0,0,6922,
-		6920,1,0,0,0,6923,6925,3,874,437,0,6924,6923,1,0,0,0,6924,6925,1,0,0,0,
-		6925,6957,1,0,0,0,6926,6927,5,420,0,0,6927,6933,5,265,0,0,6928,6930,5,
-		609,0,0,6929,6931,3,406,203,0,6930,6929,1,0,0,0,6930,6931,1,0,0,0,6931,
-		6933,1,0,0,0,6932,6926,1,0,0,0,6932,6928,1,0,0,0,6933,6935,1,0,0,0,6934,
-		6936,3,108,54,0,6935,6934,1,0,0,0,6935,6936,1,0,0,0,6936,6937,1,0,0,0,
-		6937,6941,3,898,449,0,6938,6940,3,902,451,0,6939,6938,1,0,0,0,6940,6943,
-		1,0,0,0,6941,6939,1,0,0,0,6941,6942,1,0,0,0,6942,6958,1,0,0,0,6943,6941,
-		1,0,0,0,6944,6945,5,199,0,0,6945,6947,5,265,0,0,6946,6948,3,1050,525,0,
-		6947,6946,1,0,0,0,6947,6948,1,0,0,0,6948,6949,1,0,0,0,6949,6950,3,890,
-		445,0,6950,6951,3,886,443,0,6951,6958,1,0,0,0,6952,6955,3,868,434,0,6953,
-		6954,4,436,169,0,6954,6956,3,870,435,0,6955,6953,1,0,0,0,6955,6956,1,0,
-		0,0,6956,6958,1,0,0,0,6957,6932,1,0,0,0,6957,6944,1,0,0,0,6957,6952,1,
-		0,0,0,6958,6960,1,0,0,0,6959,6884,1,0,0,0,6959,6895,1,0,0,0,6959,6909,
-		1,0,0,0,6959,6924,1,0,0,0,6960,873,1,0,0,0,6961,6963,5,86,0,0,6962,6964,
-		3,1128,564,0,6963,6962,1,0,0,0,6963,6964,1,0,0,0,6964,875,1,0,0,0,6965,
-		7001,3,916,458,0,6966,6968,3,878,439,0,6967,6966,1,0,0,0,6968,6971,1,0,
-		0,0,6969,6967,1,0,0,0,6969,6970,1,0,0,0,6970,7002,1,0,0,0,6971,6969,1,
-		0,0,0,6972,6974,4,438,170,0,6973,6975,3,986,493,0,6974,6973,1,0,0,0,6974,
-		6975,1,0,0,0,6975,6978,1,0,0,0,6976,6977,5,209,0,0,6977,6979,5,12,0,0,
-		6978,6976,1,0,0,0,6978,6979,1,0,0,0,6979,6980,1,0,0,0,6980,6981,5,17,0,
-		0,6981,6983,3,770,385,0,6982,6984,7,107,0,0,6983,6982,1,0,0,0,6983,6984,
-		1,0,0,0,6984,6999,1,0,0,0,6985,6989,4,438,171,0,6986,6988,3,884,442,0,
-		6987,6986,1,0,0,0,6988,6991,1,0,0,0,6989,6987,1,0,0,0,6989,6990,1,0,0,
-		0,6990,7000,1,0,0,0,6991,6989,1,0,0,0,6992,6996,4,438,172,0,6993,6995,
+		1,0,0,0,5741,693,1,0,0,0,5742,5743,1,0,0,0,5743,5744,3,708,354,0,5744,
+		5747,5,777,0,0,5745,5746,4,347,148,0,5746,5748,3,700,350,0,5747,5745,1,
+		0,0,0,5747,5748,1,0,0,0,5748,5826,1,0,0,0,5749,5750,7,84,0,0,5750,5751,
+		5,776,0,0,5751,5752,3,708,354,0,5752,5755,5,777,0,0,5753,5754,4,347,149,
+		0,5754,5756,3,700,350,0,5755,5753,1,0,0,0,5755,5756,1,0,0,0,5756,5826,
+		1,0,0,0,5757,5758,4,347,150,0,5758,5826,3,706,353,0,5759,5760,5,95,0,0,
+		5760,5762,5,776,0,0,5761,5763,5,10,0,0,5762,5761,1,0,0,0,5762,5763,1,0,
+		0,0,5763,5764,1,0,0,0,5764,5765,5,760,0,0,5765,5768,5,777,0,0,5766,5767,
+		4,347,151,0,5767,5769,3,700,350,0,5768,5766,1,0,0,0,5768,5769,1,0,0,0,
+		5769,5826,1,0,0,0,5770,5771,5,95,0,0,5771,5775,5,776,0,0,5772,5776,3,708,
+		354,0,5773,5774,5,143,0,0,5774,5776,3,756,378,0,5775,5772,1,0,0,0,5775,
+		5773,1,0,0,0,5776,5777,1,0,0,0,5777,5780,5,777,0,0,5778,5779,4,347,152,
+		0,5779,5781,3,700,350,0,5780,5778,1,0,0,0,5780,5781,1,0,0,0,5781,5826,
+		1,0,0,0,5782,5783,7,85,0,0,5783,5785,5,776,0,0,5784,5786,5,143,0,0,5785,
+		5784,1,0,0,0,5785,5786,1,0,0,0,5786,5787,1,0,0,0,5787,5788,3,708,354,0,
+		5788,5791,5,777,0,0,5789,5790,4,347,153,0,5790,5792,3,700,350,0,5791,5789,
+		1,0,0,0,5791,5792,1,0,0,0,5792,5826,1,0,0,0,5793,5794,7,86,0,0,5794,5795,
+		5,776,0,0,5795,5796,3,708,354,0,5796,5799,5,777,0,0,5797,5798,4,347,154,
+		0,5798,5800,3,700,350,0,5799,5797,1,0,0,0,5799,5800,1,0,0,0,5800,5826,
+		1,0,0,0,5801,5802,5,564,0,0,5802,5803,5,776,0,0,5803,5804,5,143,0,0,5804,
+		5805,3,708,354,0,5805,5808,5,777,0,0,5806,5807,4,347,155,0,5807,5809,3,
+		700,350,0,5808,5806,1,0,0,0,5808,5809,1,0,0,0,5809,5826,1,0,0,0,5810,5811,
+		5,218,0,0,5811,5813,5,776,0,0,5812,5814,5,143,0,0,5813,5812,1,0,0,0,5813,
+		5814,1,0,0,0,5814,5815,1,0,0,0,5815,5817,3,756,378,0,5816,5818,3,328,164,
+		0,5817,5816,1,0,0,0,5817,5818,1,0,0,0,5818,5821,1,0,0,0,5819,5820,5,499,
+		0,0,5820,5822,3,1156,578,0,5821,5819,1,0,0,0,5821,5822,1,0,0,0,5822,5823,
+		1,0,0,0,5823,5824,5,777,0,0,5824,5826,1,0,0,0,5825,5340,1,0,0,0,5825,5749,
+		1,0,0,0,5825,5757,1,0,0,0,5825,5759,1,0,0,0,5825,5770,1,0,0,0,5825,5782,
+		1,0,0,0,5825,5793,1,0,0,0,5825,5801,1,0,0,0,5825,5810,1,0,0,0,5826,695,
+		1,0,0,0,5827,5828,5,672,0,0,5828,5829,5,776,0,0,5829,5830,3,756,378,0,
+		5830,5831,5,777,0,0,5831,697,1,0,0,0,5832,5833,7,87,0,0,5833,5834,3,1188,
+		594,0,5834,5835,3,700,350,0,5835,5875,1,0,0,0,5836,5837,5,688,0,0,5837,
+		5838,3,772,386,0,5838,5839,3,700,350,0,5839,5875,1,0,0,0,5840,5841,7,88,
+		0,0,5841,5842,5,776,0,0,5842,5844,3,676,338,0,5843,5845,3,702,351,0,5844,
+		5843,1,0,0,0,5844,5845,1,0,0,0,5845,5846,1,0,0,0,5846,5848,5,777,0,0,5847,
+		5849,3,704,352,0,5848,5847,1,0,0,0,5848,5849,1,0,0,0,5849,5850,1,0,0,0,
+		5850,5851,3,700,350,0,5851,5875,1,0,0,0,5852,5853,7,89,0,0,5853,5855,3,
+		770,385,0,5854,5856,3,704,352,0,5855,5854,1,0,0,0,5855,5856,1,0,0,0,5856,
+		5857,1,0,0,0,5857,5858,3,700,350,0,5858,5875,1,0,0,0,5859,5860,5,687,0,
+		0,5860,5861,5,776,0,0,5861,5862,3,676,338,0,5862,5863,5,773,0,0,5863,5864,
+		3,688,344,0,5864,5867,5,777,0,0,5865,5866,5,203,0,0,5866,5868,7,90,0,0,
+		5867,5865,1,0,0,0,5867,5868,1,0,0,0,5868,5870,1,0,0,0,5869,5871,3,704,
+		352,0,5870,5869,1,0,0,0,5870,5871,1,0,0,0,5871,5872,1,0,0,0,5872,5873,
+		3,700,350,0,5873,5875,1,0,0,0,5874,5832,1,0,0,0,5874,5836,1,0,0,0,5874,
+		5840,1,0,0,0,5874,5852,1,0,0,0,5874,5859,1,0,0,0,5875,699,1,0,0,0,5876,
+		5879,5,691,0,0,5877,5880,3,1124,562,0,5878,5880,3,302,151,0,5879,5877,
+		1,0,0,0,5879,5878,1,0,0,0,5880,701,1,0,0,0,5881,5884,5,773,0,0,5882,5885,
+		3,1144,572,0,5883,5885,5,787,0,0,5884,5882,1,0,0,0,5884,5883,1,0,0,0,5885,
+		5888,1,0,0,0,5886,5887,5,773,0,0,5887,5889,3,676,338,0,5888,5886,1,0,0,
+		0,5888,5889,1,0,0,0,5889,703,1,0,0,0,5890,5891,7,91,0,0,5891,5892,5,689,
+		0,0,5892,705,1,0,0,0,5893,5894,5,665,0,0,5894,5895,5,776,0,0,5895,5896,
+		3,708,354,0,5896,5898,5,777,0,0,5897,5899,3,700,350,0,5898,5897,1,0,0,
+		0,5898,5899,1,0,0,0,5899,5910,1,0,0,0,5900,5901,5,666,0,0,5901,5902,5,
+		776,0,0,5902,5903,3,708,354,0,5903,5904,5,773,0,0,5904,5905,3,708,354,
+		0,5905,5907,5,777,0,0,5906,5908,3,700,350,0,5907,5906,1,0,0,0,5907,5908,
+		1,0,0,0,5908,5910,1,0,0,0,5909,5893,1,0,0,0,5909,5900,1,0,0,0,5910,707,
+		1,0,0,0,5911,5913,5,10,0,0,5912,5911,1,0,0,0,5912,5913,1,0,0,0,5913,5914,
+		1,0,0,0,5914,5915,3,676,338,0,5915,709,1,0,0,0,5916,5922,3,712,356,0,5917,
+		5918,5,776,0,0,5918,5919,3,712,356,0,5919,5920,5,777,0,0,5920,5922,1,0,
+		0,0,5921,5916,1,0,0,0,5921,5917,1,0,0,0,5922,711,1,0,0,0,5923,5928,3,1136,
+		568,0,5924,5925,5,773,0,0,5925,5927,3,1136,568,0,5926,5924,1,0,0,0,5927,
+		5930,1,0,0,0,5928,5926,1,0,0,0,5928,5929,1,0,0,0,5929,713,1,0,0,0,5930,
+		5928,1,0,0,0,5931,5932,5,251,0,0,5932,5933,5,41,0,0,5933,5947,5,346,0,
+		0,5934,5935,5,251,0,0,5935,5936,5,359,0,0,5936,5937,5,267,0,0,5937,5941,
+		5,346,0,0,5938,5939,5,645,0,0,5939,5940,5,430,0,0,5940,5942,5,176,0,0,
+		5941,5938,1,0,0,0,5941,5942,1,0,0,0,5942,5947,1,0,0,0,5943,5944,5,645,
+		0,0,5944,5945,5,430,0,0,5945,5947,5,176,0,0,5946,5931,1,0,0,0,5946,5934,
+		1,0,0,0,5946,5943,1,0,0,0,5947,715,1,0,0,0,5948,5949,5,60,0,0,5949,5950,
+		5,776,0,0,5950,5953,3,756,378,0,5951,5952,5,621,0,0,5952,5954,3,936,468,
+		0,5953,5951,1,0,0,0,5953,5954,1,0,0,0,5954,5955,1,0,0,0,5955,5956,5,777,
+		0,0,5956,6222,1,0,0,0,5957,5959,5,105,0,0,5958,5960,3,1188,594,0,5959,
+		5958,1,0,0,0,5959,5960,1,0,0,0,5960,6222,1,0,0,0,5961,5962,5,116,0,0,5962,
+		6222,3,770,385,0,5963,5964,5,122,0,0,5964,6222,3,770,385,0,5965,5966,5,
+		229,0,0,5966,6222,3,770,385,0,5967,5968,5,242,0,0,5968,5969,5,776,0,0,
+		5969,5970,3,676,338,0,5970,5971,5,773,0,0,5971,5972,3,676,338,0,5972,5973,
+		5,773,0,0,5973,5974,3,676,338,0,5974,5975,5,773,0,0,5975,5976,3,676,338,
+		0,5976,5977,5,777,0,0,5977,6222,1,0,0,0,5978,5979,5,247,0,0,5979,5980,
+		5,776,0,0,5980,5983,3,676,338,0,5981,5982,5,773,0,0,5982,5984,3,676,338,
+		0,5983,5981,1,0,0,0,5984,5985,1,0,0,0,5985,5983,1,0,0,0,5985,5986,1,0,
+		0,0,5986,5987,1,0,0,0,5987,5988,5,777,0,0,5988,6222,1,0,0,0,5989,5990,
+		5,272,0,0,5990,5991,5,776,0,0,5991,5992,3,676,338,0,5992,5993,5,773,0,
+		0,5993,5994,3,676,338,0,5994,5995,5,777,0,0,5995,6222,1,0,0,0,5996,5997,
+		5,343,0,0,5997,6222,3,770,385,0,5998,5999,5,350,0,0,5999,6222,3,770,385,
+		0,6000,6001,5,478,0,0,6001,6002,5,776,0,0,6002,6003,3,676,338,0,6003,6004,
+		5,773,0,0,6004,6005,3,676,338,0,6005,6006,5,777,0,0,6006,6222,1,0,0,0,
+		6007,6008,5,495,0,0,6008,6222,3,770,385,0,6009,6010,5,586,0,0,6010,6222,
+		3,770,385,0,6011,6012,5,585,0,0,6012,6013,5,776,0,0,6013,6016,3,676,338,
+		0,6014,6015,5,773,0,0,6015,6017,3,676,338,0,6016,6014,1,0,0,0,6016,6017,
+		1,0,0,0,6017,6018,1,0,0,0,6018,6019,5,777,0,0,6019,6222,1,0,0,0,6020,6222,
+		3,730,365,0,6021,6022,5,618,0,0,6022,6222,3,1188,594,0,6023,6024,5,626,
+		0,0,6024,6222,3,770,385,0,6025,6026,5,656,0,0,6026,6222,3,770,385,0,6027,
+		6028,7,92,0,0,6028,6029,5,776,0,0,6029,6030,3,676,338,0,6030,6036,5,773,
+		0,0,6031,6037,3,676,338,0,6032,6033,5,247,0,0,6033,6034,3,676,338,0,6034,
+		6035,3,764,382,0,6035,6037,1,0,0,0,6036,6031,1,0,0,0,6036,6032,1,0,0,0,
+		6037,6038,1,0,0,0,6038,6039,5,777,0,0,6039,6222,1,0,0,0,6040,6042,5,100,
+		0,0,6041,6043,3,1188,594,0,6042,6041,1,0,0,0,6042,6043,1,0,0,0,6043,6222,
+		1,0,0,0,6044,6046,5,108,0,0,6045,6047,3,720,360,0,6046,6045,1,0,0,0,6046,
+		6047,1,0,0,0,6047,6222,1,0,0,0,6048,6049,7,93,0,0,6049,6050,5,776,0,0,
+		6050,6051,3,676,338,0,6051,6052,5,773,0,0,6052,6053,5,247,0,0,6053,6054,
+		3,676,338,0,6054,6055,3,764,382,0,6055,6056,5,777,0,0,6056,6222,1,0,0,
+		0,6057,6058,5,182,0,0,6058,6059,5,776,0,0,6059,6060,3,764,382,0,6060,6061,
+		5,203,0,0,6061,6062,3,676,338,0,6062,6063,5,777,0,0,6063,6222,1,0,0,0,
+		6064,6065,5,213,0,0,6065,6066,5,776,0,0,6066,6067,3,728,364,0,6067,6068,
+		5,773,0,0,6068,6069,3,676,338,0,6069,6070,5,777,0,0,6070,6222,1,0,0,0,
+		6071,6073,5,372,0,0,6072,6074,3,720,360,0,6073,6072,1,0,0,0,6073,6074,
+		1,0,0,0,6074,6222,1,0,0,0,6075,6076,5,414,0,0,6076,6077,5,776,0,0,6077,
+		6078,3,686,343,0,6078,6079,5,251,0,0,6079,6080,3,676,338,0,6080,6081,5,
+		777,0,0,6081,6222,1,0,0,0,6082,6222,3,732,366,0,6083,6085,5,569,0,0,6084,
+		6086,3,720,360,0,6085,6084,1,0,0,0,6085,6086,1,0,0,0,6086,6222,1,0,0,0,
+		6087,6088,7,94,0,0,6088,6089,5,776,0,0,6089,6090,3,766,383,0,6090,6091,
+		5,773,0,0,6091,6092,3,676,338,0,6092,6093,5,773,0,0,6093,6094,3,676,338,
+		0,6094,6095,5,777,0,0,6095,6222,1,0,0,0,6096,6098,5,622,0,0,6097,6099,
+		3,1188,594,0,6098,6097,1,0,0,0,6098,6099,1,0,0,0,6099,6222,1,0,0,0,6100,
+		6102,5,624,0,0,6101,6103,3,720,360,0,6102,6101,1,0,0,0,6102,6103,1,0,0,
+		0,6103,6222,1,0,0,0,6104,6106,5,623,0,0,6105,6107,3,720,360,0,6106,6105,
+		1,0,0,0,6106,6107,1,0,0,0,6107,6222,1,0,0,0,6108,6109,5,19,0,0,6109,6222,
+		3,770,385,0,6110,6111,5,58,0,0,6111,6222,3,770,385,0,6112,6113,5,67,0,
+		0,6113,6222,3,768,384,0,6114,6115,5,70,0,0,6115,6222,3,770,385,0,6116,
+		6117,5,109,0,0,6117,6222,3,1188,594,0,6118,6119,5,231,0,0,6119,6120,5,
+		776,0,0,6120,6121,3,676,338,0,6121,6122,5,773,0,0,6122,6123,3,676,338,
+		0,6123,6124,5,773,0,0,6124,6125,3,676,338,0,6125,6126,5,777,0,0,6126,6222,
+		1,0,0,0,6127,6128,5,201,0,0,6128,6129,5,776,0,0,6129,6130,3,676,338,0,
+		6130,6131,5,773,0,0,6131,6134,3,676,338,0,6132,6133,5,773,0,0,6133,6135,
+		3,676,338,0,6134,6132,1,0,0,0,6134,6135,1,0,0,0,6135,6136,1,0,0,0,6136,
+		6137,5,777,0,0,6137,6222,1,0,0,0,6138,6139,5,337,0,0,6139,6222,3,770,385,
+		0,6140,6141,5,349,0,0,6141,6142,5,776,0,0,6142,6143,3,676,338,0,6143,6144,
+		5,773,0,0,6144,6145,3,676,338,0,6145,6146,5,777,0,0,6146,6222,1,0,0,0,
+		6147,6148,4,358,156,0,6148,6149,5,382,0,0,6149,6150,5,776,0,0,6150,6151,
+		3,1160,580,0,6151,6152,5,777,0,0,6152,6222,1,0,0,0,6153,6154,4,358,157,
+		0,6154,6155,5,406,0,0,6155,6222,3,770,385,0,6156,6157,5,429,0,0,6157,6222,
+		3,770,385,0,6158,6159,5,457,0,0,6159,6160,5,776,0,0,6160,6161,3,676,338,
+		0,6161,6162,5,773,0,0,6162,6163,3,676,338,0,6163,6164,5,777,0,0,6164,6222,
+		1,0,0,0,6165,6166,5,458,0,0,6166,6167,5,776,0,0,6167,6168,3,676,338,0,
+		6168,6169,5,773,0,0,6169,6170,3,676,338,0,6170,6171,5,773,0,0,6171,6172,
+		3,676,338,0,6172,6173,5,777,0,0,6173,6222,1,0,0,0,6174,6175,5,476,0,0,
+		6175,6222,3,770,385,0,6176,6177,5,485,0,0,6177,6222,3,1188,594,0,6178,
+		6179,5,597,0,0,6179,6180,5,776,0,0,6180,6181,3,676,338,0,6181,6182,5,773,
+		0,0,6182,6183,3,676,338,0,6183,6184,5,777,0,0,6184,6222,1,0,0,0,6185,6186,
+		5,640,0,0,6186,6187,5,776,0,0,6187,6190,3,676,338,0,6188,6189,5,773,0,
+		0,6189,6191,3,676,338,0,6190,6188,1,0,0,0,6190,6191,1,0,0,0,6191,6192,
+		1,0,0,0,6192,6193,5,777,0,0,6193,6222,1,0,0,0,6194,6195,5,641,0,0,6195,
+		6196,5,776,0,0,6196,6216,3,676,338,0,6197,6198,5,17,0,0,6198,6199,5,60,
+		0,0,6199,6201,3,932,466,0,6200,6197,1,0,0,0,6200,6201,1,0,0,0,6201,6204,
+		1,0,0,0,6202,6203,4,358,158,0,6203,6205,3,724,362,0,6204,6202,1,0,0,0,
+		6204,6205,1,0,0,0,6205,6217,1,0,0,0,6206,6207,5,17,0,0,6207,6208,5,32,
+		0,0,6208,6217,3,932,466,0,6209,6210,5,773,0,0,6210,6211,3,1140,570,0,6211,
+		6212,5,773,0,0,6212,6213,3,1140,570,0,6213,6214,5,773,0,0,6214,6215,3,
+		1140,570,0,6215,6217,1,0,0,0,6216,6200,1,0,0,0,6216,6206,1,0,0,0,6216,
+		6209,1,0,0,0,6217,6218,1,0,0,0,6218,6219,5,777,0,0,6219,6222,1,0,0,0,6220,
+		6222,3,718,359,0,6221,5948,1,0,0,0,6221,5957,1,0,0,0,6221,5961,1,0,0,0,
+		6221,5963,1,0,0,0,6221,5965,1,0,0,0,6221,5967,1,0,0,0,6221,5978,1,0,0,
+		0,6221,5989,1,0,0,0,6221,5996,1,0,0,0,6221,5998,1,0,0,0,6221,6000,1,0,
+		0,0,6221,6007,1,0,0,0,6221,6009,1,0,0,0,6221,6011,1,0,0,0,6221,6020,1,
+		0,0,0,6221,6021,1,0,0,0,6221,6023,1,0,0,0,6221,6025,1,0,0,0,6221,6027,
+		1,0,0,0,6221,6040,1,0,0,0,6221,6044,1,0,0,0,6221,6048,1,0,0,0,6221,6057,
+		1,0,0,0,6221,6064,1,0,0,0,6221,6071,1,0,0,0,6221,6075,1,0,0,0,6221,6082,
+		1,0,0,0,6221,6083,1,0,0,0,6221,6087,1,0,0,0,6221,6096,1,0,0,0,6221,6100,
+		1,0,0,0,6221,6104,1,0,0,0,6221,6108,1,0,0,0,6221,6110,1,0,0,0,6221,6112,
+		1,0,0,0,6221,6114,1,0,0,0,6221,6116,1,0,0,0,6221,6118,1,0,0,0,6221,6127,
+		1,0,0,0,6221,6138,1,0,0,0,6221,6140,1,0,0,0,6221,6147,1,0,0,0,6221,6153,
+		1,0,0,0,6221,6156,1,0,0,0,6221,6158,1,0,0,0,6221,6165,1,0,0,0,6221,6174,
+		1,0,0,0,6221,6176,1,0,0,0,6221,6178,1,0,0,0,6221,6185,1,0,0,0,6221,6194,
+		1,0,0,0,6221,6220,1,0,0,0,6222,717,1,0,0,0,6223,6225,5,32,0,0,6224,6226,
+		3,922,461,0,6225,6224,1,0,0,0,6225,6226,1,0,0,0,6226,6269,1,0,0,0,6227,
+		6229,5,60,0,0,6228,6230,3,922,461,0,6229,6228,1,0,0,0,6229,6230,1,0,0,
+		0,6230,6232,1,0,0,0,6231,6233,3,926,463,0,6232,6231,1,0,0,0,6232,6233,
+		1,0,0,0,6233,6269,1,0,0,0,6234,6236,3,918,459,0,6235,6237,3,922,461,0,
+		6236,6235,1,0,0,0,6236,6237,1,0,0,0,6237,6269,1,0,0,0,6238,6240,5,512,
+		0,0,6239,6241,5,249,0,0,6240,6239,1,0,0,0,6240,6241,1,0,0,0,6241,6269,
+		1,0,0,0,6242,6244,5,612,0,0,6243,6245,5,249,0,0,6244,6243,1,0,0,0,6244,
+		6245,1,0,0,0,6245,6269,1,0,0,0,6246,6269,5,116,0,0,6247,6249,5,586,0,0,
+		6248,6250,3,934,467,0,6249,6248,1,0,0,0,6249,6250,1,0,0,0,6250,6269,1,
+		0,0,0,6251,6253,5,113,0,0,6252,6254,3,934,467,0,6253,6252,1,0,0,0,6253,
+		6254,1,0,0,0,6254,6269,1,0,0,0,6255,6257,5,126,0,0,6256,6258,3,1174,587,
+		0,6257,6256,1,0,0,0,6257,6258,1,0,0,0,6258,6269,1,0,0,0,6259,6260,4,377,
+		163,0,6260,6269,5,262,0,0,6261,6262,4,377,164,0,6262,6269,3,920,460,0,
+		6263,6264,4,377,165,0,6264,6266,5,195,0,0,6265,6267,3,1176,588,0,6266,
+		6265,1,0,0,0,6266,6267,1,0,0,0,6267,6269,1,0,0,0,6268,6223,1,0,0,0,6268,
+		6227,1,0,0,0,6268,6234,1,0,0,0,6268,6238,1,0,0,0,6268,6242,1,0,0,0,6268,
+		6246,1,0,0,0,6268,6247,1,0,0,0,6268,6251,1,0,0,0,6268,6255,1,0,0,0,6268,
+		6259,1,0,0,0,6268,6261,1,0,0,0,6268,6263,1,0,0,0,6269,755,1,0,0,0,6270,
+		6460,3,676,338,0,6271,6272,4,359,159,0,6272,6273,5,90,0,0,6273,6274,5,
+		776,0,0,6274,6275,3,676,338,0,6275,6276,5,773,0,0,6276,6277,3,676,338,
+		0,6277,6278,5,777,0,0,6278,6303,1,0,0,0,6279,6280,5,211,0,0,6280,6282,
+		5,776,0,0,6281,6283,3,756,378,0,6282,6281,1,0,0,0,6282,6283,1,0,0,0,6283,
+		6284,1,0,0,0,6284,6303,5,777,0,0,6285,6286,5,279,0,0,6286,6303,3,768,384,
+		0,6287,6288,5,351,0,0,6288,6303,3,768,384,0,6289,6290,5,352,0,0,6290,6303,
+		3,768,384,0,6291,6292,5,353,0,0,6292,6303,3,768,384,0,6293,6294,5,411,
+		0,0,6294,6295,5,776,0,0,6295,6296,3,676,338,0,6296,6297,5,773,0,0,6297,
+		6298,3,676,338,0,6298,6299,5,777,0,0,6299,6303,1,0,0,0,6300,6301,5,412,
+		0,0,6301,6303,3,768,384,0,6302,6271,1,0,0,0,6302,6279,1,0,0,0,6302,6285,
+		1,0,0,0,6302,6287,1,0,0,0,6302,6289,1,0,0,0,6302,6291,1,0,0,0,6302,6293,
+		1,0,0,0,6302,6300,1,0,0,0,6303,719,1,0,0,0,6304,6306,5,776,0,0,6305,6307,
+		3,722,361,0,6306,6305,1,0,0,0,6306,6307,1,0,0,0,6307,6308,1,0,0,0,6308,
+		6309,5,777,0,0,6309,721,1,0,0,0,6310,6311,4,361,160,0,6311,6312,5,747,
+		0,0,6312,723,1,0,0,0,6313,6326,5,274,0,0,6314,6315,3,1142,571,0,6315,6316,
+		5,759,0,0,6316,6317,3,1142,571,0,6317,6327,1,0,0,0,6318,6323,3,726,363,
+		0,6319,6320,5,773,0,0,6320,6322,3,726,363,0,6321,6319,1,0,0,0,6322,6325,
+		1,0,0,0,6323,6321,1,0,0,0,6323,6324,1,0,0,0,6324,6327,1,0,0,0,6325,6323,
+		1,0,0,0,6326,6314,1,0,0,0,6326,6318,1,0,0,0,6327,725,1,0,0,0,6328,6334,
+		3,1142,571,0,6329,6331,7,33,0,0,6330,6332,5,476,0,0,6331,6330,1,0,0,0,
+		6331,6332,1,0,0,0,6332,6335,1,0,0,0,6333,6335,5,476,0,0,6334,6329,1,0,
+		0,0,6334,6333,1,0,0,0,6334,6335,1,0,0,0,6335,727,1,0,0,0,6336,6337,7,95,
+		0,0,6337,729,1,0,0,0,6338,6339,5,595,0,0,6339,6363,5,776,0,0,6340,6343,
+		3,676,338,0,6341,6342,5,203,0,0,6342,6344,3,676,338,0,6343,6341,1,0,0,
+		0,6343,6344,1,0,0,0,6344,6364,1,0,0,0,6345,6347,5,269,0,0,6346,6348,3,
+		676,338,0,6347,6346,1,0,0,0,6347,6348,1,0,0,0,6348,6349,1,0,0,0,6349,6350,
+		5,203,0,0,6350,6364,3,676,338,0,6351,6353,5,591,0,0,6352,6354,3,676,338,
+		0,6353,6352,1,0,0,0,6353,6354,1,0,0,0,6354,6355,1,0,0,0,6355,6356,5,203,
+		0,0,6356,6364,3,676,338,0,6357,6359,5,43,0,0,6358,6360,3,676,338,0,6359,
+		6358,1,0,0,0,6359,6360,1,0,0,0,6360,6361,1,0,0,0,6361,6362,5,203,0,0,6362,
+		6364,3,676,338,0,6363,6340,1,0,0,0,6363,6345,1,0,0,0,6363,6351,1,0,0,0,
+		6363,6357,1,0,0,0,6364,6365,1,0,0,0,6365,6366,5,777,0,0,6366,731,1,0,0,
+		0,6367,6368,5,562,0,0,6368,6369,5,776,0,0,6369,6382,3,676,338,0,6370,6371,
+		5,773,0,0,6371,6374,3,676,338,0,6372,6373,5,773,0,0,6373,6375,3,676,338,
+		0,6374,6372,1,0,0,0,6374,6375,1,0,0,0,6375,6383,1,0,0,0,6376,6377,5,203,
+		0,0,6377,6380,3,676,338,0,6378,6379,5,200,0,0,6379,6381,3,676,338,0,6380,
+		6378,1,0,0,0,6380,6381,1,0,0,0,6381,6383,1,0,0,0,6382,6370,1,0,0,0,6382,
+		6376,1,0,0,0,6383,6384,1,0,0,0,6384,6385,5,777,0,0,6385,733,1,0,0,0,6386,
+		6387,3,1126,563,0,6387,6389,5,776,0,0,6388,6390,3,736,368,0,6389,6388,
+		1,0,0,0,6389,6390,1,0,0,0,6390,6391,1,0,0,0,6391,6392,5,777,0,0,6392,6401,
+		1,0,0,0,6393,6394,3,1134,567,0,6394,6396,5,776,0,0,6395,6397,3,756,378,
+		0,6396,6395,1,0,0,0,6396,6397,1,0,0,0,6397,6398,1,0,0,0,6398,6399,5,777,
+		0,0,6399,6401,1,0,0,0,6400,6386,1,0,0,0,6400,6393,1,0,0,0,6401,735,1,0,
+		0,0,6402,6407,3,738,369,0,6403,6404,5,773,0,0,6404,6406,3,738,369,0,6405,
+		6403,1,0,0,0,6406,6409,1,0,0,0,6407,6405,1,0,0,0,6407,6408,1,0,0,0,6408,
+		737,1,0,0,0,6409,6407,1,0,0,0,6410,6412,3,676,338,0,6411,6413,3,356,178,
+		0,6412,6411,1,0,0,0,6412,6413,1,0,0,0,6413,739,1,0,0,0,6414,6417,3,742,
+		371,0,6415,6417,3,744,372,0,6416,6414,1,0,0,0,6416,6415,1,0,0,0,6417,741,
+		1,0,0,0,6418,6419,5,783,0,0,6419,6422,3,1180,590,0,6420,6422,5,784,0,0,
+		6421,6418,1,0,0,0,6421,6420,1,0,0,0,6422,743,1,0,0,0,6423,6425,5,785,0,
+		0,6424,6426,3,1194,597,0,6425,6424,1,0,0,0,6425,6426,1,0,0,0,6426,6427,
+		1,0,0,0,6427,6429,3,1180,590,0,6428,6430,3,1138,569,0,6429,6428,1,0,0,
+		0,6429,6430,1,0,0,0,6430,745,1,0,0,0,6431,6432,4,373,161,0,6432,6434,3,
+		1128,564,0,6433,6435,3,1138,569,0,6434,6433,1,0,0,0,6434,6435,1,0,0,0,
+		6435,6442,1,0,0,0,6436,6437,4,373,162,0,6437,6439,3,1182,591,0,6438,6440,
+		3,1138,569,0,6439,6438,1,0,0,0,6439,6440,1,0,0,0,6440,6442,1,0,0,0,6441,
+		6431,1,0,0,0,6441,6436,1,0,0,0,6442,6446,1,0,0,0,6443,6444,5,128,0,0,6444,
+		6446,3,1138,569,0,6445,6441,1,0,0,0,6445,6443,1,0,0,0,6446,747,1,0,0,0,
+		6447,6448,5,642,0,0,6448,6449,3,676,338,0,6449,749,1,0,0,0,6450,6451,5,
+		582,0,0,6451,6452,3,676,338,0,6452,751,1,0,0,0,6453,6454,5,154,0,0,6454,
+		6455,3,676,338,0,6455,753,1,0,0,0,6456,6457,5,773,0,0,6457,6459,3,676,
+		338,0,6458,6456,1,0,0,0,6459,6462,1,0,0,0,6460,6458,1,0,0,0,6460,6461,
+		1,0,0,0,6461,757,1,0,0,0,6462,6460,1,0,0,0,6463,6464,5,60,0,0,6464,6467,
+		5,506,0,0,6465,6467,5,58,0,0,6466,6463,1,0,0,0,6466,6465,1,0,0,0,6467,
+		759,1,0,0,0,6468,6469,7,96,0,0,6469,761,1,0,0,0,6470,6471,7,97,0,0,6471,
+		763,1,0,0,0,6472,6475,3,766,383,0,6473,6475,7,98,0,0,6474,6472,1,0,0,0,
+		6474,6473,1,0,0,0,6475,765,1,0,0,0,6476,6477,7,99,0,0,6477,767,1,0,0,0,
+		6478,6479,5,776,0,0,6479,6480,3,756,378,0,6480,6481,5,777,0,0,6481,769,
+		1,0,0,0,6482,6483,5,776,0,0,6483,6484,3,676,338,0,6484,6485,5,777,0,0,
+		6485,771,1,0,0,0,6486,6487,5,776,0,0,6487,6488,3,688,344,0,6488,6489,5,
+		777,0,0,6489,773,1,0,0,0,6490,6495,3,776,388,0,6491,6492,5,773,0,0,6492,
+		6494,3,776,388,0,6493,6491,1,0,0,0,6494,6497,1,0,0,0,6495,6493,1,0,0,0,
+		6495,6496,1,0,0,0,6496,775,1,0,0,0,6497,6495,1,0,0,0,6498,6500,3,676,338,
+		0,6499,6501,3,330,165,0,6500,6499,1,0,0,0,6500,6501,1,0,0,0,6501,777,1,
+		0,0,0,6502,6507,3,780,390,0,6503,6504,5,773,0,0,6504,6506,3,780,390,0,
+		6505,6503,1,0,0,0,6506,6509,1,0,0,0,6507,6505,1,0,0,0,6507,6508,1,0,0,
+		0,6508,779,1,0,0,0,6509,6507,1,0,0,0,6510,6511,3,676,338,0,6511,781,1,
+		0,0,0,6512,6513,4,391,166,0,6513,6514,5,200,0,0,6514,6515,5,57,0,0,6515,
+		6516,3,1162,581,0,6516,783,1,0,0,0,6517,6531,3,2,1,0,6518,6531,3,786,393,
+		0,6519,6531,3,788,394,0,6520,6531,3,796,398,0,6521,6531,3,800,400,0,6522,
+		6531,3,802,401,0,6523,6531,3,808,404,0,6524,6531,3,810,405,0,6525,6531,
+		3,838,419,0,6526,6531,3,836,418,0,6527,6531,3,856,428,0,6528,6531,3,860,
+		430,0,6529,6531,3,858,429,0,6530,6517,1,0,0,0,6530,6518,1,0,0,0,6530,6519,
+		1,0,0,0,6530,6520,1,0,0,0,6530,6521,1,0,0,0,6530,6522,1,0,0,0,6530,6523,
+		1,0,0,0,6530,6524,1,0,0,0,6530,6525,1,0,0,0,6530,6526,1,0,0,0,6530,6527,
+		1,0,0,0,6530,6528,1,0,0,0,6530,6529,1,0,0,0,6531,785,1,0,0,0,6532,6533,
+		5,475,0,0,6533,6534,3,676,338,0,6534,787,1,0,0,0,6535,6536,5,231,0,0,6536,
+		6537,3,790,395,0,6537,6538,5,159,0,0,6538,6539,5,231,0,0,6539,789,1,0,
+		0,0,6540,6541,3,676,338,0,6541,6546,3,792,396,0,6542,6543,5,155,0,0,6543,
+		6547,3,790,395,0,6544,6545,5,154,0,0,6545,6547,3,794,397,0,6546,6542,1,
+		0,0,0,6546,6544,1,0,0,0,6546,6547,1,0,0,0,6547,791,1,0,0,0,6548,6549,5,
+		582,0,0,6549,6550,3,794,397,0,6550,793,1,0,0,0,6551,6553,5,264,0,0,6552,
+		6554,5,750,0,0,6553,6552,1,0,0,0,6553,6554,1,0,0,0,6554,6555,1,0,0,0,6555,
+		6561,3,1140,570,0,6556,6557,5,75,0,0,6557,6561,3,1160,580,0,6558,6559,
+		4,452,180,0,6559,6561,3,906,453,0,6560,6551,1,0,0,0,6560,6556,1,0,0,0,
+		6560,6558,1,0,0,0,6561,905,1,0,0,0,6562,6563,7,100,0,0,6563,907,1,0,0,
+		0,6564,6565,7,101,0,0,6565,6566,3,900,450,0,6566,909,1,0,0,0,6567,6572,
+		3,904,452,0,6568,6569,5,645,0,0,6569,6570,5,401,0,0,6570,6572,3,1128,564,
+		0,6571,6567,1,0,0,0,6571,6568,1,0,0,0,6572,911,1,0,0,0,6573,6574,3,904,
+		452,0,6574,913,1,0,0,0,6575,6576,3,916,458,0,6576,6577,5,0,0,1,6577,915,
+		1,0,0,0,6578,6580,7,102,0,0,6579,6581,3,922,461,0,6580,6579,1,0,0,0,6580,
+		6581,1,0,0,0,6581,6583,1,0,0,0,6582,6584,3,924,462,0,6583,6582,1,0,0,0,
+		6583,6584,1,0,0,0,6584,7280,1,0,0,0,6585,6587,3,920,460,0,6586,6588,3,
+		1178,589,0,6587,6586,1,0,0,0,6587,6588,1,0,0,0,6588,6590,1,0,0,0,6589,
+		6591,3,924,462,0,6590,6589,1,0,0,0,6590,6591,1,0,0,0,6591,7280,1,0,0,0,
+		6592,6594,7,103,0,0,6593,6595,3,1174,587,0,6594,6593,1,0,0,0,6594,6595,
+		1,0,0,0,6595,6597,1,0,0,0,6596,6598,3,924,462,0,6597,6596,1,0,0,0,6597,
+		6598,1,0,0,0,6598,7280,1,0,0,0,6599,6600,3,784,392,0,6600,6601,5,774,0,
+		0,6601,6603,1,0,0,0,6602,6599,1,0,0,0,6603,6604,1,0,0,0,6604,6602,1,0,
+		0,0,6604,6605,1,0,0,0,6605,795,1,0,0,0,6606,6608,5,51,0,0,6607,6609,3,
+		676,338,0,6608,6607,1,0,0,0,6608,6609,1,0,0,0,6609,6613,1,0,0,0,6610,6611,
+		3,748,374,0,6611,6612,3,792,396,0,6612,6614,1,0,0,0,6613,6610,1,0,0,0,
+		6614,6615,1,0,0,0,6615,6613,1,0,0,0,6615,6616,1,0,0,0,6616,6618,1,0,0,
+		0,6617,6619,3,798,399,0,6618,6617,1,0,0,0,6618,6619,1,0,0,0,6619,6620,
+		1,0,0,0,6620,6621,5,159,0,0,6621,6622,5,51,0,0,6622,797,1,0,0,0,6623,6624,
+		5,154,0,0,6624,6625,3,794,397,0,6625,799,1,0,0,0,6626,6627,3,804,402,0,
+		6627,6629,3,806,403,0,6628,6630,3,1112,556,0,6629,6628,1,0,0,0,6629,6630,
+		1,0,0,0,6630,801,1,0,0,0,6631,6632,3,806,403,0,6632,803,1,0,0,0,6633,6634,
+		3,1110,555,0,6634,6635,5,775,0,0,6635,805,1,0,0,0,6636,6638,5,29,0,0,6637,
+		6639,3,818,409,0,6638,6637,1,0,0,0,6638,6639,1,0,0,0,6639,6641,1,0,0,0,
+		6640,6642,3,794,397,0,6641,6640,1,0,0,0,6641,6642,1,0,0,0,6642,6643,1,
+		0,0,0,6643,6644,5,159,0,0,6644,807,1,0,0,0,6645,6646,3,804,402,0,6646,
+		6648,3,810,405,0,6647,6649,3,1112,556,0,6648,6647,1,0,0,0,6648,6649,1,
+		0,0,0,6649,809,1,0,0,0,6650,6654,3,812,406,0,6651,6654,3,814,407,0,6652,
+		6654,3,816,408,0,6653,6650,1,0,0,0,6653,6651,1,0,0,0,6653,6652,1,0,0,0,
+		6654,811,1,0,0,0,6655,6656,5,294,0,0,6656,6657,3,794,397,0,6657,6658,5,
+		159,0,0,6658,6659,5,294,0,0,6659,813,1,0,0,0,6660,6661,5,644,0,0,6661,
+		6662,3,676,338,0,6662,6663,5,147,0,0,6663,6664,3,794,397,0,6664,6665,5,
+		159,0,0,6665,6666,5,644,0,0,6666,815,1,0,0,0,6667,6668,5,457,0,0,6668,
+		6669,3,794,397,0,6669,6670,5,613,0,0,6670,6671,3,676,338,0,6671,6672,5,
+		159,0,0,6672,6673,5,457,0,0,6673,817,1,0,0,0,6674,6675,3,820,410,0,6675,
+		6676,5,774,0,0,6676,6678,1,0,0,0,6677,6674,1,0,0,0,6678,6679,1,0,0,0,6679,
+		6677,1,0,0,0,6679,6680,1,0,0,0,6680,819,1,0,0,0,6681,6686,3,822,411,0,
+		6682,6686,3,824,412,0,6683,6686,3,830,415,0,6684,6686,3,834,417,0,6685,
+		6681,1,0,0,0,6685,6682,1,0,0,0,6685,6683,1,0,0,0,6685,6684,1,0,0,0,6686,
+		821,1,0,0,0,6687,6688,5,127,0,0,6688,6689,3,1130,565,0,6689,6691,3,916,
+		458,0,6690,6692,3,986,493,0,6691,6690,1,0,0,0,6691,6692,1,0,0,0,6692,6695,
+		1,0,0,0,6693,6694,5,128,0,0,6694,6696,3,676,338,0,6695,6693,1,0,0,0,6695,
+		6696,1,0,0,0,6696,823,1,0,0,0,6697,6698,5,127,0,0,6698,6699,3,1128,564,
+		0,6699,6700,5,83,0,0,6700,6701,5,200,0,0,6701,6702,3,826,413,0,6702,825,
+		1,0,0,0,6703,6706,3,1140,570,0,6704,6706,3,828,414,0,6705,6703,1,0,0,0,
+		6705,6704,1,0,0,0,6706,827,1,0,0,0,6707,6709,5,526,0,0,6708,6710,5,627,
+		0,0,6709,6708,1,0,0,0,6709,6710,1,0,0,0,6710,6711,1,0,0,0,6711,6712,3,
+		1160,580,0,6712,829,1,0,0,0,6713,6714,5,127,0,0,6714,6715,7,104,0,0,6715,
+		6716,5,219,0,0,6716,6717,5,200,0,0,6717,6722,3,832,416,0,6718,6719,5,773,
+		0,0,6719,6721,3,832,416,0,6720,6718,1,0,0,0,6721,6724,1,0,0,0,6722,6720,
+		1,0,0,0,6722,6723,1,0,0,0,6723,6725,1,0,0,0,6724,6722,1,0,0,0,6725,6726,
+		3,784,392,0,6726,831,1,0,0,0,6727,6735,3,826,413,0,6728,6735,3,1128,564,
+		0,6729,6735,5,527,0,0,6730,6731,3,760,380,0,6731,6732,5,202,0,0,6732,6735,
+		1,0,0,0,6733,6735,5,525,0,0,6734,6727,1,0,0,0,6734,6728,1,0,0,0,6734,6729,
+		1,0,0,0,6734,6730,1,0,0,0,6734,6733,1,0,0,0,6735,833,1,0,0,0,6736,6737,
+		5,127,0,0,6737,6738,3,1128,564,0,6738,6739,5,106,0,0,6739,6740,5,200,0,
+		0,6740,6741,3,266,133,0,6741,835,1,0,0,0,6742,6743,5,260,0,0,6743,6744,
+		3,1112,556,0,6744,837,1,0,0,0,6745,6746,5,271,0,0,6746,6747,3,1112,556,
+		0,6747,839,1,0,0,0,6748,6752,5,207,0,0,6749,6753,5,101,0,0,6750,6751,4,
+		420,167,0,6751,6753,5,540,0,0,6752,6749,1,0,0,0,6752,6750,1,0,0,0,6752,
+		6753,1,0,0,0,6753,6754,1,0,0,0,6754,6773,5,138,0,0,6755,6760,3,844,422,
+		0,6756,6757,5,773,0,0,6757,6759,3,844,422,0,6758,6756,1,0,0,0,6759,6762,
+		1,0,0,0,6760,6758,1,0,0,0,6760,6761,1,0,0,0,6761,6774,1,0,0,0,6762,6760,
+		1,0,0,0,6763,6764,5,83,0,0,6764,6765,3,842,421,0,6765,6770,3,846,423,0,
+		6766,6767,5,773,0,0,6767,6769,3,846,423,0,6768,6766,1,0,0,0,6769,6772,
+		1,0,0,0,6770,6768,1,0,0,0,6770,6771,1,0,0,0,6771,6774,1,0,0,0,6772,6770,
+		1,0,0,0,6773,6755,1,0,0,0,6773,6763,1,0,0,0,6774,841,1,0,0,0,6775,6779,
+		3,1148,574,0,6776,6779,3,740,370,0,6777,6779,3,1134,567,0,6778,6775,1,
+		0,0,0,6778,6776,1,0,0,0,6778,6777,1,0,0,0,6779,843,1,0,0,0,6780,6783,3,
+		740,370,0,6781,6783,3,1128,564,0,6782,6780,1,0,0,0,6782,6781,1,0,0,0,6783,
+		6784,1,0,0,0,6784,6785,5,750,0,0,6785,6786,7,105,0,0,6786,845,1,0,0,0,
+		6787,6790,3,740,370,0,6788,6790,3,1128,564,0,6789,6787,1,0,0,0,6789,6788,
+		1,0,0,0,6790,6791,1,0,0,0,6791,6794,5,750,0,0,6792,6795,3,848,424,0,6793,
+		6795,5,473,0,0,6794,6792,1,0,0,0,6794,6793,1,0,0,0,6795,847,1,0,0,0,6796,
+		6797,7,106,0,0,6797,849,1,0,0,0,6798,6801,5,511,0,0,6799,6802,3,1128,564,
+		0,6800,6802,3,828,414,0,6801,6799,1,0,0,0,6801,6800,1,0,0,0,6802,6812,
+		1,0,0,0,6803,6804,5,506,0,0,6804,6809,3,854,427,0,6805,6806,5,773,0,0,
+		6806,6808,3,854,427,0,6807,6805,1,0,0,0,6808,6811,1,0,0,0,6809,6807,1,
+		0,0,0,6809,6810,1,0,0,0,6810,6813,1,0,0,0,6811,6809,1,0,0,0,6812,6803,
+		1,0,0,0,6812,6813,1,0,0,0,6813,851,1,0,0,0,6814,6817,5,469,0,0,6815,6818,
+		3,1128,564,0,6816,6818,3,828,414,0,6817,6815,1,0,0,0,6817,6816,1,0,0,0,
+		6817,6818,1,0,0,0,6818,6828,1,0,0,0,6819,6820,5,506,0,0,6820,6825,3,854,
+		427,0,6821,6822,5,773,0,0,6822,6824,3,854,427,0,6823,6821,1,0,0,0,6824,
+		6827,1,0,0,0,6825,6823,1,0,0,0,6825,6826,1,0,0,0,6826,6829,1,0,0,0,6827,
+		6825,1,0,0,0,6828,6819,1,0,0,0,6828,6829,1,0,0,0,6829,853,1,0,0,0,6830,
+		6831,3,848,424,0,6831,6832,5,750,0,0,6832,6833,3,842,421,0,6833,855,1,
+		0,0,0,6834,6835,5,387,0,0,6835,6836,3,1128,564,0,6836,857,1,0,0,0,6837,
+		6838,5,66,0,0,6838,6839,3,1128,564,0,6839,859,1,0,0,0,6840,6845,5,186,
+		0,0,6841,6843,5,367,0,0,6842,6841,1,0,0,0,6842,6843,1,0,0,0,6843,6844,
+		1,0,0,0,6844,6846,5,203,0,0,6845,6842,1,0,0,0,6845,6846,1,0,0,0,6846,6847,
+		1,0,0,0,6847,6848,3,1128,564,0,6848,6849,5,248,0,0,6849,6850,3,1130,565,
+		0,6850,861,1,0,0,0,6851,6852,5,21,0,0,6852,6865,3,676,338,0,6853,6854,
+		5,171,0,0,6854,6855,3,676,338,0,6855,6858,3,764,382,0,6856,6857,5,542,
+		0,0,6857,6859,3,676,338,0,6858,6856,1,0,0,0,6858,6859,1,0,0,0,6859,6862,
+		1,0,0,0,6860,6861,5,160,0,0,6861,6863,3,676,338,0,6862,6860,1,0,0,0,6862,
+		6863,1,0,0,0,6863,6865,1,0,0,0,6864,6851,1,0,0,0,6864,6853,1,0,0,0,6865,
+		863,1,0,0,0,6866,6867,3,1040,520,0,6867,6869,3,876,438,0,6868,6870,3,866,
+		433,0,6869,6868,1,0,0,0,6869,6870,1,0,0,0,6870,865,1,0,0,0,6871,6872,4,
+		433,168,0,6872,6875,3,868,434,0,6873,6875,3,886,443,0,6874,6871,1,0,0,
+		0,6874,6873,1,0,0,0,6875,867,1,0,0,0,6876,6877,5,62,0,0,6877,6878,3,770,
+		385,0,6878,869,1,0,0,0,6879,6881,5,371,0,0,6880,6879,1,0,0,0,6880,6881,
+		1,0,0,0,6881,6882,1,0,0,0,6882,6883,5,729,0,0,6883,871,1,0,0,0,6884,6886,
+		7,38,0,0,6885,6887,3,108,54,0,6886,6885,1,0,0,0,6886,6887,1,0,0,0,6887,
+		6888,1,0,0,0,6888,6892,3,898,449,0,6889,6891,3,902,451,0,6890,6889,1,0,
+		0,0,6891,6894,1,0,0,0,6892,6890,1,0,0,0,6892,6893,1,0,0,0,6893,6960,1,
+		0,0,0,6894,6892,1,0,0,0,6895,6897,5,205,0,0,6896,6898,3,406,203,0,6897,
+		6896,1,0,0,0,6897,6898,1,0,0,0,6898,6900,1,0,0,0,6899,6901,3,1050,525,
+		0,6900,6899,1,0,0,0,6900,6901,1,0,0,0,6901,6902,1,0,0,0,6902,6906,3,898,
+		449,0,6903,6905,3,910,455,0,6904,6903,1,0,0,0,6905,6908,1,0,0,0,6906,6904,
+		1,0,0,0,6906,6907,1,0,0,0,6907,6960,1,0,0,0,6908,6906,1,0,0,0,6909,6911,
+		5,523,0,0,6910,6912,3,406,203,0,6911,6910,1,0,0,0,6911,6912,1,0,0,0,6912,
+		6914,1,0,0,0,6913,6915,3,1050,525,0,6914,6913,1,0,0,0,6914,6915,1,0,0,
+		0,6915,6916,1,0,0,0,6916,6920,3,898,449,0,6917,6919,3,912,456,0,6918,6917,
+		1,0,0,0,6919,6922,1,0,0,0,6920,6918,1,0,0,0,6920,6921,1,0,0,0,6921,6960,
+		1,0,0,0,6922,6920,1,0,0,0,6923,6925,3,874,437,0,6924,6923,1,0,0,0,6924,
+		6925,1,0,0,0,6925,6957,1,0,0,0,6926,6927,5,420,0,0,6927,6933,5,265,0,0,
+		6928,6930,5,609,0,0,6929,6931,3,406,203,0,6930,6929,1,0,0,0,6930,6931,
+		1,0,0,0,6931,6933,1,0,0,0,6932,6926,1,0,0,0,6932,6928,1,0,0,0,6933,6935,
+		1,0,0,0,6934,6936,3,108,54,0,6935,6934,1,0,0,0,6935,6936,1,0,0,0,6936,
+		6937,1,0,0,0,6937,6941,3,898,449,0,6938,6940,3,902,451,0,6939,6938,1,0,
+		0,0,6940,6943,1,0,0,0,6941,6939,1,0,0,0,6941,6942,1,0,0,0,6942,6958,1,
+		0,0,0,6943,6941,1,0,0,0,6944,6945,5,199,0,0,6945,6947,5,265,0,0,6946,6948,
+		3,1050,525,0,6947,6946,1,0,0,0,6947,6948,1,0,0,0,6948,6949,1,0,0,0,6949,
+		6950,3,890,445,0,6950,6951,3,886,443,0,6951,6958,1,0,0,0,6952,6955,3,868,
+		434,0,6953,6954,4,436,169,0,6954,6956,3,870,435,0,6955,6953,1,0,0,0,6955,
+		6956,1,0,0,0,6956,6958,1,0,0,0,6957,6932,1,0,0,0,6957,6944,1,0,0,0,6957,
+		6952,1,0,0,0,6958,6960,1,0,0,0,6959,6884,1,0,0,0,6959,6895,1,0,0,0,6959,
+		6909,1,0,0,0,6959,6924,1,0,0,0,6960,873,1,0,0,0,6961,6963,5,86,0,0,6962,
+		6964,3,1128,564,0,6963,6962,1,0,0,0,6963,6964,1,0,0,0,6964,875,1,0,0,0,
+		6965,7001,3,916,458,0,6966,6968,3,878,439,0,6967,6966,1,0,0,0,6968,6971,
+		1,0,0,0,6969,6967,1,0,0,0,6969,6970,1,0,0,0,6970,7002,1,0,0,0,6971,6969,
+		1,0,0,0,6972,6974,4,438,170,0,6973,6975,3,986,493,0,6974,6973,1,0,0,0,
+		6974,6975,1,0,0,0,6975,6978,1,0,0,0,6976,6977,5,209,0,0,6977,6979,5,12,
+		0,0,6978,6976,1,0,0,0,6978,6979,1,0,0,0,6979,6980,1,0,0,0,6980,6981,5,
+		17,0,0,6981,6983,3,770,385,0,6982,6984,7,107,0,0,6983,6982,1,0,0,0,6983,
+		6984,1,0,0,0,6984,6999,1,0,0,0,6985,6989,4,438,171,0,6986,6988,3,884,442,
+		0,6987,6986,1,0,0,0,6988,6991,1,0,0,0,6989,6987,1,0,0,0,6989,6990,1,0,
+		0,0,6990,7000,1,0,0,0,6991,6989,1,0,0,0,6992,6996,4,438,172,0,6993,6995,
 		3,878,439,0,6994,6993,1,0,0,0,6995,6998,1,0,0,0,6996,6994,1,0,0,0,6996,
 		6997,1,0,0,0,6997,7000,1,0,0,0,6998,6996,1,0,0,0,6999,6985,1,0,0,0,6999,
 		6992,1,0,0,0,7000,7002,1,0,0,0,7001,6969,1,0,0,0,7001,6972,1,0,0,0,7002,
@@ -27460,363 +27468,363 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		3,894,447,0,7149,7150,4,449,179,0,7150,7152,3,890,445,0,7151,7147,1,0,
 		0,0,7151,7149,1,0,0,0,7152,899,1,0,0,0,7153,7154,7,111,0,0,7154,901,1,
 		0,0,0,7155,7158,3,904,452,0,7156,7158,3,908,454,0,7157,7155,1,0,0,0,7157,
-		7156,1,0,0,0,7158,903,1,0,0,0,7159,6598,1,0,0,0,7159,7160,1,0,0,0,7160,
-		7278,1,0,0,0,7161,7278,7,112,0,0,7162,7164,5,60,0,0,7163,7165,3,922,461,
-		0,7164,7163,1,0,0,0,7164,7165,1,0,0,0,7165,7167,1,0,0,0,7166,7168,3,926,
-		463,0,7167,7166,1,0,0,0,7167,7168,1,0,0,0,7168,7278,1,0,0,0,7169,7171,
-		3,918,459,0,7170,7172,3,922,461,0,7171,7170,1,0,0,0,7171,7172,1,0,0,0,
-		7172,7174,1,0,0,0,7173,7175,5,32,0,0,7174,7173,1,0,0,0,7174,7175,1,0,0,
-		0,7175,7278,1,0,0,0,7176,7178,5,32,0,0,7177,7179,3,922,461,0,7178,7177,
-		1,0,0,0,7178,7179,1,0,0,0,7179,7278,1,0,0,0,7180,7181,5,60,0,0,7181,7184,
-		5,633,0,0,7182,7184,5,629,0,0,7183,7180,1,0,0,0,7183,7182,1,0,0,0,7184,
-		7185,1,0,0,0,7185,7187,3,922,461,0,7186,7188,3,926,463,0,7187,7186,1,0,
-		0,0,7187,7188,1,0,0,0,7188,7278,1,0,0,0,7189,7190,5,358,0,0,7190,7200,
-		5,629,0,0,7191,7200,5,379,0,0,7192,7193,5,361,0,0,7193,7200,5,629,0,0,
-		7194,7195,5,358,0,0,7195,7196,5,60,0,0,7196,7200,5,633,0,0,7197,7198,5,
-		361,0,0,7198,7200,5,633,0,0,7199,7189,1,0,0,0,7199,7191,1,0,0,0,7199,7192,
-		1,0,0,0,7199,7194,1,0,0,0,7199,7197,1,0,0,0,7200,7201,1,0,0,0,7201,7203,
-		3,922,461,0,7202,7204,5,32,0,0,7203,7202,1,0,0,0,7203,7204,1,0,0,0,7204,
-		7278,1,0,0,0,7205,7206,5,628,0,0,7206,7278,3,922,461,0,7207,7209,5,656,
-		0,0,7208,7210,3,922,461,0,7209,7208,1,0,0,0,7209,7210,1,0,0,0,7210,7212,
-		1,0,0,0,7211,7213,3,924,462,0,7212,7211,1,0,0,0,7212,7213,1,0,0,0,7213,
-		7278,1,0,0,0,7214,7278,5,116,0,0,7215,7217,5,586,0,0,7216,7218,3,934,467,
-		0,7217,7216,1,0,0,0,7217,7218,1,0,0,0,7218,7278,1,0,0,0,7219,7221,5,585,
-		0,0,7220,7222,3,934,467,0,7221,7220,1,0,0,0,7221,7222,1,0,0,0,7222,7278,
-		1,0,0,0,7223,7225,5,113,0,0,7224,7226,3,934,467,0,7225,7224,1,0,0,0,7225,
-		7226,1,0,0,0,7226,7278,1,0,0,0,7227,7278,5,587,0,0,7228,7230,5,39,0,0,
-		7229,7231,3,922,461,0,7230,7229,1,0,0,0,7230,7231,1,0,0,0,7231,7278,1,
-		0,0,0,7232,7278,7,113,0,0,7233,7234,5,292,0,0,7234,7278,5,628,0,0,7235,
-		7239,5,292,0,0,7236,7237,5,60,0,0,7237,7240,5,633,0,0,7238,7240,5,629,
-		0,0,7239,7236,1,0,0,0,7239,7238,1,0,0,0,7239,7240,1,0,0,0,7240,7242,1,
-		0,0,0,7241,7243,3,926,463,0,7242,7241,1,0,0,0,7242,7243,1,0,0,0,7243,7278,
-		1,0,0,0,7244,7246,5,589,0,0,7245,7247,3,926,463,0,7246,7245,1,0,0,0,7246,
-		7247,1,0,0,0,7247,7278,1,0,0,0,7248,7250,5,580,0,0,7249,7251,3,922,461,
-		0,7250,7249,1,0,0,0,7250,7251,1,0,0,0,7251,7253,1,0,0,0,7252,7254,3,926,
-		463,0,7253,7252,1,0,0,0,7253,7254,1,0,0,0,7254,7278,1,0,0,0,7255,7257,
-		5,332,0,0,7256,7258,3,926,463,0,7257,7256,1,0,0,0,7257,7258,1,0,0,0,7258,
-		7278,1,0,0,0,7259,7261,5,291,0,0,7260,7262,3,926,463,0,7261,7260,1,0,0,
-		0,7261,7262,1,0,0,0,7262,7278,1,0,0,0,7263,7264,5,164,0,0,7264,7266,3,
-		1152,576,0,7265,7267,3,926,463,0,7266,7265,1,0,0,0,7266,7267,1,0,0,0,7267,
-		7278,1,0,0,0,7268,7269,5,506,0,0,7269,7271,3,1152,576,0,7270,7272,3,926,
-		463,0,7271,7270,1,0,0,0,7271,7272,1,0,0,0,7272,7278,1,0,0,0,7273,7278,
-		5,501,0,0,7274,7275,4,458,181,0,7275,7278,5,262,0,0,7276,7278,7,114,0,
-		0,7277,6576,1,0,0,0,7277,6583,1,0,0,0,7277,6590,1,0,0,0,7277,6597,1,0,
-		0,0,7277,7161,1,0,0,0,7277,7162,1,0,0,0,7277,7169,1,0,0,0,7277,7176,1,
-		0,0,0,7277,7183,1,0,0,0,7277,7199,1,0,0,0,7277,7205,1,0,0,0,7277,7207,
-		1,0,0,0,7277,7214,1,0,0,0,7277,7215,1,0,0,0,7277,7219,1,0,0,0,7277,7223,
-		1,0,0,0,7277,7227,1,0,0,0,7277,7228,1,0,0,0,7277,7232,1,0,0,0,7277,7233,
-		1,0,0,0,7277,7235,1,0,0,0,7277,7244,1,0,0,0,7277,7248,1,0,0,0,7277,7255,
-		1,0,0,0,7277,7259,1,0,0,0,7277,7263,1,0,0,0,7277,7268,1,0,0,0,7277,7273,
-		1,0,0,0,7277,7274,1,0,0,0,7277,7276,1,0,0,0,7278,917,1,0,0,0,7279,7283,
-		5,361,0,0,7280,7281,5,358,0,0,7281,7283,5,60,0,0,7282,7279,1,0,0,0,7282,
-		7280,1,0,0,0,7283,919,1,0,0,0,7284,7290,5,437,0,0,7285,7287,5,146,0,0,
-		7286,7288,5,416,0,0,7287,7286,1,0,0,0,7287,7288,1,0,0,0,7288,7290,1,0,
-		0,0,7289,7284,1,0,0,0,7289,7285,1,0,0,0,7290,921,1,0,0,0,7291,7292,5,776,
-		0,0,7292,7293,3,1146,573,0,7293,7294,5,777,0,0,7294,923,1,0,0,0,7295,7298,
-		3,686,343,0,7296,7298,5,329,0,0,7297,7295,1,0,0,0,7297,7296,1,0,0,0,7298,
-		975,1,0,0,0,7299,7300,5,130,0,0,7300,7301,5,750,0,0,7301,7302,3,1026,513,
-		0,7302,977,1,0,0,0,7303,7304,5,231,0,0,7304,7305,5,174,0,0,7305,979,1,
-		0,0,0,7306,7307,5,231,0,0,7307,7308,3,760,380,0,7308,7309,5,174,0,0,7309,
-		981,1,0,0,0,7310,7312,7,115,0,0,7311,7310,1,0,0,0,7311,7312,1,0,0,0,7312,
-		7313,1,0,0,0,7313,7314,3,984,492,0,7314,983,1,0,0,0,7315,7316,3,1108,554,
-		0,7316,7317,3,988,494,0,7317,985,1,0,0,0,7318,7319,5,69,0,0,7319,7320,
-		3,938,469,0,7320,987,1,0,0,0,7321,7323,3,916,458,0,7322,7324,3,986,493,
-		0,7323,7322,1,0,0,0,7323,7324,1,0,0,0,7324,989,1,0,0,0,7325,7326,5,776,
-		0,0,7326,7327,3,1058,529,0,7327,7328,5,773,0,0,7328,7329,3,1058,529,0,
-		7329,7330,5,777,0,0,7330,991,1,0,0,0,7331,7336,3,1074,537,0,7332,7333,
-		5,773,0,0,7333,7335,3,1074,537,0,7334,7332,1,0,0,0,7335,7338,1,0,0,0,7336,
-		7334,1,0,0,0,7336,7337,1,0,0,0,7337,993,1,0,0,0,7338,7336,1,0,0,0,7339,
-		7344,3,996,498,0,7340,7341,5,773,0,0,7341,7343,3,996,498,0,7342,7340,1,
-		0,0,0,7343,7346,1,0,0,0,7344,7342,1,0,0,0,7344,7345,1,0,0,0,7345,995,1,
-		0,0,0,7346,7344,1,0,0,0,7347,7348,3,1046,523,0,7348,7351,5,750,0,0,7349,
-		7352,3,676,338,0,7350,7352,5,128,0,0,7351,7349,1,0,0,0,7351,7350,1,0,0,
-		0,7352,997,1,0,0,0,7353,7776,3,758,379,0,7354,7356,7,116,0,0,7355,7354,
-		1,0,0,0,7356,7357,1,0,0,0,7357,7355,1,0,0,0,7357,7358,1,0,0,0,7358,925,
-		1,0,0,0,7359,7374,3,928,464,0,7360,7374,3,930,465,0,7361,7374,5,46,0,0,
-		7362,7363,3,758,379,0,7363,7365,3,936,468,0,7364,7366,5,32,0,0,7365,7364,
-		1,0,0,0,7365,7366,1,0,0,0,7366,7374,1,0,0,0,7367,7371,5,32,0,0,7368,7369,
-		3,758,379,0,7369,7370,3,936,468,0,7370,7372,1,0,0,0,7371,7368,1,0,0,0,
-		7371,7372,1,0,0,0,7372,7374,1,0,0,0,7373,7359,1,0,0,0,7373,7360,1,0,0,
-		0,7373,7361,1,0,0,0,7373,7362,1,0,0,0,7373,7367,1,0,0,0,7374,927,1,0,0,
-		0,7375,7377,5,19,0,0,7376,7378,5,32,0,0,7377,7376,1,0,0,0,7377,7378,1,
-		0,0,0,7378,7382,1,0,0,0,7379,7380,5,32,0,0,7380,7382,5,19,0,0,7381,7375,
-		1,0,0,0,7381,7379,1,0,0,0,7382,929,1,0,0,0,7383,7385,5,606,0,0,7384,7386,
-		5,32,0,0,7385,7384,1,0,0,0,7385,7386,1,0,0,0,7386,7390,1,0,0,0,7387,7388,
-		5,32,0,0,7388,7390,5,606,0,0,7389,7383,1,0,0,0,7389,7387,1,0,0,0,7390,
-		931,1,0,0,0,7391,7392,5,776,0,0,7392,7393,3,1142,571,0,7393,7394,5,777,
-		0,0,7394,933,1,0,0,0,7395,7396,5,776,0,0,7396,7397,5,747,0,0,7397,7398,
-		5,777,0,0,7398,935,1,0,0,0,7399,7404,3,1180,590,0,7400,7404,5,32,0,0,7401,
-		7402,4,468,182,0,7402,7404,5,128,0,0,7403,7399,1,0,0,0,7403,7400,1,0,0,
-		0,7403,7401,1,0,0,0,7404,937,1,0,0,0,7405,7411,3,1180,590,0,7406,7407,
-		4,469,183,0,7407,7411,5,128,0,0,7408,7409,4,469,184,0,7409,7411,5,32,0,
-		0,7410,7405,1,0,0,0,7410,7406,1,0,0,0,7410,7408,1,0,0,0,7411,939,1,0,0,
-		0,7412,7419,3,944,472,0,7413,7415,5,773,0,0,7414,7413,1,0,0,0,7414,7415,
-		1,0,0,0,7415,7416,1,0,0,0,7416,7418,3,944,472,0,7417,7414,1,0,0,0,7418,
-		7421,1,0,0,0,7419,7417,1,0,0,0,7419,7420,1,0,0,0,7420,941,1,0,0,0,7421,
-		7419,1,0,0,0,7422,7424,3,944,472,0,7423,7422,1,0,0,0,7424,7425,1,0,0,0,
-		7425,7423,1,0,0,0,7425,7426,1,0,0,0,7426,943,1,0,0,0,7427,7429,5,163,0,
-		0,7428,7430,5,750,0,0,7429,7428,1,0,0,0,7429,7430,1,0,0,0,7430,7431,1,
-		0,0,0,7431,7557,3,1094,547,0,7432,7433,4,472,185,0,7433,7435,5,721,0,0,
-		7434,7436,3,1190,595,0,7435,7434,1,0,0,0,7435,7436,1,0,0,0,7436,7439,1,
-		0,0,0,7437,7440,5,376,0,0,7438,7440,3,1180,590,0,7439,7437,1,0,0,0,7439,
-		7438,1,0,0,0,7440,7557,1,0,0,0,7441,7443,5,323,0,0,7442,7444,5,750,0,0,
-		7443,7442,1,0,0,0,7443,7444,1,0,0,0,7444,7445,1,0,0,0,7445,7557,3,1144,
-		572,0,7446,7448,5,344,0,0,7447,7449,5,750,0,0,7448,7447,1,0,0,0,7448,7449,
-		1,0,0,0,7449,7450,1,0,0,0,7450,7557,3,1144,572,0,7451,7453,5,25,0,0,7452,
-		7454,5,750,0,0,7453,7452,1,0,0,0,7453,7454,1,0,0,0,7454,7455,1,0,0,0,7455,
-		7557,3,1140,570,0,7456,7458,5,406,0,0,7457,7459,5,750,0,0,7458,7457,1,
-		0,0,0,7458,7459,1,0,0,0,7459,7460,1,0,0,0,7460,7557,3,1154,577,0,7461,
-		7463,5,75,0,0,7462,7464,5,750,0,0,7463,7462,1,0,0,0,7463,7464,1,0,0,0,
-		7464,7465,1,0,0,0,7465,7557,3,1154,577,0,7466,7467,4,472,186,0,7467,7469,
-		5,81,0,0,7468,7470,5,750,0,0,7469,7468,1,0,0,0,7469,7470,1,0,0,0,7470,
-		7471,1,0,0,0,7471,7557,3,1156,578,0,7472,7473,4,472,187,0,7473,7475,5,
-		158,0,0,7474,7476,5,750,0,0,7475,7474,1,0,0,0,7475,7476,1,0,0,0,7476,7477,
-		1,0,0,0,7477,7557,3,1156,578,0,7478,7480,5,24,0,0,7479,7481,5,750,0,0,
-		7480,7479,1,0,0,0,7480,7481,1,0,0,0,7481,7482,1,0,0,0,7482,7557,3,1144,
-		572,0,7483,7485,5,399,0,0,7484,7486,5,750,0,0,7485,7484,1,0,0,0,7485,7486,
-		1,0,0,0,7486,7487,1,0,0,0,7487,7557,3,946,473,0,7488,7490,7,117,0,0,7489,
-		7491,5,750,0,0,7490,7489,1,0,0,0,7490,7491,1,0,0,0,7491,7492,1,0,0,0,7492,
-		7557,3,946,473,0,7493,7495,7,118,0,0,7494,7496,5,750,0,0,7495,7494,1,0,
-		0,0,7495,7496,1,0,0,0,7496,7497,1,0,0,0,7497,7557,3,1140,570,0,7498,7500,
-		5,132,0,0,7499,7501,5,750,0,0,7500,7499,1,0,0,0,7500,7501,1,0,0,0,7501,
-		7502,1,0,0,0,7502,7557,3,1140,570,0,7503,7505,5,486,0,0,7504,7506,5,750,
-		0,0,7505,7504,1,0,0,0,7505,7506,1,0,0,0,7506,7507,1,0,0,0,7507,7557,7,
-		119,0,0,7508,7510,5,608,0,0,7509,7511,5,750,0,0,7510,7509,1,0,0,0,7510,
-		7511,1,0,0,0,7511,7512,1,0,0,0,7512,7513,5,776,0,0,7513,7514,3,1104,552,
-		0,7514,7515,5,777,0,0,7515,7557,1,0,0,0,7516,7557,3,952,476,0,7517,7557,
-		3,948,474,0,7518,7520,5,243,0,0,7519,7521,5,750,0,0,7520,7519,1,0,0,0,
-		7520,7521,1,0,0,0,7521,7522,1,0,0,0,7522,7557,7,120,0,0,7523,7524,5,112,
-		0,0,7524,7526,5,139,0,0,7525,7527,5,750,0,0,7526,7525,1,0,0,0,7526,7527,
-		1,0,0,0,7527,7528,1,0,0,0,7528,7557,3,1156,578,0,7529,7530,5,236,0,0,7530,
-		7532,5,139,0,0,7531,7533,5,750,0,0,7532,7531,1,0,0,0,7532,7533,1,0,0,0,
-		7533,7534,1,0,0,0,7534,7557,3,1156,578,0,7535,7541,5,572,0,0,7536,7538,
-		4,472,188,0,7537,7539,5,750,0,0,7538,7537,1,0,0,0,7538,7539,1,0,0,0,7539,
-		7542,1,0,0,0,7540,7542,1,0,0,0,7541,7536,1,0,0,0,7541,7540,1,0,0,0,7542,
-		7543,1,0,0,0,7543,7557,3,1128,564,0,7544,7545,5,553,0,0,7545,7557,7,121,
-		0,0,7546,7548,5,84,0,0,7547,7549,5,750,0,0,7548,7547,1,0,0,0,7548,7549,
-		1,0,0,0,7549,7550,1,0,0,0,7550,7557,3,1156,578,0,7551,7553,5,264,0,0,7552,
-		7554,5,750,0,0,7553,7552,1,0,0,0,7553,7554,1,0,0,0,7554,7555,1,0,0,0,7555,
-		7557,3,1140,570,0,7556,7427,1,0,0,0,7556,7432,1,0,0,0,7556,7441,1,0,0,
-		0,7556,7446,1,0,0,0,7556,7451,1,0,0,0,7556,7456,1,0,0,0,7556,7461,1,0,
-		0,0,7556,7466,1,0,0,0,7556,7472,1,0,0,0,7556,7478,1,0,0,0,7556,7483,1,
-		0,0,0,7556,7488,1,0,0,0,7556,7493,1,0,0,0,7556,7498,1,0,0,0,7556,7503,
-		1,0,0,0,7556,7508,1,0,0,0,7556,7516,1,0,0,0,7556,7517,1,0,0,0,7556,7518,
-		1,0,0,0,7556,7523,1,0,0,0,7556,7529,1,0,0,0,7556,7535,1,0,0,0,7556,7544,
-		1,0,0,0,7556,7546,1,0,0,0,7556,7551,1,0,0,0,7557,945,1,0,0,0,7558,7561,
-		3,1140,570,0,7559,7561,5,128,0,0,7560,7558,1,0,0,0,7560,7559,1,0,0,0,7561,
-		947,1,0,0,0,7562,7564,5,128,0,0,7563,7562,1,0,0,0,7563,7564,1,0,0,0,7564,
-		7565,1,0,0,0,7565,7567,5,69,0,0,7566,7568,5,750,0,0,7567,7566,1,0,0,0,
-		7567,7568,1,0,0,0,7568,7569,1,0,0,0,7569,7570,3,938,469,0,7570,949,1,0,
-		0,0,7571,7573,5,128,0,0,7572,7571,1,0,0,0,7572,7573,1,0,0,0,7573,7574,
-		1,0,0,0,7574,7576,5,158,0,0,7575,7577,5,750,0,0,7576,7575,1,0,0,0,7576,
-		7577,1,0,0,0,7577,7578,1,0,0,0,7578,7579,3,1154,577,0,7579,951,1,0,0,0,
-		7580,7582,5,128,0,0,7581,7580,1,0,0,0,7581,7582,1,0,0,0,7582,7583,1,0,
-		0,0,7583,7585,3,758,379,0,7584,7586,5,750,0,0,7585,7584,1,0,0,0,7585,7586,
-		1,0,0,0,7586,7587,1,0,0,0,7587,7588,3,936,468,0,7588,953,1,0,0,0,7589,
-		7590,5,405,0,0,7590,7591,5,45,0,0,7591,7594,3,956,478,0,7592,7593,5,404,
-		0,0,7593,7595,3,1142,571,0,7594,7592,1,0,0,0,7594,7595,1,0,0,0,7595,7597,
-		1,0,0,0,7596,7598,3,958,479,0,7597,7596,1,0,0,0,7597,7598,1,0,0,0,7598,
-		7600,1,0,0,0,7599,7601,3,962,481,0,7600,7599,1,0,0,0,7600,7601,1,0,0,0,
-		7601,955,1,0,0,0,7602,7604,5,277,0,0,7603,7602,1,0,0,0,7603,7604,1,0,0,
-		0,7604,7605,1,0,0,0,7605,7607,5,265,0,0,7606,7608,3,960,480,0,7607,7606,
-		1,0,0,0,7607,7608,1,0,0,0,7608,7609,1,0,0,0,7609,7611,5,776,0,0,7610,7612,
-		3,1130,565,0,7611,7610,1,0,0,0,7611,7612,1,0,0,0,7612,7613,1,0,0,0,7613,
-		7636,5,777,0,0,7614,7616,5,277,0,0,7615,7614,1,0,0,0,7615,7616,1,0,0,0,
-		7616,7617,1,0,0,0,7617,7618,5,220,0,0,7618,7619,5,776,0,0,7619,7620,3,
-		686,343,0,7620,7621,5,777,0,0,7621,7636,1,0,0,0,7622,7633,7,122,0,0,7623,
-		7624,5,776,0,0,7624,7625,3,686,343,0,7625,7626,5,777,0,0,7626,7634,1,0,
-		0,0,7627,7628,5,71,0,0,7628,7630,5,776,0,0,7629,7631,3,1130,565,0,7630,
-		7629,1,0,0,0,7630,7631,1,0,0,0,7631,7632,1,0,0,0,7632,7634,5,777,0,0,7633,
-		7623,1,0,0,0,7633,7627,1,0,0,0,7634,7636,1,0,0,0,7635,7603,1,0,0,0,7635,
-		7615,1,0,0,0,7635,7622,1,0,0,0,7636,957,1,0,0,0,7637,7638,5,561,0,0,7638,
-		7640,5,45,0,0,7639,7641,5,277,0,0,7640,7639,1,0,0,0,7640,7641,1,0,0,0,
-		7641,7652,1,0,0,0,7642,7643,5,220,0,0,7643,7644,5,776,0,0,7644,7645,3,
-		686,343,0,7645,7646,5,777,0,0,7646,7653,1,0,0,0,7647,7649,5,265,0,0,7648,
-		7650,3,960,480,0,7649,7648,1,0,0,0,7649,7650,1,0,0,0,7650,7651,1,0,0,0,
-		7651,7653,3,1132,566,0,7652,7642,1,0,0,0,7652,7647,1,0,0,0,7653,7656,1,
-		0,0,0,7654,7655,5,560,0,0,7655,7657,3,1142,571,0,7656,7654,1,0,0,0,7656,
-		7657,1,0,0,0,7657,959,1,0,0,0,7658,7659,4,480,189,0,7659,7660,5,9,0,0,
-		7660,7661,5,750,0,0,7661,7662,3,1142,571,0,7662,961,1,0,0,0,7663,7664,
-		5,776,0,0,7664,7669,3,964,482,0,7665,7666,5,773,0,0,7666,7668,3,964,482,
-		0,7667,7665,1,0,0,0,7668,7671,1,0,0,0,7669,7667,1,0,0,0,7669,7670,1,0,
-		0,0,7670,7672,1,0,0,0,7671,7669,1,0,0,0,7672,7673,5,777,0,0,7673,963,1,
-		0,0,0,7674,7675,5,405,0,0,7675,7686,3,1128,564,0,7676,7677,5,626,0,0,7677,
-		7678,5,273,0,0,7678,7681,5,581,0,0,7679,7682,3,972,486,0,7680,7682,5,329,
-		0,0,7681,7679,1,0,0,0,7681,7680,1,0,0,0,7682,7687,1,0,0,0,7683,7684,5,
-		626,0,0,7684,7685,5,251,0,0,7685,7687,3,966,483,0,7686,7676,1,0,0,0,7686,
-		7683,1,0,0,0,7686,7687,1,0,0,0,7687,7691,1,0,0,0,7688,7690,3,968,484,0,
-		7689,7688,1,0,0,0,7690,7693,1,0,0,0,7691,7689,1,0,0,0,7691,7692,1,0,0,
-		0,7692,7705,1,0,0,0,7693,7691,1,0,0,0,7694,7695,5,776,0,0,7695,7700,3,
-		970,485,0,7696,7697,5,773,0,0,7697,7699,3,970,485,0,7698,7696,1,0,0,0,
-		7699,7702,1,0,0,0,7700,7698,1,0,0,0,7700,7701,1,0,0,0,7701,7703,1,0,0,
-		0,7702,7700,1,0,0,0,7703,7704,5,777,0,0,7704,7706,1,0,0,0,7705,7694,1,
-		0,0,0,7705,7706,1,0,0,0,7706,965,1,0,0,0,7707,7720,3,972,486,0,7708,7709,
-		5,776,0,0,7709,7714,3,972,486,0,7710,7711,5,773,0,0,7711,7713,3,972,486,
-		0,7712,7710,1,0,0,0,7713,7716,1,0,0,0,7714,7712,1,0,0,0,7714,7715,1,0,
-		0,0,7715,7717,1,0,0,0,7716,7714,1,0,0,0,7717,7718,5,777,0,0,7718,7720,
-		1,0,0,0,7719,7707,1,0,0,0,7719,7708,1,0,0,0,7720,967,1,0,0,0,7721,7723,
-		5,572,0,0,7722,7724,5,750,0,0,7723,7722,1,0,0,0,7723,7724,1,0,0,0,7724,
-		7725,1,0,0,0,7725,7756,3,1128,564,0,7726,7728,5,553,0,0,7727,7726,1,0,
-		0,0,7727,7728,1,0,0,0,7728,7729,1,0,0,0,7729,7731,5,163,0,0,7730,7732,
-		5,750,0,0,7731,7730,1,0,0,0,7731,7732,1,0,0,0,7732,7733,1,0,0,0,7733,7756,
-		3,1094,547,0,7734,7736,5,368,0,0,7735,7737,5,750,0,0,7736,7735,1,0,0,0,
-		7736,7737,1,0,0,0,7737,7738,1,0,0,0,7738,7756,3,1142,571,0,7739,7741,7,
-		123,0,0,7740,7742,5,750,0,0,7741,7740,1,0,0,0,7741,7742,1,0,0,0,7742,7743,
-		1,0,0,0,7743,7756,3,1142,571,0,7744,7745,7,124,0,0,7745,7747,5,139,0,0,
-		7746,7748,5,750,0,0,7747,7746,1,0,0,0,7747,7748,1,0,0,0,7748,7749,1,0,
-		0,0,7749,7756,3,1160,580,0,7750,7752,5,75,0,0,7751,7753,5,750,0,0,7752,
-		7751,1,0,0,0,7752,7753,1,0,0,0,7753,7754,1,0,0,0,7754,7756,3,1160,580,
-		0,7755,7721,1,0,0,0,7755,7727,1,0,0,0,7755,7734,1,0,0,0,7755,7739,1,0,
-		0,0,7755,7744,1,0,0,0,7755,7750,1,0,0,0,7756,969,1,0,0,0,7757,7758,5,561,
-		0,0,7758,7762,3,1180,590,0,7759,7761,3,968,484,0,7760,7759,1,0,0,0,7761,
-		7764,1,0,0,0,7762,7760,1,0,0,0,7762,7763,1,0,0,0,7763,971,1,0,0,0,7764,
-		7762,1,0,0,0,7765,7766,5,776,0,0,7766,7771,3,974,487,0,7767,7768,5,773,
-		0,0,7768,7770,3,974,487,0,7769,7767,1,0,0,0,7770,7773,1,0,0,0,7771,7769,
-		1,0,0,0,7771,7772,1,0,0,0,7772,7774,1,0,0,0,7773,7771,1,0,0,0,7774,7775,
-		5,777,0,0,7775,973,1,0,0,0,7776,7777,3,936,468,0,7777,999,1,0,0,0,7778,
-		7780,5,71,0,0,7779,7781,3,1002,501,0,7780,7779,1,0,0,0,7781,7782,1,0,0,
-		0,7782,7780,1,0,0,0,7782,7783,1,0,0,0,7783,1001,1,0,0,0,7784,7785,5,579,
-		0,0,7785,7786,5,45,0,0,7786,7797,3,1156,578,0,7787,7789,5,392,0,0,7788,
-		7787,1,0,0,0,7788,7789,1,0,0,0,7789,7790,1,0,0,0,7790,7791,5,157,0,0,7791,
-		7792,5,45,0,0,7792,7797,3,1156,578,0,7793,7794,5,167,0,0,7794,7795,5,45,
-		0,0,7795,7797,3,1156,578,0,7796,7784,1,0,0,0,7796,7788,1,0,0,0,7796,7793,
-		1,0,0,0,7797,1003,1,0,0,0,7798,7800,5,278,0,0,7799,7801,3,1006,503,0,7800,
-		7799,1,0,0,0,7801,7802,1,0,0,0,7802,7800,1,0,0,0,7802,7803,1,0,0,0,7803,
-		1005,1,0,0,0,7804,7805,7,125,0,0,7805,7806,5,45,0,0,7806,7807,3,1156,578,
-		0,7807,1007,1,0,0,0,7808,7813,3,1026,513,0,7809,7810,5,773,0,0,7810,7812,
-		3,1026,513,0,7811,7809,1,0,0,0,7812,7815,1,0,0,0,7813,7811,1,0,0,0,7813,
-		7814,1,0,0,0,7814,1009,1,0,0,0,7815,7813,1,0,0,0,7816,7821,3,1014,507,
-		0,7817,7818,5,773,0,0,7818,7820,3,1014,507,0,7819,7817,1,0,0,0,7820,7823,
-		1,0,0,0,7821,7819,1,0,0,0,7821,7822,1,0,0,0,7822,1011,1,0,0,0,7823,7821,
-		1,0,0,0,7824,7829,3,1016,508,0,7825,7826,5,773,0,0,7826,7828,3,1016,508,
-		0,7827,7825,1,0,0,0,7828,7831,1,0,0,0,7829,7827,1,0,0,0,7829,7830,1,0,
-		0,0,7830,1013,1,0,0,0,7831,7829,1,0,0,0,7832,7854,3,1026,513,0,7833,7834,
-		5,230,0,0,7834,7835,5,45,0,0,7835,7855,3,1156,578,0,7836,7837,5,230,0,
-		0,7837,7838,5,645,0,0,7838,7847,3,1180,590,0,7839,7840,5,17,0,0,7840,7848,
-		3,1158,579,0,7841,7842,5,45,0,0,7842,7848,3,1156,578,0,7843,7844,4,507,
-		190,0,7844,7845,5,45,0,0,7845,7846,5,734,0,0,7846,7848,5,406,0,0,7847,
-		7839,1,0,0,0,7847,7841,1,0,0,0,7847,7843,1,0,0,0,7847,7848,1,0,0,0,7848,
-		7855,1,0,0,0,7849,7850,4,507,191,0,7850,7851,5,230,0,0,7851,7852,5,45,
-		0,0,7852,7853,5,734,0,0,7853,7855,5,406,0,0,7854,7833,1,0,0,0,7854,7836,
-		1,0,0,0,7854,7849,1,0,0,0,7854,7855,1,0,0,0,7855,1015,1,0,0,0,7856,7886,
-		3,1026,513,0,7857,7858,5,230,0,0,7858,7859,5,45,0,0,7859,7863,3,1156,578,
-		0,7860,7861,4,508,192,0,7861,7862,5,458,0,0,7862,7864,3,1156,578,0,7863,
-		7860,1,0,0,0,7863,7864,1,0,0,0,7864,7866,1,0,0,0,7865,7867,3,1018,509,
-		0,7866,7865,1,0,0,0,7866,7867,1,0,0,0,7867,7887,1,0,0,0,7868,7869,5,230,
-		0,0,7869,7870,5,645,0,0,7870,7883,3,1180,590,0,7871,7872,5,45,0,0,7872,
-		7876,3,1156,578,0,7873,7874,4,508,193,0,7874,7875,5,458,0,0,7875,7877,
-		3,1156,578,0,7876,7873,1,0,0,0,7876,7877,1,0,0,0,7877,7879,1,0,0,0,7878,
-		7880,3,1018,509,0,7879,7878,1,0,0,0,7879,7880,1,0,0,0,7880,7884,1,0,0,
-		0,7881,7882,5,17,0,0,7882,7884,3,1158,579,0,7883,7871,1,0,0,0,7883,7881,
-		1,0,0,0,7883,7884,1,0,0,0,7884,7887,1,0,0,0,7885,7887,3,1020,510,0,7886,
-		7857,1,0,0,0,7886,7868,1,0,0,0,7886,7885,1,0,0,0,7886,7887,1,0,0,0,7887,
-		1017,1,0,0,0,7888,7889,4,509,194,0,7889,7890,5,728,0,0,7890,7891,5,101,
-		0,0,7891,7892,5,406,0,0,7892,1019,1,0,0,0,7893,7894,4,510,195,0,7894,7895,
-		5,141,0,0,7895,7896,5,727,0,0,7896,7897,5,406,0,0,7897,1021,1,0,0,0,7898,
-		7899,5,458,0,0,7899,7900,3,1156,578,0,7900,1023,1,0,0,0,7901,7905,3,1180,
-		590,0,7902,7903,5,783,0,0,7903,7906,3,1180,590,0,7904,7906,5,784,0,0,7905,
-		7902,1,0,0,0,7905,7904,1,0,0,0,7905,7906,1,0,0,0,7906,1025,1,0,0,0,7907,
-		7913,3,1024,512,0,7908,7910,5,105,0,0,7909,7911,3,1188,594,0,7910,7909,
-		1,0,0,0,7910,7911,1,0,0,0,7911,7913,1,0,0,0,7912,7907,1,0,0,0,7912,7908,
-		1,0,0,0,7913,1027,1,0,0,0,7914,7915,5,275,0,0,7915,7916,3,1154,577,0,7916,
-		1029,1,0,0,0,7917,7920,3,1028,514,0,7918,7920,3,358,179,0,7919,7917,1,
-		0,0,0,7919,7918,1,0,0,0,7920,1031,1,0,0,0,7921,7922,7,126,0,0,7922,1033,
-		1,0,0,0,7923,7924,7,127,0,0,7924,1035,1,0,0,0,7925,7926,4,518,196,0,7926,
-		7927,5,405,0,0,7927,7928,3,1132,566,0,7928,1037,1,0,0,0,7929,7931,3,1134,
-		567,0,7930,7932,3,1138,569,0,7931,7930,1,0,0,0,7931,7932,1,0,0,0,7932,
-		7937,1,0,0,0,7933,7934,3,1138,569,0,7934,7935,3,1138,569,0,7935,7937,1,
-		0,0,0,7936,7929,1,0,0,0,7936,7933,1,0,0,0,7937,1039,1,0,0,0,7938,7939,
-		3,1128,564,0,7939,1041,1,0,0,0,7940,7941,3,1128,564,0,7941,1043,1,0,0,
-		0,7942,7943,5,776,0,0,7943,7948,3,1042,521,0,7944,7945,5,773,0,0,7945,
-		7947,3,1042,521,0,7946,7944,1,0,0,0,7947,7950,1,0,0,0,7948,7946,1,0,0,
-		0,7948,7949,1,0,0,0,7949,7951,1,0,0,0,7950,7948,1,0,0,0,7951,7952,5,777,
-		0,0,7952,1045,1,0,0,0,7953,7954,3,1038,519,0,7954,1047,1,0,0,0,7955,7958,
-		3,1046,523,0,7956,7958,3,1054,527,0,7957,7955,1,0,0,0,7957,7956,1,0,0,
-		0,7958,1049,1,0,0,0,7959,7960,3,1128,564,0,7960,1051,1,0,0,0,7961,7962,
-		3,1038,519,0,7962,1053,1,0,0,0,7963,7964,3,1128,564,0,7964,7968,5,772,
-		0,0,7965,7966,3,1128,564,0,7966,7967,5,772,0,0,7967,7969,1,0,0,0,7968,
-		7965,1,0,0,0,7968,7969,1,0,0,0,7969,7970,1,0,0,0,7970,7971,5,760,0,0,7971,
-		1055,1,0,0,0,7972,7973,3,1128,564,0,7973,1057,1,0,0,0,7974,7975,3,1128,
-		564,0,7975,1059,1,0,0,0,7976,7977,3,1134,567,0,7977,1061,1,0,0,0,7978,
-		7979,3,1134,567,0,7979,1063,1,0,0,0,7980,7981,3,1134,567,0,7981,1065,1,
-		0,0,0,7982,7983,3,1134,567,0,7983,1067,1,0,0,0,7984,7985,3,1134,567,0,
-		7985,1069,1,0,0,0,7986,7987,3,1134,567,0,7987,1071,1,0,0,0,7988,7991,3,
-		1134,567,0,7989,7991,3,1138,569,0,7990,7988,1,0,0,0,7990,7989,1,0,0,0,
-		7991,1073,1,0,0,0,7992,7995,3,1134,567,0,7993,7995,3,1138,569,0,7994,7992,
-		1,0,0,0,7994,7993,1,0,0,0,7995,1075,1,0,0,0,7996,7997,3,1128,564,0,7997,
-		1077,1,0,0,0,7998,7999,3,1128,564,0,7999,1079,1,0,0,0,8000,8001,3,1128,
-		564,0,8001,1081,1,0,0,0,8002,8003,3,1128,564,0,8003,1083,1,0,0,0,8004,
-		8005,3,1134,567,0,8005,1085,1,0,0,0,8006,8007,3,1134,567,0,8007,1087,1,
-		0,0,0,8008,8009,3,1128,564,0,8009,1089,1,0,0,0,8010,8011,3,1180,590,0,
-		8011,1091,1,0,0,0,8012,8013,3,1180,590,0,8013,1093,1,0,0,0,8014,8015,3,
-		1180,590,0,8015,1095,1,0,0,0,8016,8019,3,1134,567,0,8017,8019,3,1138,569,
-		0,8018,8016,1,0,0,0,8018,8017,1,0,0,0,8019,1097,1,0,0,0,8020,8021,3,1058,
-		529,0,8021,8022,3,1138,569,0,8022,1099,1,0,0,0,8023,8031,3,1128,564,0,
-		8024,8025,5,772,0,0,8025,8032,5,760,0,0,8026,8029,3,1138,569,0,8027,8028,
-		5,772,0,0,8028,8030,5,760,0,0,8029,8027,1,0,0,0,8029,8030,1,0,0,0,8030,
-		8032,1,0,0,0,8031,8024,1,0,0,0,8031,8026,1,0,0,0,8031,8032,1,0,0,0,8032,
-		1101,1,0,0,0,8033,8036,3,1134,567,0,8034,8036,3,1138,569,0,8035,8033,1,
-		0,0,0,8035,8034,1,0,0,0,8036,1103,1,0,0,0,8037,8042,3,1102,551,0,8038,
-		8039,5,773,0,0,8039,8041,3,1102,551,0,8040,8038,1,0,0,0,8041,8044,1,0,
-		0,0,8042,8040,1,0,0,0,8042,8043,1,0,0,0,8043,1105,1,0,0,0,8044,8042,1,
-		0,0,0,8045,8050,3,1100,550,0,8046,8047,5,773,0,0,8047,8049,3,1100,550,
-		0,8048,8046,1,0,0,0,8049,8052,1,0,0,0,8050,8048,1,0,0,0,8050,8051,1,0,
-		0,0,8051,1107,1,0,0,0,8052,8050,1,0,0,0,8053,8054,3,1128,564,0,8054,1109,
-		1,0,0,0,8055,8058,3,1126,563,0,8056,8058,3,1204,602,0,8057,8055,1,0,0,
-		0,8057,8056,1,0,0,0,8058,1111,1,0,0,0,8059,8060,3,1110,555,0,8060,1113,
-		1,0,0,0,8061,8064,3,1126,563,0,8062,8064,3,1210,605,0,8063,8061,1,0,0,
-		0,8063,8062,1,0,0,0,8064,1115,1,0,0,0,8065,8066,3,1114,557,0,8066,1117,
-		1,0,0,0,8067,8068,3,1128,564,0,8068,1119,1,0,0,0,8069,8070,3,1154,577,
-		0,8070,1121,1,0,0,0,8071,8072,3,1128,564,0,8072,1123,1,0,0,0,8073,8074,
-		3,1128,564,0,8074,1125,1,0,0,0,8075,8079,7,128,0,0,8076,8077,4,563,197,
-		0,8077,8079,5,796,0,0,8078,8075,1,0,0,0,8078,8076,1,0,0,0,8079,1127,1,
-		0,0,0,8080,8083,3,1126,563,0,8081,8083,3,1198,599,0,8082,8080,1,0,0,0,
-		8082,8081,1,0,0,0,8083,1129,1,0,0,0,8084,8089,3,1128,564,0,8085,8086,5,
-		773,0,0,8086,8088,3,1128,564,0,8087,8085,1,0,0,0,8088,8091,1,0,0,0,8089,
-		8087,1,0,0,0,8089,8090,1,0,0,0,8090,1131,1,0,0,0,8091,8089,1,0,0,0,8092,
-		8093,5,776,0,0,8093,8094,3,1130,565,0,8094,8095,5,777,0,0,8095,1133,1,
-		0,0,0,8096,8098,3,1128,564,0,8097,8099,3,1138,569,0,8098,8097,1,0,0,0,
-		8098,8099,1,0,0,0,8099,1135,1,0,0,0,8100,8105,3,1128,564,0,8101,8103,3,
-		1138,569,0,8102,8104,3,1138,569,0,8103,8102,1,0,0,0,8103,8104,1,0,0,0,
-		8104,8106,1,0,0,0,8105,8101,1,0,0,0,8105,8106,1,0,0,0,8106,1137,1,0,0,
-		0,8107,8108,5,772,0,0,8108,8109,3,1128,564,0,8109,1139,1,0,0,0,8110,8111,
-		7,129,0,0,8111,1141,1,0,0,0,8112,8113,7,130,0,0,8113,1143,1,0,0,0,8114,
-		8115,7,131,0,0,8115,1145,1,0,0,0,8116,8122,5,747,0,0,8117,8118,4,573,198,
-		0,8118,8122,5,788,0,0,8119,8122,5,749,0,0,8120,8122,5,748,0,0,8121,8116,
-		1,0,0,0,8121,8117,1,0,0,0,8121,8119,1,0,0,0,8121,8120,1,0,0,0,8122,1147,
-		1,0,0,0,8123,8133,3,1160,580,0,8124,8133,3,1166,583,0,8125,8133,3,1172,
-		586,0,8126,8133,3,1170,585,0,8127,8133,3,1168,584,0,8128,8130,5,792,0,
-		0,8129,8128,1,0,0,0,8129,8130,1,0,0,0,8130,8131,1,0,0,0,8131,8133,7,132,
-		0,0,8132,8123,1,0,0,0,8132,8124,1,0,0,0,8132,8125,1,0,0,0,8132,8126,1,
-		0,0,0,8132,8127,1,0,0,0,8132,8129,1,0,0,0,8133,1149,1,0,0,0,8134,8140,
-		3,1148,574,0,8135,8136,5,758,0,0,8136,8140,3,1140,570,0,8137,8138,5,759,
-		0,0,8138,8140,3,1140,570,0,8139,8134,1,0,0,0,8139,8135,1,0,0,0,8139,8137,
-		1,0,0,0,8140,1151,1,0,0,0,8141,8142,5,776,0,0,8142,8147,3,1156,578,0,8143,
-		8144,5,773,0,0,8144,8146,3,1156,578,0,8145,8143,1,0,0,0,8146,8149,1,0,
-		0,0,8147,8145,1,0,0,0,8147,8148,1,0,0,0,8148,8150,1,0,0,0,8149,8147,1,
-		0,0,0,8150,8151,5,777,0,0,8151,1153,1,0,0,0,8152,8156,5,797,0,0,8153,8154,
-		4,577,199,0,8154,8156,5,796,0,0,8155,8152,1,0,0,0,8155,8153,1,0,0,0,8156,
-		1155,1,0,0,0,8157,8161,3,1154,577,0,8158,8161,5,788,0,0,8159,8161,5,789,
-		0,0,8160,8157,1,0,0,0,8160,8158,1,0,0,0,8160,8159,1,0,0,0,8161,1157,1,
-		0,0,0,8162,8165,3,1154,577,0,8163,8165,5,788,0,0,8164,8162,1,0,0,0,8164,
-		8163,1,0,0,0,8165,1159,1,0,0,0,8166,8171,3,1154,577,0,8167,8171,5,794,
-		0,0,8168,8169,5,792,0,0,8169,8171,3,1154,577,0,8170,8166,1,0,0,0,8170,
-		8167,1,0,0,0,8170,8168,1,0,0,0,8171,8175,1,0,0,0,8172,8174,3,1154,577,
-		0,8173,8172,1,0,0,0,8174,8177,1,0,0,0,8175,8173,1,0,0,0,8175,8176,1,0,
-		0,0,8176,1161,1,0,0,0,8177,8175,1,0,0,0,8178,8179,3,1154,577,0,8179,1163,
-		1,0,0,0,8180,8185,3,1154,577,0,8181,8182,5,773,0,0,8182,8184,3,1154,577,
-		0,8183,8181,1,0,0,0,8184,8187,1,0,0,0,8185,8183,1,0,0,0,8185,8186,1,0,
-		0,0,8186,1165,1,0,0,0,8187,8185,1,0,0,0,8188,8189,7,131,0,0,8189,1167,
-		1,0,0,0,8190,8191,7,133,0,0,8191,1169,1,0,0,0,8192,8193,5,376,0,0,8193,
-		1171,1,0,0,0,8194,8195,7,134,0,0,8195,8196,5,797,0,0,8196,1173,1,0,0,0,
-		8197,8200,3,922,461,0,8198,8200,3,1178,589,0,8199,8197,1,0,0,0,8199,8198,
-		1,0,0,0,8200,1175,1,0,0,0,8201,8202,3,922,461,0,8202,1177,1,0,0,0,8203,
-		8204,5,776,0,0,8204,8205,5,747,0,0,8205,8206,5,773,0,0,8206,8207,5,747,
-		0,0,8207,8208,5,777,0,0,8208,1179,1,0,0,0,8209,8212,3,1128,564,0,8210,
-		8212,3,1154,577,0,8211,8209,1,0,0,0,8211,8210,1,0,0,0,8212,1181,1,0,0,
-		0,8213,8216,3,1126,563,0,8214,8216,3,1212,606,0,8215,8213,1,0,0,0,8215,
-		8214,1,0,0,0,8216,1183,1,0,0,0,8217,8218,7,135,0,0,8218,1217,1,0,0,0,8219,
-		8220,7,136,0,0,8220,1219,1,0,0,0,8293,8296,3,1114,557,0,8294,8296,3,1154,
+		7156,1,0,0,0,7158,903,1,0,0,0,7159,7161,5,37,0,0,7160,7162,3,922,461,0,
+		7161,7160,1,0,0,0,7161,7162,1,0,0,0,7162,7280,1,0,0,0,7163,7280,7,112,
+		0,0,7164,7166,5,60,0,0,7165,7167,3,922,461,0,7166,7165,1,0,0,0,7166,7167,
+		1,0,0,0,7167,7169,1,0,0,0,7168,7170,3,926,463,0,7169,7168,1,0,0,0,7169,
+		7170,1,0,0,0,7170,7280,1,0,0,0,7171,7173,3,918,459,0,7172,7174,3,922,461,
+		0,7173,7172,1,0,0,0,7173,7174,1,0,0,0,7174,7176,1,0,0,0,7175,7177,5,32,
+		0,0,7176,7175,1,0,0,0,7176,7177,1,0,0,0,7177,7280,1,0,0,0,7178,7180,5,
+		32,0,0,7179,7181,3,922,461,0,7180,7179,1,0,0,0,7180,7181,1,0,0,0,7181,
+		7280,1,0,0,0,7182,7183,5,60,0,0,7183,7186,5,633,0,0,7184,7186,5,629,0,
+		0,7185,7182,1,0,0,0,7185,7184,1,0,0,0,7186,7187,1,0,0,0,7187,7189,3,922,
+		461,0,7188,7190,3,926,463,0,7189,7188,1,0,0,0,7189,7190,1,0,0,0,7190,7280,
+		1,0,0,0,7191,7192,5,358,0,0,7192,7202,5,629,0,0,7193,7202,5,379,0,0,7194,
+		7195,5,361,0,0,7195,7202,5,629,0,0,7196,7197,5,358,0,0,7197,7198,5,60,
+		0,0,7198,7202,5,633,0,0,7199,7200,5,361,0,0,7200,7202,5,633,0,0,7201,7191,
+		1,0,0,0,7201,7193,1,0,0,0,7201,7194,1,0,0,0,7201,7196,1,0,0,0,7201,7199,
+		1,0,0,0,7202,7203,1,0,0,0,7203,7205,3,922,461,0,7204,7206,5,32,0,0,7205,
+		7204,1,0,0,0,7205,7206,1,0,0,0,7206,7280,1,0,0,0,7207,7208,5,628,0,0,7208,
+		7280,3,922,461,0,7209,7211,5,656,0,0,7210,7212,3,922,461,0,7211,7210,1,
+		0,0,0,7211,7212,1,0,0,0,7212,7214,1,0,0,0,7213,7215,3,924,462,0,7214,7213,
+		1,0,0,0,7214,7215,1,0,0,0,7215,7280,1,0,0,0,7216,7280,5,116,0,0,7217,7219,
+		5,586,0,0,7218,7220,3,934,467,0,7219,7218,1,0,0,0,7219,7220,1,0,0,0,7220,
+		7280,1,0,0,0,7221,7223,5,585,0,0,7222,7224,3,934,467,0,7223,7222,1,0,0,
+		0,7223,7224,1,0,0,0,7224,7280,1,0,0,0,7225,7227,5,113,0,0,7226,7228,3,
+		934,467,0,7227,7226,1,0,0,0,7227,7228,1,0,0,0,7228,7280,1,0,0,0,7229,7280,
+		5,587,0,0,7230,7232,5,39,0,0,7231,7233,3,922,461,0,7232,7231,1,0,0,0,7232,
+		7233,1,0,0,0,7233,7280,1,0,0,0,7234,7280,7,113,0,0,7235,7236,5,292,0,0,
+		7236,7280,5,628,0,0,7237,7241,5,292,0,0,7238,7239,5,60,0,0,7239,7242,5,
+		633,0,0,7240,7242,5,629,0,0,7241,7238,1,0,0,0,7241,7240,1,0,0,0,7241,7242,
+		1,0,0,0,7242,7244,1,0,0,0,7243,7245,3,926,463,0,7244,7243,1,0,0,0,7244,
+		7245,1,0,0,0,7245,7280,1,0,0,0,7246,7248,5,589,0,0,7247,7249,3,926,463,
+		0,7248,7247,1,0,0,0,7248,7249,1,0,0,0,7249,7280,1,0,0,0,7250,7252,5,580,
+		0,0,7251,7253,3,922,461,0,7252,7251,1,0,0,0,7252,7253,1,0,0,0,7253,7255,
+		1,0,0,0,7254,7256,3,926,463,0,7255,7254,1,0,0,0,7255,7256,1,0,0,0,7256,
+		7280,1,0,0,0,7257,7259,5,332,0,0,7258,7260,3,926,463,0,7259,7258,1,0,0,
+		0,7259,7260,1,0,0,0,7260,7280,1,0,0,0,7261,7263,5,291,0,0,7262,7264,3,
+		926,463,0,7263,7262,1,0,0,0,7263,7264,1,0,0,0,7264,7280,1,0,0,0,7265,7266,
+		5,164,0,0,7266,7268,3,1152,576,0,7267,7269,3,926,463,0,7268,7267,1,0,0,
+		0,7268,7269,1,0,0,0,7269,7280,1,0,0,0,7270,7271,5,506,0,0,7271,7273,3,
+		1152,576,0,7272,7274,3,926,463,0,7273,7272,1,0,0,0,7273,7274,1,0,0,0,7274,
+		7280,1,0,0,0,7275,7280,5,501,0,0,7276,7277,4,458,181,0,7277,7280,5,262,
+		0,0,7278,7280,7,114,0,0,7279,6578,1,0,0,0,7279,6585,1,0,0,0,7279,6592,
+		1,0,0,0,7279,7159,1,0,0,0,7279,7163,1,0,0,0,7279,7164,1,0,0,0,7279,7171,
+		1,0,0,0,7279,7178,1,0,0,0,7279,7185,1,0,0,0,7279,7201,1,0,0,0,7279,7207,
+		1,0,0,0,7279,7209,1,0,0,0,7279,7216,1,0,0,0,7279,7217,1,0,0,0,7279,7221,
+		1,0,0,0,7279,7225,1,0,0,0,7279,7229,1,0,0,0,7279,7230,1,0,0,0,7279,7234,
+		1,0,0,0,7279,7235,1,0,0,0,7279,7237,1,0,0,0,7279,7246,1,0,0,0,7279,7250,
+		1,0,0,0,7279,7257,1,0,0,0,7279,7261,1,0,0,0,7279,7265,1,0,0,0,7279,7270,
+		1,0,0,0,7279,7275,1,0,0,0,7279,7276,1,0,0,0,7279,7278,1,0,0,0,7280,917,
+		1,0,0,0,7281,7285,5,361,0,0,7282,7283,5,358,0,0,7283,7285,5,60,0,0,7284,
+		7281,1,0,0,0,7284,7282,1,0,0,0,7285,919,1,0,0,0,7286,7292,5,437,0,0,7287,
+		7289,5,146,0,0,7288,7290,5,416,0,0,7289,7288,1,0,0,0,7289,7290,1,0,0,0,
+		7290,7292,1,0,0,0,7291,7286,1,0,0,0,7291,7287,1,0,0,0,7292,921,1,0,0,0,
+		7293,7294,5,776,0,0,7294,7295,3,1146,573,0,7295,7296,5,777,0,0,7296,923,
+		1,0,0,0,7297,7300,3,686,343,0,7298,7300,5,329,0,0,7299,7297,1,0,0,0,7299,
+		7298,1,0,0,0,7300,975,1,0,0,0,7301,7302,5,130,0,0,7302,7303,5,750,0,0,
+		7303,7304,3,1026,513,0,7304,977,1,0,0,0,7305,7306,5,231,0,0,7306,7307,
+		5,174,0,0,7307,979,1,0,0,0,7308,7309,5,231,0,0,7309,7310,3,760,380,0,7310,
+		7311,5,174,0,0,7311,981,1,0,0,0,7312,7314,7,115,0,0,7313,7312,1,0,0,0,
+		7313,7314,1,0,0,0,7314,7315,1,0,0,0,7315,7316,3,984,492,0,7316,983,1,0,
+		0,0,7317,7318,3,1108,554,0,7318,7319,3,988,494,0,7319,985,1,0,0,0,7320,
+		7321,5,69,0,0,7321,7322,3,938,469,0,7322,987,1,0,0,0,7323,7325,3,916,458,
+		0,7324,7326,3,986,493,0,7325,7324,1,0,0,0,7325,7326,1,0,0,0,7326,989,1,
+		0,0,0,7327,7328,5,776,0,0,7328,7329,3,1058,529,0,7329,7330,5,773,0,0,7330,
+		7331,3,1058,529,0,7331,7332,5,777,0,0,7332,991,1,0,0,0,7333,7338,3,1074,
+		537,0,7334,7335,5,773,0,0,7335,7337,3,1074,537,0,7336,7334,1,0,0,0,7337,
+		7340,1,0,0,0,7338,7336,1,0,0,0,7338,7339,1,0,0,0,7339,993,1,0,0,0,7340,
+		7338,1,0,0,0,7341,7346,3,996,498,0,7342,7343,5,773,0,0,7343,7345,3,996,
+		498,0,7344,7342,1,0,0,0,7345,7348,1,0,0,0,7346,7344,1,0,0,0,7346,7347,
+		1,0,0,0,7347,995,1,0,0,0,7348,7346,1,0,0,0,7349,7350,3,1046,523,0,7350,
+		7353,5,750,0,0,7351,7776,3,676,338,0,7352,7776,5,128,0,0,7353,7351,1,0,
+		0,0,7353,7352,1,0,0,0,7354,7356,7,116,0,0,7355,7354,1,0,0,0,7356,7357,
+		1,0,0,0,7357,7355,1,0,0,0,7357,7358,1,0,0,0,7358,925,1,0,0,0,7359,7374,
+		3,928,464,0,7360,7374,3,930,465,0,7361,7374,5,46,0,0,7362,7363,3,758,379,
+		0,7363,7365,3,936,468,0,7364,7366,5,32,0,0,7365,7364,1,0,0,0,7365,7366,
+		1,0,0,0,7366,7374,1,0,0,0,7367,7371,5,32,0,0,7368,7369,3,758,379,0,7369,
+		7370,3,936,468,0,7370,7372,1,0,0,0,7371,7368,1,0,0,0,7371,7372,1,0,0,0,
+		7372,7374,1,0,0,0,7373,7359,1,0,0,0,7373,7360,1,0,0,0,7373,7361,1,0,0,
+		0,7373,7362,1,0,0,0,7373,7367,1,0,0,0,7374,927,1,0,0,0,7375,7377,5,19,
+		0,0,7376,7378,5,32,0,0,7377,7376,1,0,0,0,7377,7378,1,0,0,0,7378,7382,1,
+		0,0,0,7379,7380,5,32,0,0,7380,7382,5,19,0,0,7381,7375,1,0,0,0,7381,7379,
+		1,0,0,0,7382,929,1,0,0,0,7383,7385,5,606,0,0,7384,7386,5,32,0,0,7385,7384,
+		1,0,0,0,7385,7386,1,0,0,0,7386,7390,1,0,0,0,7387,7388,5,32,0,0,7388,7390,
+		5,606,0,0,7389,7383,1,0,0,0,7389,7387,1,0,0,0,7390,931,1,0,0,0,7391,7392,
+		5,776,0,0,7392,7393,3,1142,571,0,7393,7394,5,777,0,0,7394,933,1,0,0,0,
+		7395,7396,5,776,0,0,7396,7397,5,747,0,0,7397,7398,5,777,0,0,7398,935,1,
+		0,0,0,7399,7404,3,1180,590,0,7400,7404,5,32,0,0,7401,7402,4,468,182,0,
+		7402,7404,5,128,0,0,7403,7399,1,0,0,0,7403,7400,1,0,0,0,7403,7401,1,0,
+		0,0,7404,937,1,0,0,0,7405,7411,3,1180,590,0,7406,7407,4,469,183,0,7407,
+		7411,5,128,0,0,7408,7409,4,469,184,0,7409,7411,5,32,0,0,7410,7405,1,0,
+		0,0,7410,7406,1,0,0,0,7410,7408,1,0,0,0,7411,939,1,0,0,0,7412,7419,3,944,
+		472,0,7413,7415,5,773,0,0,7414,7413,1,0,0,0,7414,7415,1,0,0,0,7415,7416,
+		1,0,0,0,7416,7418,3,944,472,0,7417,7414,1,0,0,0,7418,7421,1,0,0,0,7419,
+		7417,1,0,0,0,7419,7420,1,0,0,0,7420,941,1,0,0,0,7421,7419,1,0,0,0,7422,
+		7424,3,944,472,0,7423,7422,1,0,0,0,7424,7425,1,0,0,0,7425,7423,1,0,0,0,
+		7425,7426,1,0,0,0,7426,943,1,0,0,0,7427,7429,5,163,0,0,7428,7430,5,750,
+		0,0,7429,7428,1,0,0,0,7429,7430,1,0,0,0,7430,7431,1,0,0,0,7431,7557,3,
+		1094,547,0,7432,7433,4,472,185,0,7433,7435,5,721,0,0,7434,7436,3,1190,
+		595,0,7435,7434,1,0,0,0,7435,7436,1,0,0,0,7436,7439,1,0,0,0,7437,7440,
+		5,376,0,0,7438,7440,3,1180,590,0,7439,7437,1,0,0,0,7439,7438,1,0,0,0,7440,
+		7557,1,0,0,0,7441,7443,5,323,0,0,7442,7444,5,750,0,0,7443,7442,1,0,0,0,
+		7443,7444,1,0,0,0,7444,7445,1,0,0,0,7445,7557,3,1144,572,0,7446,7448,5,
+		344,0,0,7447,7449,5,750,0,0,7448,7447,1,0,0,0,7448,7449,1,0,0,0,7449,7450,
+		1,0,0,0,7450,7557,3,1144,572,0,7451,7453,5,25,0,0,7452,7454,5,750,0,0,
+		7453,7452,1,0,0,0,7453,7454,1,0,0,0,7454,7455,1,0,0,0,7455,7557,3,1140,
+		570,0,7456,7458,5,406,0,0,7457,7459,5,750,0,0,7458,7457,1,0,0,0,7458,7459,
+		1,0,0,0,7459,7460,1,0,0,0,7460,7557,3,1154,577,0,7461,7463,5,75,0,0,7462,
+		7464,5,750,0,0,7463,7462,1,0,0,0,7463,7464,1,0,0,0,7464,7465,1,0,0,0,7465,
+		7557,3,1154,577,0,7466,7467,4,472,186,0,7467,7469,5,81,0,0,7468,7470,5,
+		750,0,0,7469,7468,1,0,0,0,7469,7470,1,0,0,0,7470,7471,1,0,0,0,7471,7557,
+		3,1156,578,0,7472,7473,4,472,187,0,7473,7475,5,158,0,0,7474,7476,5,750,
+		0,0,7475,7474,1,0,0,0,7475,7476,1,0,0,0,7476,7477,1,0,0,0,7477,7557,3,
+		1156,578,0,7478,7480,5,24,0,0,7479,7481,5,750,0,0,7480,7479,1,0,0,0,7480,
+		7481,1,0,0,0,7481,7482,1,0,0,0,7482,7557,3,1144,572,0,7483,7485,5,399,
+		0,0,7484,7486,5,750,0,0,7485,7484,1,0,0,0,7485,7486,1,0,0,0,7486,7487,
+		1,0,0,0,7487,7557,3,946,473,0,7488,7490,7,117,0,0,7489,7491,5,750,0,0,
+		7490,7489,1,0,0,0,7490,7491,1,0,0,0,7491,7492,1,0,0,0,7492,7557,3,946,
+		473,0,7493,7495,7,118,0,0,7494,7496,5,750,0,0,7495,7494,1,0,0,0,7495,7496,
+		1,0,0,0,7496,7497,1,0,0,0,7497,7557,3,1140,570,0,7498,7500,5,132,0,0,7499,
+		7501,5,750,0,0,7500,7499,1,0,0,0,7500,7501,1,0,0,0,7501,7502,1,0,0,0,7502,
+		7557,3,1140,570,0,7503,7505,5,486,0,0,7504,7506,5,750,0,0,7505,7504,1,
+		0,0,0,7505,7506,1,0,0,0,7506,7507,1,0,0,0,7507,7557,7,119,0,0,7508,7510,
+		5,608,0,0,7509,7511,5,750,0,0,7510,7509,1,0,0,0,7510,7511,1,0,0,0,7511,
+		7512,1,0,0,0,7512,7513,5,776,0,0,7513,7514,3,1104,552,0,7514,7515,5,777,
+		0,0,7515,7557,1,0,0,0,7516,7557,3,952,476,0,7517,7557,3,948,474,0,7518,
+		7520,5,243,0,0,7519,7521,5,750,0,0,7520,7519,1,0,0,0,7520,7521,1,0,0,0,
+		7521,7522,1,0,0,0,7522,7557,7,120,0,0,7523,7524,5,112,0,0,7524,7526,5,
+		139,0,0,7525,7527,5,750,0,0,7526,7525,1,0,0,0,7526,7527,1,0,0,0,7527,7528,
+		1,0,0,0,7528,7557,3,1156,578,0,7529,7530,5,236,0,0,7530,7532,5,139,0,0,
+		7531,7533,5,750,0,0,7532,7531,1,0,0,0,7532,7533,1,0,0,0,7533,7534,1,0,
+		0,0,7534,7557,3,1156,578,0,7535,7541,5,572,0,0,7536,7538,4,472,188,0,7537,
+		7539,5,750,0,0,7538,7537,1,0,0,0,7538,7539,1,0,0,0,7539,7542,1,0,0,0,7540,
+		7542,1,0,0,0,7541,7536,1,0,0,0,7541,7540,1,0,0,0,7542,7543,1,0,0,0,7543,
+		7557,3,1128,564,0,7544,7545,5,553,0,0,7545,7557,7,121,0,0,7546,7548,5,
+		84,0,0,7547,7549,5,750,0,0,7548,7547,1,0,0,0,7548,7549,1,0,0,0,7549,7550,
+		1,0,0,0,7550,7557,3,1156,578,0,7551,7553,5,264,0,0,7552,7554,5,750,0,0,
+		7553,7552,1,0,0,0,7553,7554,1,0,0,0,7554,7555,1,0,0,0,7555,7557,3,1140,
+		570,0,7556,7427,1,0,0,0,7556,7432,1,0,0,0,7556,7441,1,0,0,0,7556,7446,
+		1,0,0,0,7556,7451,1,0,0,0,7556,7456,1,0,0,0,7556,7461,1,0,0,0,7556,7466,
+		1,0,0,0,7556,7472,1,0,0,0,7556,7478,1,0,0,0,7556,7483,1,0,0,0,7556,7488,
+		1,0,0,0,7556,7493,1,0,0,0,7556,7498,1,0,0,0,7556,7503,1,0,0,0,7556,7508,
+		1,0,0,0,7556,7516,1,0,0,0,7556,7517,1,0,0,0,7556,7518,1,0,0,0,7556,7523,
+		1,0,0,0,7556,7529,1,0,0,0,7556,7535,1,0,0,0,7556,7544,1,0,0,0,7556,7546,
+		1,0,0,0,7556,7551,1,0,0,0,7557,945,1,0,0,0,7558,7561,3,1140,570,0,7559,
+		7561,5,128,0,0,7560,7558,1,0,0,0,7560,7559,1,0,0,0,7561,947,1,0,0,0,7562,
+		7564,5,128,0,0,7563,7562,1,0,0,0,7563,7564,1,0,0,0,7564,7565,1,0,0,0,7565,
+		7567,5,69,0,0,7566,7568,5,750,0,0,7567,7566,1,0,0,0,7567,7568,1,0,0,0,
+		7568,7569,1,0,0,0,7569,7570,3,938,469,0,7570,949,1,0,0,0,7571,7573,5,128,
+		0,0,7572,7571,1,0,0,0,7572,7573,1,0,0,0,7573,7574,1,0,0,0,7574,7576,5,
+		158,0,0,7575,7577,5,750,0,0,7576,7575,1,0,0,0,7576,7577,1,0,0,0,7577,7578,
+		1,0,0,0,7578,7579,3,1154,577,0,7579,951,1,0,0,0,7580,7582,5,128,0,0,7581,
+		7580,1,0,0,0,7581,7582,1,0,0,0,7582,7583,1,0,0,0,7583,7585,3,758,379,0,
+		7584,7586,5,750,0,0,7585,7584,1,0,0,0,7585,7586,1,0,0,0,7586,7587,1,0,
+		0,0,7587,7588,3,936,468,0,7588,953,1,0,0,0,7589,7590,5,405,0,0,7590,7591,
+		5,45,0,0,7591,7594,3,956,478,0,7592,7593,5,404,0,0,7593,7595,3,1142,571,
+		0,7594,7592,1,0,0,0,7594,7595,1,0,0,0,7595,7597,1,0,0,0,7596,7598,3,958,
+		479,0,7597,7596,1,0,0,0,7597,7598,1,0,0,0,7598,7600,1,0,0,0,7599,7601,
+		3,962,481,0,7600,7599,1,0,0,0,7600,7601,1,0,0,0,7601,955,1,0,0,0,7602,
+		7604,5,277,0,0,7603,7602,1,0,0,0,7603,7604,1,0,0,0,7604,7605,1,0,0,0,7605,
+		7607,5,265,0,0,7606,7608,3,960,480,0,7607,7606,1,0,0,0,7607,7608,1,0,0,
+		0,7608,7609,1,0,0,0,7609,7611,5,776,0,0,7610,7612,3,1130,565,0,7611,7610,
+		1,0,0,0,7611,7612,1,0,0,0,7612,7613,1,0,0,0,7613,7636,5,777,0,0,7614,7616,
+		5,277,0,0,7615,7614,1,0,0,0,7615,7616,1,0,0,0,7616,7617,1,0,0,0,7617,7618,
+		5,220,0,0,7618,7619,5,776,0,0,7619,7620,3,686,343,0,7620,7621,5,777,0,
+		0,7621,7636,1,0,0,0,7622,7633,7,122,0,0,7623,7624,5,776,0,0,7624,7625,
+		3,686,343,0,7625,7626,5,777,0,0,7626,7634,1,0,0,0,7627,7628,5,71,0,0,7628,
+		7630,5,776,0,0,7629,7631,3,1130,565,0,7630,7629,1,0,0,0,7630,7631,1,0,
+		0,0,7631,7632,1,0,0,0,7632,7634,5,777,0,0,7633,7623,1,0,0,0,7633,7627,
+		1,0,0,0,7634,7636,1,0,0,0,7635,7603,1,0,0,0,7635,7615,1,0,0,0,7635,7622,
+		1,0,0,0,7636,957,1,0,0,0,7637,7638,5,561,0,0,7638,7640,5,45,0,0,7639,7641,
+		5,277,0,0,7640,7639,1,0,0,0,7640,7641,1,0,0,0,7641,7652,1,0,0,0,7642,7643,
+		5,220,0,0,7643,7644,5,776,0,0,7644,7645,3,686,343,0,7645,7646,5,777,0,
+		0,7646,7653,1,0,0,0,7647,7649,5,265,0,0,7648,7650,3,960,480,0,7649,7648,
+		1,0,0,0,7649,7650,1,0,0,0,7650,7651,1,0,0,0,7651,7653,3,1132,566,0,7652,
+		7642,1,0,0,0,7652,7647,1,0,0,0,7653,7656,1,0,0,0,7654,7655,5,560,0,0,7655,
+		7657,3,1142,571,0,7656,7654,1,0,0,0,7656,7657,1,0,0,0,7657,959,1,0,0,0,
+		7658,7659,4,480,189,0,7659,7660,5,9,0,0,7660,7661,5,750,0,0,7661,7662,
+		3,1142,571,0,7662,961,1,0,0,0,7663,7664,5,776,0,0,7664,7669,3,964,482,
+		0,7665,7666,5,773,0,0,7666,7668,3,964,482,0,7667,7665,1,0,0,0,7668,7671,
+		1,0,0,0,7669,7667,1,0,0,0,7669,7670,1,0,0,0,7670,7672,1,0,0,0,7671,7669,
+		1,0,0,0,7672,7673,5,777,0,0,7673,963,1,0,0,0,7674,7675,5,405,0,0,7675,
+		7686,3,1128,564,0,7676,7677,5,626,0,0,7677,7678,5,273,0,0,7678,7681,5,
+		581,0,0,7679,7682,3,972,486,0,7680,7682,5,329,0,0,7681,7679,1,0,0,0,7681,
+		7680,1,0,0,0,7682,7687,1,0,0,0,7683,7684,5,626,0,0,7684,7685,5,251,0,0,
+		7685,7687,3,966,483,0,7686,7676,1,0,0,0,7686,7683,1,0,0,0,7686,7687,1,
+		0,0,0,7687,7691,1,0,0,0,7688,7690,3,968,484,0,7689,7688,1,0,0,0,7690,7693,
+		1,0,0,0,7691,7689,1,0,0,0,7691,7692,1,0,0,0,7692,7705,1,0,0,0,7693,7691,
+		1,0,0,0,7694,7695,5,776,0,0,7695,7700,3,970,485,0,7696,7697,5,773,0,0,
+		7697,7699,3,970,485,0,7698,7696,1,0,0,0,7699,7702,1,0,0,0,7700,7698,1,
+		0,0,0,7700,7701,1,0,0,0,7701,7703,1,0,0,0,7702,7700,1,0,0,0,7703,7704,
+		5,777,0,0,7704,7706,1,0,0,0,7705,7694,1,0,0,0,7705,7706,1,0,0,0,7706,965,
+		1,0,0,0,7707,7720,3,972,486,0,7708,7709,5,776,0,0,7709,7714,3,972,486,
+		0,7710,7711,5,773,0,0,7711,7713,3,972,486,0,7712,7710,1,0,0,0,7713,7716,
+		1,0,0,0,7714,7712,1,0,0,0,7714,7715,1,0,0,0,7715,7717,1,0,0,0,7716,7714,
+		1,0,0,0,7717,7718,5,777,0,0,7718,7720,1,0,0,0,7719,7707,1,0,0,0,7719,7708,
+		1,0,0,0,7720,967,1,0,0,0,7721,7723,5,572,0,0,7722,7724,5,750,0,0,7723,
+		7722,1,0,0,0,7723,7724,1,0,0,0,7724,7725,1,0,0,0,7725,7756,3,1128,564,
+		0,7726,7728,5,553,0,0,7727,7726,1,0,0,0,7727,7728,1,0,0,0,7728,7729,1,
+		0,0,0,7729,7731,5,163,0,0,7730,7732,5,750,0,0,7731,7730,1,0,0,0,7731,7732,
+		1,0,0,0,7732,7733,1,0,0,0,7733,7756,3,1094,547,0,7734,7736,5,368,0,0,7735,
+		7737,5,750,0,0,7736,7735,1,0,0,0,7736,7737,1,0,0,0,7737,7738,1,0,0,0,7738,
+		7756,3,1142,571,0,7739,7741,7,123,0,0,7740,7742,5,750,0,0,7741,7740,1,
+		0,0,0,7741,7742,1,0,0,0,7742,7743,1,0,0,0,7743,7756,3,1142,571,0,7744,
+		7745,7,124,0,0,7745,7747,5,139,0,0,7746,7748,5,750,0,0,7747,7746,1,0,0,
+		0,7747,7748,1,0,0,0,7748,7749,1,0,0,0,7749,7756,3,1160,580,0,7750,7752,
+		5,75,0,0,7751,7753,5,750,0,0,7752,7751,1,0,0,0,7752,7753,1,0,0,0,7753,
+		7754,1,0,0,0,7754,7756,3,1160,580,0,7755,7721,1,0,0,0,7755,7727,1,0,0,
+		0,7755,7734,1,0,0,0,7755,7739,1,0,0,0,7755,7744,1,0,0,0,7755,7750,1,0,
+		0,0,7756,969,1,0,0,0,7757,7758,5,561,0,0,7758,7762,3,1180,590,0,7759,7761,
+		3,968,484,0,7760,7759,1,0,0,0,7761,7764,1,0,0,0,7762,7760,1,0,0,0,7762,
+		7763,1,0,0,0,7763,971,1,0,0,0,7764,7762,1,0,0,0,7765,7766,5,776,0,0,7766,
+		7771,3,974,487,0,7767,7768,5,773,0,0,7768,7770,3,974,487,0,7769,7767,1,
+		0,0,0,7770,7773,1,0,0,0,7771,7769,1,0,0,0,7771,7772,1,0,0,0,7772,7774,
+		1,0,0,0,7773,7771,1,0,0,0,7774,7775,5,777,0,0,7775,973,1,0,0,0,7776,997,
+		1,0,0,0,7777,7778,3,758,379,0,7778,7779,3,936,468,0,7779,999,1,0,0,0,7780,
+		7782,5,71,0,0,7781,7783,3,1002,501,0,7782,7781,1,0,0,0,7783,7784,1,0,0,
+		0,7784,7782,1,0,0,0,7784,7785,1,0,0,0,7785,1001,1,0,0,0,7786,7787,5,579,
+		0,0,7787,7788,5,45,0,0,7788,7799,3,1156,578,0,7789,7791,5,392,0,0,7790,
+		7789,1,0,0,0,7790,7791,1,0,0,0,7791,7792,1,0,0,0,7792,7793,5,157,0,0,7793,
+		7794,5,45,0,0,7794,7799,3,1156,578,0,7795,7796,5,167,0,0,7796,7797,5,45,
+		0,0,7797,7799,3,1156,578,0,7798,7786,1,0,0,0,7798,7790,1,0,0,0,7798,7795,
+		1,0,0,0,7799,1003,1,0,0,0,7800,7802,5,278,0,0,7801,7803,3,1006,503,0,7802,
+		7801,1,0,0,0,7803,7804,1,0,0,0,7804,7802,1,0,0,0,7804,7805,1,0,0,0,7805,
+		1005,1,0,0,0,7806,7807,7,125,0,0,7807,7808,5,45,0,0,7808,7809,3,1156,578,
+		0,7809,1007,1,0,0,0,7810,7815,3,1026,513,0,7811,7812,5,773,0,0,7812,7814,
+		3,1026,513,0,7813,7811,1,0,0,0,7814,7817,1,0,0,0,7815,7813,1,0,0,0,7815,
+		7816,1,0,0,0,7816,1009,1,0,0,0,7817,7815,1,0,0,0,7818,7823,3,1014,507,
+		0,7819,7820,5,773,0,0,7820,7822,3,1014,507,0,7821,7819,1,0,0,0,7822,7825,
+		1,0,0,0,7823,7821,1,0,0,0,7823,7824,1,0,0,0,7824,1011,1,0,0,0,7825,7823,
+		1,0,0,0,7826,7831,3,1016,508,0,7827,7828,5,773,0,0,7828,7830,3,1016,508,
+		0,7829,7827,1,0,0,0,7830,7833,1,0,0,0,7831,7829,1,0,0,0,7831,7832,1,0,
+		0,0,7832,1013,1,0,0,0,7833,7831,1,0,0,0,7834,7856,3,1026,513,0,7835,7836,
+		5,230,0,0,7836,7837,5,45,0,0,7837,7857,3,1156,578,0,7838,7839,5,230,0,
+		0,7839,7840,5,645,0,0,7840,7849,3,1180,590,0,7841,7842,5,17,0,0,7842,7850,
+		3,1158,579,0,7843,7844,5,45,0,0,7844,7850,3,1156,578,0,7845,7846,4,507,
+		190,0,7846,7847,5,45,0,0,7847,7848,5,734,0,0,7848,7850,5,406,0,0,7849,
+		7841,1,0,0,0,7849,7843,1,0,0,0,7849,7845,1,0,0,0,7849,7850,1,0,0,0,7850,
+		7857,1,0,0,0,7851,7852,4,507,191,0,7852,7853,5,230,0,0,7853,7854,5,45,
+		0,0,7854,7855,5,734,0,0,7855,7857,5,406,0,0,7856,7835,1,0,0,0,7856,7838,
+		1,0,0,0,7856,7851,1,0,0,0,7856,7857,1,0,0,0,7857,1015,1,0,0,0,7858,7888,
+		3,1026,513,0,7859,7860,5,230,0,0,7860,7861,5,45,0,0,7861,7865,3,1156,578,
+		0,7862,7863,4,508,192,0,7863,7864,5,458,0,0,7864,7866,3,1156,578,0,7865,
+		7862,1,0,0,0,7865,7866,1,0,0,0,7866,7868,1,0,0,0,7867,7869,3,1018,509,
+		0,7868,7867,1,0,0,0,7868,7869,1,0,0,0,7869,7889,1,0,0,0,7870,7871,5,230,
+		0,0,7871,7872,5,645,0,0,7872,7885,3,1180,590,0,7873,7874,5,45,0,0,7874,
+		7878,3,1156,578,0,7875,7876,4,508,193,0,7876,7877,5,458,0,0,7877,7879,
+		3,1156,578,0,7878,7875,1,0,0,0,7878,7879,1,0,0,0,7879,7881,1,0,0,0,7880,
+		7882,3,1018,509,0,7881,7880,1,0,0,0,7881,7882,1,0,0,0,7882,7886,1,0,0,
+		0,7883,7884,5,17,0,0,7884,7886,3,1158,579,0,7885,7873,1,0,0,0,7885,7883,
+		1,0,0,0,7885,7886,1,0,0,0,7886,7889,1,0,0,0,7887,7889,3,1020,510,0,7888,
+		7859,1,0,0,0,7888,7870,1,0,0,0,7888,7887,1,0,0,0,7888,7889,1,0,0,0,7889,
+		1017,1,0,0,0,7890,7891,4,509,194,0,7891,7892,5,728,0,0,7892,7893,5,101,
+		0,0,7893,7894,5,406,0,0,7894,1019,1,0,0,0,7895,7896,4,510,195,0,7896,7897,
+		5,141,0,0,7897,7898,5,727,0,0,7898,7899,5,406,0,0,7899,1021,1,0,0,0,7900,
+		7901,5,458,0,0,7901,7902,3,1156,578,0,7902,1023,1,0,0,0,7903,7907,3,1180,
+		590,0,7904,7905,5,783,0,0,7905,7908,3,1180,590,0,7906,7908,5,784,0,0,7907,
+		7904,1,0,0,0,7907,7906,1,0,0,0,7907,7908,1,0,0,0,7908,1025,1,0,0,0,7909,
+		7915,3,1024,512,0,7910,7912,5,105,0,0,7911,7913,3,1188,594,0,7912,7911,
+		1,0,0,0,7912,7913,1,0,0,0,7913,7915,1,0,0,0,7914,7909,1,0,0,0,7914,7910,
+		1,0,0,0,7915,1027,1,0,0,0,7916,7917,5,275,0,0,7917,7918,3,1154,577,0,7918,
+		1029,1,0,0,0,7919,7922,3,1028,514,0,7920,7922,3,358,179,0,7921,7919,1,
+		0,0,0,7921,7920,1,0,0,0,7922,1031,1,0,0,0,7923,7924,7,126,0,0,7924,1033,
+		1,0,0,0,7925,7926,7,127,0,0,7926,1035,1,0,0,0,7927,7928,4,518,196,0,7928,
+		7929,5,405,0,0,7929,7930,3,1132,566,0,7930,1037,1,0,0,0,7931,7933,3,1134,
+		567,0,7932,7934,3,1138,569,0,7933,7932,1,0,0,0,7933,7934,1,0,0,0,7934,
+		7939,1,0,0,0,7935,7936,3,1138,569,0,7936,7937,3,1138,569,0,7937,7939,1,
+		0,0,0,7938,7931,1,0,0,0,7938,7935,1,0,0,0,7939,1039,1,0,0,0,7940,7941,
+		3,1128,564,0,7941,1041,1,0,0,0,7942,7943,3,1128,564,0,7943,1043,1,0,0,
+		0,7944,7945,5,776,0,0,7945,7950,3,1042,521,0,7946,7947,5,773,0,0,7947,
+		7949,3,1042,521,0,7948,7946,1,0,0,0,7949,7952,1,0,0,0,7950,7948,1,0,0,
+		0,7950,7951,1,0,0,0,7951,7953,1,0,0,0,7952,7950,1,0,0,0,7953,7954,5,777,
+		0,0,7954,1045,1,0,0,0,7955,7956,3,1038,519,0,7956,1047,1,0,0,0,7957,7960,
+		3,1046,523,0,7958,7960,3,1054,527,0,7959,7957,1,0,0,0,7959,7958,1,0,0,
+		0,7960,1049,1,0,0,0,7961,7962,3,1128,564,0,7962,1051,1,0,0,0,7963,7964,
+		3,1038,519,0,7964,1053,1,0,0,0,7965,7966,3,1128,564,0,7966,7970,5,772,
+		0,0,7967,7968,3,1128,564,0,7968,7969,5,772,0,0,7969,7971,1,0,0,0,7970,
+		7967,1,0,0,0,7970,7971,1,0,0,0,7971,7972,1,0,0,0,7972,7973,5,760,0,0,7973,
+		1055,1,0,0,0,7974,7975,3,1128,564,0,7975,1057,1,0,0,0,7976,7977,3,1128,
+		564,0,7977,1059,1,0,0,0,7978,7979,3,1134,567,0,7979,1061,1,0,0,0,7980,
+		7981,3,1134,567,0,7981,1063,1,0,0,0,7982,7983,3,1134,567,0,7983,1065,1,
+		0,0,0,7984,7985,3,1134,567,0,7985,1067,1,0,0,0,7986,7987,3,1134,567,0,
+		7987,1069,1,0,0,0,7988,7989,3,1134,567,0,7989,1071,1,0,0,0,7990,7993,3,
+		1134,567,0,7991,7993,3,1138,569,0,7992,7990,1,0,0,0,7992,7991,1,0,0,0,
+		7993,1073,1,0,0,0,7994,7997,3,1134,567,0,7995,7997,3,1138,569,0,7996,7994,
+		1,0,0,0,7996,7995,1,0,0,0,7997,1075,1,0,0,0,7998,7999,3,1128,564,0,7999,
+		1077,1,0,0,0,8000,8001,3,1128,564,0,8001,1079,1,0,0,0,8002,8003,3,1128,
+		564,0,8003,1081,1,0,0,0,8004,8005,3,1128,564,0,8005,1083,1,0,0,0,8006,
+		8007,3,1134,567,0,8007,1085,1,0,0,0,8008,8009,3,1134,567,0,8009,1087,1,
+		0,0,0,8010,8011,3,1128,564,0,8011,1089,1,0,0,0,8012,8013,3,1180,590,0,
+		8013,1091,1,0,0,0,8014,8015,3,1180,590,0,8015,1093,1,0,0,0,8016,8017,3,
+		1180,590,0,8017,1095,1,0,0,0,8018,8021,3,1134,567,0,8019,8021,3,1138,569,
+		0,8020,8018,1,0,0,0,8020,8019,1,0,0,0,8021,1097,1,0,0,0,8022,8023,3,1058,
+		529,0,8023,8024,3,1138,569,0,8024,1099,1,0,0,0,8025,8033,3,1128,564,0,
+		8026,8027,5,772,0,0,8027,8034,5,760,0,0,8028,8031,3,1138,569,0,8029,8030,
+		5,772,0,0,8030,8032,5,760,0,0,8031,8029,1,0,0,0,8031,8032,1,0,0,0,8032,
+		8034,1,0,0,0,8033,8026,1,0,0,0,8033,8028,1,0,0,0,8033,8034,1,0,0,0,8034,
+		1101,1,0,0,0,8035,8038,3,1134,567,0,8036,8038,3,1138,569,0,8037,8035,1,
+		0,0,0,8037,8036,1,0,0,0,8038,1103,1,0,0,0,8039,8044,3,1102,551,0,8040,
+		8041,5,773,0,0,8041,8043,3,1102,551,0,8042,8040,1,0,0,0,8043,8046,1,0,
+		0,0,8044,8042,1,0,0,0,8044,8045,1,0,0,0,8045,1105,1,0,0,0,8046,8044,1,
+		0,0,0,8047,8052,3,1100,550,0,8048,8049,5,773,0,0,8049,8051,3,1100,550,
+		0,8050,8048,1,0,0,0,8051,8054,1,0,0,0,8052,8050,1,0,0,0,8052,8053,1,0,
+		0,0,8053,1107,1,0,0,0,8054,8052,1,0,0,0,8055,8056,3,1128,564,0,8056,1109,
+		1,0,0,0,8057,8060,3,1126,563,0,8058,8060,3,1204,602,0,8059,8057,1,0,0,
+		0,8059,8058,1,0,0,0,8060,1111,1,0,0,0,8061,8062,3,1110,555,0,8062,1113,
+		1,0,0,0,8063,8066,3,1126,563,0,8064,8066,3,1210,605,0,8065,8063,1,0,0,
+		0,8065,8064,1,0,0,0,8066,1115,1,0,0,0,8067,8068,3,1114,557,0,8068,1117,
+		1,0,0,0,8069,8070,3,1128,564,0,8070,1119,1,0,0,0,8071,8072,3,1154,577,
+		0,8072,1121,1,0,0,0,8073,8074,3,1128,564,0,8074,1123,1,0,0,0,8075,8076,
+		3,1128,564,0,8076,1125,1,0,0,0,8077,8081,7,128,0,0,8078,8079,4,563,197,
+		0,8079,8081,5,796,0,0,8080,8077,1,0,0,0,8080,8078,1,0,0,0,8081,1127,1,
+		0,0,0,8082,8085,3,1126,563,0,8083,8085,3,1198,599,0,8084,8082,1,0,0,0,
+		8084,8083,1,0,0,0,8085,1129,1,0,0,0,8086,8091,3,1128,564,0,8087,8088,5,
+		773,0,0,8088,8090,3,1128,564,0,8089,8087,1,0,0,0,8090,8093,1,0,0,0,8091,
+		8089,1,0,0,0,8091,8092,1,0,0,0,8092,1131,1,0,0,0,8093,8091,1,0,0,0,8094,
+		8095,5,776,0,0,8095,8096,3,1130,565,0,8096,8097,5,777,0,0,8097,1133,1,
+		0,0,0,8098,8100,3,1128,564,0,8099,8101,3,1138,569,0,8100,8099,1,0,0,0,
+		8100,8101,1,0,0,0,8101,1135,1,0,0,0,8102,8107,3,1128,564,0,8103,8105,3,
+		1138,569,0,8104,8106,3,1138,569,0,8105,8104,1,0,0,0,8105,8106,1,0,0,0,
+		8106,8108,1,0,0,0,8107,8103,1,0,0,0,8107,8108,1,0,0,0,8108,1137,1,0,0,
+		0,8109,8110,5,772,0,0,8110,8111,3,1128,564,0,8111,1139,1,0,0,0,8112,8113,
+		7,129,0,0,8113,1141,1,0,0,0,8114,8115,7,130,0,0,8115,1143,1,0,0,0,8116,
+		8117,7,131,0,0,8117,1145,1,0,0,0,8118,8124,5,747,0,0,8119,8120,4,573,198,
+		0,8120,8124,5,788,0,0,8121,8124,5,749,0,0,8122,8124,5,748,0,0,8123,8118,
+		1,0,0,0,8123,8119,1,0,0,0,8123,8121,1,0,0,0,8123,8122,1,0,0,0,8124,1147,
+		1,0,0,0,8125,8135,3,1160,580,0,8126,8135,3,1166,583,0,8127,8135,3,1172,
+		586,0,8128,8135,3,1170,585,0,8129,8135,3,1168,584,0,8130,8132,5,792,0,
+		0,8131,8130,1,0,0,0,8131,8132,1,0,0,0,8132,8133,1,0,0,0,8133,8135,7,132,
+		0,0,8134,8125,1,0,0,0,8134,8126,1,0,0,0,8134,8127,1,0,0,0,8134,8128,1,
+		0,0,0,8134,8129,1,0,0,0,8134,8131,1,0,0,0,8135,1149,1,0,0,0,8136,8142,
+		3,1148,574,0,8137,8138,5,758,0,0,8138,8142,3,1140,570,0,8139,8140,5,759,
+		0,0,8140,8142,3,1140,570,0,8141,8136,1,0,0,0,8141,8137,1,0,0,0,8141,8139,
+		1,0,0,0,8142,1151,1,0,0,0,8143,8144,5,776,0,0,8144,8149,3,1156,578,0,8145,
+		8146,5,773,0,0,8146,8148,3,1156,578,0,8147,8145,1,0,0,0,8148,8151,1,0,
+		0,0,8149,8147,1,0,0,0,8149,8150,1,0,0,0,8150,8152,1,0,0,0,8151,8149,1,
+		0,0,0,8152,8153,5,777,0,0,8153,1153,1,0,0,0,8154,8158,5,797,0,0,8155,8156,
+		4,577,199,0,8156,8158,5,796,0,0,8157,8154,1,0,0,0,8157,8155,1,0,0,0,8158,
+		1155,1,0,0,0,8159,8163,3,1154,577,0,8160,8163,5,788,0,0,8161,8163,5,789,
+		0,0,8162,8159,1,0,0,0,8162,8160,1,0,0,0,8162,8161,1,0,0,0,8163,1157,1,
+		0,0,0,8164,8167,3,1154,577,0,8165,8167,5,788,0,0,8166,8164,1,0,0,0,8166,
+		8165,1,0,0,0,8167,1159,1,0,0,0,8168,8173,3,1154,577,0,8169,8173,5,794,
+		0,0,8170,8171,5,792,0,0,8171,8173,3,1154,577,0,8172,8168,1,0,0,0,8172,
+		8169,1,0,0,0,8172,8170,1,0,0,0,8173,8177,1,0,0,0,8174,8176,3,1154,577,
+		0,8175,8174,1,0,0,0,8176,8179,1,0,0,0,8177,8175,1,0,0,0,8177,8178,1,0,
+		0,0,8178,1161,1,0,0,0,8179,8177,1,0,0,0,8180,8181,3,1154,577,0,8181,1163,
+		1,0,0,0,8182,8187,3,1154,577,0,8183,8184,5,773,0,0,8184,8186,3,1154,577,
+		0,8185,8183,1,0,0,0,8186,8189,1,0,0,0,8187,8185,1,0,0,0,8187,8188,1,0,
+		0,0,8188,1165,1,0,0,0,8189,8187,1,0,0,0,8190,8191,7,131,0,0,8191,1167,
+		1,0,0,0,8192,8193,7,133,0,0,8193,1169,1,0,0,0,8194,8195,5,376,0,0,8195,
+		1171,1,0,0,0,8196,8197,7,134,0,0,8197,8198,5,797,0,0,8198,1173,1,0,0,0,
+		8199,8202,3,922,461,0,8200,8202,3,1178,589,0,8201,8199,1,0,0,0,8201,8200,
+		1,0,0,0,8202,1175,1,0,0,0,8203,8204,3,922,461,0,8204,1177,1,0,0,0,8205,
+		8206,5,776,0,0,8206,8207,5,747,0,0,8207,8208,5,773,0,0,8208,8209,5,747,
+		0,0,8209,8210,5,777,0,0,8210,1179,1,0,0,0,8211,8214,3,1128,564,0,8212,
+		8214,3,1154,577,0,8213,8211,1,0,0,0,8213,8212,1,0,0,0,8214,1181,1,0,0,
+		0,8215,8218,3,1126,563,0,8216,8218,3,1212,606,0,8217,8215,1,0,0,0,8217,
+		8216,1,0,0,0,8218,1183,1,0,0,0,8219,8220,7,135,0,0,8220,1217,1,0,0,0,8221,
+		8222,7,136,0,0,8222,1219,1,0,0,0,8293,8296,3,1114,557,0,8294,8296,3,1154,
 		577,0,8295,8293,1,0,0,0,8295,8294,1,0,0,0,8296,1185,1,0,0,0,8297,8300,
 		3,1146,573,0,8298,8300,3,1126,563,0,8299,8297,1,0,0,0,8299,8298,1,0,0,
 		0,8300,1187,1,0,0,0,8301,8302,5,776,0,0,8302,8303,5,777,0,0,8303,1189,
@@ -27882,59 +27890,59 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		3178,3185,3198,3209,3216,3225,3234,3246,3251,3258,3262,3268,3273,3278,
 		3282,3288,3297,3299,3302,3306,3317,3322,3329,3338,3346,3351,3355,3361,
 		3364,3367,3371,3375,3385,3389,3392,3395,3400,3406,3410,3416,3419,3421,
-		3426,3438,3447,3460,3463,3468,3472,3477,3481,3485,3487,3501,3508,3517,
-		3523,3532,3536,3540,3550,3552,3560,3567,3572,3576,3580,3583,3589,3592,
-		3595,3601,3608,3613,3617,3620,3623,3626,3628,3632,3640,3646,3650,3655,
-		3658,3661,3664,3666,3671,3680,3693,3695,3699,3705,3708,3711,3724,3731,
-		3733,3741,3747,3762,3764,3752,3755,3829,3940,3773,3782,3791,3799,3803,
-		3810,3813,3815,3823,3964,3839,3846,3972,3944,3950,3975,4050,4058,3987,
-		3992,3998,4005,4012,4019,4026,4033,4040,4043,4066,4076,4153,4159,4082,
-		4086,4090,4095,4098,4100,4109,4115,4122,4127,4132,4137,4140,4147,4165,
-		4172,4180,4186,4197,4199,4205,4209,4211,4215,4227,4233,4241,4251,4254,
-		4267,4274,4280,4292,4294,4303,4311,4314,4319,4323,4329,4332,4337,4355,
-		4357,4483,4500,4369,4374,4382,4388,4390,4392,4398,4410,4415,4417,4421,
-		4427,4430,4433,4443,4445,4451,4458,4464,4474,4478,4642,4654,4516,4521,
+		3426,3438,3447,3460,3463,3468,3472,3477,3481,3485,3487,3501,3508,3514,
+		3519,3525,3534,3538,3542,3552,3554,3562,3569,3574,3578,3582,3585,3591,
+		3594,3597,3603,3610,3615,3619,3622,3625,3628,3630,3634,3642,3648,3652,
+		3657,3660,3663,3666,3668,3673,3682,3695,3697,3701,3707,3710,3713,3724,
+		3731,3733,3741,3747,3762,3752,3755,3764,3829,3773,3782,3791,3799,3803,
+		3810,3813,3815,3823,3940,3839,3846,3964,3944,3950,3972,3975,4050,3987,
+		3992,3998,4005,4012,4019,4026,4033,4040,4043,4058,4066,4076,4155,4082,
+		4086,4090,4095,4098,4100,4109,4115,4122,4127,4132,4137,4140,4147,4161,
+		4167,4174,4182,4188,4199,4201,4207,4211,4213,4217,4229,4235,4243,4253,
+		4256,4269,4276,4282,4294,4296,4305,4313,4316,4321,4325,4331,4334,4339,
+		4355,4357,4483,4369,4374,4382,4388,4390,4392,4398,4410,4415,4417,4421,
+		4427,4430,4433,4443,4445,4451,4458,4464,4474,4478,4500,4642,4516,4521,
 		4529,4537,4542,4548,4551,4553,4562,4568,4574,4576,4580,4591,4601,4606,
-		4611,4616,4624,4628,4633,4747,4753,4668,4677,4679,4686,4693,4697,4703,
-		4711,4718,4722,4728,4735,4738,4758,4776,4779,4787,4792,4795,4809,4815,
-		4820,4823,4833,4838,4843,4845,4857,4863,4874,4887,4891,4893,4901,4905,
-		4914,4927,5184,5188,5192,4940,4943,4947,4950,4953,4957,4960,4964,4967,
+		4611,4616,4624,4628,4633,4654,4747,4668,4677,4679,4686,4693,4697,4703,
+		4711,4718,4722,4728,4735,4738,4753,4758,4778,4781,4789,4794,4797,4811,
+		4817,4822,4825,4835,4840,4845,4847,4859,4865,4876,4889,4893,4895,4903,
+		4907,4916,4929,5184,5190,4940,4943,4947,4950,4953,4957,4960,4964,4967,
 		4972,4975,4980,4983,4989,4993,4999,5002,5011,5013,5019,5023,5026,5029,
 		5033,5039,5042,5045,5055,5059,5068,5071,5076,5079,5082,5086,5089,5094,
-		5098,5106,5119,5137,5142,5147,5155,5161,5163,5167,5170,5200,5203,5207,
-		5217,5221,5228,5233,5241,5246,5252,5259,5264,5270,5277,5287,5289,5297,
-		5302,5306,5309,5316,5321,5325,5336,5350,5354,5357,5360,5364,5368,5373,
-		5379,5383,5394,5397,5400,5403,5411,5415,5420,5428,5341,5745,5753,5436,
+		5098,5106,5119,5137,5142,5147,5155,5161,5163,5167,5170,5194,5202,5205,
+		5209,5219,5223,5230,5235,5243,5248,5254,5261,5266,5272,5279,5289,5291,
+		5299,5304,5308,5311,5318,5323,5327,5338,5350,5354,5357,5360,5364,5368,
+		5373,5379,5383,5394,5397,5400,5403,5411,5415,5420,5428,5343,5747,5436,
 		5442,5460,5470,5476,5490,5493,5497,5508,5510,5519,5531,5533,5540,5546,
 		5552,5560,5571,5575,5604,5606,5614,5618,5635,5642,5656,5668,5674,5681,
-		5684,5718,5726,5728,5740,5760,5766,5773,5778,5783,5789,5797,5806,5811,
-		5815,5819,5823,5842,5846,5853,5865,5868,5872,5877,5882,5886,5896,5905,
-		5907,5910,5919,5926,5939,5944,5951,5957,5983,6014,6034,6040,6044,6071,
-		6083,6096,6100,6104,6132,6188,6198,6202,6214,6219,6331,6334,6374,6380,
-		6382,6407,6416,6421,6223,6227,6230,6282,6302,6306,6323,6326,6234,6238,
-		6343,6347,6353,6359,6363,6242,6247,6251,6389,6396,6400,6255,6412,6264,
-		6266,6425,6429,6434,6439,6441,6445,6458,6464,6472,6493,6498,6505,6528,
-		6544,6653,6691,6695,6705,6858,6862,6864,6880,7109,7117,7124,6604,6608,
-		6615,6618,6629,6638,6641,6648,7127,6679,6685,7135,6551,6558,6709,6722,
+		5684,5718,5726,5728,5740,5755,5762,5768,5775,5780,5785,5791,5799,5808,
+		5813,5817,5821,5825,5844,5848,5855,5867,5870,5874,5879,5884,5888,5898,
+		5907,5909,5912,5921,5928,5941,5946,5953,5959,5985,6016,6036,6042,6046,
+		6073,6085,6098,6102,6106,6134,6190,6200,6204,6216,6221,6331,6334,6374,
+		6380,6382,6407,6416,6421,6225,6229,6282,6302,6306,6323,6326,6232,6236,
+		6343,6347,6353,6359,6363,6240,6244,6249,6389,6396,6400,6253,6412,6257,
+		6266,6425,6429,6434,6439,6441,6445,6268,6460,6466,6474,6495,6500,6507,
+		6530,6546,6653,6691,6695,6705,6858,6862,6864,6880,7109,7117,6604,6608,
+		6615,6618,6629,6638,6641,6648,7124,6679,6685,7127,7135,6553,6709,6722,
 		6734,6752,6760,6770,6773,6778,6782,6789,6794,6801,6809,6812,6817,6825,
-		6828,6842,6845,6569,6578,6581,6869,6874,6585,6886,6892,6897,6900,6906,
+		6828,6842,6845,6560,6571,6580,6869,6874,6583,6886,6892,6897,6900,6906,
 		6911,6914,6920,6924,6930,6932,6935,6941,6947,6955,6957,6959,6963,6969,
 		6974,6978,6983,6989,6996,6999,7001,7004,7014,7018,7024,7031,7036,7050,
-		7055,7063,7068,7072,7075,7080,7084,7092,7100,7102,6588,6592,6595,7159,
-		7164,7143,7145,7151,7157,7167,7171,7174,7178,7183,7187,7199,7203,7209,
-		7212,7217,7221,7225,7230,7239,7242,7246,7250,7253,7257,7261,7266,7271,
-		7277,7282,7287,7289,7560,7669,7762,7771,7297,7311,7323,7336,7344,7351,
-		7782,7788,7796,7802,7357,7365,7371,7373,7377,7381,7385,7389,7403,7410,
+		7055,7063,7068,7072,7075,7080,7084,7092,7100,7102,6587,6590,6594,6597,
+		7161,7143,7145,7151,7157,7166,7169,7173,7176,7180,7185,7189,7201,7205,
+		7211,7214,7219,7223,7227,7232,7241,7244,7248,7252,7255,7259,7263,7268,
+		7273,7279,7284,7289,7291,7560,7669,7762,7771,7299,7313,7325,7338,7346,
+		7353,7784,7790,7798,7357,7365,7371,7373,7377,7381,7385,7389,7403,7410,
 		7414,7419,7425,7429,7435,7439,7443,7448,7453,7458,7463,7469,7475,7480,
 		7485,7490,7495,7500,7505,7510,7520,7526,7532,7538,7541,7548,7553,7556,
-		7813,7563,7567,7572,7576,7581,7585,7594,7597,7600,7603,7607,7611,7615,
-		7630,7633,7635,7640,7649,7652,7656,7821,7681,7686,7691,7700,7705,7714,
-		7719,7723,7727,7731,7736,7741,7747,7752,7755,7829,7847,7854,7863,7866,
-		7876,7879,7883,7886,7905,7910,7912,7919,7931,7936,7948,7957,7968,7990,
-		7994,8018,8029,8031,8035,8042,8050,8057,8063,8078,8082,8089,8098,8103,
-		8105,8121,8129,8132,8139,8147,8155,8160,8164,8170,8175,8185,8199,8211,
-		8215,8314,8326,8222,8223,8224,8225,8226,8227,8228,8229,8230,8231,8232,
-		8233,8234,8235,8236,8237,8238,8239,8240,8241,8242,8295,8299,8243,8244,
+		7804,7563,7567,7572,7576,7581,7585,7594,7597,7600,7603,7607,7611,7615,
+		7630,7633,7635,7640,7649,7652,7656,7815,7681,7686,7691,7700,7705,7714,
+		7719,7723,7727,7731,7736,7741,7747,7752,7755,7823,7831,7849,7856,7865,
+		7868,7878,7881,7885,7888,7907,7912,7914,7921,7933,7938,7950,7959,7970,
+		7992,7996,8020,8031,8033,8037,8044,8052,8059,8065,8080,8084,8091,8100,
+		8105,8107,8123,8131,8134,8141,8149,8157,8162,8166,8172,8177,8187,8201,
+		8213,8217,8314,8326,8224,8225,8226,8227,8228,8229,8230,8231,8232,8233,
+		8234,8235,8236,8237,8238,8239,8240,8241,8242,8243,8295,8299,8244,8245,
 		8336,8343,8345,8362,8367,8369,8376,8381,8386,8388,8394
 	};
 

@@ -1,7 +1,7 @@
 parser grammar MySqlParser;
 
 // The rules whose methods the first commit holds are read back from those methods; each rule keeps its index.
-// `: IDENTIFIER ;` marks a rule still to be written.
+// The others are written from their contexts, their callers and MySQL's documented syntax.
 
 options {
 	tokenVocab = MySqlTokens;
@@ -1127,7 +1127,7 @@ tableAlias
 	;
 
 indexHintList
-	: indexHint (COMMA_SYMBOL indexHint)*
+	: indexHint (COMMA_SYMBOL? indexHint)*
 	;
 
 indexHint
