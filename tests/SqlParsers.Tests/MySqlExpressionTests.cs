@@ -4,12 +4,11 @@ using Xunit;
 
 public class MySqlExpressionTests
 {
-	// Parses sql with the rule and checks that it took the whole text with no syntax error.
+	// Parses sql with the rule: parse.Tree checks that it took the whole text with no syntax error.
 	static void Parses(string sql, Func<MySqlParser, ParserRuleContext> rule, int serverVersion = 80019)
 	{
 		var parse = new MySqlParse(sql, serverVersion);
 		parse.Tree(rule(parse.Parser));
-		Assert.Equal(TokenConstants.EOF, parse.Parser.CurrentToken.Type);
 	}
 
 	[Fact]

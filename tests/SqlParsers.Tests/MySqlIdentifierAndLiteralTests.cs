@@ -3,21 +3,13 @@ using Xunit;
 
 public class MySqlIdentifierAndLiteralTests
 {
-	// The tree, after checking that the rule parsed the whole input with no error.
-	static string Whole(MySqlParse parse, ParserRuleContext tree)
-	{
-		string text = parse.Tree(tree);
-		Assert.Equal(TokenConstants.EOF, parse.Parser.CurrentToken.Type);
-		return text;
-	}
-
 	[Fact]
 	public void ParsesANameAndASignedLiteral()
 	{
 		var parse = new MySqlParse("db.t.c");
-		Assert.Equal("(columnRef (fieldIdentifier (qualifiedIdentifier (identifier (pureIdentifier db)) (dotIdentifier . (identifier (pureIdentifier t)))) (dotIdentifier . (identifier (pureIdentifier c)))))", Whole(parse, parse.Parser.columnRef()));
+		Assert.Equal("(columnRef (fieldIdentifier (qualifiedIdentifier (identifier (pureIdentifier db)) (dotIdentifier . (identifier (pureIdentifier t)))) (dotIdentifier . (identifier (pureIdentifier c)))))", parse.Tree(parse.Parser.columnRef()));
 		parse = new MySqlParse("-1.5e3");
-		Assert.Equal("(signedLiteral - (ulong_number 1.5e3))", Whole(parse, parse.Parser.signedLiteral()));
+		Assert.Equal("(signedLiteral - (ulong_number 1.5e3))", parse.Tree(parse.Parser.signedLiteral()));
 	}
 
 	[Theory]
@@ -35,7 +27,7 @@ public class MySqlIdentifierAndLiteralTests
 	public void ParsesAnIdentifier(string sql, int version)
 	{
 		var parse = new MySqlParse(sql, version);
-		Whole(parse, parse.Parser.identifier());
+		parse.Tree(parse.Parser.identifier());
 	}
 
 	[Fact]
@@ -54,7 +46,7 @@ public class MySqlIdentifierAndLiteralTests
 		Assert.Single(parse.Errors);
 		parse = new MySqlParse("\"a b\"");
 		parse.Parser.ansiQuotes = true;
-		Whole(parse, parse.Parser.identifier());
+		parse.Tree(parse.Parser.identifier());
 		parse = new MySqlParse("\"a b\"");
 		parse.Parser.ansiQuotes = true;
 		parse.Parser.textStringLiteral();
@@ -67,7 +59,7 @@ public class MySqlIdentifierAndLiteralTests
 	public void ParsesATableRef(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.tableRef());
+		parse.Tree(parse.Parser.tableRef());
 	}
 
 	[Theory]
@@ -77,7 +69,7 @@ public class MySqlIdentifierAndLiteralTests
 	public void ParsesAColumnRef(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.columnRef());
+		parse.Tree(parse.Parser.columnRef());
 	}
 
 	[Theory]
@@ -86,7 +78,7 @@ public class MySqlIdentifierAndLiteralTests
 	public void ParsesATableWildcard(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.tableWild());
+		parse.Tree(parse.Parser.tableWild());
 	}
 
 	[Theory]
@@ -110,7 +102,7 @@ public class MySqlIdentifierAndLiteralTests
 	public void ParsesALiteral(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.literal());
+		parse.Tree(parse.Parser.literal());
 	}
 
 	[Theory]
@@ -120,7 +112,7 @@ public class MySqlIdentifierAndLiteralTests
 	public void ParsesASignedLiteral(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.signedLiteral());
+		parse.Tree(parse.Parser.signedLiteral());
 	}
 
 	[Fact]
@@ -140,6 +132,6 @@ public class MySqlIdentifierAndLiteralTests
 	public void ParsesAUser(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.user());
+		parse.Tree(parse.Parser.user());
 	}
 }

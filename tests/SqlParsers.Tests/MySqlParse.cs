@@ -21,10 +21,11 @@ class MySqlParse : BaseErrorListener
 		Errors.Add(line + ":" + charPositionInLine + " " + msg);
 	}
 
-	// The tree as ToStringTree writes it, after checking that the text parsed with no error.
+	// The tree as ToStringTree writes it, after checking that the rule took the whole text with no error.
 	public string Tree(ParserRuleContext tree)
 	{
 		Xunit.Assert.Empty(Errors);
+		Xunit.Assert.Equal(TokenConstants.EOF, Parser.CurrentToken.Type);
 		return tree.ToStringTree(Parser);
 	}
 }

@@ -3,14 +3,6 @@ using Xunit;
 
 public class MySqlQueryAndAdministrationTests
 {
-	// The statement rules do not end at EOF: check that the parse took every token, too.
-	static string Whole(MySqlParse parse, ParserRuleContext tree)
-	{
-		var text = parse.Tree(tree);
-		Assert.Equal(TokenConstants.EOF, parse.Parser.CurrentToken.Type);
-		return text;
-	}
-
 	[Fact]
 	public void ParsesASelectWithEveryClause()
 	{
@@ -20,7 +12,7 @@ public class MySqlQueryAndAdministrationTests
 			+ " WHERE a.x > 1 GROUP BY a.x WITH ROLLUP HAVING COUNT(*) > 2 WINDOW w AS (PARTITION BY b.y)"
 			+ " ORDER BY k DESC LIMIT 10 FOR UPDATE");
 		var select = parse.Parser.selectStatement();
-		Assert.Contains("(olapOption WITH ROLLUP)", Whole(parse, select));
+		Assert.Contains("(olapOption WITH ROLLUP)", parse.Tree(select));
 		Assert.NotNull(select.lockingClauseList());
 	}
 
@@ -42,7 +34,7 @@ public class MySqlQueryAndAdministrationTests
 	public void ParsesQueryClausesAndJoins(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.selectStatement());
+		parse.Tree(parse.Parser.selectStatement());
 	}
 
 	[Theory]
@@ -51,7 +43,7 @@ public class MySqlQueryAndAdministrationTests
 	public void NestsJoinsAndTablesAsMySqlReadsThem(string sql, string subtree)
 	{
 		var parse = new MySqlParse(sql);
-		Assert.Contains(subtree, Whole(parse, parse.Parser.selectStatement()));
+		Assert.Contains(subtree, parse.Tree(parse.Parser.selectStatement()));
 	}
 
 	[Theory]
@@ -61,7 +53,7 @@ public class MySqlQueryAndAdministrationTests
 	public void ParsesUpdates(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.updateStatement());
+		parse.Tree(parse.Parser.updateStatement());
 	}
 
 	[Theory]
@@ -78,7 +70,7 @@ public class MySqlQueryAndAdministrationTests
 	public void ParsesTransactionsAndLocks(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.transactionOrLockingStatement());
+		parse.Tree(parse.Parser.transactionOrLockingStatement());
 	}
 
 	[Theory]
@@ -89,7 +81,7 @@ public class MySqlQueryAndAdministrationTests
 	public void ParsesCreateUser(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.createUser());
+		parse.Tree(parse.Parser.createUser());
 	}
 
 	[Theory]
@@ -105,7 +97,7 @@ public class MySqlQueryAndAdministrationTests
 	public void ParsesSet(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.setStatement());
+		parse.Tree(parse.Parser.setStatement());
 	}
 
 	[Theory]
@@ -119,7 +111,7 @@ public class MySqlQueryAndAdministrationTests
 	public void ParsesAdministration(string sql)
 	{
 		var parse = new MySqlParse(sql);
-		Whole(parse, parse.Parser.otherAdministrativeStatement());
+		parse.Tree(parse.Parser.otherAdministrativeStatement());
 	}
 
 	[Theory]
