@@ -286,7 +286,7 @@ public partial class MySqlLexer : Lexer {
 		}
 
 		public override IToken Emit() {
-			if (char.IsLetter(Text[0]) && Vocabulary.GetSymbolicName(Type).EndsWith("_SYMBOL") && TokenStartCharIndex > 0
+			if (Text != "" && char.IsLetter(Text[0]) && Vocabulary.GetSymbolicName(Type).EndsWith("_SYMBOL") && TokenStartCharIndex > 0
 				&& ((ICharStream)InputStream).GetText(Interval.Of(TokenStartCharIndex - 1, TokenStartCharIndex - 1)) == ".") Type = IDENTIFIER;
 			return base.Emit();
 		}
