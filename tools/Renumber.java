@@ -20,6 +20,7 @@ import org.antlr.v4.runtime.atn.ATN;
 import org.antlr.v4.runtime.atn.ATNState;
 import org.antlr.v4.runtime.atn.AtomTransition;
 import org.antlr.v4.runtime.atn.BasicState;
+import org.antlr.v4.runtime.atn.BlockEndState;
 import org.antlr.v4.runtime.atn.DecisionState;
 import org.antlr.v4.runtime.atn.RuleStartState;
 import org.antlr.v4.runtime.atn.RuleStopState;
@@ -119,6 +120,7 @@ public class Renumber extends Tool {
 		int[] newNumber = new int[states.size()];
 		Arrays.fill(newNumber, -1);
 		int moved = 0;
+		List<ATNState> blockEnds = new ArrayList<>();
 		for (ATNState s : states) {
 			if (s == null) continue;
 			int n = s.stateNumber;
@@ -126,6 +128,10 @@ public class Renumber extends Tool {
 			if (s instanceof RuleStartState || s instanceof RuleStopState) {
 				check(n == 2 * s.ruleIndex + (s instanceof RuleStopState ? 1 : 0), "rule " + s.ruleIndex + " start/stop state " + n);
 				newNumber[n] = n;
+			}
+			else if (shift != null && s instanceof BlockEndState) {
+				blockEnds.add(s);
+				continue;
 			}
 			else if (shift != null && !eofTargets.contains(s)) {
 				newNumber[n] = n + shift[0];
@@ -136,9 +142,27 @@ public class Renumber extends Tool {
 			ATNState other = taken.put(newNumber[n], s);
 			check(other == null, "state number " + newNumber[n] + " taken by rule " + s.ruleIndex + " (state " + n + ") and rule " + (other == null ? 0 : other.ruleIndex) + " (state " + (other == null ? 0 : other.stateNumber) + ")");
 		}
+		// no code names a block's end state: where a first-commit rule's state holds its shifted number, it
+		// takes a free one after all others
+		List<ATNState> displaced = new ArrayList<>();
+		for (ATNState s : blockEnds) {
+			int n = s.stateNumber + shifts.get(s.ruleIndex)[0];
+			if (taken.containsKey(n)) {
+				displaced.add(s);
+				continue;
+			}
+			newNumber[s.stateNumber] = n;
+			taken.put(n, s);
+			moved++;
+		}
 		int next = 0;
 		for (ATNState s : states) {
-			if (s == null || newNumber[s.stateNumber] >= 0) continue;
+			if (s == null || newNumber[s.stateNumber] >= 0 || displaced.contains(s)) continue;
+			while (taken.containsKey(next)) next++;
+			newNumber[s.stateNumber] = next;
+			taken.put(next, s);
+		}
+		for (ATNState s : displaced) {
 			while (taken.containsKey(next)) next++;
 			newNumber[s.stateNumber] = next;
 			taken.put(next, s);

@@ -590,7 +590,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		EnterRule(_localctx, 268, RULE_selectStatementWithInto);
 		int _la;
 		try {
-			this.State = 2930;
+			this.State = 2931;
 			this.ErrorHandler.Sync(this);
 			switch ( this.Interpreter.AdaptivePredict(TokenStream,281,Context) ) {
 			case 1:
@@ -629,8 +629,10 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				this.EnterOuterAlt(_localctx, 3);
 				{
 				this.State = 2927;
-				this.lockingClauseList();
+				this.queryExpression();
 				this.State = 2928;
+				this.lockingClauseList();
+				this.State = 2929;
 				this.intoClause();
 				}
 				break;
