@@ -25,7 +25,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 27; } }
+		public override int RuleIndex { get { return RULE_alterTablespace; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -40,15 +40,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class AlterUndoTablespaceContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode UNDO_SYMBOL() { return GetToken(605, 0); }
+		public ITerminalNode UNDO_SYMBOL() { return GetToken(MySqlParser.UNDO_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TABLESPACE_SYMBOL() { return GetToken(572, 0); }
+		public ITerminalNode TABLESPACE_SYMBOL() { return GetToken(MySqlParser.TABLESPACE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TablespaceRefContext tablespaceRef() {
 			return GetRuleContext<TablespaceRefContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode SET_SYMBOL() { return GetToken(506, 0); }
+		public ITerminalNode SET_SYMBOL() { return GetToken(MySqlParser.SET_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode ACTIVE_SYMBOL() { return GetToken(MySqlParser.ACTIVE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
@@ -61,7 +61,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 28; } }
+		public override int RuleIndex { get { return RULE_alterUndoTablespace; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -93,7 +93,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 29; } }
+		public override int RuleIndex { get { return RULE_undoTableSpaceOptions; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -115,7 +115,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 30; } }
+		public override int RuleIndex { get { return RULE_undoTableSpaceOption; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -147,7 +147,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 31; } }
+		public override int RuleIndex { get { return RULE_alterTablespaceOptions; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -162,7 +162,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class AlterTablespaceOptionContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode INITIAL_SIZE_SYMBOL() { return GetToken(238, 0); }
+		public ITerminalNode INITIAL_SIZE_SYMBOL() { return GetToken(MySqlParser.INITIAL_SIZE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public SizeNumberContext sizeNumber() {
 			return GetRuleContext<SizeNumberContext>(0);
@@ -193,7 +193,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 32; } }
+		public override int RuleIndex { get { return RULE_alterTablespaceOption; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -208,7 +208,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class ChangeTablespaceOptionContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode INITIAL_SIZE_SYMBOL() { return GetToken(238, 0); }
+		public ITerminalNode INITIAL_SIZE_SYMBOL() { return GetToken(MySqlParser.INITIAL_SIZE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public SizeNumberContext sizeNumber() {
 			return GetRuleContext<SizeNumberContext>(0);
@@ -227,7 +227,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 33; } }
+		public override int RuleIndex { get { return RULE_changeTablespaceOption; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -267,7 +267,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 34; } }
+		public override int RuleIndex { get { return RULE_alterView; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -282,7 +282,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class ViewTailContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode AS_SYMBOL() { return GetToken(17, 0); }
+		public ITerminalNode AS_SYMBOL() { return GetToken(MySqlParser.AS_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ViewSelectContext viewSelect() {
 			return GetRuleContext<ViewSelectContext>(0);
@@ -295,7 +295,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 35; } }
+		public override int RuleIndex { get { return RULE_viewTail; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -321,7 +321,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 36; } }
+		public override int RuleIndex { get { return RULE_viewSelect; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -338,18 +338,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode WITH_SYMBOL() { return GetToken(MySqlParser.WITH_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CHECK_SYMBOL() { return GetToken(62, 0); }
+		public ITerminalNode CHECK_SYMBOL() { return GetToken(MySqlParser.CHECK_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode OPTION_SYMBOL() { return GetToken(391, 0); }
+		public ITerminalNode OPTION_SYMBOL() { return GetToken(MySqlParser.OPTION_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CASCADED_SYMBOL() { return GetToken(50, 0); }
+		public ITerminalNode CASCADED_SYMBOL() { return GetToken(MySqlParser.CASCADED_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LOCAL_SYMBOL() { return GetToken(284, 0); }
+		public ITerminalNode LOCAL_SYMBOL() { return GetToken(MySqlParser.LOCAL_SYMBOL, 0); }
 		public ViewCheckOptionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 37; } }
+		public override int RuleIndex { get { return RULE_viewCheckOption; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -364,7 +364,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class CreateStatementContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CREATE_SYMBOL() { return GetToken(97, 0); }
+		public ITerminalNode CREATE_SYMBOL() { return GetToken(MySqlParser.CREATE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public CreateDatabaseContext createDatabase() {
 			return GetRuleContext<CreateDatabaseContext>(0);
@@ -429,7 +429,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 38; } }
+		public override int RuleIndex { get { return RULE_createStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -444,7 +444,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class CreateDatabaseContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode DATABASE_SYMBOL() { return GetToken(109, 0); }
+		public ITerminalNode DATABASE_SYMBOL() { return GetToken(MySqlParser.DATABASE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public SchemaNameContext schemaName() {
 			return GetRuleContext<SchemaNameContext>(0);
@@ -465,7 +465,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 39; } }
+		public override int RuleIndex { get { return RULE_createDatabase; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -495,7 +495,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 40; } }
+		public override int RuleIndex { get { return RULE_createDatabaseOption; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -510,13 +510,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class CreateTableContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TABLE_SYMBOL() { return GetToken(574, 0); }
+		public ITerminalNode TABLE_SYMBOL() { return GetToken(MySqlParser.TABLE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TableNameContext tableName() {
 			return GetRuleContext<TableNameContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LIKE_SYMBOL() { return GetToken(275, 0); }
+		public ITerminalNode LIKE_SYMBOL() { return GetToken(MySqlParser.LIKE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TableRefContext tableRef() {
 			return GetRuleContext<TableRefContext>(0);
@@ -526,7 +526,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TEMPORARY_SYMBOL() { return GetToken(577, 0); }
+		public ITerminalNode TEMPORARY_SYMBOL() { return GetToken(MySqlParser.TEMPORARY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public IfNotExistsContext ifNotExists() {
 			return GetRuleContext<IfNotExistsContext>(0);
@@ -551,7 +551,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 41; } }
+		public override int RuleIndex { get { return RULE_createTable; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

@@ -155,9 +155,9 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			State = 5635;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==487) {
+			if (_la==ROW_SYMBOL) {
 				{
-				State = 5634; Match(487);
+				State = 5634; Match(ROW_SYMBOL);
 				}
 			}
 
@@ -174,9 +174,9 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			State = 5642;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==174) {
+			if (_la==EXISTS_SYMBOL) {
 				{
-				State = 5641; Match(174);
+				State = 5641; Match(EXISTS_SYMBOL);
 				}
 			}
 
@@ -199,15 +199,15 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			{
 			_localctx = new SimpleExprMatchContext(_localctx);
 			Context = _localctx;
-			State = 5650; Match(320);
+			State = 5650; Match(MATCH_SYMBOL);
 			State = 5651; identListArg();
-			State = 5652; Match(7);
+			State = 5652; Match(AGAINST_SYMBOL);
 			State = 5653; Match(OPEN_PAR_SYMBOL);
 			State = 5654; bitExpr(0);
 			State = 5656;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==251 || _la==WITH_SYMBOL) {
+			if (_la==IN_SYMBOL || _la==WITH_SYMBOL) {
 				{
 				State = 5655; fulltextOptions();
 				}
@@ -221,7 +221,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			{
 			_localctx = new SimpleExprBinaryContext(_localctx);
 			Context = _localctx;
-			State = 5660; Match(32);
+			State = 5660; Match(BINARY_SYMBOL);
 			State = 5661; simpleExpr(8);
 			}
 			break;
@@ -230,10 +230,10 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			{
 			_localctx = new SimpleExprCastContext(_localctx);
 			Context = _localctx;
-			State = 5662; Match(52);
+			State = 5662; Match(CAST_SYMBOL);
 			State = 5663; Match(OPEN_PAR_SYMBOL);
 			State = 5664; expr(0);
-			State = 5665; Match(17);
+			State = 5665; Match(AS_SYMBOL);
 			State = 5666; castType();
 			State = 5668;
 			ErrorHandler.Sync(this);
@@ -252,7 +252,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			{
 			_localctx = new SimpleExprCaseContext(_localctx);
 			Context = _localctx;
-			State = 5672; Match(51);
+			State = 5672; Match(CASE_SYMBOL);
 			State = 5674;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream,DESCRIPTION_SYMBOL,Context) ) {
@@ -279,13 +279,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			State = 5684;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==154) {
+			if (_la==ELSE_SYMBOL) {
 				{
 				State = 5683; elseExpression();
 				}
 			}
 
-			State = 5686; Match(159);
+			State = 5686; Match(END_SYMBOL);
 			}
 			break;
 
@@ -293,7 +293,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			{
 			_localctx = new SimpleExprConvertContext(_localctx);
 			Context = _localctx;
-			State = 5688; Match(94);
+			State = 5688; Match(CONVERT_SYMBOL);
 			State = 5689; Match(OPEN_PAR_SYMBOL);
 			State = 5690; expr(0);
 			State = 5691; Match(COMMA_SYMBOL);
@@ -306,7 +306,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			{
 			_localctx = new SimpleExprConvertUsingContext(_localctx);
 			Context = _localctx;
-			State = 5695; Match(94);
+			State = 5695; Match(CONVERT_SYMBOL);
 			State = 5696; Match(OPEN_PAR_SYMBOL);
 			State = 5697; expr(0);
 			State = 5698; Match(USING_SYMBOL);
@@ -319,7 +319,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			{
 			_localctx = new SimpleExprDefaultContext(_localctx);
 			Context = _localctx;
-			State = 5702; Match(128);
+			State = 5702; Match(DEFAULT_SYMBOL);
 			State = 5703; Match(OPEN_PAR_SYMBOL);
 			State = 5704; simpleIdentifier();
 			State = 5705; Match(CLOSE_PAR_SYMBOL);
@@ -341,7 +341,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 			{
 			_localctx = new SimpleExprIntervalContext(_localctx);
 			Context = _localctx;
-			State = 5712; Match(247);
+			State = 5712; Match(INTERVAL_SYMBOL);
 			State = 5713; expr(0);
 			State = 5714; interval();
 			State = 5715; Match(PLUS_OPERATOR);
@@ -378,7 +378,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 					PushNewRecursionContext(_localctx, _startState, 344);
 					State = 5723;
 					if (!(Precpred(Context, 21))) throw new FailedPredicateException(this, "Precpred(Context, 21)");
-					State = 5724; Match(69);
+					State = 5724; Match(COLLATE_SYMBOL);
 					State = 5725; textOrIdentifier();
 					}
 					break;

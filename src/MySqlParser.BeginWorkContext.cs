@@ -17,7 +17,7 @@ public partial class MySqlParser
 	/// </summary>
 	public class BeginWorkContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BEGIN_SYMBOL() { return GetToken(29, 0); }
+		public ITerminalNode BEGIN_SYMBOL() { return GetToken(MySqlParser.BEGIN_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode WORK_SYMBOL() { return GetToken(MySqlParser.WORK_SYMBOL, 0); }
 		public BeginWorkContext(ParserRuleContext parent, int invokingState)
@@ -27,7 +27,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 211 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 211; } }
+		public override int RuleIndex { get { return RULE_beginWork; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

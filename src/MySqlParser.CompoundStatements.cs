@@ -7,7 +7,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public CompoundStatementListContext compoundStatementList() {
 		CompoundStatementListContext _localctx = new CompoundStatementListContext(Context, State);
-		EnterRule(_localctx, 794, 397);
+		EnterRule(_localctx, 794, RULE_compoundStatementList);
 		int _alt;
 		try {
 			EnterOuterAlt(_localctx, 1);
@@ -57,13 +57,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public CaseStatementContext caseStatement() {
 		CaseStatementContext _localctx = new CaseStatementContext(Context, State);
-		EnterRule(_localctx, 796, 398);
+		EnterRule(_localctx, 796, RULE_caseStatement);
 		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6606;
-			Match(51);
+			Match(CASE_SYMBOL);
 			State = 6608;
 			ErrorHandler.Sync(this);
 			// The expression after CASE is optional; prediction decides whether the next tokens
@@ -98,7 +98,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 6618;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==154) {
+			if (_la==ELSE_SYMBOL) {
 				{
 				State = 6617;
 				elseStatement();
@@ -108,9 +108,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 6620;
 			// The closing END is followed by a repeat of the opening keyword token, so both tokens
 			// are required here.
-			Match(159);
+			Match(END_SYMBOL);
 			State = 6621;
-			Match(51);
+			Match(CASE_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -127,12 +127,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ElseStatementContext elseStatement() {
 		ElseStatementContext _localctx = new ElseStatementContext(Context, State);
-		EnterRule(_localctx, 798, 399);
+		EnterRule(_localctx, 798, RULE_elseStatement);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6623;
-			Match(154);
+			Match(ELSE_SYMBOL);
 			State = 6624;
 			compoundStatementList();
 			}
@@ -151,7 +151,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LabeledBlockContext labeledBlock() {
 		LabeledBlockContext _localctx = new LabeledBlockContext(Context, State);
-		EnterRule(_localctx, 800, 400);
+		EnterRule(_localctx, 800, RULE_labeledBlock);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
@@ -187,7 +187,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public UnlabeledBlockContext unlabeledBlock() {
 		UnlabeledBlockContext _localctx = new UnlabeledBlockContext(Context, State);
-		EnterRule(_localctx, 802, 401);
+		EnterRule(_localctx, 802, RULE_unlabeledBlock);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
@@ -209,7 +209,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LabelContext label() {
 		LabelContext _localctx = new LabelContext(Context, State);
-		EnterRule(_localctx, 804, 402);
+		EnterRule(_localctx, 804, RULE_label);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
@@ -233,12 +233,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public BeginEndBlockContext beginEndBlock() {
 		BeginEndBlockContext _localctx = new BeginEndBlockContext(Context, State);
-		EnterRule(_localctx, 806, 403);
+		EnterRule(_localctx, 806, RULE_beginEndBlock);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6636;
-			Match(29);
+			Match(BEGIN_SYMBOL);
 			State = 6638;
 			ErrorHandler.Sync(this);
 			// Declarations and statements are both optional, so an empty block is accepted;
@@ -264,7 +264,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				break;
 			}
 			State = 6643;
-			Match(159);
+			Match(END_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -281,7 +281,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LabeledControlContext labeledControl() {
 		LabeledControlContext _localctx = new LabeledControlContext(Context, State);
-		EnterRule(_localctx, 808, 404);
+		EnterRule(_localctx, 808, RULE_labeledControl);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
@@ -315,14 +315,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public UnlabeledControlContext unlabeledControl() {
 		UnlabeledControlContext _localctx = new UnlabeledControlContext(Context, State);
-		EnterRule(_localctx, 810, 405);
+		EnterRule(_localctx, 810, RULE_unlabeledControl);
 		try {
 			State = 6653;
 			ErrorHandler.Sync(this);
 			// One token of lookahead is enough here because each loop form starts with its own
 			// distinct keyword.
 			switch (TokenStream.LA(1)) {
-			case 294:
+			case LOOP_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 6650;
@@ -336,7 +336,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				whileDoBlock();
 				}
 				break;
-			case 457:
+			case REPEAT_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 6652;
@@ -365,18 +365,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LoopBlockContext loopBlock() {
 		LoopBlockContext _localctx = new LoopBlockContext(Context, State);
-		EnterRule(_localctx, 812, 406);
+		EnterRule(_localctx, 812, RULE_loopBlock);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6655;
-			Match(294);
+			Match(LOOP_SYMBOL);
 			State = 6656;
 			compoundStatementList();
 			State = 6657;
-			Match(159);
+			Match(END_SYMBOL);
 			State = 6658;
-			Match(294);
+			Match(LOOP_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -393,7 +393,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public WhileDoBlockContext whileDoBlock() {
 		WhileDoBlockContext _localctx = new WhileDoBlockContext(Context, State);
-		EnterRule(_localctx, 814, 407);
+		EnterRule(_localctx, 814, RULE_whileDoBlock);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
@@ -402,11 +402,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 6661;
 			expr(0);
 			State = 6662;
-			Match(147);
+			Match(DO_SYMBOL);
 			State = 6663;
 			compoundStatementList();
 			State = 6664;
-			Match(159);
+			Match(END_SYMBOL);
 			State = 6665;
 			Match(WHILE_SYMBOL);
 			}
@@ -425,12 +425,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public RepeatUntilBlockContext repeatUntilBlock() {
 		RepeatUntilBlockContext _localctx = new RepeatUntilBlockContext(Context, State);
-		EnterRule(_localctx, 816, 408);
+		EnterRule(_localctx, 816, RULE_repeatUntilBlock);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6667;
-			Match(457);
+			Match(REPEAT_SYMBOL);
 			State = 6668;
 			compoundStatementList();
 			State = 6669;
@@ -440,9 +440,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 6670;
 			expr(0);
 			State = 6671;
-			Match(159);
+			Match(END_SYMBOL);
 			State = 6672;
-			Match(457);
+			Match(REPEAT_SYMBOL);
 			}
 		}
 		catch (RecognitionException re) {
@@ -459,7 +459,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SpDeclarationsContext spDeclarations() {
 		SpDeclarationsContext _localctx = new SpDeclarationsContext(Context, State);
-		EnterRule(_localctx, 818, 409);
+		EnterRule(_localctx, 818, RULE_spDeclarations);
 		int _alt;
 		try {
 			EnterOuterAlt(_localctx, 1);
@@ -504,7 +504,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SpDeclarationContext spDeclaration() {
 		SpDeclarationContext _localctx = new SpDeclarationContext(Context, State);
-		EnterRule(_localctx, 820, 410);
+		EnterRule(_localctx, 820, RULE_spDeclaration);
 		try {
 			State = 6685;
 			ErrorHandler.Sync(this);
@@ -555,13 +555,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public VariableDeclarationContext variableDeclaration() {
 		VariableDeclarationContext _localctx = new VariableDeclarationContext(Context, State);
-		EnterRule(_localctx, 822, 411);
+		EnterRule(_localctx, 822, RULE_variableDeclaration);
 		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6687;
-			Match(127);
+			Match(DECLARE_SYMBOL);
 			State = 6688;
 			identifierList();
 			State = 6689;
@@ -571,7 +571,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			_la = TokenStream.LA(1);
 			// An optional collation clause follows the data type, then an optional default
 			// expression; their order is fixed.
-			if (_la==69) {
+			if (_la==COLLATE_SYMBOL) {
 				{
 				State = 6690;
 				collate();
@@ -581,10 +581,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 6695;
 			ErrorHandler.Sync(this);
 			_la = TokenStream.LA(1);
-			if (_la==128) {
+			if (_la==DEFAULT_SYMBOL) {
 				{
 				State = 6693;
-				Match(128);
+				Match(DEFAULT_SYMBOL);
 				State = 6694;
 				expr(0);
 				}
@@ -606,18 +606,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public ConditionDeclarationContext conditionDeclaration() {
 		ConditionDeclarationContext _localctx = new ConditionDeclarationContext(Context, State);
-		EnterRule(_localctx, 824, 412);
+		EnterRule(_localctx, 824, RULE_conditionDeclaration);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6697;
-			Match(127);
+			Match(DECLARE_SYMBOL);
 			State = 6698;
 			identifier();
 			State = 6699;
-			Match(83);
+			Match(CONDITION_SYMBOL);
 			State = 6700;
-			Match(200);
+			Match(FOR_SYMBOL);
 			State = 6701;
 			spCondition();
 			}
@@ -636,26 +636,26 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SpConditionContext spCondition() {
 		SpConditionContext _localctx = new SpConditionContext(Context, State);
-		EnterRule(_localctx, 826, 413);
+		EnterRule(_localctx, 826, RULE_spCondition);
 		try {
 			State = 6705;
 			ErrorHandler.Sync(this);
 			// A condition is either a numeric error code, accepted in any of the listed numeric
 			// token forms, or an SQLSTATE clause.
 			switch (TokenStream.LA(1)) {
-			case 747:
-			case 748:
-			case 749:
-			case 788:
-			case 790:
-			case 791:
+			case INT_NUMBER:
+			case LONG_NUMBER:
+			case ULONGLONG_NUMBER:
+			case HEX_NUMBER:
+			case DECIMAL_NUMBER:
+			case FLOAT_NUMBER:
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 6703;
 				ulong_number();
 				}
 				break;
-			case 526:
+			case SQLSTATE_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 6704;
@@ -680,12 +680,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public SqlstateContext sqlstate() {
 		SqlstateContext _localctx = new SqlstateContext(Context, State);
-		EnterRule(_localctx, 828, 414);
+		EnterRule(_localctx, 828, RULE_sqlstate);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6707;
-			Match(526);
+			Match(SQLSTATE_SYMBOL);
 			State = 6709;
 			ErrorHandler.Sync(this);
 			// The optional word between the SQLSTATE keyword and its text literal is chosen by
@@ -716,20 +716,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public HandlerDeclarationContext handlerDeclaration() {
 		HandlerDeclarationContext _localctx = new HandlerDeclarationContext(Context, State);
-		EnterRule(_localctx, 830, 415);
+		EnterRule(_localctx, 830, RULE_handlerDeclaration);
 		int _la;
 		int _alt;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6713;
-			Match(127);
+			Match(DECLARE_SYMBOL);
 			State = 6714;
 			_la = TokenStream.LA(1);
 			// The handler action keyword must be one of three token types; anything else goes to
 			// RecoverInline, which may insert or delete a token and keep going, or throw, landing
 			// in the catch below.
-			if ( !(_la==92 || _la==175 || _la==605) ) {
+			if ( !(_la==CONTINUE_SYMBOL || _la==EXIT_SYMBOL || _la==UNDO_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {
@@ -739,9 +739,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			    Consume();
 			}
 			State = 6715;
-			Match(219);
+			Match(HANDLER_SYMBOL);
 			State = 6716;
-			Match(200);
+			Match(FOR_SYMBOL);
 			State = 6717;
 			handlerCondition();
 			State = 6722;
@@ -785,7 +785,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public HandlerConditionContext handlerCondition() {
 		HandlerConditionContext _localctx = new HandlerConditionContext(Context, State);
-		EnterRule(_localctx, 832, 416);
+		EnterRule(_localctx, 832, RULE_handlerCondition);
 		try {
 			State = 6734;
 			ErrorHandler.Sync(this);
@@ -810,7 +810,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 6729;
-				Match(527);
+				Match(SQLWARNING_SYMBOL);
 				}
 				break;
 			case 4:
@@ -820,14 +820,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				// This alternative takes two tokens: a negation followed by a keyword.
 				notRule();
 				State = 6731;
-				Match(202);
+				Match(FOUND_SYMBOL);
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
 				State = 6733;
-				Match(525);
+				Match(SQLEXCEPTION_SYMBOL);
 				}
 				break;
 			}
@@ -846,18 +846,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public CursorDeclarationContext cursorDeclaration() {
 		CursorDeclarationContext _localctx = new CursorDeclarationContext(Context, State);
-		EnterRule(_localctx, 834, 417);
+		EnterRule(_localctx, 834, RULE_cursorDeclaration);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6736;
-			Match(127);
+			Match(DECLARE_SYMBOL);
 			State = 6737;
 			identifier();
 			State = 6738;
-			Match(106);
+			Match(CURSOR_SYMBOL);
 			State = 6739;
-			Match(200);
+			Match(FOR_SYMBOL);
 			State = 6740;
 			// The cursor is bound to a select statement only; any other statement kind fails here.
 			selectStatement();
@@ -877,12 +877,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public IterateStatementContext iterateStatement() {
 		IterateStatementContext _localctx = new IterateStatementContext(Context, State);
-		EnterRule(_localctx, 836, 418);
+		EnterRule(_localctx, 836, RULE_iterateStatement);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6742;
-			Match(260);
+			Match(ITERATE_SYMBOL);
 			State = 6743;
 			labelRef();
 			}
@@ -901,12 +901,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public LeaveStatementContext leaveStatement() {
 		LeaveStatementContext _localctx = new LeaveStatementContext(Context, State);
-		EnterRule(_localctx, 838, 419);
+		EnterRule(_localctx, 838, RULE_leaveStatement);
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6745;
-			Match(271);
+			Match(LEAVE_SYMBOL);
 			State = 6746;
 			labelRef();
 			}
@@ -925,20 +925,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	[RuleVersion(0)]
 	public GetDiagnosticsContext getDiagnostics() {
 		GetDiagnosticsContext _localctx = new GetDiagnosticsContext(Context, State);
-		EnterRule(_localctx, 840, 420);
+		EnterRule(_localctx, 840, RULE_getDiagnostics);
 		int _la;
 		try {
 			EnterOuterAlt(_localctx, 1);
 			{
 			State = 6748;
-			Match(207);
+			Match(GET_SYMBOL);
 			State = 6752;
 			ErrorHandler.Sync(this);
 			switch ( Interpreter.AdaptivePredict(TokenStream, 845, Context) ) {
 			case 1:
 				{
 				State = 6749;
-				Match(101);
+				Match(CURRENT_SYMBOL);
 				}
 				break;
 			case 2:
@@ -950,12 +950,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				// context rather than propagating.
 				if (!(serverVersion >= 50700)) throw new FailedPredicateException(this, "serverVersion >= 50700");
 				State = 6751;
-				Match(540);
+				Match(STACKED_SYMBOL);
 				}
 				break;
 			}
 			State = 6754;
-			Match(138);
+			Match(DIAGNOSTICS_SYMBOL);
 			State = 6773;
 			ErrorHandler.Sync(this);
 			// Either a list of statement information items or one condition number followed by
@@ -989,7 +989,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				{
 				State = 6763;
-				Match(83);
+				Match(CONDITION_SYMBOL);
 				State = 6764;
 				signalAllowedExpr();
 				State = 6765;

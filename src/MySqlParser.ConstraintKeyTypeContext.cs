@@ -18,11 +18,11 @@ public partial class MySqlParser
 	/// </summary>
 	public class ConstraintKeyTypeContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode PRIMARY_SYMBOL() { return GetToken(420, 0); }
+		public ITerminalNode PRIMARY_SYMBOL() { return GetToken(MySqlParser.PRIMARY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode KEY_SYMBOL() { return GetToken(265, 0); }
+		public ITerminalNode KEY_SYMBOL() { return GetToken(MySqlParser.KEY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode UNIQUE_SYMBOL() { return GetToken(609, 0); }
+		public ITerminalNode UNIQUE_SYMBOL() { return GetToken(MySqlParser.UNIQUE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public KeyOrIndexContext keyOrIndex() {
 			return GetRuleContext<KeyOrIndexContext>(0);
@@ -34,7 +34,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 204 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 204; } }
+		public override int RuleIndex { get { return RULE_constraintKeyType; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

@@ -39,7 +39,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// Rule index must match the position of this rule in the parser's rule-name table;
 		/// listeners and tree printers rely on it.
 		/// </summary>
-		public override int RuleIndex { get { return 87; } }
+		public override int RuleIndex { get { return RULE_createSpatialReference; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			// Listeners of other types are ignored, so a generic listener walking the tree sees no
@@ -61,9 +61,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	/// </summary>
 	public class SrsAttributeContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode NAME_SYMBOL() { return GetToken(357, 0); }
+		public ITerminalNode NAME_SYMBOL() { return GetToken(MySqlParser.NAME_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TEXT_SYMBOL() { return GetToken(580, 0); }
+		public ITerminalNode TEXT_SYMBOL() { return GetToken(MySqlParser.TEXT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringNoLinebreakContext textStringNoLinebreak() {
 			return GetRuleContext<TextStringNoLinebreakContext>(0);
@@ -77,9 +77,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// real_ulonglong_number() on this node pairs with that form of attribute.
 		/// </summary>
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode IDENTIFIED_SYMBOL() { return GetToken(230, 0); }
+		public ITerminalNode IDENTIFIED_SYMBOL() { return GetToken(MySqlParser.IDENTIFIED_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BY_SYMBOL() { return GetToken(45, 0); }
+		public ITerminalNode BY_SYMBOL() { return GetToken(MySqlParser.BY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public Real_ulonglong_numberContext real_ulonglong_number() {
 			return GetRuleContext<Real_ulonglong_numberContext>(0);
@@ -90,7 +90,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 88; } }
+		public override int RuleIndex { get { return RULE_srsAttribute; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -109,7 +109,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	/// </summary>
 	public class DropStatementContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode DROP_SYMBOL() { return GetToken(148, 0); }
+		public ITerminalNode DROP_SYMBOL() { return GetToken(MySqlParser.DROP_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public DropDatabaseContext dropDatabase() {
 			return GetRuleContext<DropDatabaseContext>(0);
@@ -178,7 +178,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// Indices 89 to 102 for the drop family are consecutive; renumbering one rule shifts every
 		/// later one.
 		/// </summary>
-		public override int RuleIndex { get { return 89; } }
+		public override int RuleIndex { get { return RULE_dropStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -196,7 +196,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	/// </summary>
 	public class DropDatabaseContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode DATABASE_SYMBOL() { return GetToken(109, 0); }
+		public ITerminalNode DATABASE_SYMBOL() { return GetToken(MySqlParser.DATABASE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public SchemaRefContext schemaRef() {
 			return GetRuleContext<SchemaRefContext>(0);
@@ -209,7 +209,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 90; } }
+		public override int RuleIndex { get { return RULE_dropDatabase; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -224,7 +224,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class DropEventContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode EVENT_SYMBOL() { return GetToken(170, 0); }
+		public ITerminalNode EVENT_SYMBOL() { return GetToken(MySqlParser.EVENT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public EventRefContext eventRef() {
 			return GetRuleContext<EventRefContext>(0);
@@ -237,7 +237,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 91; } }
+		public override int RuleIndex { get { return RULE_dropEvent; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -252,7 +252,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class DropFunctionContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode FUNCTION_SYMBOL() { return GetToken(206, 0); }
+		public ITerminalNode FUNCTION_SYMBOL() { return GetToken(MySqlParser.FUNCTION_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public FunctionRefContext functionRef() {
 			return GetRuleContext<FunctionRefContext>(0);
@@ -265,7 +265,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 92; } }
+		public override int RuleIndex { get { return RULE_dropFunction; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -280,7 +280,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class DropProcedureContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode PROCEDURE_SYMBOL() { return GetToken(422, 0); }
+		public ITerminalNode PROCEDURE_SYMBOL() { return GetToken(MySqlParser.PROCEDURE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ProcedureRefContext procedureRef() {
 			return GetRuleContext<ProcedureRefContext>(0);
@@ -293,7 +293,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 93; } }
+		public override int RuleIndex { get { return RULE_dropProcedure; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -317,13 +317,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<IndexRefContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode ON_SYMBOL() { return GetToken(383, 0); }
+		public ITerminalNode ON_SYMBOL() { return GetToken(MySqlParser.ON_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TableRefContext tableRef() {
 			return GetRuleContext<TableRefContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode INDEX_SYMBOL() { return GetToken(236, 0); }
+		public ITerminalNode INDEX_SYMBOL() { return GetToken(MySqlParser.INDEX_SYMBOL, 0); }
 		/// <summary>
 		/// onlineOption() and indexLockAndAlgorithm() are optional clauses and return null when
 		/// absent.
@@ -340,7 +340,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 94; } }
+		public override int RuleIndex { get { return RULE_dropIndex; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -358,9 +358,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	/// </summary>
 	public class DropLogfileGroupContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LOGFILE_SYMBOL() { return GetToken(288, 0); }
+		public ITerminalNode LOGFILE_SYMBOL() { return GetToken(MySqlParser.LOGFILE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode GROUP_SYMBOL() { return GetToken(217, 0); }
+		public ITerminalNode GROUP_SYMBOL() { return GetToken(MySqlParser.GROUP_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public LogfileGroupRefContext logfileGroupRef() {
 			return GetRuleContext<LogfileGroupRefContext>(0);
@@ -383,7 +383,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 95; } }
+		public override int RuleIndex { get { return RULE_dropLogfileGroup; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -413,7 +413,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 96; } }
+		public override int RuleIndex { get { return RULE_dropLogfileGroupOption; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -428,7 +428,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class DropServerContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode SERVER_SYMBOL() { return GetToken(503, 0); }
+		public ITerminalNode SERVER_SYMBOL() { return GetToken(MySqlParser.SERVER_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ServerRefContext serverRef() {
 			return GetRuleContext<ServerRefContext>(0);
@@ -441,7 +441,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 97; } }
+		public override int RuleIndex { get { return RULE_dropServer; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -465,14 +465,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<TableRefListContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TABLE_SYMBOL() { return GetToken(574, 0); }
+		public ITerminalNode TABLE_SYMBOL() { return GetToken(MySqlParser.TABLE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TABLES_SYMBOL() { return GetToken(571, 0); }
+		public ITerminalNode TABLES_SYMBOL() { return GetToken(MySqlParser.TABLES_SYMBOL, 0); }
 		/// <summary>
 		/// TEMPORARY is optional; null means the plain form was written.
 		/// </summary>
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TEMPORARY_SYMBOL() { return GetToken(577, 0); }
+		public ITerminalNode TEMPORARY_SYMBOL() { return GetToken(MySqlParser.TEMPORARY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public IfExistsContext ifExists() {
 			return GetRuleContext<IfExistsContext>(0);
@@ -481,14 +481,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// RESTRICT and CASCADE are alternatives, so at most one of the two accessors is non-null.
 		/// </summary>
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode RESTRICT_SYMBOL() { return GetToken(471, 0); }
+		public ITerminalNode RESTRICT_SYMBOL() { return GetToken(MySqlParser.RESTRICT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CASCADE_SYMBOL() { return GetToken(49, 0); }
+		public ITerminalNode CASCADE_SYMBOL() { return GetToken(MySqlParser.CASCADE_SYMBOL, 0); }
 		public DropTableContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 98; } }
+		public override int RuleIndex { get { return RULE_dropTable; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -507,7 +507,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	/// </summary>
 	public class DropTableSpaceContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TABLESPACE_SYMBOL() { return GetToken(572, 0); }
+		public ITerminalNode TABLESPACE_SYMBOL() { return GetToken(MySqlParser.TABLESPACE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TablespaceRefContext tablespaceRef() {
 			return GetRuleContext<TablespaceRefContext>(0);
@@ -530,7 +530,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 99; } }
+		public override int RuleIndex { get { return RULE_dropTableSpace; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -545,7 +545,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public class DropTriggerContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TRIGGER_SYMBOL() { return GetToken(594, 0); }
+		public ITerminalNode TRIGGER_SYMBOL() { return GetToken(MySqlParser.TRIGGER_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TriggerRefContext triggerRef() {
 			return GetRuleContext<TriggerRefContext>(0);
@@ -558,7 +558,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 100; } }
+		public override int RuleIndex { get { return RULE_dropTrigger; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -587,14 +587,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<IfExistsContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode RESTRICT_SYMBOL() { return GetToken(471, 0); }
+		public ITerminalNode RESTRICT_SYMBOL() { return GetToken(MySqlParser.RESTRICT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CASCADE_SYMBOL() { return GetToken(49, 0); }
+		public ITerminalNode CASCADE_SYMBOL() { return GetToken(MySqlParser.CASCADE_SYMBOL, 0); }
 		public DropViewContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 101; } }
+		public override int RuleIndex { get { return RULE_dropView; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -625,7 +625,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 102; } }
+		public override int RuleIndex { get { return RULE_dropRole; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -644,6 +644,6 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// members come from the rest of its declaration.
 		/// </summary>
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode SPATIAL_SYMBOL() { return GetToken(523, 0); }
+		public ITerminalNode SPATIAL_SYMBOL() { return GetToken(MySqlParser.SPATIAL_SYMBOL, 0); }
 	}
 }

@@ -18,9 +18,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
       return GetRuleContext<TypeDatetimePrecisionContext>(0);
     }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode DATETIME_SYMBOL() { return GetToken(113, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode DATETIME_SYMBOL() { return GetToken(MySqlParser.DATETIME_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode DECIMAL_SYMBOL() { return GetToken(126, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode DECIMAL_SYMBOL() { return GetToken(MySqlParser.DECIMAL_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public FloatOptionsContext floatOptions() {
       // The ANTLR runtime returns null when no child of this type was matched, so at most one of
@@ -28,13 +28,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
       return GetRuleContext<FloatOptionsContext>(0);
     }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode JSON_SYMBOL() { return GetToken(262, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode JSON_SYMBOL() { return GetToken(MySqlParser.JSON_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public RealTypeContext realType() {
       return GetRuleContext<RealTypeContext>(0);
     }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode FLOAT_SYMBOL() { return GetToken(195, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode FLOAT_SYMBOL() { return GetToken(MySqlParser.FLOAT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public StandardFloatOptionsContext standardFloatOptions() {
       return GetRuleContext<StandardFloatOptionsContext>(0);
@@ -51,7 +51,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// This index must match this rule's position in the parser's rule-name table. Listeners,
 		/// tree printing and error messages look the rule up by this number.
 		/// </summary>
-		public override int RuleIndex { get { return 377; } }
+		public override int RuleIndex { get { return RULE_castType; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			// The as-cast lets a listener that does not implement the MySQL interface pass
@@ -97,7 +97,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 378; } }
+		public override int RuleIndex { get { return RULE_exprList; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -112,16 +112,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public partial class CharsetContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode CHAR_SYMBOL() { return GetToken(60, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode CHAR_SYMBOL() { return GetToken(MySqlParser.CHAR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode SET_SYMBOL() { return GetToken(506, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode SET_SYMBOL() { return GetToken(MySqlParser.SET_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode CHARSET_SYMBOL() { return GetToken(58, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode CHARSET_SYMBOL() { return GetToken(MySqlParser.CHARSET_SYMBOL, 0); }
 		public CharsetContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 379; } }
+		public override int RuleIndex { get { return RULE_charset; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -136,14 +136,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public partial class NotRuleContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode NOT_SYMBOL() { return GetToken(371, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode NOT_SYMBOL() { return GetToken(MySqlParser.NOT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public Antlr4.Runtime.Tree.ITerminalNode NOT2_SYMBOL() { return GetToken(MySqlParser.NOT2_SYMBOL, 0); }
 		public NotRuleContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 380; } }
+		public override int RuleIndex { get { return RULE_notRule; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -165,7 +165,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 381; } }
+		public override int RuleIndex { get { return RULE_not2Rule; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -186,32 +186,32 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<IntervalTimeStampContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode SECOND_MICROSECOND_SYMBOL() { return GetToken(494, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode SECOND_MICROSECOND_SYMBOL() { return GetToken(MySqlParser.SECOND_MICROSECOND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode MINUTE_MICROSECOND_SYMBOL() { return GetToken(341, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode MINUTE_MICROSECOND_SYMBOL() { return GetToken(MySqlParser.MINUTE_MICROSECOND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode MINUTE_SECOND_SYMBOL() { return GetToken(342, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode MINUTE_SECOND_SYMBOL() { return GetToken(MySqlParser.MINUTE_SECOND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode HOUR_MICROSECOND_SYMBOL() { return GetToken(226, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode HOUR_MICROSECOND_SYMBOL() { return GetToken(MySqlParser.HOUR_MICROSECOND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode HOUR_SECOND_SYMBOL() { return GetToken(228, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode HOUR_SECOND_SYMBOL() { return GetToken(MySqlParser.HOUR_SECOND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode HOUR_MINUTE_SYMBOL() { return GetToken(227, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode HOUR_MINUTE_SYMBOL() { return GetToken(MySqlParser.HOUR_MINUTE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode DAY_MICROSECOND_SYMBOL() { return GetToken(119, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode DAY_MICROSECOND_SYMBOL() { return GetToken(MySqlParser.DAY_MICROSECOND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode DAY_SECOND_SYMBOL() { return GetToken(121, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode DAY_SECOND_SYMBOL() { return GetToken(MySqlParser.DAY_SECOND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode DAY_MINUTE_SYMBOL() { return GetToken(120, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode DAY_MINUTE_SYMBOL() { return GetToken(MySqlParser.DAY_MINUTE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode DAY_HOUR_SYMBOL() { return GetToken(118, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode DAY_HOUR_SYMBOL() { return GetToken(MySqlParser.DAY_HOUR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public Antlr4.Runtime.Tree.ITerminalNode YEAR_MONTH_SYMBOL() { return GetToken(MySqlParser.YEAR_MONTH_SYMBOL, 0); }
 		public IntervalContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 382; } }
+		public override int RuleIndex { get { return RULE_interval; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -226,28 +226,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public partial class IntervalTimeStampContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode MICROSECOND_SYMBOL() { return GetToken(337, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode MICROSECOND_SYMBOL() { return GetToken(MySqlParser.MICROSECOND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode SECOND_SYMBOL() { return GetToken(495, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode SECOND_SYMBOL() { return GetToken(MySqlParser.SECOND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode MINUTE_SYMBOL() { return GetToken(343, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode MINUTE_SYMBOL() { return GetToken(MySqlParser.MINUTE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode HOUR_SYMBOL() { return GetToken(229, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode HOUR_SYMBOL() { return GetToken(MySqlParser.HOUR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode DAY_SYMBOL() { return GetToken(122, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode DAY_SYMBOL() { return GetToken(MySqlParser.DAY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public Antlr4.Runtime.Tree.ITerminalNode WEEK_SYMBOL() { return GetToken(MySqlParser.WEEK_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode MONTH_SYMBOL() { return GetToken(350, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode MONTH_SYMBOL() { return GetToken(MySqlParser.MONTH_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode QUARTER_SYMBOL() { return GetToken(429, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode QUARTER_SYMBOL() { return GetToken(MySqlParser.QUARTER_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public Antlr4.Runtime.Tree.ITerminalNode YEAR_SYMBOL() { return GetToken(MySqlParser.YEAR_SYMBOL, 0); }
 		public IntervalTimeStampContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 383; } }
+		public override int RuleIndex { get { return RULE_intervalTimeStamp; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -273,7 +273,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 384; } }
+		public override int RuleIndex { get { return RULE_exprListWithParentheses; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -299,7 +299,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 385; } }
+		public override int RuleIndex { get { return RULE_exprWithParentheses; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -325,7 +325,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 386; } }
+		public override int RuleIndex { get { return RULE_simpleExprWithParentheses; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -359,7 +359,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 387; } }
+		public override int RuleIndex { get { return RULE_orderList; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -385,7 +385,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 388; } }
+		public override int RuleIndex { get { return RULE_orderExpression; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -420,7 +420,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 389; } }
+		public override int RuleIndex { get { return RULE_groupList; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -442,7 +442,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 390; } }
+		public override int RuleIndex { get { return RULE_groupingExpression; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -457,9 +457,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public partial class ChannelContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode FOR_SYMBOL() { return GetToken(200, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode FOR_SYMBOL() { return GetToken(MySqlParser.FOR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode CHANNEL_SYMBOL() { return GetToken(57, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode CHANNEL_SYMBOL() { return GetToken(MySqlParser.CHANNEL_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public TextStringNoLinebreakContext textStringNoLinebreak() {
       return GetRuleContext<TextStringNoLinebreakContext>(0);
@@ -468,7 +468,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 391; } }
+		public override int RuleIndex { get { return RULE_channel; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -542,7 +542,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// The base class uses this index when listing rule names, so it has to agree with the
 		/// parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 392; } }
+		public override int RuleIndex { get { return RULE_compoundStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -557,7 +557,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public partial class ReturnStatementContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode RETURN_SYMBOL() { return GetToken(475, 0); }
+    public Antlr4.Runtime.Tree.ITerminalNode RETURN_SYMBOL() { return GetToken(MySqlParser.RETURN_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public ExprContext expr() {
       // The returned expression can be null if the parser recovered from a missing value after the
@@ -568,7 +568,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 393; } }
+		public override int RuleIndex { get { return RULE_returnStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -583,11 +583,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 	public partial class IfStatementContext : Antlr4.Runtime.ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-    public Antlr4.Runtime.Tree.ITerminalNode[] IF_SYMBOL() { return GetTokens(231); }
+    public Antlr4.Runtime.Tree.ITerminalNode[] IF_SYMBOL() { return GetTokens(MySqlParser.IF_SYMBOL); }
 		[System.Diagnostics.DebuggerNonUserCode]
     public Antlr4.Runtime.Tree.ITerminalNode IF_SYMBOL(int i) {
 			// The index counts IF tokens only. An out-of-range index returns null.
-			return GetToken(231, i);
+			return GetToken(MySqlParser.IF_SYMBOL, i);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
     public IfBodyContext ifBody() {

@@ -36,13 +36,13 @@
                     case 1:
                         {
                         State = 5488;
-                        Match(257);
+                        Match(IS_SYMBOL);
                         State = 5490;
                         ErrorHandler.Sync(this);
                         _la = TokenStream.LA(1);
                         // The optional negation in IS [NOT] is entered only when the next token
                         // can begin notRule, which covers either of the two NOT token types.
-                        if (_la==371 || _la==NOT2_SYMBOL) {
+                        if (_la==NOT_SYMBOL || _la==NOT2_SYMBOL) {
                             {
                             State = 5489;
                             notRule();
@@ -52,7 +52,7 @@
                         State = 5492;
                         ((ExprIsContext)_localctx).type = TokenStream.LT(1);
                         _la = TokenStream.LA(1);
-                        if ( !(_la==183 || _la==596 || _la==610) ) {
+                        if ( !(_la==FALSE_SYMBOL || _la==TRUE_SYMBOL || _la==UNKNOWN_SYMBOL) ) {
                             ((ExprIsContext)_localctx).type = ErrorHandler.RecoverInline(this);
                         }
                         else {
@@ -69,7 +69,7 @@
                     _localctx = new ExprNotContext(_localctx);
                     Context = _localctx;
                     State = 5495;
-                    Match(371);
+                    Match(NOT_SYMBOL);
                     State = 5496;
                     // NOT parses its operand at level 4, which lies above AND (3), XOR (2) and OR
                     // (1), meaning NOT a AND b is grouped as (NOT a) AND b.
@@ -115,7 +115,7 @@
                             State = 5500;
                             ((ExprAndContext)_localctx).op = TokenStream.LT(1);
                             _la = TokenStream.LA(1);
-                            if ( !(_la==15 || _la==767) ) {
+                            if ( !(_la==AND_SYMBOL || _la==LOGICAL_AND_OPERATOR) ) {
                                 ((ExprAndContext)_localctx).op = ErrorHandler.RecoverInline(this);
                             }
                             else {
@@ -151,7 +151,7 @@
                             State = 5506;
                             ((ExprOrContext)_localctx).op = TokenStream.LT(1);
                             _la = TokenStream.LA(1);
-                            if ( !(_la==394 || _la==770) ) {
+                            if ( !(_la==OR_SYMBOL || _la==LOGICAL_OR_OPERATOR) ) {
                                 ((ExprOrContext)_localctx).op = ErrorHandler.RecoverInline(this);
                             }
                             else {
@@ -232,11 +232,11 @@
                             State = 5516;
                             if (!(Precpred(Context, 3))) throw new FailedPredicateException(this, "Precpred(Context, 3)");
                             State = 5517;
-                            Match(257);
+                            Match(IS_SYMBOL);
                             State = 5519;
                             ErrorHandler.Sync(this);
                             _la = TokenStream.LA(1);
-                            if (_la==371 || _la==NOT2_SYMBOL) {
+                            if (_la==NOT_SYMBOL || _la==NOT2_SYMBOL) {
                                 {
                                 State = 5518;
                                 notRule();
@@ -244,7 +244,7 @@
                             }
 
                             State = 5521;
-                            Match(376);
+                            Match(NULL_SYMBOL);
                             }
                             break;
                         case 2:
@@ -272,7 +272,7 @@
                             // The ALL/ANY keyword is checked but never saved into a field of the
                             // node, so whoever needs to tell the two apart has to read it from the
                             // children of the node.
-                            if ( !(_la==10 || _la==16) ) {
+                            if ( !(_la==ALL_SYMBOL || _la==ANY_SYMBOL) ) {
                             ErrorHandler.RecoverInline(this);
                             }
                             else {
@@ -357,7 +357,7 @@
                     State = 5540;
                     ErrorHandler.Sync(this);
                     _la = TokenStream.LA(1);
-                    if (_la==371 || _la==NOT2_SYMBOL) {
+                    if (_la==NOT_SYMBOL || _la==NOT2_SYMBOL) {
                         {
                         State = 5539;
                         notRule();
@@ -393,9 +393,9 @@
                 case 3:
                     {
                     State = 5549;
-                    Match(521);
+                    Match(SOUNDS_SYMBOL);
                     State = 5550;
-                    Match(275);
+                    Match(LIKE_SYMBOL);
                     State = 5551;
                     bitExpr(0);
                     }
@@ -425,12 +425,12 @@
                 // alternative begins with a different keyword; any other token throws
                 // NoViableAltException.
                 switch (TokenStream.LA(1)) {
-                case 251:
+                case IN_SYMBOL:
                     _localctx = new PredicateExprInContext(_localctx);
                     EnterOuterAlt(_localctx, 1);
                     {
                     State = 5554;
-                    Match(251);
+                    Match(IN_SYMBOL);
                     State = 5560;
                     ErrorHandler.Sync(this);
                     switch ( Interpreter.AdaptivePredict(TokenStream,HISTORY_SYMBOL,Context) ) {
@@ -453,16 +453,16 @@
                     }
                     }
                     break;
-                case 30:
+                case BETWEEN_SYMBOL:
                     _localctx = new PredicateExprBetweenContext(_localctx);
                     EnterOuterAlt(_localctx, 2);
                     {
                     State = 5562;
-                    Match(30);
+                    Match(BETWEEN_SYMBOL);
                     State = 5563;
                     bitExpr(0);
                     State = 5564;
-                    Match(15);
+                    Match(AND_SYMBOL);
                     State = 5565;
                     // The upper bound is parsed as a predicate, while the lower bound is a
                     // bitExpr, so the AND at 15 ends the lower bound rather than being read as a
@@ -470,12 +470,12 @@
                     predicate();
                     }
                     break;
-                case 275:
+                case LIKE_SYMBOL:
                     _localctx = new PredicateExprLikeContext(_localctx);
                     EnterOuterAlt(_localctx, 3);
                     {
                     State = 5567;
-                    Match(275);
+                    Match(LIKE_SYMBOL);
                     State = 5568;
                     simpleExpr(0);
                     State = 5571;
@@ -486,7 +486,7 @@
                     case 1:
                         {
                         State = 5569;
-                        Match(168);
+                        Match(ESCAPE_SYMBOL);
                         State = 5570;
                         simpleExpr(0);
                         }
@@ -494,12 +494,12 @@
                     }
                     }
                     break;
-                case 444:
+                case REGEXP_SYMBOL:
                     _localctx = new PredicateExprRegexContext(_localctx);
                     EnterOuterAlt(_localctx, 4);
                     {
                     State = 5573;
-                    Match(444);
+                    Match(REGEXP_SYMBOL);
                     State = 5574;
                     bitExpr(0);
                     }
@@ -583,7 +583,7 @@
                             // The mask 7 accepts types 760, 761 and 762, in addition to 145 and
                             // 349; because of the range guard, a type under 760 cannot wrap around
                             // into the shifted mask.
-                            if ( !(_la==145 || _la==349 || ((((_la - 760)) & ~0x3f) == 0 && ((1L << (_la - 760)) & 7L) != 0)) ) {
+                            if ( !(_la==DIV_SYMBOL || _la==MOD_SYMBOL || ((((_la - 760)) & ~0x3f) == 0 && ((1L << (_la - 760)) & 7L) != 0)) ) {
                                 ((BitExprContext)_localctx).op = ErrorHandler.RecoverInline(this);
                             }
                             else {
@@ -679,7 +679,7 @@
                             // an interval unit; the amount is parsed with expr(0), so it can
                             // contain any logical expression and does not inherit this call's
                             // precedence floor.
-                            Match(247);
+                            Match(INTERVAL_SYMBOL);
                             State = 5601;
                             expr(0);
                             State = 5602;

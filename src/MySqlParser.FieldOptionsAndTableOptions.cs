@@ -30,9 +30,9 @@ public partial class MySqlParser : MySqlBaseRecognizer
 		{
 		State = 7354;
 		switch (TokenStream.LA(1)) {
-		case 512:
-		case 612:
-		case 657:
+		case SIGNED_SYMBOL:
+		case UNSIGNED_SYMBOL:
+		case ZEROFILL_SYMBOL:
 			{
 			ErrorHandler.ReportMatch(this);
 			Consume();
@@ -101,7 +101,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 7361;
-				Match(46);
+				Match(BYTE_SYMBOL);
 				}
 				break;
 			case 4:
@@ -553,7 +553,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 7441;
-				_localctx.option = Match(323);
+				_localctx.option = Match(MAX_ROWS_SYMBOL);
 				State = 7443;
 				ErrorHandler.Sync(this);
 				// Here the optional = is decided by one token of lookahead, whereas the branches
@@ -575,7 +575,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 4);
 				{
 				State = 7446;
-				_localctx.option = Match(344);
+				_localctx.option = Match(MIN_ROWS_SYMBOL);
 				State = 7448;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
@@ -594,7 +594,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 5);
 				{
 				State = 7451;
-				_localctx.option = Match(25);
+				_localctx.option = Match(AVG_ROW_LENGTH_SYMBOL);
 				State = 7453;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
@@ -613,7 +613,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 6);
 				{
 				State = 7456;
-				_localctx.option = Match(406);
+				_localctx.option = Match(PASSWORD_SYMBOL);
 				State = 7458;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream, 979, Context) ) {
@@ -693,7 +693,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 10);
 				{
 				State = 7478;
-				_localctx.option = Match(24);
+				_localctx.option = Match(AUTO_INCREMENT_SYMBOL);
 				State = 7480;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
@@ -712,7 +712,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 11);
 				{
 				State = 7483;
-				_localctx.option = Match(399);
+				_localctx.option = Match(PACK_KEYS_SYMBOL);
 				State = 7485;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
@@ -736,7 +736,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				// recovery.
 				_localctx.option = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
-				if ( !(_la==544 || _la==545 || _la==546) ) {
+				if ( !(_la==STATS_AUTO_RECALC_SYMBOL || _la==STATS_PERSISTENT_SYMBOL || _la==STATS_SAMPLE_PAGES_SYMBOL) ) {
 					_localctx.option = ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -763,7 +763,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				State = 7493;
 				_localctx.option = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
-				if ( !(_la==61 || _la==575) ) {
+				if ( !(_la==CHECKSUM_SYMBOL || _la==TABLE_CHECKSUM_SYMBOL) ) {
 					_localctx.option = ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -788,7 +788,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 14);
 				{
 				State = 7498;
-				_localctx.option = Match(132);
+				_localctx.option = Match(DELAY_KEY_WRITE_SYMBOL);
 				State = 7500;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
@@ -824,7 +824,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				// Bit-set test over token types: the mask checks (_la - 78) for values 0 to 63,
 				// and three more types are listed separately. The chosen type is stored in format;
 				// on recovery it is replaced the same way as option.
-				if ( !(((((_la - 78)) & ~0x3f) == 0 && ((1L << (_la - 78)) & 1125899906842629L) != 0) || _la==152 || _la==192 || _la==442) ) {
+				if ( !(((((_la - 78)) & ~0x3f) == 0 && ((1L << (_la - 78)) & 1125899906842629L) != 0) || _la==DYNAMIC_SYMBOL || _la==FIXED_SYMBOL || _la==REDUNDANT_SYMBOL) ) {
 					_localctx.format = ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -874,7 +874,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 19);
 				{
 				State = 7518;
-				_localctx.option = Match(243);
+				_localctx.option = Match(INSERT_METHOD_SYMBOL);
 				State = 7520;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
@@ -942,7 +942,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 22);
 				{
 				State = 7535;
-				_localctx.option = Match(572);
+				_localctx.option = Match(TABLESPACE_SYMBOL);
 				// The optional = is allowed only from server version 50707, and the predicate is
 				// checked only when prediction enters that sub-branch; otherwise the identifier
 				// follows the keyword directly.
@@ -978,7 +978,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				// Unlike the neighbouring branches, no keyword is stored for the storage value, so
 				// recovery here leaves only the STORAGE token in option.
 				_la = TokenStream.LA(1);
-				if ( !(_la==142 || _la==334) ) {
+				if ( !(_la==DISK_SYMBOL || _la==MEMORY_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -1009,7 +1009,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 25);
 				{
 				State = 7551;
-				_localctx.option = Match(264);
+				_localctx.option = Match(KEY_BLOCK_SIZE_SYMBOL);
 				State = 7553;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);

@@ -20,7 +20,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				State = 6271;
 				if (!(serverVersion < 50706)) throw new FailedPredicateException(this, "serverVersion < 50706");
 				State = 6272;
-				_localctx.name = Match(90);
+				_localctx.name = Match(CONTAINS_SYMBOL);
 				State = 6273;
 				Match(OPEN_PAR_SYMBOL);
 				State = 6274;
@@ -38,7 +38,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 6279;
-				_localctx.name = Match(211);
+				_localctx.name = Match(GEOMETRYCOLLECTION_SYMBOL);
 				State = 6280;
 				Match(OPEN_PAR_SYMBOL);
 				State = 6282;
@@ -60,7 +60,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 6285;
-				_localctx.name = Match(279);
+				_localctx.name = Match(LINESTRING_SYMBOL);
 				State = 6286;
 				exprListWithParentheses();
 				}
@@ -70,7 +70,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 4);
 				{
 				State = 6287;
-				_localctx.name = Match(351);
+				_localctx.name = Match(MULTILINESTRING_SYMBOL);
 				State = 6288;
 				exprListWithParentheses();
 				}
@@ -80,7 +80,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 5);
 				{
 				State = 6289;
-				_localctx.name = Match(352);
+				_localctx.name = Match(MULTIPOINT_SYMBOL);
 				State = 6290;
 				exprListWithParentheses();
 				}
@@ -90,7 +90,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 6);
 				{
 				State = 6291;
-				_localctx.name = Match(353);
+				_localctx.name = Match(MULTIPOLYGON_SYMBOL);
 				State = 6292;
 				exprListWithParentheses();
 				}
@@ -100,7 +100,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 7);
 				{
 				State = 6293;
-				_localctx.name = Match(411);
+				_localctx.name = Match(POINT_SYMBOL);
 				State = 6294;
 				Match(OPEN_PAR_SYMBOL);
 				State = 6295;
@@ -118,7 +118,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				EnterOuterAlt(_localctx, 8);
 				{
 				State = 6300;
-				_localctx.name = Match(412);
+				_localctx.name = Match(POLYGON_SYMBOL);
 				State = 6301;
 				exprListWithParentheses();
 				}

@@ -155,7 +155,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 8306;
 			_la = TokenStream.LA(1);
-			if ( !(_la==214 || _la==284 || _la==502 || _la==658 || _la==673) ) {
+			if ( !(_la==GLOBAL_SYMBOL || _la==LOCAL_SYMBOL || _la==SESSION_SYMBOL || _la==PERSIST_SYMBOL || _la==PERSIST_ONLY_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {
@@ -189,24 +189,24 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			// Dispatches on one token of lookahead rather than adaptive prediction because each
 			// alternative starts with a distinct token.
 			switch (TokenStream.LA(1)) {
-			case 214:
+			case GLOBAL_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 8308; Match(214);
+				State = 8308; Match(GLOBAL_SYMBOL);
 				State = 8309; Match(DOT_SYMBOL);
 				}
 				break;
-			case 284:
+			case LOCAL_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 8310; Match(284);
+				State = 8310; Match(LOCAL_SYMBOL);
 				State = 8311; Match(DOT_SYMBOL);
 				}
 				break;
-			case 502:
+			case SESSION_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 8312; Match(502);
+				State = 8312; Match(SESSION_SYMBOL);
 				State = 8313; Match(DOT_SYMBOL);
 				}
 				break;
@@ -239,38 +239,38 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 8326;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case 658:
+			case PERSIST_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 8316; Match(PERSIST_SYMBOL);
 				State = 8317; Match(DOT_SYMBOL);
 				}
 				break;
-			case 673:
+			case PERSIST_ONLY_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 8318; Match(PERSIST_ONLY_SYMBOL);
 				State = 8319; Match(DOT_SYMBOL);
 				}
 				break;
-			case 214:
+			case GLOBAL_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 8320; Match(214);
+				State = 8320; Match(GLOBAL_SYMBOL);
 				State = 8321; Match(DOT_SYMBOL);
 				}
 				break;
-			case 284:
+			case LOCAL_SYMBOL:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 8322; Match(284);
+				State = 8322; Match(LOCAL_SYMBOL);
 				State = 8323; Match(DOT_SYMBOL);
 				}
 				break;
-			case 502:
+			case SESSION_SYMBOL:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 8324; Match(502);
+				State = 8324; Match(SESSION_SYMBOL);
 				State = 8325; Match(DOT_SYMBOL);
 				}
 				break;
@@ -325,7 +325,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					break;
 				case 3:
 					{
-					State = 8331; Match(173);
+					State = 8331; Match(EXECUTE_SYMBOL);
 					}
 					break;
 				case 4:
@@ -335,7 +335,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					// This keyword is accepted as an identifier only from 50709 up; combined with
 					// the outer check it applies to versions 50709 through 80016.
 					if (!(serverVersion >= 50709)) throw new FailedPredicateException(this, "serverVersion >= 50709");
-					State = 8333; Match(510);
+					State = 8333; Match(SHUTDOWN_SYMBOL);
 					}
 					break;
 				case 5:
@@ -412,7 +412,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 8347;
 			_la = TokenStream.LA(1);
-			if ( !(_la==173 || _la==510 || _la==RESTART_SYMBOL) ) {
+			if ( !(_la==EXECUTE_SYMBOL || _la==SHUTDOWN_SYMBOL || _la==RESTART_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {
@@ -445,7 +445,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			// Each clause tests membership with a 64-bit mask: subtract a base, require the offset
 			// below 64, then test bit offset. For example token 80 falls in the base 75 clause as
 			// offset 5, which tests bit 5 of that mask.
-			if ( !(((_la & ~0x3f) == 0 && ((1L << _la) & 2594284492135333888L) != 0) || ((((_la - 75)) & ~0x3f) == 0 && ((1L << (_la - 75)) & 281474976743429L) != 0) || ((((_la - 147)) & ~0x3f) == 0 && ((1L << (_la - 147)) & 1688849860268033L) != 0) || ((((_la - 219)) & ~0x3f) == 0 && ((1L << (_la - 219)) & 281475043852297L) != 0) || ((((_la - 373)) & ~0x3f) == 0 && ((1L << (_la - 373)) & 21990232555521L) != 0) || ((((_la - 455)) & ~0x3f) == 0 && ((1L << (_la - 455)) & 720575957592711169L) != 0) || ((((_la - 543)) & ~0x3f) == 0 && ((1L << (_la - 543)) & -9205357638345293311L) != 0) || _la==607 || _la==651 || _la==677) ) {
+			if ( !(((_la & ~0x3f) == 0 && ((1L << _la) & 2594284492135333888L) != 0) || ((((_la - 75)) & ~0x3f) == 0 && ((1L << (_la - 75)) & 281474976743429L) != 0) || ((((_la - 147)) & ~0x3f) == 0 && ((1L << (_la - 147)) & 1688849860268033L) != 0) || ((((_la - 219)) & ~0x3f) == 0 && ((1L << (_la - 219)) & 281475043852297L) != 0) || ((((_la - 373)) & ~0x3f) == 0 && ((1L << (_la - 373)) & 21990232555521L) != 0) || ((((_la - 455)) & ~0x3f) == 0 && ((1L << (_la - 455)) & 720575957592711169L) != 0) || ((((_la - 543)) & ~0x3f) == 0 && ((1L << (_la - 543)) & -9205357638345293311L) != 0) || _la==UNINSTALL_SYMBOL || _la==XA_SYMBOL || _la==CLONE_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {
@@ -496,37 +496,37 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					break;
 				case 2:
 					{
-					State = 8353; Match(170);
+					State = 8353; Match(EVENT_SYMBOL);
 					}
 					break;
 				case 3:
 					{
-					State = 8354; Match(188);
+					State = 8354; Match(FILE_SYMBOL);
 					}
 					break;
 				case 4:
 					{
-					State = 8355; Match(369);
+					State = 8355; Match(NONE_SYMBOL);
 					}
 					break;
 				case 5:
 					{
-					State = 8356; Match(423);
+					State = 8356; Match(PROCESS_SYMBOL);
 					}
 					break;
 				case 6:
 					{
-					State = 8357; Match(427);
+					State = 8357; Match(PROXY_SYMBOL);
 					}
 					break;
 				case 7:
 					{
-					State = 8358; Match(451);
+					State = 8358; Match(RELOAD_SYMBOL);
 					}
 					break;
 				case 8:
 					{
-					State = 8359; Match(459);
+					State = 8359; Match(REPLICATION_SYMBOL);
 					}
 					break;
 				case 9:
@@ -536,7 +536,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					break;
 				case 10:
 					{
-					State = 8361; Match(565);
+					State = 8361; Match(SUPER_SYMBOL);
 					}
 					break;
 				}
@@ -593,7 +593,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 8371;
 			_la = TokenStream.LA(1);
-			if ( !(_la==170 || _la==188 || ((((_la - 369)) & ~0x3f) == 0 && ((1L << (_la - 369)) & 306244774661193729L) != 0) || _la==451 || _la==459 || _la==565 || _la==709) ) {
+			if ( !(_la==EVENT_SYMBOL || _la==FILE_SYMBOL || ((((_la - 369)) & ~0x3f) == 0 && ((1L << (_la - 369)) & 306244774661193729L) != 0) || _la==RELOAD_SYMBOL || _la==REPLICATION_SYMBOL || _la==SUPER_SYMBOL || _la==RESOURCE_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {
@@ -652,7 +652,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
 				State = 8375;
 				_la = TokenStream.LA(1);
-				if ( !(_la==583 || _la==586 || ((((_la - ARRAY_SYMBOL)) & ~0x3f) == 0 && ((1L << (_la - ARRAY_SYMBOL)) & 16381L) != 0)) ) {
+				if ( !(_la==TIMESTAMP_ADD_SYMBOL || _la==TIME_SYMBOL || ((((_la - ARRAY_SYMBOL)) & ~0x3f) == 0 && ((1L << (_la - ARRAY_SYMBOL)) & 16381L) != 0)) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -808,7 +808,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 8396;
 			_la = TokenStream.LA(1);
-			if ( !(_la==214 || _la==284 || _la==502 || _la==658 || _la==673) ) {
+			if ( !(_la==GLOBAL_SYMBOL || _la==LOCAL_SYMBOL || _la==SESSION_SYMBOL || _la==PERSIST_SYMBOL || _la==PERSIST_ONLY_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {

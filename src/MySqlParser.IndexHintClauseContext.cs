@@ -18,15 +18,15 @@ public partial class MySqlParser
 	/// </summary>
 	public class IndexHintClauseContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode FOR_SYMBOL() { return GetToken(200, 0); }
+		public ITerminalNode FOR_SYMBOL() { return GetToken(MySqlParser.FOR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode JOIN_SYMBOL() { return GetToken(261, 0); }
+		public ITerminalNode JOIN_SYMBOL() { return GetToken(MySqlParser.JOIN_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode ORDER_SYMBOL() { return GetToken(393, 0); }
+		public ITerminalNode ORDER_SYMBOL() { return GetToken(MySqlParser.ORDER_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BY_SYMBOL() { return GetToken(45, 0); }
+		public ITerminalNode BY_SYMBOL() { return GetToken(MySqlParser.BY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode GROUP_SYMBOL() { return GetToken(217, 0); }
+		public ITerminalNode GROUP_SYMBOL() { return GetToken(MySqlParser.GROUP_SYMBOL, 0); }
 		public IndexHintClauseContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -34,7 +34,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 205 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 205; } }
+		public override int RuleIndex { get { return RULE_indexHintClause; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

@@ -51,7 +51,7 @@ public partial class MySqlParser
 		/// Must match this rule's position in the parser's rule table; listeners and tools that map
 		/// index to name depend on it, so it cannot be renumbered by hand.
 		/// </summary>
-		public override int RuleIndex { get { return 201; } }
+		public override int RuleIndex { get { return RULE_indexHint; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			// Any listener that is not an IMySqlParserListener is skipped with no error, so

@@ -18,9 +18,9 @@ public partial class MySqlParser
 	/// </summary>
 	public class IndexHintTypeContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode FORCE_SYMBOL() { return GetToken(198, 0); }
+		public ITerminalNode FORCE_SYMBOL() { return GetToken(MySqlParser.FORCE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode IGNORE_SYMBOL() { return GetToken(232, 0); }
+		public ITerminalNode IGNORE_SYMBOL() { return GetToken(MySqlParser.IGNORE_SYMBOL, 0); }
 		public IndexHintTypeContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -28,7 +28,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 202 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 202; } }
+		public override int RuleIndex { get { return RULE_indexHintType; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

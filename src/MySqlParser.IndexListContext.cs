@@ -42,7 +42,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 206 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 206; } }
+		public override int RuleIndex { get { return RULE_indexList; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

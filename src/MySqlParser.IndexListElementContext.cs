@@ -22,7 +22,7 @@ public partial class MySqlParser
 			return GetRuleContext<IdentifierContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode PRIMARY_SYMBOL() { return GetToken(420, 0); }
+		public ITerminalNode PRIMARY_SYMBOL() { return GetToken(MySqlParser.PRIMARY_SYMBOL, 0); }
 		public IndexListElementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -30,7 +30,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 207 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 207; } }
+		public override int RuleIndex { get { return RULE_indexListElement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

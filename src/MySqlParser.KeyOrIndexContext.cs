@@ -17,9 +17,9 @@ public partial class MySqlParser
 	/// </summary>
 	public class KeyOrIndexContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode KEY_SYMBOL() { return GetToken(265, 0); }
+		public ITerminalNode KEY_SYMBOL() { return GetToken(MySqlParser.KEY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode INDEX_SYMBOL() { return GetToken(236, 0); }
+		public ITerminalNode INDEX_SYMBOL() { return GetToken(MySqlParser.INDEX_SYMBOL, 0); }
 		public KeyOrIndexContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -27,7 +27,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 203 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 203; } }
+		public override int RuleIndex { get { return RULE_keyOrIndex; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

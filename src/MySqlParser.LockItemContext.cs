@@ -36,7 +36,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 215 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 215; } }
+		public override int RuleIndex { get { return RULE_lockItem; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

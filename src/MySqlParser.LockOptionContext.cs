@@ -18,13 +18,13 @@ public partial class MySqlParser
 	/// </summary>
 	public class LockOptionContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode READ_SYMBOL() { return GetToken(435, 0); }
+		public ITerminalNode READ_SYMBOL() { return GetToken(MySqlParser.READ_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LOCAL_SYMBOL() { return GetToken(284, 0); }
+		public ITerminalNode LOCAL_SYMBOL() { return GetToken(MySqlParser.LOCAL_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode WRITE_SYMBOL() { return GetToken(MySqlParser.WRITE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LOW_PRIORITY_SYMBOL() { return GetToken(295, 0); }
+		public ITerminalNode LOW_PRIORITY_SYMBOL() { return GetToken(MySqlParser.LOW_PRIORITY_SYMBOL, 0); }
 		public LockOptionContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -32,7 +32,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 216 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 216; } }
+		public override int RuleIndex { get { return RULE_lockOption; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

@@ -18,7 +18,7 @@ public partial class MySqlParser
 	/// </summary>
 	public class LockStatementContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LOCK_SYMBOL() { return GetToken(287, 0); }
+		public ITerminalNode LOCK_SYMBOL() { return GetToken(MySqlParser.LOCK_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public LockItemContext[] lockItem() {
 			// Returns an empty array for the instance and unlock forms, which have no items.
@@ -30,9 +30,9 @@ public partial class MySqlParser
 			return GetRuleContext<LockItemContext>(i);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TABLES_SYMBOL() { return GetToken(571, 0); }
+		public ITerminalNode TABLES_SYMBOL() { return GetToken(MySqlParser.TABLES_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TABLE_SYMBOL() { return GetToken(574, 0); }
+		public ITerminalNode TABLE_SYMBOL() { return GetToken(MySqlParser.TABLE_SYMBOL, 0); }
 		/// <summary>
 		/// Commas sit between lock items, so n items give n-1 commas.
 		/// </summary>
@@ -43,11 +43,11 @@ public partial class MySqlParser
 			return GetToken(MySqlParser.COMMA_SYMBOL, i);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode INSTANCE_SYMBOL() { return GetToken(244, 0); }
+		public ITerminalNode INSTANCE_SYMBOL() { return GetToken(MySqlParser.INSTANCE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode FOR_SYMBOL() { return GetToken(200, 0); }
+		public ITerminalNode FOR_SYMBOL() { return GetToken(MySqlParser.FOR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BACKUP_SYMBOL() { return GetToken(27, 0); }
+		public ITerminalNode BACKUP_SYMBOL() { return GetToken(MySqlParser.BACKUP_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode UNLOCK_SYMBOL() { return GetToken(MySqlParser.UNLOCK_SYMBOL, 0); }
 		public LockStatementContext(ParserRuleContext parent, int invokingState)
@@ -57,7 +57,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 214 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 214; } }
+		public override int RuleIndex { get { return RULE_lockStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

@@ -14,12 +14,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			// The numeric token types here are the literal kinds that ulong_number accepts;
 			// DEFAULT is the only other choice, and any other token throws NoViableAltException.
 			switch (TokenStream.LA(1)) {
-			case 747:
-			case 748:
-			case 749:
-			case 788:
-			case 790:
-			case 791:
+			case INT_NUMBER:
+			case LONG_NUMBER:
+			case ULONGLONG_NUMBER:
+			case HEX_NUMBER:
+			case DECIMAL_NUMBER:
+			case FLOAT_NUMBER:
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 7558; ulong_number();

@@ -19,7 +19,7 @@
 			QuerySpecOptionContext _localctx = new QuerySpecOptionContext(Context, State);
 			// The two numbers are the rule's ATN state and rule index. They must match the
 			// serialized grammar that the interpreter uses for prediction.
-			EnterRule(_localctx, 282, 141);
+			EnterRule(_localctx, 282, RULE_querySpecOption);
 			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
@@ -30,7 +30,7 @@
 				// never wrap around and hit a bit by mistake. The mask 16777259 is 2^24 + 43,
 				// which sets bits 0, 1, 3, 5 and 24, so the accepted tokens are 531, 532, 534, 536
 				// and 555, plus the three listed singly.
-				if ( !(_la==10 || _la==143 || _la==223 || ((((_la - 531)) & ~0x3f) == 0 && ((1L << (_la - 531)) & 16777259L) != 0)) ) {
+				if ( !(_la==ALL_SYMBOL || _la==DISTINCT_SYMBOL || _la==HIGH_PRIORITY_SYMBOL || ((((_la - 531)) & ~0x3f) == 0 && ((1L << (_la - 531)) & 16777259L) != 0)) ) {
 				// When the token is not in the set, inline recovery may conjure or drop a token
 				// rather than throw, so the rule still returns a context and the caller keeps
 				// going.
@@ -55,12 +55,12 @@
 		[RuleVersion(0)]
 		public LimitClauseContext limitClause() {
 			LimitClauseContext _localctx = new LimitClauseContext(Context, State);
-			EnterRule(_localctx, 284, 142);
+			EnterRule(_localctx, 284, RULE_limitClause);
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 3029;
-				Match(276);
+				Match(LIMIT_SYMBOL);
 				State = 3030;
 				limitOptions();
 				}
@@ -79,12 +79,12 @@
 		[RuleVersion(0)]
 		public SimpleLimitClauseContext simpleLimitClause() {
 			SimpleLimitClauseContext _localctx = new SimpleLimitClauseContext(Context, State);
-			EnterRule(_localctx, 286, 143);
+			EnterRule(_localctx, 286, RULE_simpleLimitClause);
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 3032;
-				Match(276);
+				Match(LIMIT_SYMBOL);
 				State = 3033;
 				limitOption();
 				}
@@ -103,7 +103,7 @@
 		[RuleVersion(0)]
 		public LimitOptionsContext limitOptions() {
 			LimitOptionsContext _localctx = new LimitOptionsContext(Context, State);
-			EnterRule(_localctx, 288, 144);
+			EnterRule(_localctx, 288, RULE_limitOptions);
 			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
@@ -123,7 +123,7 @@
 					// Either separator token is accepted here. The tree does not record which one
 					// was used except through the consumed terminal, so a consumer that cares
 					// about operand order must inspect that token.
-					if ( !(_la==381 || _la==COMMA_SYMBOL) ) {
+					if ( !(_la==OFFSET_SYMBOL || _la==COMMA_SYMBOL) ) {
 					ErrorHandler.RecoverInline(this);
 					} else {
 						ErrorHandler.ReportMatch(this);
@@ -150,7 +150,7 @@
 		[RuleVersion(0)]
 		public LimitOptionContext limitOption() {
 			LimitOptionContext _localctx = new LimitOptionContext(Context, State);
-			EnterRule(_localctx, 290, 145);
+			EnterRule(_localctx, 290, RULE_limitOption);
 			int _la;
 			try {
 				State = 3042;
@@ -199,13 +199,13 @@
 		[RuleVersion(0)]
 		public IntoClauseContext intoClause() {
 			IntoClauseContext _localctx = new IntoClauseContext(Context, State);
-			EnterRule(_localctx, 292, 146);
+			EnterRule(_localctx, 292, RULE_intoClause);
 			try {
 				int _alt;
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 3044;
-				Match(248);
+				Match(INTO_SYMBOL);
 				State = 3072;
 				ErrorHandler.Sync(this);
 				// There are three target forms. The first is a keyword plus a text literal with
@@ -217,7 +217,7 @@
 				case 1:
 					{
 					State = 3045;
-					Match(396);
+					Match(OUTFILE_SYMBOL);
 					State = 3046;
 					textStringLiteral();
 					State = 3048;
@@ -257,7 +257,7 @@
 				case 2:
 					{
 					State = 3056;
-					Match(150);
+					Match(DUMPFILE_SYMBOL);
 					State = 3057;
 					textStringLiteral();
 					}
@@ -335,15 +335,15 @@
 		[RuleVersion(0)]
 		public ProcedureAnalyseClauseContext procedureAnalyseClause() {
 			ProcedureAnalyseClauseContext _localctx = new ProcedureAnalyseClauseContext(Context, State);
-			EnterRule(_localctx, 294, 147);
+			EnterRule(_localctx, 294, RULE_procedureAnalyseClause);
 			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 3074;
-				Match(422);
+				Match(PROCEDURE_SYMBOL);
 				State = 3075;
-				Match(13);
+				Match(ANALYSE_SYMBOL);
 				State = 3076;
 				Match(OPEN_PAR_SYMBOL);
 				State = 3082;
@@ -388,12 +388,12 @@
 		[RuleVersion(0)]
 		public HavingClauseContext havingClause() {
 			HavingClauseContext _localctx = new HavingClauseContext(Context, State);
-			EnterRule(_localctx, 296, 148);
+			EnterRule(_localctx, 296, RULE_havingClause);
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 3086;
-				Match(221);
+				Match(HAVING_SYMBOL);
 				State = 3087;
 				expr(0);
 				}
@@ -412,7 +412,7 @@
 		[RuleVersion(0)]
 		public WindowClauseContext windowClause() {
 			WindowClauseContext _localctx = new WindowClauseContext(Context, State);
-			EnterRule(_localctx, 298, 149);
+			EnterRule(_localctx, 298, RULE_windowClause);
 			try {
 				int _alt;
 				EnterOuterAlt(_localctx, 1);
@@ -458,14 +458,14 @@
 		[RuleVersion(0)]
 		public WindowDefinitionContext windowDefinition() {
 			WindowDefinitionContext _localctx = new WindowDefinitionContext(Context, State);
-			EnterRule(_localctx, 300, 150);
+			EnterRule(_localctx, 300, RULE_windowDefinition);
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 3098;
 				windowName();
 				State = 3099;
-				Match(17);
+				Match(AS_SYMBOL);
 				State = 3100;
 				windowSpec();
 				}
@@ -484,7 +484,7 @@
 		[RuleVersion(0)]
 		public WindowSpecContext windowSpec() {
 			WindowSpecContext _localctx = new WindowSpecContext(Context, State);
-			EnterRule(_localctx, 302, 151);
+			EnterRule(_localctx, 302, RULE_windowSpec);
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
@@ -510,7 +510,7 @@
 		[RuleVersion(0)]
 		public WindowSpecDetailsContext windowSpecDetails() {
 			WindowSpecDetailsContext _localctx = new WindowSpecDetailsContext(Context, State);
-			EnterRule(_localctx, 304, 152);
+			EnterRule(_localctx, 304, RULE_windowSpecDetails);
 			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
@@ -533,12 +533,12 @@
 				// The partition part, the order clause and the frame clause are each optional and
 				// independent, but they must appear in this order. An empty "()" spec is therefore
 				// valid.
-				if (_la==405) {
+				if (_la==PARTITION_SYMBOL) {
 					{
 					State = 3109;
-					Match(405);
+					Match(PARTITION_SYMBOL);
 					State = 3110;
-					Match(45);
+					Match(BY_SYMBOL);
 					State = 3111;
 					orderList();
 					}
@@ -547,7 +547,7 @@
 				State = 3115;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==393) {
+				if (_la==ORDER_SYMBOL) {
 					{
 					State = 3114;
 					orderClause();
@@ -561,8 +561,8 @@
 				// Otherwise this guard and the units rule disagree, and a frame clause is either
 				// skipped or entered and then fails.
 				switch ( _la ) {
-				case 432:
-				case 484:
+				case RANGE_SYMBOL:
+				case ROWS_SYMBOL:
 				case GROUPS_SYMBOL:
 					{
 					State = 3117;
@@ -586,7 +586,7 @@
 		[RuleVersion(0)]
 		public WindowFrameClauseContext windowFrameClause() {
 			WindowFrameClauseContext _localctx = new WindowFrameClauseContext(Context, State);
-			EnterRule(_localctx, 306, 153);
+			EnterRule(_localctx, 306, RULE_windowFrameClause);
 			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
@@ -622,14 +622,14 @@
 		[RuleVersion(0)]
 		public WindowFrameUnitsContext windowFrameUnits() {
 			WindowFrameUnitsContext _localctx = new WindowFrameUnitsContext(Context, State);
-			EnterRule(_localctx, 308, 154);
+			EnterRule(_localctx, 308, RULE_windowFrameUnits);
 			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 3125;
 				_la = TokenStream.LA(1);
-				if ( !(_la==432 || _la==484 || _la==GROUPS_SYMBOL) ) {
+				if ( !(_la==RANGE_SYMBOL || _la==ROWS_SYMBOL || _la==GROUPS_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
 				} else {
 					ErrorHandler.ReportMatch(this);
@@ -651,7 +651,7 @@
 		[RuleVersion(0)]
 		public WindowFrameExtentContext windowFrameExtent() {
 			WindowFrameExtentContext _localctx = new WindowFrameExtentContext(Context, State);
-			EnterRule(_localctx, 310, 155);
+			EnterRule(_localctx, 310, RULE_windowFrameExtent);
 			try {
 				State = 3129;
 				ErrorHandler.Sync(this);
@@ -659,22 +659,22 @@
 				// be listed here, or a valid frame start will throw NoViableAltException. Token 30
 				// alone selects the between form.
 				switch (TokenStream.LA(1)) {
-				case 101:
-				case 247:
+				case CURRENT_SYMBOL:
+				case INTERVAL_SYMBOL:
 				case UNBOUNDED_SYMBOL:
 				case INT_NUMBER:
-				case 748:
-				case 749:
+				case LONG_NUMBER:
+				case ULONGLONG_NUMBER:
 				case PARAM_MARKER:
-				case 790:
-				case 791:
+				case DECIMAL_NUMBER:
+				case FLOAT_NUMBER:
 					EnterOuterAlt(_localctx, 1);
 					{
 					State = 3127;
 					windowFrameStart();
 					}
 					break;
-				case 30:
+				case BETWEEN_SYMBOL:
 					EnterOuterAlt(_localctx, 2);
 					{
 					State = 3128;
@@ -701,7 +701,7 @@
 		[RuleVersion(0)]
 		public WindowFrameStartContext windowFrameStart() {
 			WindowFrameStartContext _localctx = new WindowFrameStartContext(Context, State);
-			EnterRule(_localctx, 312, 156);
+			EnterRule(_localctx, 312, RULE_windowFrameStart);
 			try {
 				State = 3145;
 				ErrorHandler.Sync(this);
@@ -718,10 +718,10 @@
 				// These cases must match the first tokens that ulonglong_number accepts. A literal
 				// kind missing here cannot start a numeric bound.
 				case INT_NUMBER:
-				case 748:
-				case 749:
-				case 790:
-				case 791:
+				case LONG_NUMBER:
+				case ULONGLONG_NUMBER:
+				case DECIMAL_NUMBER:
+				case FLOAT_NUMBER:
 					EnterOuterAlt(_localctx, 2);
 					{
 					State = 3133;
@@ -739,11 +739,11 @@
 					Match(PRECEDING_SYMBOL);
 					}
 					break;
-				case 247:
+				case INTERVAL_SYMBOL:
 					EnterOuterAlt(_localctx, 4);
 					{
 					State = 3138;
-					Match(247);
+					Match(INTERVAL_SYMBOL);
 					State = 3139;
 					expr(0);
 					State = 3140;
@@ -752,13 +752,13 @@
 					Match(PRECEDING_SYMBOL);
 					}
 					break;
-				case 101:
+				case CURRENT_SYMBOL:
 					EnterOuterAlt(_localctx, 5);
 					{
 					State = 3143;
-					Match(101);
+					Match(CURRENT_SYMBOL);
 					State = 3144;
-					Match(487);
+					Match(ROW_SYMBOL);
 					}
 					break;
 				default:
@@ -779,18 +779,18 @@
 		[RuleVersion(0)]
 		public WindowFrameBetweenContext windowFrameBetween() {
 			WindowFrameBetweenContext _localctx = new WindowFrameBetweenContext(Context, State);
-			EnterRule(_localctx, 314, 157);
+			EnterRule(_localctx, 314, RULE_windowFrameBetween);
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 3147;
 				// Both bounds use windowFrameBound, so the grammar does not check that the first
 				// bound comes before the second. Any ordering rule must be enforced after parsing.
-				Match(30);
+				Match(BETWEEN_SYMBOL);
 				State = 3148;
 				windowFrameBound();
 				State = 3149;
-				Match(15);
+				Match(AND_SYMBOL);
 				State = 3150;
 				windowFrameBound();
 				}
@@ -809,7 +809,7 @@
 		[RuleVersion(0)]
 		public WindowFrameBoundContext windowFrameBound() {
 			WindowFrameBoundContext _localctx = new WindowFrameBoundContext(Context, State);
-			EnterRule(_localctx, 316, 158);
+			EnterRule(_localctx, 316, RULE_windowFrameBound);
 			try {
 				State = 3165;
 				ErrorHandler.Sync(this);
@@ -857,7 +857,7 @@
 					EnterOuterAlt(_localctx, 5);
 					{
 					State = 3160;
-					Match(247);
+					Match(INTERVAL_SYMBOL);
 					State = 3161;
 					expr(0);
 					State = 3162;
@@ -882,7 +882,7 @@
 		[RuleVersion(0)]
 		public WindowFrameExclusionContext windowFrameExclusion() {
 			WindowFrameExclusionContext _localctx = new WindowFrameExclusionContext(Context, State);
-			EnterRule(_localctx, 318, 159);
+			EnterRule(_localctx, 318, RULE_windowFrameExclusion);
 			try {
 				EnterOuterAlt(_localctx, 1);
 				{
@@ -893,18 +893,18 @@
 				// Exactly one of the four exclusion forms must follow the keyword. Anything else
 				// throws and goes through the recovery below.
 				switch (TokenStream.LA(1)) {
-				case 101:
+				case CURRENT_SYMBOL:
 					{
 					State = 3168;
-					Match(101);
+					Match(CURRENT_SYMBOL);
 					State = 3169;
-					Match(487);
+					Match(ROW_SYMBOL);
 					}
 					break;
-				case 217:
+				case GROUP_SYMBOL:
 					{
 					State = 3170;
-					Match(217);
+					Match(GROUP_SYMBOL);
 					}
 					break;
 				case TIES_SYMBOL:
@@ -913,10 +913,10 @@
 					Match(TIES_SYMBOL);
 					}
 					break;
-				case 373:
+				case NO_SYMBOL:
 					{
 					State = 3172;
-					Match(373);
+					Match(NO_SYMBOL);
 					State = 3173;
 					Match(OTHERS_SYMBOL);
 					}
@@ -940,7 +940,7 @@
 		[RuleVersion(0)]
 		public WithClauseContext withClause() {
 			WithClauseContext _localctx = new WithClauseContext(Context, State);
-			EnterRule(_localctx, 320, 160);
+			EnterRule(_localctx, 320, RULE_withClause);
 			try {
 				int _alt;
 				EnterOuterAlt(_localctx, 1);
@@ -997,7 +997,7 @@
 		[RuleVersion(0)]
 		public CommonTableExpressionContext commonTableExpression() {
 			CommonTableExpressionContext _localctx = new CommonTableExpressionContext(Context, State);
-			EnterRule(_localctx, 322, 161);
+			EnterRule(_localctx, 322, RULE_commonTableExpression);
 			int _la;
 			try {
 				EnterOuterAlt(_localctx, 1);
@@ -1017,7 +1017,7 @@
 				}
 
 				State = 3192;
-				Match(17);
+				Match(AS_SYMBOL);
 				State = 3193;
 				subquery();
 				}

@@ -25,10 +25,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 3946;
 			_la = TokenStream.LA(1);
-			// Accepts one of three token types, two given only by raw token numbers; on a miss
+			// Accepts one of three token types; on a miss
 			// RecoverInline tries single-token repair instead of throwing, so the context can come
 			// back with no matched token.
-			if ( !(_la==383 || _la==743 || _la==OFF_SYMBOL) ) {
+			if ( !(_la==ON_SYMBOL || _la==STREAM_SYMBOL || _la==OFF_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
 			}
 			else {

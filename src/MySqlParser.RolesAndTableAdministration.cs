@@ -76,7 +76,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				{
 				State = 4578;
 				_la = TokenStream.LA(1);
-				if ( !(_la==242 || _la==443 || _la==497 || _la==614) ) {
+				if ( !(_la==INSERT_SYMBOL || _la==REFERENCES_SYMBOL || _la==SELECT_SYMBOL || _la==UPDATE_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -100,7 +100,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				{
 				State = 4582;
 				_la = TokenStream.LA(1);
-				if ( !(((((_la - 133)) & ~0x3f) == 0 && ((1L << (_la - 133)) & 36030033969577985L) != 0) || _la==236 || ((((_la - 423)) & ~0x3f) == 0 && ((1L << (_la - 423)) & 268435473L) != 0) || _la==510 || _la==565 || _la==594 || _la==616) ) {
+				if ( !(((((_la - 133)) & ~0x3f) == 0 && ((1L << (_la - 133)) & 36030033969577985L) != 0) || _la==INDEX_SYMBOL || ((((_la - 423)) & ~0x3f) == 0 && ((1L << (_la - 423)) & 268435473L) != 0) || _la==SHUTDOWN_SYMBOL || _la==SUPER_SYMBOL || _la==TRIGGER_SYMBOL || _la==USAGE_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -113,34 +113,34 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 4);
 				{
 				State = 4583;
-				Match(215);
+				Match(GRANT_SYMBOL);
 				State = 4584;
-				Match(391);
+				Match(OPTION_SYMBOL);
 				}
 				break;
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
 				State = 4585;
-				Match(509);
+				Match(SHOW_SYMBOL);
 				State = 4586;
-				Match(110);
+				Match(DATABASES_SYMBOL);
 				}
 				break;
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
 				State = 4587;
-				Match(97);
+				Match(CREATE_SYMBOL);
 				State = 4591;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,547,Context) ) {
 				case 1:
 					{
 					State = 4588;
-					Match(577);
+					Match(TEMPORARY_SYMBOL);
 					State = 4589;
-					_localctx.@object = Match(571);
+					_localctx.@object = Match(TABLES_SYMBOL);
 					}
 					break;
 				case 2:
@@ -148,7 +148,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					State = 4590;
 					_localctx.@object = TokenStream.LT(1);
 					_la = TokenStream.LA(1);
-					if ( !(_la==483 || _la==572 || _la==618 || _la==636) ) {
+					if ( !(_la==ROUTINE_SYMBOL || _la==TABLESPACE_SYMBOL || _la==USER_SYMBOL || _la==VIEW_SYMBOL) ) {
 						_localctx.@object = ErrorHandler.RecoverInline(this);
 					}
 					else {
@@ -164,20 +164,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 7);
 				{
 				State = 4593;
-				Match(287);
+				Match(LOCK_SYMBOL);
 				State = 4594;
-				Match(571);
+				Match(TABLES_SYMBOL);
 				}
 				break;
 			case 8:
 				EnterOuterAlt(_localctx, 8);
 				{
 				State = 4595;
-				Match(459);
+				Match(REPLICATION_SYMBOL);
 				State = 4596;
 				_localctx.@object = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
-				if ( !(_la==65 || _la==514) ) {
+				if ( !(_la==CLIENT_SYMBOL || _la==SLAVE_SYMBOL) ) {
 					_localctx.@object = ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -190,7 +190,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 9);
 				{
 				State = 4597;
-				Match(509);
+				Match(SHOW_SYMBOL);
 				State = 4598;
 				Match(VIEW_SYMBOL);
 				}
@@ -199,14 +199,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 10);
 				{
 				State = 4599;
-				Match(11);
+				Match(ALTER_SYMBOL);
 				State = 4601;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,548,Context) ) {
 				case 1:
 					{
 					State = 4600;
-					Match(483);
+					Match(ROUTINE_SYMBOL);
 					}
 					break;
 				}
@@ -219,7 +219,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				if (!(serverVersion > 80000)) throw new FailedPredicateException(this, "serverVersion > 80000");
 				State = 4604;
 				_la = TokenStream.LA(1);
-				if ( !(_la==97 || _la==148) ) {
+				if ( !(_la==CREATE_SYMBOL || _la==DROP_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -344,10 +344,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					State = 4628;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==15) {
+					if (_la==AND_SYMBOL) {
 						{
 						State = 4627;
-						Match(15);
+						Match(AND_SYMBOL);
 						}
 					}
 
@@ -382,29 +382,29 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 4642;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case 63:
+			case CIPHER_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 4636;
-				_localctx.element = Match(63);
+				_localctx.element = Match(CIPHER_SYMBOL);
 				State = 4637;
 				textString();
 				}
 				break;
-			case 259:
+			case ISSUER_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 4638;
-				_localctx.element = Match(259);
+				_localctx.element = Match(ISSUER_SYMBOL);
 				State = 4639;
 				textString();
 				}
 				break;
-			case 559:
+			case SUBJECT_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 4640;
-				_localctx.element = Match(559);
+				_localctx.element = Match(SUBJECT_SYMBOL);
 				State = 4641;
 				textString();
 				}
@@ -432,47 +432,47 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 4654;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case 215:
+			case GRANT_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 4644;
-				_localctx.option = Match(215);
+				_localctx.option = Match(GRANT_SYMBOL);
 				State = 4645;
-				Match(391);
+				Match(OPTION_SYMBOL);
 				}
 				break;
-			case 322:
+			case MAX_QUERIES_PER_HOUR_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 4646;
-				_localctx.option = Match(322);
+				_localctx.option = Match(MAX_QUERIES_PER_HOUR_SYMBOL);
 				State = 4647;
 				ulong_number();
 				}
 				break;
-			case 327:
+			case MAX_UPDATES_PER_HOUR_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 4648;
-				_localctx.option = Match(327);
+				_localctx.option = Match(MAX_UPDATES_PER_HOUR_SYMBOL);
 				State = 4649;
 				ulong_number();
 				}
 				break;
-			case 321:
+			case MAX_CONNECTIONS_PER_HOUR_SYMBOL:
 				EnterOuterAlt(_localctx, 4);
 				{
 				State = 4650;
-				_localctx.option = Match(321);
+				_localctx.option = Match(MAX_CONNECTIONS_PER_HOUR_SYMBOL);
 				State = 4651;
 				ulong_number();
 				}
 				break;
-			case 328:
+			case MAX_USER_CONNECTIONS_SYMBOL:
 				EnterOuterAlt(_localctx, 5);
 				{
 				State = 4652;
-				_localctx.option = Match(328);
+				_localctx.option = Match(MAX_USER_CONNECTIONS_SYMBOL);
 				State = 4653;
 				ulong_number();
 				}
@@ -505,7 +505,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 4656;
-				Match(506);
+				Match(SET_SYMBOL);
 				State = 4657;
 				Match(ROLE_SYMBOL);
 				State = 4658;
@@ -516,12 +516,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 4659;
-				Match(506);
+				Match(SET_SYMBOL);
 				State = 4660;
 				Match(ROLE_SYMBOL);
 				State = 4661;
 				_la = TokenStream.LA(1);
-				if ( !(_la==128 || _la==369) ) {
+				if ( !(_la==DEFAULT_SYMBOL || _la==NONE_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -534,9 +534,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 4662;
-				Match(506);
+				Match(SET_SYMBOL);
 				State = 4663;
-				Match(128);
+				Match(DEFAULT_SYMBOL);
 				State = 4664;
 				Match(ROLE_SYMBOL);
 				State = 4668;
@@ -551,18 +551,18 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				case 2:
 					{
 					State = 4666;
-					Match(369);
+					Match(NONE_SYMBOL);
 					}
 					break;
 				case 3:
 					{
 					State = 4667;
-					Match(10);
+					Match(ALL_SYMBOL);
 					}
 					break;
 				}
 				State = 4670;
-				Match(590);
+				Match(TO_SYMBOL);
 				State = 4671;
 				roleList();
 				}
@@ -571,11 +571,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 4);
 				{
 				State = 4672;
-				Match(506);
+				Match(SET_SYMBOL);
 				State = 4673;
 				Match(ROLE_SYMBOL);
 				State = 4674;
-				Match(10);
+				Match(ALL_SYMBOL);
 				State = 4677;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
@@ -693,15 +693,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 4738;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case 14:
+			case ANALYZE_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 4695;
-				_localctx.type = Match(14);
+				_localctx.type = Match(ANALYZE_SYMBOL);
 				State = 4697;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==284 || _la==375) {
+				if (_la==LOCAL_SYMBOL || _la==NO_WRITE_TO_BINLOG_SYMBOL) {
 					{
 					State = 4696;
 					noWriteToBinLog();
@@ -709,7 +709,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				}
 
 				State = 4699;
-				Match(574);
+				Match(TABLE_SYMBOL);
 				State = 4700;
 				tableRefList();
 				State = 4703;
@@ -726,19 +726,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				}
 				}
 				break;
-			case 62:
+			case CHECK_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 4705;
-				_localctx.type = Match(62);
+				_localctx.type = Match(CHECK_SYMBOL);
 				State = 4706;
-				Match(574);
+				Match(TABLE_SYMBOL);
 				State = 4707;
 				tableRefList();
 				State = 4711;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==56 || ((((_la - 180)) & ~0x3f) == 0 && ((1L << (_la - 180)) & 1048593L) != 0) || _la==333 || _la==431) {
+				while (_la==CHANGED_SYMBOL || ((((_la - 180)) & ~0x3f) == 0 && ((1L << (_la - 180)) & 1048593L) != 0) || _la==MEDIUM_SYMBOL || _la==QUICK_SYMBOL) {
 					{
 					{
 					State = 4708;
@@ -751,23 +751,23 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				}
 				}
 				break;
-			case 61:
+			case CHECKSUM_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 4714;
-				_localctx.type = Match(61);
+				_localctx.type = Match(CHECKSUM_SYMBOL);
 				State = 4715;
-				Match(574);
+				Match(TABLE_SYMBOL);
 				State = 4716;
 				tableRefList();
 				State = 4718;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==180 || _la==431) {
+				if (_la==EXTENDED_SYMBOL || _la==QUICK_SYMBOL) {
 					{
 					State = 4717;
 					_la = TokenStream.LA(1);
-					if ( !(_la==180 || _la==431) ) {
+					if ( !(_la==EXTENDED_SYMBOL || _la==QUICK_SYMBOL) ) {
 					ErrorHandler.RecoverInline(this);
 					}
 					else {
@@ -779,15 +779,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 				}
 				break;
-			case 388:
+			case OPTIMIZE_SYMBOL:
 				EnterOuterAlt(_localctx, 4);
 				{
 				State = 4720;
-				_localctx.type = Match(388);
+				_localctx.type = Match(OPTIMIZE_SYMBOL);
 				State = 4722;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==284 || _la==375) {
+				if (_la==LOCAL_SYMBOL || _la==NO_WRITE_TO_BINLOG_SYMBOL) {
 					{
 					State = 4721;
 					noWriteToBinLog();
@@ -795,20 +795,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				}
 
 				State = 4724;
-				Match(574);
+				Match(TABLE_SYMBOL);
 				State = 4725;
 				tableRefList();
 				}
 				break;
-			case 455:
+			case REPAIR_SYMBOL:
 				EnterOuterAlt(_localctx, 5);
 				{
 				State = 4726;
-				_localctx.type = Match(455);
+				_localctx.type = Match(REPAIR_SYMBOL);
 				State = 4728;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==284 || _la==375) {
+				if (_la==LOCAL_SYMBOL || _la==NO_WRITE_TO_BINLOG_SYMBOL) {
 					{
 					State = 4727;
 					noWriteToBinLog();
@@ -816,13 +816,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				}
 
 				State = 4730;
-				Match(574);
+				Match(TABLE_SYMBOL);
 				State = 4731;
 				tableRefList();
 				State = 4735;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				while (_la==180 || _la==431 || _la==USE_FRM_SYMBOL) {
+				while (_la==EXTENDED_SYMBOL || _la==QUICK_SYMBOL || _la==USE_FRM_SYMBOL) {
 					{
 					{
 					State = 4732;
@@ -867,7 +867,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 4741;
 				Match(HISTOGRAM_SYMBOL);
 				State = 4742;
-				Match(383);
+				Match(ON_SYMBOL);
 				State = 4743;
 				identifierList();
 				State = 4747;
@@ -886,15 +886,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 				}
 				break;
-			case 148:
+			case DROP_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 4749;
-				Match(148);
+				Match(DROP_SYMBOL);
 				State = 4750;
 				Match(HISTOGRAM_SYMBOL);
 				State = 4751;
-				Match(383);
+				Match(ON_SYMBOL);
 				State = 4752;
 				identifierList();
 				}
@@ -923,25 +923,25 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 4758;
 			ErrorHandler.Sync(this);
 			switch (TokenStream.LA(1)) {
-			case 200:
+			case FOR_SYMBOL:
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 4755;
-				Match(200);
+				Match(FOR_SYMBOL);
 				State = 4756;
 				Match(UPGRADE_SYMBOL);
 				}
 				break;
-			case 56:
-			case 180:
-			case 184:
-			case 333:
-			case 431:
+			case CHANGED_SYMBOL:
+			case EXTENDED_SYMBOL:
+			case FAST_SYMBOL:
+			case MEDIUM_SYMBOL:
+			case QUICK_SYMBOL:
 				EnterOuterAlt(_localctx, 2);
 				{
 				State = 4757;
 				_la = TokenStream.LA(1);
-				if ( !(_la==56 || ((((_la - 180)) & ~0x3f) == 0 && ((1L << (_la - 180)) & 17L) != 0) || _la==333 || _la==431) ) {
+				if ( !(_la==CHANGED_SYMBOL || ((((_la - 180)) & ~0x3f) == 0 && ((1L << (_la - 180)) & 17L) != 0) || _la==MEDIUM_SYMBOL || _la==QUICK_SYMBOL) ) {
 				ErrorHandler.RecoverInline(this);
 				}
 				else {
@@ -975,7 +975,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			{
 			State = 4760;
 			_la = TokenStream.LA(1);
-			if ( !(_la==180 || _la==431 || _la==USE_FRM_SYMBOL) ) {
+			if ( !(_la==EXTENDED_SYMBOL || _la==QUICK_SYMBOL || _la==USE_FRM_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {

@@ -18,28 +18,28 @@ public partial class MySqlParser
 	/// </summary>
 	public class SavepointStatementContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode SAVEPOINT_SYMBOL() { return GetToken(489, 0); }
+		public ITerminalNode SAVEPOINT_SYMBOL() { return GetToken(MySqlParser.SAVEPOINT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public IdentifierContext identifier() {
 			return GetRuleContext<IdentifierContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode ROLLBACK_SYMBOL() { return GetToken(480, 0); }
+		public ITerminalNode ROLLBACK_SYMBOL() { return GetToken(MySqlParser.ROLLBACK_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TO_SYMBOL() { return GetToken(590, 0); }
+		public ITerminalNode TO_SYMBOL() { return GetToken(MySqlParser.TO_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode WORK_SYMBOL() { return GetToken(MySqlParser.WORK_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode AND_SYMBOL() { return GetToken(15, 0); }
+		public ITerminalNode AND_SYMBOL() { return GetToken(MySqlParser.AND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CHAIN_SYMBOL() { return GetToken(54, 0); }
+		public ITerminalNode CHAIN_SYMBOL() { return GetToken(MySqlParser.CHAIN_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode RELEASE_SYMBOL() { return GetToken(450, 0); }
+		public ITerminalNode RELEASE_SYMBOL() { return GetToken(MySqlParser.RELEASE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode[] NO_SYMBOL() { return GetTokens(373); }
+		public ITerminalNode[] NO_SYMBOL() { return GetTokens(MySqlParser.NO_SYMBOL); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode NO_SYMBOL(int i) {
-			return GetToken(373, i);
+			return GetToken(MySqlParser.NO_SYMBOL, i);
 		}
 		public SavepointStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
@@ -48,7 +48,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 213 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 213; } }
+		public override int RuleIndex { get { return RULE_savepointStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

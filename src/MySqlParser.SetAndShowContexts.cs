@@ -9,7 +9,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 {
     public partial class SetSystemVariableContext : ParserRuleContext {
         public SetSystemVariableContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 295; } }
+		public override int RuleIndex { get { return RULE_setSystemVariable; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -32,13 +32,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<OptionValueListContinuedContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode TRANSACTION_SYMBOL() { return GetToken(592, 0); }
+    		public ITerminalNode TRANSACTION_SYMBOL() { return GetToken(MySqlParser.TRANSACTION_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public TransactionCharacteristicsContext transactionCharacteristics() {
     			return GetRuleContext<TransactionCharacteristicsContext>(0);
     		}
         public StartOptionValueListFollowingOptionTypeContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 296; } }
+		public override int RuleIndex { get { return RULE_startOptionValueListFollowingOptionType; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -65,7 +65,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<SetExprOrDefaultContext>(0);
     		}
         public OptionValueFollowingOptionTypeContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 297; } }
+		public override int RuleIndex { get { return RULE_optionValueFollowingOptionType; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -84,19 +84,19 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<ExprContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode DEFAULT_SYMBOL() { return GetToken(128, 0); }
+    		public ITerminalNode DEFAULT_SYMBOL() { return GetToken(MySqlParser.DEFAULT_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode ON_SYMBOL() { return GetToken(383, 0); }
+    		public ITerminalNode ON_SYMBOL() { return GetToken(MySqlParser.ON_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode ALL_SYMBOL() { return GetToken(10, 0); }
+    		public ITerminalNode ALL_SYMBOL() { return GetToken(MySqlParser.ALL_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode BINARY_SYMBOL() { return GetToken(32, 0); }
+    		public ITerminalNode BINARY_SYMBOL() { return GetToken(MySqlParser.BINARY_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode ROW_SYMBOL() { return GetToken(487, 0); }
+    		public ITerminalNode ROW_SYMBOL() { return GetToken(MySqlParser.ROW_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public ITerminalNode SYSTEM_SYMBOL() { return GetToken(MySqlParser.SYSTEM_SYMBOL, 0); }
         public SetExprOrDefaultContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 298; } }
+		public override int RuleIndex { get { return RULE_setExprOrDefault; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -113,23 +113,23 @@ public partial class MySqlParser : MySqlBaseRecognizer
     		public IToken value;
     		public IToken @object;
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode SHOW_SYMBOL() { return GetToken(509, 0); }
+    		public ITerminalNode SHOW_SYMBOL() { return GetToken(MySqlParser.SHOW_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode STATUS_SYMBOL() { return GetToken(547, 0); }
+    		public ITerminalNode STATUS_SYMBOL() { return GetToken(MySqlParser.STATUS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode TABLES_SYMBOL() { return GetToken(571, 0); }
+    		public ITerminalNode TABLES_SYMBOL() { return GetToken(MySqlParser.TABLES_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public TableRefContext tableRef() {
     			return GetRuleContext<TableRefContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode EVENTS_SYMBOL() { return GetToken(169, 0); }
+    		public ITerminalNode EVENTS_SYMBOL() { return GetToken(MySqlParser.EVENTS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public FromOrInContext fromOrIn() {
     			return GetRuleContext<FromOrInContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode COUNT_SYMBOL() { return GetToken(95, 0); }
+    		public ITerminalNode COUNT_SYMBOL() { return GetToken(MySqlParser.COUNT_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
@@ -141,7 +141,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<CharsetContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode FOR_SYMBOL() { return GetToken(200, 0); }
+    		public ITerminalNode FOR_SYMBOL() { return GetToken(MySqlParser.FOR_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public UserContext user() {
     			return GetRuleContext<UserContext>(0);
@@ -153,7 +153,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<UserListContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode CODE_SYMBOL() { return GetToken(68, 0); }
+    		public ITerminalNode CODE_SYMBOL() { return GetToken(MySqlParser.CODE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public ProcedureRefContext procedureRef() {
     			return GetRuleContext<ProcedureRefContext>(0);
@@ -163,83 +163,83 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<FunctionRefContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode AUTHORS_SYMBOL() { return GetToken(22, 0); }
+    		public ITerminalNode AUTHORS_SYMBOL() { return GetToken(MySqlParser.AUTHORS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode DATABASES_SYMBOL() { return GetToken(110, 0); }
+    		public ITerminalNode DATABASES_SYMBOL() { return GetToken(MySqlParser.DATABASES_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode TRIGGERS_SYMBOL() { return GetToken(593, 0); }
+    		public ITerminalNode TRIGGERS_SYMBOL() { return GetToken(MySqlParser.TRIGGERS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode TABLE_SYMBOL() { return GetToken(574, 0); }
+    		public ITerminalNode TABLE_SYMBOL() { return GetToken(MySqlParser.TABLE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode OPEN_SYMBOL() { return GetToken(387, 0); }
+    		public ITerminalNode OPEN_SYMBOL() { return GetToken(MySqlParser.OPEN_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode PLUGINS_SYMBOL() { return GetToken(408, 0); }
+    		public ITerminalNode PLUGINS_SYMBOL() { return GetToken(MySqlParser.PLUGINS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode ENGINE_SYMBOL() { return GetToken(163, 0); }
+    		public ITerminalNode ENGINE_SYMBOL() { return GetToken(MySqlParser.ENGINE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode MUTEX_SYMBOL() { return GetToken(354, 0); }
+    		public ITerminalNode MUTEX_SYMBOL() { return GetToken(MySqlParser.MUTEX_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode LOGS_SYMBOL() { return GetToken(289, 0); }
+    		public ITerminalNode LOGS_SYMBOL() { return GetToken(MySqlParser.LOGS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode COLUMNS_SYMBOL() { return GetToken(71, 0); }
+    		public ITerminalNode COLUMNS_SYMBOL() { return GetToken(MySqlParser.COLUMNS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode FROM_SYMBOL() { return GetToken(203, 0); }
+    		public ITerminalNode FROM_SYMBOL() { return GetToken(MySqlParser.FROM_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode IN_SYMBOL() { return GetToken(251, 0); }
+    		public ITerminalNode IN_SYMBOL() { return GetToken(MySqlParser.IN_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode BINARY_SYMBOL() { return GetToken(32, 0); }
+    		public ITerminalNode BINARY_SYMBOL() { return GetToken(MySqlParser.BINARY_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode MASTER_SYMBOL() { return GetToken(316, 0); }
+    		public ITerminalNode MASTER_SYMBOL() { return GetToken(MySqlParser.MASTER_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode SLAVE_SYMBOL() { return GetToken(514, 0); }
+    		public ITerminalNode SLAVE_SYMBOL() { return GetToken(MySqlParser.SLAVE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode ENGINES_SYMBOL() { return GetToken(162, 0); }
+    		public ITerminalNode ENGINES_SYMBOL() { return GetToken(MySqlParser.ENGINES_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public ITerminalNode WARNINGS_SYMBOL() { return GetToken(MySqlParser.WARNINGS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode ERRORS_SYMBOL() { return GetToken(166, 0); }
+    		public ITerminalNode ERRORS_SYMBOL() { return GetToken(MySqlParser.ERRORS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode PROFILES_SYMBOL() { return GetToken(426, 0); }
+    		public ITerminalNode PROFILES_SYMBOL() { return GetToken(MySqlParser.PROFILES_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode PROFILE_SYMBOL() { return GetToken(425, 0); }
+    		public ITerminalNode PROFILE_SYMBOL() { return GetToken(MySqlParser.PROFILE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode PROCESSLIST_SYMBOL() { return GetToken(424, 0); }
+    		public ITerminalNode PROCESSLIST_SYMBOL() { return GetToken(MySqlParser.PROCESSLIST_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode COLLATION_SYMBOL() { return GetToken(70, 0); }
+    		public ITerminalNode COLLATION_SYMBOL() { return GetToken(MySqlParser.COLLATION_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode CONTRIBUTORS_SYMBOL() { return GetToken(93, 0); }
+    		public ITerminalNode CONTRIBUTORS_SYMBOL() { return GetToken(MySqlParser.CONTRIBUTORS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode PRIVILEGES_SYMBOL() { return GetToken(421, 0); }
+    		public ITerminalNode PRIVILEGES_SYMBOL() { return GetToken(MySqlParser.PRIVILEGES_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode GRANTS_SYMBOL() { return GetToken(216, 0); }
+    		public ITerminalNode GRANTS_SYMBOL() { return GetToken(MySqlParser.GRANTS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode CREATE_SYMBOL() { return GetToken(97, 0); }
+    		public ITerminalNode CREATE_SYMBOL() { return GetToken(MySqlParser.CREATE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode PROCEDURE_SYMBOL() { return GetToken(422, 0); }
+    		public ITerminalNode PROCEDURE_SYMBOL() { return GetToken(MySqlParser.PROCEDURE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode FUNCTION_SYMBOL() { return GetToken(206, 0); }
+    		public ITerminalNode FUNCTION_SYMBOL() { return GetToken(MySqlParser.FUNCTION_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public EngineRefContext engineRef() {
     			return GetRuleContext<EngineRefContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode ALL_SYMBOL() { return GetToken(10, 0); }
+    		public ITerminalNode ALL_SYMBOL() { return GetToken(MySqlParser.ALL_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode HOSTS_SYMBOL() { return GetToken(225, 0); }
+    		public ITerminalNode HOSTS_SYMBOL() { return GetToken(MySqlParser.HOSTS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public NonBlockingContext nonBlocking() {
     			return GetRuleContext<NonBlockingContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode BINLOG_SYMBOL() { return GetToken(33, 0); }
+    		public ITerminalNode BINLOG_SYMBOL() { return GetToken(MySqlParser.BINLOG_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode RELAYLOG_SYMBOL() { return GetToken(446, 0); }
+    		public ITerminalNode RELAYLOG_SYMBOL() { return GetToken(MySqlParser.RELAYLOG_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode INDEX_SYMBOL() { return GetToken(236, 0); }
+    		public ITerminalNode INDEX_SYMBOL() { return GetToken(MySqlParser.INDEX_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode INDEXES_SYMBOL() { return GetToken(235, 0); }
+    		public ITerminalNode INDEXES_SYMBOL() { return GetToken(MySqlParser.INDEXES_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode KEYS_SYMBOL() { return GetToken(263, 0); }
+    		public ITerminalNode KEYS_SYMBOL() { return GetToken(MySqlParser.KEYS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public ITerminalNode VARIABLES_SYMBOL() { return GetToken(MySqlParser.VARIABLES_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
@@ -271,7 +271,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<InDbContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode FULL_SYMBOL() { return GetToken(204, 0); }
+    		public ITerminalNode FULL_SYMBOL() { return GetToken(MySqlParser.FULL_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public TextStringContext textString() {
     			return GetRuleContext<TextStringContext>(0);
@@ -289,13 +289,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<ChannelContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode EXTENDED_SYMBOL() { return GetToken(180, 0); }
+    		public ITerminalNode EXTENDED_SYMBOL() { return GetToken(MySqlParser.EXTENDED_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public WhereClauseContext whereClause() {
     			return GetRuleContext<WhereClauseContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode STORAGE_SYMBOL() { return GetToken(553, 0); }
+    		public ITerminalNode STORAGE_SYMBOL() { return GetToken(MySqlParser.STORAGE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public ProfileTypeContext[] profileType() {
     			return GetRuleContexts<ProfileTypeContext>();
@@ -305,7 +305,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<ProfileTypeContext>(i);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode QUERY_SYMBOL() { return GetToken(430, 0); }
+    		public ITerminalNode QUERY_SYMBOL() { return GetToken(MySqlParser.QUERY_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public ITerminalNode INT_NUMBER() { return GetToken(MySqlParser.INT_NUMBER, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
@@ -313,11 +313,11 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<OptionTypeContext>(0);
     		}
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode DATABASE_SYMBOL() { return GetToken(109, 0); }
+    		public ITerminalNode DATABASE_SYMBOL() { return GetToken(MySqlParser.DATABASE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode EVENT_SYMBOL() { return GetToken(170, 0); }
+    		public ITerminalNode EVENT_SYMBOL() { return GetToken(MySqlParser.EVENT_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode TRIGGER_SYMBOL() { return GetToken(594, 0); }
+    		public ITerminalNode TRIGGER_SYMBOL() { return GetToken(MySqlParser.TRIGGER_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
     		public ITerminalNode VIEW_SYMBOL() { return GetToken(MySqlParser.VIEW_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
@@ -333,7 +333,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetToken(MySqlParser.COMMA_SYMBOL, i);
     		}
         public ShowStatementContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 299; } }
+		public override int RuleIndex { get { return RULE_showStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -348,11 +348,11 @@ public partial class MySqlParser : MySqlBaseRecognizer
 
     public partial class ShowCommandTypeContext : ParserRuleContext {
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode FULL_SYMBOL() { return GetToken(204, 0); }
+    		public ITerminalNode FULL_SYMBOL() { return GetToken(MySqlParser.FULL_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode EXTENDED_SYMBOL() { return GetToken(180, 0); }
+    		public ITerminalNode EXTENDED_SYMBOL() { return GetToken(MySqlParser.EXTENDED_SYMBOL, 0); }
         public ShowCommandTypeContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 300; } }
+		public override int RuleIndex { get { return RULE_showCommandType; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -367,9 +367,9 @@ public partial class MySqlParser : MySqlBaseRecognizer
 
     public partial class NonBlockingContext : ParserRuleContext {
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode NONBLOCKING_SYMBOL() { return GetToken(370, 0); }
+    		public ITerminalNode NONBLOCKING_SYMBOL() { return GetToken(MySqlParser.NONBLOCKING_SYMBOL, 0); }
         public NonBlockingContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 301; } }
+		public override int RuleIndex { get { return RULE_nonBlocking; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -384,11 +384,11 @@ public partial class MySqlParser : MySqlBaseRecognizer
 
     public partial class FromOrInContext : ParserRuleContext {
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode FROM_SYMBOL() { return GetToken(203, 0); }
+    		public ITerminalNode FROM_SYMBOL() { return GetToken(MySqlParser.FROM_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode IN_SYMBOL() { return GetToken(251, 0); }
+    		public ITerminalNode IN_SYMBOL() { return GetToken(MySqlParser.IN_SYMBOL, 0); }
         public FromOrInContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 302; } }
+		public override int RuleIndex { get { return RULE_fromOrIn; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -411,7 +411,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
     			return GetRuleContext<IdentifierContext>(0);
     		}
         public InDbContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 303; } }
+		public override int RuleIndex { get { return RULE_inDb; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -426,31 +426,31 @@ public partial class MySqlParser : MySqlBaseRecognizer
 
     public partial class ProfileTypeContext : ParserRuleContext {
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode BLOCK_SYMBOL() { return GetToken(40, 0); }
+    		public ITerminalNode BLOCK_SYMBOL() { return GetToken(MySqlParser.BLOCK_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode IO_SYMBOL() { return GetToken(255, 0); }
+    		public ITerminalNode IO_SYMBOL() { return GetToken(MySqlParser.IO_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode CONTEXT_SYMBOL() { return GetToken(91, 0); }
+    		public ITerminalNode CONTEXT_SYMBOL() { return GetToken(MySqlParser.CONTEXT_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode SWITCHES_SYMBOL() { return GetToken(568, 0); }
+    		public ITerminalNode SWITCHES_SYMBOL() { return GetToken(MySqlParser.SWITCHES_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode PAGE_SYMBOL() { return GetToken(400, 0); }
+    		public ITerminalNode PAGE_SYMBOL() { return GetToken(MySqlParser.PAGE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode FAULTS_SYMBOL() { return GetToken(185, 0); }
+    		public ITerminalNode FAULTS_SYMBOL() { return GetToken(MySqlParser.FAULTS_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode ALL_SYMBOL() { return GetToken(10, 0); }
+    		public ITerminalNode ALL_SYMBOL() { return GetToken(MySqlParser.ALL_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode CPU_SYMBOL() { return GetToken(96, 0); }
+    		public ITerminalNode CPU_SYMBOL() { return GetToken(MySqlParser.CPU_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode IPC_SYMBOL() { return GetToken(256, 0); }
+    		public ITerminalNode IPC_SYMBOL() { return GetToken(MySqlParser.IPC_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode MEMORY_SYMBOL() { return GetToken(334, 0); }
+    		public ITerminalNode MEMORY_SYMBOL() { return GetToken(MySqlParser.MEMORY_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode SOURCE_SYMBOL() { return GetToken(522, 0); }
+    		public ITerminalNode SOURCE_SYMBOL() { return GetToken(MySqlParser.SOURCE_SYMBOL, 0); }
     		[System.Diagnostics.DebuggerNonUserCode]
-    		public ITerminalNode SWAPS_SYMBOL() { return GetToken(567, 0); }
+    		public ITerminalNode SWAPS_SYMBOL() { return GetToken(MySqlParser.SWAPS_SYMBOL, 0); }
         public ProfileTypeContext(ParserRuleContext parent, int invokingState) : base(parent, invokingState) { }
-		public override int RuleIndex { get { return 304; } }
+		public override int RuleIndex { get { return RULE_profileType; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(Antlr4.Runtime.Tree.IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

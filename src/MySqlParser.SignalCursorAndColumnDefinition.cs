@@ -76,10 +76,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			State = 6784; Match(EQUAL_OPERATOR);
 			State = 6785;
 			_la = TokenStream.LA(1);
-			// The value after '=' must be one of two raw token types, 377 or 485, given as numbers
-			// rather than named constants. Anything else goes through RecoverInline, which may
+			// The value after '=' must be NUMBER_SYMBOL or ROW_COUNT_SYMBOL. Anything else goes through RecoverInline, which may
 			// insert or delete a token instead of throwing.
-			if ( !(_la==377 || _la==485) ) {
+			if ( !(_la==NUMBER_SYMBOL || _la==ROW_COUNT_SYMBOL) ) {
 			ErrorHandler.RecoverInline(this);
 			}
 			else {

@@ -8,7 +8,7 @@ using DFA = Antlr4.Runtime.Dfa.DFA;
 public partial class MySqlParser : MySqlBaseRecognizer {
 	public class SimpleExprDefaultContext : SimpleExprContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode DEFAULT_SYMBOL() { return GetToken(128, 0); }
+		public ITerminalNode DEFAULT_SYMBOL() { return GetToken(MySqlParser.DEFAULT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode OPEN_PAR_SYMBOL() { return GetToken(MySqlParser.OPEN_PAR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
@@ -39,7 +39,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode ROW_SYMBOL() { return GetToken(487, 0); }
+		public ITerminalNode ROW_SYMBOL() { return GetToken(MySqlParser.ROW_SYMBOL, 0); }
 		public SimpleExprListContext(SimpleExprContext context) { CopyFrom(context); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
@@ -54,7 +54,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 	public class SimpleExprIntervalContext : SimpleExprContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode INTERVAL_SYMBOL() { return GetToken(247, 0); }
+		public ITerminalNode INTERVAL_SYMBOL() { return GetToken(MySqlParser.INTERVAL_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ExprContext[] expr() {
 			return GetRuleContexts<ExprContext>();
@@ -83,9 +83,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 	public class SimpleExprCaseContext : SimpleExprContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CASE_SYMBOL() { return GetToken(51, 0); }
+		public ITerminalNode CASE_SYMBOL() { return GetToken(MySqlParser.CASE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode END_SYMBOL() { return GetToken(159, 0); }
+		public ITerminalNode END_SYMBOL() { return GetToken(MySqlParser.END_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ExprContext expr() {
 			return GetRuleContext<ExprContext>(0);
@@ -170,7 +170,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 345; } }
+		public override int RuleIndex { get { return RULE_arrayCast; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -196,7 +196,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 346; } }
+		public override int RuleIndex { get { return RULE_jsonOperator; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -220,19 +220,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode CLOSE_PAR_SYMBOL() { return GetToken(MySqlParser.CLOSE_PAR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode AVG_SYMBOL() { return GetToken(26, 0); }
+		public ITerminalNode AVG_SYMBOL() { return GetToken(MySqlParser.AVG_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode DISTINCT_SYMBOL() { return GetToken(143, 0); }
+		public ITerminalNode DISTINCT_SYMBOL() { return GetToken(MySqlParser.DISTINCT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public WindowingClauseContext windowingClause() {
 			return GetRuleContext<WindowingClauseContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BIT_AND_SYMBOL() { return GetToken(35, 0); }
+		public ITerminalNode BIT_AND_SYMBOL() { return GetToken(MySqlParser.BIT_AND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BIT_OR_SYMBOL() { return GetToken(36, 0); }
+		public ITerminalNode BIT_OR_SYMBOL() { return GetToken(MySqlParser.BIT_OR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BIT_XOR_SYMBOL() { return GetToken(38, 0); }
+		public ITerminalNode BIT_XOR_SYMBOL() { return GetToken(MySqlParser.BIT_XOR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public JsonFunctionContext jsonFunction() {
 			return GetRuleContext<JsonFunctionContext>(0);
@@ -240,35 +240,35 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode MULT_OPERATOR() { return GetToken(MySqlParser.MULT_OPERATOR, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode COUNT_SYMBOL() { return GetToken(95, 0); }
+		public ITerminalNode COUNT_SYMBOL() { return GetToken(MySqlParser.COUNT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode ALL_SYMBOL() { return GetToken(10, 0); }
+		public ITerminalNode ALL_SYMBOL() { return GetToken(MySqlParser.ALL_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ExprListContext exprList() {
 			return GetRuleContext<ExprListContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode MIN_SYMBOL() { return GetToken(345, 0); }
+		public ITerminalNode MIN_SYMBOL() { return GetToken(MySqlParser.MIN_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode MAX_SYMBOL() { return GetToken(326, 0); }
+		public ITerminalNode MAX_SYMBOL() { return GetToken(MySqlParser.MAX_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode STD_SYMBOL() { return GetToken(551, 0); }
+		public ITerminalNode STD_SYMBOL() { return GetToken(MySqlParser.STD_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode VARIANCE_SYMBOL() { return GetToken(MySqlParser.VARIANCE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode STDDEV_SAMP_SYMBOL() { return GetToken(548, 0); }
+		public ITerminalNode STDDEV_SAMP_SYMBOL() { return GetToken(MySqlParser.STDDEV_SAMP_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode VAR_SAMP_SYMBOL() { return GetToken(MySqlParser.VAR_SAMP_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode SUM_SYMBOL() { return GetToken(564, 0); }
+		public ITerminalNode SUM_SYMBOL() { return GetToken(MySqlParser.SUM_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode GROUP_CONCAT_SYMBOL() { return GetToken(218, 0); }
+		public ITerminalNode GROUP_CONCAT_SYMBOL() { return GetToken(MySqlParser.GROUP_CONCAT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public OrderClauseContext orderClause() {
 			return GetRuleContext<OrderClauseContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode SEPARATOR_SYMBOL() { return GetToken(499, 0); }
+		public ITerminalNode SEPARATOR_SYMBOL() { return GetToken(MySqlParser.SEPARATOR_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringContext textString() {
 			return GetRuleContext<TextStringContext>(0);
@@ -277,7 +277,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 347; } }
+		public override int RuleIndex { get { return RULE_sumExpr; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -305,7 +305,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 348; } }
+		public override int RuleIndex { get { return RULE_groupingOperation; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -380,16 +380,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<SimpleExprContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode FROM_SYMBOL() { return GetToken(203, 0); }
+		public ITerminalNode FROM_SYMBOL() { return GetToken(MySqlParser.FROM_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode FIRST_SYMBOL() { return GetToken(191, 0); }
+		public ITerminalNode FIRST_SYMBOL() { return GetToken(MySqlParser.FIRST_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LAST_SYMBOL() { return GetToken(268, 0); }
+		public ITerminalNode LAST_SYMBOL() { return GetToken(MySqlParser.LAST_SYMBOL, 0); }
 		public WindowFunctionCallContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 349; } }
+		public override int RuleIndex { get { return RULE_windowFunctionCall; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -417,7 +417,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 350; } }
+		public override int RuleIndex { get { return RULE_windowingClause; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -451,7 +451,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 351; } }
+		public override int RuleIndex { get { return RULE_leadLagInfo; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -470,12 +470,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode RESPECT_SYMBOL() { return GetToken(MySqlParser.RESPECT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode IGNORE_SYMBOL() { return GetToken(232, 0); }
+		public ITerminalNode IGNORE_SYMBOL() { return GetToken(MySqlParser.IGNORE_SYMBOL, 0); }
 		public NullTreatmentContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 352; } }
+		public override int RuleIndex { get { return RULE_nullTreatment; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

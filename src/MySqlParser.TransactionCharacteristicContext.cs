@@ -20,19 +20,19 @@ public partial class MySqlParser
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode WITH_SYMBOL() { return GetToken(MySqlParser.WITH_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CONSISTENT_SYMBOL() { return GetToken(85, 0); }
+		public ITerminalNode CONSISTENT_SYMBOL() { return GetToken(MySqlParser.CONSISTENT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode SNAPSHOT_SYMBOL() { return GetToken(517, 0); }
+		public ITerminalNode SNAPSHOT_SYMBOL() { return GetToken(MySqlParser.SNAPSHOT_SYMBOL, 0); }
 		/// <summary>
 		/// READ_SYMBOL alone does not tell the modes apart; check WRITE_SYMBOL and ONLY_SYMBOL to
 		/// decide.
 		/// </summary>
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode READ_SYMBOL() { return GetToken(435, 0); }
+		public ITerminalNode READ_SYMBOL() { return GetToken(MySqlParser.READ_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode WRITE_SYMBOL() { return GetToken(MySqlParser.WRITE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode ONLY_SYMBOL() { return GetToken(386, 0); }
+		public ITerminalNode ONLY_SYMBOL() { return GetToken(MySqlParser.ONLY_SYMBOL, 0); }
 		public TransactionCharacteristicContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -40,7 +40,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 212 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 212; } }
+		public override int RuleIndex { get { return RULE_transactionCharacteristic; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

@@ -40,7 +40,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 209 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 209; } }
+		public override int RuleIndex { get { return RULE_transactionOrLockingStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

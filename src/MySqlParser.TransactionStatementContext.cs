@@ -18,9 +18,9 @@ public partial class MySqlParser
 	/// </summary>
 	public class TransactionStatementContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode START_SYMBOL() { return GetToken(543, 0); }
+		public ITerminalNode START_SYMBOL() { return GetToken(MySqlParser.START_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TRANSACTION_SYMBOL() { return GetToken(592, 0); }
+		public ITerminalNode TRANSACTION_SYMBOL() { return GetToken(MySqlParser.TRANSACTION_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TransactionCharacteristicContext[] transactionCharacteristic() {
 			// Returns an empty array, never null, when no characteristics are given.
@@ -32,22 +32,22 @@ public partial class MySqlParser
 			return GetRuleContext<TransactionCharacteristicContext>(i);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode COMMIT_SYMBOL() { return GetToken(77, 0); }
+		public ITerminalNode COMMIT_SYMBOL() { return GetToken(MySqlParser.COMMIT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode WORK_SYMBOL() { return GetToken(MySqlParser.WORK_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode AND_SYMBOL() { return GetToken(15, 0); }
+		public ITerminalNode AND_SYMBOL() { return GetToken(MySqlParser.AND_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CHAIN_SYMBOL() { return GetToken(54, 0); }
+		public ITerminalNode CHAIN_SYMBOL() { return GetToken(MySqlParser.CHAIN_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode RELEASE_SYMBOL() { return GetToken(450, 0); }
+		public ITerminalNode RELEASE_SYMBOL() { return GetToken(MySqlParser.RELEASE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode[] NO_SYMBOL() { return GetTokens(373); }
+		public ITerminalNode[] NO_SYMBOL() { return GetTokens(MySqlParser.NO_SYMBOL); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode NO_SYMBOL(int i) {
 			// Returns null when i is at or past the count, for example i = 1 when only one NO is
 			// present.
-			return GetToken(373, i);
+			return GetToken(MySqlParser.NO_SYMBOL, i);
 		}
 		public TransactionStatementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
@@ -56,7 +56,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 210 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 210; } }
+		public override int RuleIndex { get { return RULE_transactionStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

@@ -37,7 +37,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// The rule index must equal this rule's position in the parser's rule table. The contexts
 		/// here take the numbers 497 to 515 in the order they are declared.
 		/// </summary>
-		public override int RuleIndex { get { return 497; } }
+		public override int RuleIndex { get { return RULE_updateList; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			// The cast uses "as", so a listener that does not implement IMySqlParserListener gets
@@ -69,12 +69,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<ExprContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode DEFAULT_SYMBOL() { return GetToken(128, 0); }
+		public ITerminalNode DEFAULT_SYMBOL() { return GetToken(MySqlParser.DEFAULT_SYMBOL, 0); }
 		public UpdateElementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 498; } }
+		public override int RuleIndex { get { return RULE_updateElement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -104,7 +104,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 499; } }
+		public override int RuleIndex { get { return RULE_charsetClause; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -119,7 +119,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
     public class FieldsClauseContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode COLUMNS_SYMBOL() { return GetToken(71, 0); }
+		public ITerminalNode COLUMNS_SYMBOL() { return GetToken(MySqlParser.COLUMNS_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public FieldTermContext[] fieldTerm() {
 			return GetRuleContexts<FieldTermContext>();
@@ -132,7 +132,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 500; } }
+		public override int RuleIndex { get { return RULE_fieldsClause; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -147,29 +147,28 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
     /// <summary>
     /// Each keyword accessor returns null when this term does not contain that keyword. Checking
-    /// them for null is how a caller tells which term this is. BY_SYMBOL uses the same literal 45
-    /// as LineTermContext and the user entry contexts.
+    /// them for null is how a caller tells which term this is.
     /// </summary>
     public class FieldTermContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TERMINATED_SYMBOL() { return GetToken(579, 0); }
+		public ITerminalNode TERMINATED_SYMBOL() { return GetToken(MySqlParser.TERMINATED_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BY_SYMBOL() { return GetToken(45, 0); }
+		public ITerminalNode BY_SYMBOL() { return GetToken(MySqlParser.BY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringContext textString() {
 			return GetRuleContext<TextStringContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode ENCLOSED_SYMBOL() { return GetToken(157, 0); }
+		public ITerminalNode ENCLOSED_SYMBOL() { return GetToken(MySqlParser.ENCLOSED_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode OPTIONALLY_SYMBOL() { return GetToken(392, 0); }
+		public ITerminalNode OPTIONALLY_SYMBOL() { return GetToken(MySqlParser.OPTIONALLY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode ESCAPED_SYMBOL() { return GetToken(167, 0); }
+		public ITerminalNode ESCAPED_SYMBOL() { return GetToken(MySqlParser.ESCAPED_SYMBOL, 0); }
 		public FieldTermContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 501; } }
+		public override int RuleIndex { get { return RULE_fieldTerm; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -184,7 +183,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
     public class LinesClauseContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LINES_SYMBOL() { return GetToken(278, 0); }
+		public ITerminalNode LINES_SYMBOL() { return GetToken(MySqlParser.LINES_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public LineTermContext[] lineTerm() {
 			return GetRuleContexts<LineTermContext>();
@@ -197,7 +196,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 502; } }
+		public override int RuleIndex { get { return RULE_linesClause; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -216,20 +215,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
     /// </summary>
     public class LineTermContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BY_SYMBOL() { return GetToken(45, 0); }
+		public ITerminalNode BY_SYMBOL() { return GetToken(MySqlParser.BY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringContext textString() {
 			return GetRuleContext<TextStringContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode TERMINATED_SYMBOL() { return GetToken(579, 0); }
+		public ITerminalNode TERMINATED_SYMBOL() { return GetToken(MySqlParser.TERMINATED_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode STARTING_SYMBOL() { return GetToken(541, 0); }
+		public ITerminalNode STARTING_SYMBOL() { return GetToken(MySqlParser.STARTING_SYMBOL, 0); }
 		public LineTermContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 503; } }
+		public override int RuleIndex { get { return RULE_lineTerm; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -265,7 +264,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 504; } }
+		public override int RuleIndex { get { return RULE_userList; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -297,7 +296,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 505; } }
+		public override int RuleIndex { get { return RULE_createUserList; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -329,7 +328,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 506; } }
+		public override int RuleIndex { get { return RULE_alterUserList; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -353,9 +352,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<UserContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode IDENTIFIED_SYMBOL() { return GetToken(230, 0); }
+		public ITerminalNode IDENTIFIED_SYMBOL() { return GetToken(MySqlParser.IDENTIFIED_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BY_SYMBOL() { return GetToken(45, 0); }
+		public ITerminalNode BY_SYMBOL() { return GetToken(MySqlParser.BY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringContext textString() {
 			return GetRuleContext<TextStringContext>(0);
@@ -369,9 +368,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode RANDOM_SYMBOL() { return GetToken(MySqlParser.RANDOM_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode PASSWORD_SYMBOL() { return GetToken(406, 0); }
+		public ITerminalNode PASSWORD_SYMBOL() { return GetToken(MySqlParser.PASSWORD_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode AS_SYMBOL() { return GetToken(17, 0); }
+		public ITerminalNode AS_SYMBOL() { return GetToken(MySqlParser.AS_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringHashContext textStringHash() {
 			return GetRuleContext<TextStringHashContext>(0);
@@ -380,7 +379,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 507; } }
+		public override int RuleIndex { get { return RULE_createUserEntry; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -404,9 +403,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<UserContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode IDENTIFIED_SYMBOL() { return GetToken(230, 0); }
+		public ITerminalNode IDENTIFIED_SYMBOL() { return GetToken(MySqlParser.IDENTIFIED_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode BY_SYMBOL() { return GetToken(45, 0); }
+		public ITerminalNode BY_SYMBOL() { return GetToken(MySqlParser.BY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringContext[] textString() {
 			return GetRuleContexts<TextStringContext>();
@@ -426,13 +425,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<DiscardOldPasswordContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode REPLACE_SYMBOL() { return GetToken(458, 0); }
+		public ITerminalNode REPLACE_SYMBOL() { return GetToken(MySqlParser.REPLACE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public RetainCurrentPasswordContext retainCurrentPassword() {
 			return GetRuleContext<RetainCurrentPasswordContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode AS_SYMBOL() { return GetToken(17, 0); }
+		public ITerminalNode AS_SYMBOL() { return GetToken(MySqlParser.AS_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringHashContext textStringHash() {
 			return GetRuleContext<TextStringHashContext>(0);
@@ -441,7 +440,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 508; } }
+		public override int RuleIndex { get { return RULE_alterUserEntry; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -455,21 +454,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
     /// <summary>
-    /// Each of the three keyword accessors returns null when that token is absent. PASSWORD_SYMBOL
-    /// uses the literal 406, shared with the other password contexts.
+    /// Each of the three keyword accessors returns null when that token is absent.
     /// </summary>
     public class RetainCurrentPasswordContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode RETAIN_SYMBOL() { return GetToken(MySqlParser.RETAIN_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CURRENT_SYMBOL() { return GetToken(101, 0); }
+		public ITerminalNode CURRENT_SYMBOL() { return GetToken(MySqlParser.CURRENT_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode PASSWORD_SYMBOL() { return GetToken(406, 0); }
+		public ITerminalNode PASSWORD_SYMBOL() { return GetToken(MySqlParser.PASSWORD_SYMBOL, 0); }
 		public RetainCurrentPasswordContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 509; } }
+		public override int RuleIndex { get { return RULE_retainCurrentPassword; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -483,21 +481,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
     /// <summary>
-    /// Each keyword accessor returns null when that token is absent. PASSWORD_SYMBOL reads the same
-    /// literal 406 as RetainCurrentPasswordContext.
+    /// Each keyword accessor returns null when that token is absent.
     /// </summary>
     public class DiscardOldPasswordContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode DISCARD_SYMBOL() { return GetToken(141, 0); }
+		public ITerminalNode DISCARD_SYMBOL() { return GetToken(MySqlParser.DISCARD_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ITerminalNode OLD_SYMBOL() { return GetToken(MySqlParser.OLD_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode PASSWORD_SYMBOL() { return GetToken(406, 0); }
+		public ITerminalNode PASSWORD_SYMBOL() { return GetToken(MySqlParser.PASSWORD_SYMBOL, 0); }
 		public DiscardOldPasswordContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 510; } }
+		public override int RuleIndex { get { return RULE_discardOldPassword; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -515,7 +512,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
     /// </summary>
     public class ReplacePasswordContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode REPLACE_SYMBOL() { return GetToken(458, 0); }
+		public ITerminalNode REPLACE_SYMBOL() { return GetToken(MySqlParser.REPLACE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringContext textString() {
 			return GetRuleContext<TextStringContext>(0);
@@ -524,7 +521,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 511; } }
+		public override int RuleIndex { get { return RULE_replacePassword; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -558,7 +555,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 512; } }
+		public override int RuleIndex { get { return RULE_userIdentifierOrText; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -581,7 +578,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			return GetRuleContext<UserIdentifierOrTextContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode CURRENT_USER_SYMBOL() { return GetToken(105, 0); }
+		public ITerminalNode CURRENT_USER_SYMBOL() { return GetToken(MySqlParser.CURRENT_USER_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public ParenthesesContext parentheses() {
 			return GetRuleContext<ParenthesesContext>(0);
@@ -590,7 +587,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 513; } }
+		public override int RuleIndex { get { return RULE_user; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -604,11 +601,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 	}
 
     /// <summary>
-    /// LIKE_SYMBOL uses the literal 275. Both accessors return null when the child is missing.
+    /// Both accessors return null when the child is missing.
     /// </summary>
     public class LikeClauseContext : ParserRuleContext {
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LIKE_SYMBOL() { return GetToken(275, 0); }
+		public ITerminalNode LIKE_SYMBOL() { return GetToken(MySqlParser.LIKE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public TextStringLiteralContext textStringLiteral() {
 			return GetRuleContext<TextStringLiteralContext>(0);
@@ -617,7 +614,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 514; } }
+		public override int RuleIndex { get { return RULE_likeClause; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;
@@ -651,6 +648,6 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 		/// No EnterRule or ExitRule override is declared here, so a tree walk calls the base
 		/// ParserRuleContext versions for this node.
 		/// </summary>
-		public override int RuleIndex { get { return 515; } }
+		public override int RuleIndex { get { return RULE_likeOrWhere; } }
 	}
 }

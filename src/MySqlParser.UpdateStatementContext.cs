@@ -24,7 +24,7 @@ public partial class MySqlParser
 			return GetRuleContext<TableReferenceListContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode SET_SYMBOL() { return GetToken(506, 0); }
+		public ITerminalNode SET_SYMBOL() { return GetToken(MySqlParser.SET_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public UpdateListContext updateList() {
 			return GetRuleContext<UpdateListContext>(0);
@@ -34,9 +34,9 @@ public partial class MySqlParser
 			return GetRuleContext<WithClauseContext>(0);
 		}
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode LOW_PRIORITY_SYMBOL() { return GetToken(295, 0); }
+		public ITerminalNode LOW_PRIORITY_SYMBOL() { return GetToken(MySqlParser.LOW_PRIORITY_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
-		public ITerminalNode IGNORE_SYMBOL() { return GetToken(232, 0); }
+		public ITerminalNode IGNORE_SYMBOL() { return GetToken(MySqlParser.IGNORE_SYMBOL, 0); }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public WhereClauseContext whereClause() {
 			return GetRuleContext<WhereClauseContext>(0);
@@ -59,7 +59,7 @@ public partial class MySqlParser
 		/// <summary>
 		/// Rule index 208 must stay in step with the parser's rule table.
 		/// </summary>
-		public override int RuleIndex { get { return 208; } }
+		public override int RuleIndex { get { return RULE_updateStatement; } }
 		[System.Diagnostics.DebuggerNonUserCode]
 		public override void EnterRule(IParseTreeListener listener) {
 			IMySqlParserListener typedListener = listener as IMySqlParserListener;

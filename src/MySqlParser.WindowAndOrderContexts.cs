@@ -141,10 +141,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode AS_SYMBOL()
         {
-            // The literal must equal the lexer's token type for this keyword. It appears in more
-            // than one accessor: CommonTableExpressionContext.AS_SYMBOL uses 17 as well, so
-            // changing one without the other makes the two nodes disagree on what counts as AS.
-            return GetToken(17, 0);
+            return GetToken(MySqlParser.AS_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -248,20 +245,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode PARTITION_SYMBOL()
         {
-            // A literal token type stays valid only while the lexer's numbering is unchanged. If
-            // the numbering shifts, this returns null even when the keyword is present, because no
-            // child will carry the old number.
-            return GetToken(405, 0);
+            return GetToken(MySqlParser.PARTITION_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode BY_SYMBOL()
         {
-            // 45 is also passed by GroupByClauseContext.BY_SYMBOL and
-            // OrderClauseContext.BY_SYMBOL. All three must change together if token types are
-            // renumbered, since a literal does not follow a regenerated vocabulary the way a named
-            // constant does.
-            return GetToken(45, 0);
+            return GetToken(MySqlParser.BY_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -374,13 +364,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode ROWS_SYMBOL()
         {
-            return GetToken(484, 0);
+            return GetToken(MySqlParser.ROWS_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode RANGE_SYMBOL()
         {
-            return GetToken(432, 0);
+            return GetToken(MySqlParser.RANGE_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -496,7 +486,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode INTERVAL_SYMBOL()
         {
-            return GetToken(247, 0);
+            return GetToken(MySqlParser.INTERVAL_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -518,13 +508,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
         {
             // CURRENT and ROW come as a pair for CURRENT ROW. When this form is used, the
             // PRECEDING accessor returns null.
-            return GetToken(101, 0);
+            return GetToken(MySqlParser.CURRENT_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode ROW_SYMBOL()
         {
-            return GetToken(487, 0);
+            return GetToken(MySqlParser.ROW_SYMBOL, 0);
         }
 
         public WindowFrameStartContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
@@ -563,7 +553,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode BETWEEN_SYMBOL()
         {
-            return GetToken(30, 0);
+            return GetToken(MySqlParser.BETWEEN_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -584,7 +574,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode AND_SYMBOL()
         {
-            return GetToken(15, 0);
+            return GetToken(MySqlParser.AND_SYMBOL, 0);
         }
 
         public WindowFrameBetweenContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
@@ -657,7 +647,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode INTERVAL_SYMBOL()
         {
-            return GetToken(247, 0);
+            return GetToken(MySqlParser.INTERVAL_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -717,13 +707,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode CURRENT_SYMBOL()
         {
-            return GetToken(101, 0);
+            return GetToken(MySqlParser.CURRENT_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode ROW_SYMBOL()
         {
-            return GetToken(487, 0);
+            return GetToken(MySqlParser.ROW_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -731,7 +721,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
         {
             // 217 is also passed by GroupByClauseContext.GROUP_SYMBOL, so both nodes look up the
             // same keyword token.
-            return GetToken(217, 0);
+            return GetToken(MySqlParser.GROUP_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -743,7 +733,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode NO_SYMBOL()
         {
-            return GetToken(373, 0);
+            return GetToken(MySqlParser.NO_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -869,7 +859,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode AS_SYMBOL()
         {
-            return GetToken(17, 0);
+            return GetToken(MySqlParser.AS_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -922,13 +912,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode GROUP_SYMBOL()
         {
-            return GetToken(217, 0);
+            return GetToken(MySqlParser.GROUP_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode BY_SYMBOL()
         {
-            return GetToken(45, 0);
+            return GetToken(MySqlParser.BY_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -988,13 +978,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode ROLLUP_SYMBOL()
         {
-            return GetToken(481, 0);
+            return GetToken(MySqlParser.ROLLUP_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode CUBE_SYMBOL()
         {
-            return GetToken(99, 0);
+            return GetToken(MySqlParser.CUBE_SYMBOL, 0);
         }
 
         public OlapOptionContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)
@@ -1033,13 +1023,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode ORDER_SYMBOL()
         {
-            return GetToken(393, 0);
+            return GetToken(MySqlParser.ORDER_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode BY_SYMBOL()
         {
-            return GetToken(45, 0);
+            return GetToken(MySqlParser.BY_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
@@ -1084,13 +1074,13 @@ public partial class MySqlParser : MySqlBaseRecognizer
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode ASC_SYMBOL()
         {
-            return GetToken(18, 0);
+            return GetToken(MySqlParser.ASC_SYMBOL, 0);
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
         public Antlr4.Runtime.Tree.ITerminalNode DESC_SYMBOL()
         {
-            return GetToken(134, 0);
+            return GetToken(MySqlParser.DESC_SYMBOL, 0);
         }
 
         public DirectionContext(Antlr4.Runtime.ParserRuleContext parent, int invokingState)

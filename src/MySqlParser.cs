@@ -64,15 +64,15 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1424; Match(141);
-				State = 1425; Match(572);
+				State = 1424; Match(DISCARD_SYMBOL);
+				State = 1425; Match(TABLESPACE_SYMBOL);
 				}
 				break;
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 1426; Match(234);
-				State = 1427; Match(572);
+				State = 1426; Match(IMPORT_SYMBOL);
+				State = 1427; Match(TABLESPACE_SYMBOL);
 				}
 				break;
 			case 3:
@@ -126,14 +126,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1433; Match(4);
-				State = 1434; Match(405);
+				State = 1433; Match(ADD_SYMBOL);
+				State = 1434; Match(PARTITION_SYMBOL);
 				State = 1436;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
 				// The optional noWriteToBinLog prefix is recognised by plain one-token lookahead
-				// on tokens 284 and 375 here, not by adaptive prediction.
-				if (_la==284 || _la==375) {
+				// on LOCAL_SYMBOL and NO_WRITE_TO_BINLOG_SYMBOL here, not by adaptive prediction.
+				if (_la==LOCAL_SYMBOL || _la==NO_WRITE_TO_BINLOG_SYMBOL) {
 					{
 					State = 1435; noWriteToBinLog();
 					}
@@ -141,13 +141,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 
 				State = 1441;
 				ErrorHandler.Sync(this);
-				// After the add keyword, either a count (token 404 followed by a number) or a
+				// After the add keyword, either a count (PARTITIONS_SYMBOL followed by a number) or a
 				// parenthesised definition list must follow; any other token fails with no viable
 				// alternative.
 				switch (TokenStream.LA(1)) {
-				case 404:
+				case PARTITIONS_SYMBOL:
 					{
-					State = 1439; Match(404);
+					State = 1439; Match(PARTITIONS_SYMBOL);
 					State = 1440; real_ulong_number();
 					}
 					break;
@@ -164,16 +164,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 1443; Match(148);
-				State = 1444; Match(405);
+				State = 1443; Match(DROP_SYMBOL);
+				State = 1444; Match(PARTITION_SYMBOL);
 				State = 1445; identifierList();
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 1446; Match(438);
-				State = 1447; Match(405);
+				State = 1446; Match(REBUILD_SYMBOL);
+				State = 1447; Match(PARTITION_SYMBOL);
 				State = 1449;
 				ErrorHandler.Sync(this);
 				// Here the optional noWriteToBinLog needs adaptive prediction because its first
@@ -191,8 +191,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 1452; Match(388);
-				State = 1453; Match(405);
+				State = 1452; Match(OPTIMIZE_SYMBOL);
+				State = 1453; Match(PARTITION_SYMBOL);
 				State = 1455;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,36,Context) ) {
@@ -208,7 +208,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				_la = TokenStream.LA(1);
 				// This form accepts noWriteToBinLog both before and after the name list; each is
 				// checked separately, so both may appear.
-				if (_la==284 || _la==375) {
+				if (_la==LOCAL_SYMBOL || _la==NO_WRITE_TO_BINLOG_SYMBOL) {
 					{
 					State = 1458; noWriteToBinLog();
 					}
@@ -219,8 +219,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 1461; Match(14);
-				State = 1462; Match(405);
+				State = 1461; Match(ANALYZE_SYMBOL);
+				State = 1462; Match(PARTITION_SYMBOL);
 				State = 1464;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,38,Context) ) {
@@ -236,16 +236,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 1467; Match(62);
-				State = 1468; Match(405);
+				State = 1467; Match(CHECK_SYMBOL);
+				State = 1468; Match(PARTITION_SYMBOL);
 				State = 1469; allOrPartitionNameList();
 				State = 1473;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				// Loops over check options while the lookahead is token 56, 333, 431, or a token
+				// Loops over check options while the lookahead is CHANGED_SYMBOL, MEDIUM_SYMBOL, QUICK_SYMBOL, or a token
 				// in the range 180–243 whose bit is set in the mask 1048593; the mask has bits 0,
-				// 4 and 20 set, which stands for tokens 180, 184 and 200.
-				while (_la==56 || (((_la - 180)) & ~0x3f) == 0 && ((1L << (_la - 180)) & 1048593L) != 0 || _la==333 || _la==431) {
+				// 4 and 20 set, which stands for EXTENDED_SYMBOL, FAST_SYMBOL and FOR_SYMBOL.
+				while (_la==CHANGED_SYMBOL || (((_la - 180)) & ~0x3f) == 0 && ((1L << (_la - 180)) & 1048593L) != 0 || _la==MEDIUM_SYMBOL || _la==QUICK_SYMBOL) {
 					{
 					{
 					State = 1470; checkOption();
@@ -260,8 +260,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 1476; Match(455);
-				State = 1477; Match(405);
+				State = 1476; Match(REPAIR_SYMBOL);
+				State = 1477; Match(PARTITION_SYMBOL);
 				State = 1479;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,40,Context) ) {
@@ -277,7 +277,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				_la = TokenStream.LA(1);
 				// Any number of repair types may follow, including none; the loop stops at the
 				// first token that is not 180, 431 or USE_FRM.
-				while (_la==180 || _la==431 || _la==USE_FRM_SYMBOL) {
+				while (_la==EXTENDED_SYMBOL || _la==QUICK_SYMBOL || _la==USE_FRM_SYMBOL) {
 					{
 					{
 					State = 1482; repairType();
@@ -292,12 +292,12 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 8:
 				EnterOuterAlt(_localctx, 8);
 				{
-				State = 1488; Match(67);
-				State = 1489; Match(405);
+				State = 1488; Match(COALESCE_SYMBOL);
+				State = 1489; Match(PARTITION_SYMBOL);
 				State = 1491;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==284 || _la==375) {
+				if (_la==LOCAL_SYMBOL || _la==NO_WRITE_TO_BINLOG_SYMBOL) {
 					{
 					State = 1490; noWriteToBinLog();
 					}
@@ -310,16 +310,16 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 9:
 				EnterOuterAlt(_localctx, 9);
 				{
-				State = 1494; Match(597);
-				State = 1495; Match(405);
+				State = 1494; Match(TRUNCATE_SYMBOL);
+				State = 1495; Match(PARTITION_SYMBOL);
 				State = 1496; allOrPartitionNameList();
 				}
 				break;
 			case 10:
 				EnterOuterAlt(_localctx, 10);
 				{
-				State = 1497; Match(454);
-				State = 1498; Match(405);
+				State = 1497; Match(REORGANIZE_SYMBOL);
+				State = 1498; Match(PARTITION_SYMBOL);
 				State = 1500;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,43,Context) ) {
@@ -337,7 +337,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				case 1:
 					{
 					State = 1502; identifierList();
-					State = 1503; Match(248);
+					State = 1503; Match(INTO_SYMBOL);
 					State = 1504; partitionDefinitions();
 					}
 					break;
@@ -347,11 +347,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 11:
 				EnterOuterAlt(_localctx, 11);
 				{
-				State = 1508; Match(172);
-				State = 1509; Match(405);
+				State = 1508; Match(EXCHANGE_SYMBOL);
+				State = 1509; Match(PARTITION_SYMBOL);
 				State = 1510; identifier();
 				State = 1511; Match(WITH_SYMBOL);
-				State = 1512; Match(574);
+				State = 1512; Match(TABLE_SYMBOL);
 				State = 1513; tableRef();
 				State = 1515;
 				ErrorHandler.Sync(this);
@@ -370,14 +370,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 12);
 				{
 				State = 1517;
-				// Partition-level forms ending in token 572 are accepted only when serverVersion
+				// Partition-level forms ending in TABLESPACE_SYMBOL are accepted only when serverVersion
 				// is at least 50704; the table-level forms in standaloneAlterCommands have no such
 				// check.
 				if (!(serverVersion >= 50704)) throw new FailedPredicateException(this, "serverVersion >= 50704");
-				State = 1518; Match(141);
-				State = 1519; Match(405);
+				State = 1518; Match(DISCARD_SYMBOL);
+				State = 1519; Match(PARTITION_SYMBOL);
 				State = 1520; allOrPartitionNameList();
-				State = 1521; Match(572);
+				State = 1521; Match(TABLESPACE_SYMBOL);
 				}
 				break;
 			case 13:
@@ -385,10 +385,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				{
 				State = 1523;
 				if (!(serverVersion >= 50704)) throw new FailedPredicateException(this, "serverVersion >= 50704");
-				State = 1524; Match(234);
-				State = 1525; Match(405);
+				State = 1524; Match(IMPORT_SYMBOL);
+				State = 1525; Match(PARTITION_SYMBOL);
 				State = 1526; allOrPartitionNameList();
-				State = 1527; Match(572);
+				State = 1527; Match(TABLESPACE_SYMBOL);
 				}
 				break;
 			}
@@ -524,19 +524,19 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 1:
 				EnterOuterAlt(_localctx, 1);
 				{
-				State = 1551; Match(4);
+				State = 1551; Match(ADD_SYMBOL);
 				State = 1553;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,51,Context) ) {
 				case 1:
 					{
-					State = 1552; Match(72);
+					State = 1552; Match(COLUMN_SYMBOL);
 					}
 					break;
 				}
 				State = 1567;
 				ErrorHandler.Sync(this);
-				// After the add keyword and the optional token 72, this is either a single named
+				// After the add keyword and the optional COLUMN_SYMBOL, this is either a single named
 				// column with an optional position or a parenthesised element list.
 				switch ( Interpreter.AdaptivePredict(TokenStream,54,Context) ) {
 				case 1:
@@ -556,7 +556,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
 					// The optional position clause is taken only when the next token is 6 or 191.
-					if (_la==6 || _la==191) {
+					if (_la==AFTER_SYMBOL || _la==FIRST_SYMBOL) {
 						{
 						State = 1560; place();
 						}
@@ -577,20 +577,20 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 2:
 				EnterOuterAlt(_localctx, 2);
 				{
-				State = 1569; Match(4);
+				State = 1569; Match(ADD_SYMBOL);
 				State = 1570; tableConstraintDef();
 				}
 				break;
 			case 3:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 1571; Match(55);
+				State = 1571; Match(CHANGE_SYMBOL);
 				State = 1573;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,55,Context) ) {
 				case 1:
 					{
-					State = 1572; Match(72);
+					State = 1572; Match(COLUMN_SYMBOL);
 					}
 					break;
 				}
@@ -600,7 +600,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 1579;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==6 || _la==191) {
+				if (_la==AFTER_SYMBOL || _la==FIRST_SYMBOL) {
 					{
 					State = 1578; place();
 					}
@@ -611,13 +611,13 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 4:
 				EnterOuterAlt(_localctx, 4);
 				{
-				State = 1581; Match(348);
+				State = 1581; Match(MODIFY_SYMBOL);
 				State = 1583;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,57,Context) ) {
 				case 1:
 					{
-					State = 1582; Match(72);
+					State = 1582; Match(COLUMN_SYMBOL);
 					}
 					break;
 				}
@@ -626,7 +626,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 1588;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==6 || _la==191) {
+				if (_la==AFTER_SYMBOL || _la==FIRST_SYMBOL) {
 					{
 					State = 1587; place();
 					}
@@ -637,7 +637,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 5:
 				EnterOuterAlt(_localctx, 5);
 				{
-				State = 1590; Match(148);
+				State = 1590; Match(DROP_SYMBOL);
 				State = 1619;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,63,Context) ) {
@@ -648,7 +648,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					switch ( Interpreter.AdaptivePredict(TokenStream,59,Context) ) {
 					case 1:
 						{
-						State = 1591; Match(72);
+						State = 1591; Match(COLUMN_SYMBOL);
 						}
 						break;
 					}
@@ -656,7 +656,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					State = 1596;
 					ErrorHandler.Sync(this);
 					_la = TokenStream.LA(1);
-					if (_la==49 || _la==471) {
+					if (_la==CASCADE_SYMBOL || _la==RESTRICT_SYMBOL) {
 						{
 						State = 1595; restrict();
 						}
@@ -666,11 +666,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					break;
 				case 2:
 					{
-					State = 1598; Match(199);
-					State = 1599; Match(265);
+					State = 1598; Match(FOREIGN_SYMBOL);
+					State = 1599; Match(KEY_SYMBOL);
 					State = 1606;
 					ErrorHandler.Sync(this);
-					// The drop form that uses tokens 199 and 265 requires a column reference from
+					// The drop form that uses FOREIGN_SYMBOL and KEY_SYMBOL requires a column reference from
 					// serverVersion 50700 on, and allows it to be left out below 50700; the two
 					// predicates are mutually exclusive.
 					switch ( Interpreter.AdaptivePredict(TokenStream,62,Context) ) {
@@ -701,8 +701,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					break;
 				case 3:
 					{
-					State = 1608; Match(420);
-					State = 1609; Match(265);
+					State = 1608; Match(PRIMARY_SYMBOL);
+					State = 1609; Match(KEY_SYMBOL);
 					}
 					break;
 				case 4:
@@ -714,10 +714,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				case 5:
 					{
 					State = 1613;
-					// Dropping by tokens 62 or 86 plus an identifier needs serverVersion 80017 or
+					// Dropping by CHECK_SYMBOL or CONSTRAINT_SYMBOL plus an identifier needs serverVersion 80017 or
 					// 80019 respectively.
 					if (!(serverVersion >= 80017)) throw new FailedPredicateException(this, "serverVersion >= 80017");
-					State = 1614; Match(62);
+					State = 1614; Match(CHECK_SYMBOL);
 					State = 1615; identifier();
 					}
 					break;
@@ -725,7 +725,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					{
 					State = 1616;
 					if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
-					State = 1617; Match(86);
+					State = 1617; Match(CONSTRAINT_SYMBOL);
 					State = 1618; identifier();
 					}
 					break;
@@ -735,40 +735,40 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 6:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 1621; Match(140);
-				State = 1622; Match(263);
+				State = 1621; Match(DISABLE_SYMBOL);
+				State = 1622; Match(KEYS_SYMBOL);
 				}
 				break;
 			case 7:
 				EnterOuterAlt(_localctx, 7);
 				{
-				State = 1623; Match(156);
-				State = 1624; Match(263);
+				State = 1623; Match(ENABLE_SYMBOL);
+				State = 1624; Match(KEYS_SYMBOL);
 				}
 				break;
 			case 8:
 				EnterOuterAlt(_localctx, 8);
 				{
-				State = 1625; Match(11);
+				State = 1625; Match(ALTER_SYMBOL);
 				State = 1627;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,64,Context) ) {
 				case 1:
 					{
-					State = 1626; Match(72);
+					State = 1626; Match(COLUMN_SYMBOL);
 					}
 					break;
 				}
 				State = 1629; columnInternalRef();
 				State = 1639;
 				ErrorHandler.Sync(this);
-				// After the column, either a set with token 128 and a value, or a drop with token
-				// 128, must follow; any other token fails with no viable alternative.
+				// After the column, either a set with DEFAULT_SYMBOL and a value, or a drop with
+				// DEFAULT_SYMBOL, must follow; any other token fails with no viable alternative.
 				switch (TokenStream.LA(1)) {
-				case 506:
+				case SET_SYMBOL:
 					{
-					State = 1630; Match(506);
-					State = 1631; Match(128);
+					State = 1630; Match(SET_SYMBOL);
+					State = 1631; Match(DEFAULT_SYMBOL);
 					State = 1635;
 					ErrorHandler.Sync(this);
 					switch ( Interpreter.AdaptivePredict(TokenStream,65,Context) ) {
@@ -789,10 +789,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					}
 					}
 					break;
-				case 148:
+				case DROP_SYMBOL:
 					{
-					State = 1637; Match(148);
-					State = 1638; Match(128);
+					State = 1637; Match(DROP_SYMBOL);
+					State = 1638; Match(DEFAULT_SYMBOL);
 					}
 					break;
 				default:
@@ -806,8 +806,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 1641;
 				// Changing index visibility requires serverVersion 80000 or later.
 				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 1642; Match(11);
-				State = 1643; Match(236);
+				State = 1642; Match(ALTER_SYMBOL);
+				State = 1643; Match(INDEX_SYMBOL);
 				State = 1644; indexRef();
 				State = 1645; visibility();
 				}
@@ -816,11 +816,11 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 10);
 				{
 				State = 1647;
-				// The constraint enforcement forms require serverVersion 80017 for token 62 and
-				// 80019 for token 86.
+				// The constraint enforcement forms require serverVersion 80017 for CHECK_SYMBOL and
+				// 80019 for CONSTRAINT_SYMBOL.
 				if (!(serverVersion >= 80017)) throw new FailedPredicateException(this, "serverVersion >= 80017");
-				State = 1648; Match(11);
-				State = 1649; Match(62);
+				State = 1648; Match(ALTER_SYMBOL);
+				State = 1649; Match(CHECK_SYMBOL);
 				State = 1650; identifier();
 				State = 1651; constraintEnforcement();
 				}
@@ -830,8 +830,8 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				{
 				State = 1653;
 				if (!(serverVersion >= 80019)) throw new FailedPredicateException(this, "serverVersion >= 80019");
-				State = 1654; Match(11);
-				State = 1655; Match(86);
+				State = 1654; Match(ALTER_SYMBOL);
+				State = 1655; Match(CONSTRAINT_SYMBOL);
 				State = 1656; identifier();
 				State = 1657; constraintEnforcement();
 				}
@@ -843,17 +843,17 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				// Renaming a column needs serverVersion 80000 or later, and prediction must choose
 				// it before the plain table rename in alternative 13.
 				if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
-				State = 1660; Match(453);
-				State = 1661; Match(72);
+				State = 1660; Match(RENAME_SYMBOL);
+				State = 1661; Match(COLUMN_SYMBOL);
 				State = 1662; columnInternalRef();
-				State = 1663; Match(590);
+				State = 1663; Match(TO_SYMBOL);
 				State = 1664; identifier();
 				}
 				break;
 			case 13:
 				EnterOuterAlt(_localctx, 13);
 				{
-				State = 1666; Match(453);
+				State = 1666; Match(RENAME_SYMBOL);
 				State = 1668;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,67,Context) ) {
@@ -861,9 +861,9 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					{
 					State = 1667;
 					_la = TokenStream.LA(1);
-					// The connecting word before the new table name is optional and may be token
-					// 17 or token 590.
-					if ( !(_la==17 || _la==590) ) {
+					// The connecting word before the new table name is optional and may be
+					// AS_SYMBOL or TO_SYMBOL.
+					if ( !(_la==AS_SYMBOL || _la==TO_SYMBOL) ) {
 					ErrorHandler.RecoverInline(this);
 					}
 					else {
@@ -882,30 +882,30 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 1671;
 				// Renaming a key or index needs serverVersion 50700 or later.
 				if (!(serverVersion >= 50700)) throw new FailedPredicateException(this, "serverVersion >= 50700");
-				State = 1672; Match(453);
+				State = 1672; Match(RENAME_SYMBOL);
 				State = 1673; keyOrIndex();
 				State = 1674; indexRef();
-				State = 1675; Match(590);
+				State = 1675; Match(TO_SYMBOL);
 				State = 1676; indexName();
 				}
 				break;
 			case 15:
 				EnterOuterAlt(_localctx, 15);
 				{
-				State = 1678; Match(94);
-				State = 1679; Match(590);
+				State = 1678; Match(CONVERT_SYMBOL);
+				State = 1679; Match(TO_SYMBOL);
 				State = 1680; charset();
 				State = 1684;
 				ErrorHandler.Sync(this);
-				// The charset conversion takes either token 128, accepted only from serverVersion
+				// The charset conversion takes either DEFAULT_SYMBOL, accepted only from serverVersion
 				// 80014, or an explicit charset name; a collation may follow only when the next
-				// token is 69.
+				// token is COLLATE_SYMBOL.
 				switch ( Interpreter.AdaptivePredict(TokenStream,68,Context) ) {
 				case 1:
 					{
 					State = 1681;
 					if (!(serverVersion >= 80014)) throw new FailedPredicateException(this, "serverVersion >= 80014");
-					State = 1682; Match(128);
+					State = 1682; Match(DEFAULT_SYMBOL);
 					}
 					break;
 				case 2:
@@ -917,7 +917,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				State = 1687;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
-				if (_la==69) {
+				if (_la==COLLATE_SYMBOL) {
 					{
 					State = 1686; collate();
 					}
@@ -928,14 +928,14 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case 16:
 				EnterOuterAlt(_localctx, 16);
 				{
-				State = 1689; Match(198);
+				State = 1689; Match(FORCE_SYMBOL);
 				}
 				break;
 			case 17:
 				EnterOuterAlt(_localctx, 17);
 				{
-				State = 1690; Match(393);
-				State = 1691; Match(45);
+				State = 1690; Match(ORDER_SYMBOL);
+				State = 1691; Match(BY_SYMBOL);
 				State = 1692; alterOrderList();
 				}
 				break;
@@ -947,7 +947,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				// but not including, 80000.
 				if (!(serverVersion >= 50708 && serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion >= 50708 && serverVersion < 80000");
 				State = 1694; Match(UPGRADE_SYMBOL);
-				State = 1695; Match(403);
+				State = 1695; Match(PARTITIONING_SYMBOL);
 				}
 				break;
 			}
