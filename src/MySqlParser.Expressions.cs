@@ -565,7 +565,7 @@
                             State = 5580;
                             if (!(Precpred(Context, 7))) throw new FailedPredicateException(this, "Precpred(Context, 7)");
                             State = 5581;
-                            ((BitExprContext)_localctx).op = Match(BITWISE_XOR_OPERATOR);
+                            _localctx.op = Match(BITWISE_XOR_OPERATOR);
                             State = 5582;
                             // With the right operand at 8, a ^ b ^ c is grouped as (a ^ b) ^ c.
                             bitExpr(8);
@@ -578,13 +578,13 @@
                             State = 5583;
                             if (!(Precpred(Context, 6))) throw new FailedPredicateException(this, "Precpred(Context, 6)");
                             State = 5584;
-                            ((BitExprContext)_localctx).op = TokenStream.LT(1);
+                            _localctx.op = TokenStream.LT(1);
                             _la = TokenStream.LA(1);
                             // The mask 7 accepts types 760, 761 and 762, in addition to 145 and
                             // 349; because of the range guard, a type under 760 cannot wrap around
                             // into the shifted mask.
                             if ( !(_la==DIV_SYMBOL || _la==MOD_SYMBOL || ((((_la - 760)) & ~0x3f) == 0 && ((1L << (_la - 760)) & 7L) != 0)) ) {
-                                ((BitExprContext)_localctx).op = ErrorHandler.RecoverInline(this);
+                                _localctx.op = ErrorHandler.RecoverInline(this);
                             }
                             else {
                                 ErrorHandler.ReportMatch(this);
@@ -601,10 +601,10 @@
                             State = 5586;
                             if (!(Precpred(Context, 5))) throw new FailedPredicateException(this, "Precpred(Context, 5)");
                             State = 5587;
-                            ((BitExprContext)_localctx).op = TokenStream.LT(1);
+                            _localctx.op = TokenStream.LT(1);
                             _la = TokenStream.LA(1);
                             if ( !(_la==PLUS_OPERATOR || _la==MINUS_OPERATOR) ) {
-                                ((BitExprContext)_localctx).op = ErrorHandler.RecoverInline(this);
+                                _localctx.op = ErrorHandler.RecoverInline(this);
                             }
                             else {
                                 ErrorHandler.ReportMatch(this);
@@ -621,10 +621,10 @@
                             State = 5589;
                             if (!(Precpred(Context, 3))) throw new FailedPredicateException(this, "Precpred(Context, 3)");
                             State = 5590;
-                            ((BitExprContext)_localctx).op = TokenStream.LT(1);
+                            _localctx.op = TokenStream.LT(1);
                             _la = TokenStream.LA(1);
                             if ( !(_la==SHIFT_LEFT_OPERATOR || _la==SHIFT_RIGHT_OPERATOR) ) {
-                                ((BitExprContext)_localctx).op = ErrorHandler.RecoverInline(this);
+                                _localctx.op = ErrorHandler.RecoverInline(this);
                             }
                             else {
                                 ErrorHandler.ReportMatch(this);
@@ -641,7 +641,7 @@
                             State = 5592;
                             if (!(Precpred(Context, 2))) throw new FailedPredicateException(this, "Precpred(Context, 2)");
                             State = 5593;
-                            ((BitExprContext)_localctx).op = Match(BITWISE_AND_OPERATOR);
+                            _localctx.op = Match(BITWISE_AND_OPERATOR);
                             State = 5594;
                             bitExpr(3);
                             }
@@ -653,7 +653,7 @@
                             State = 5595;
                             if (!(Precpred(Context, 1))) throw new FailedPredicateException(this, "Precpred(Context, 1)");
                             State = 5596;
-                            ((BitExprContext)_localctx).op = Match(BITWISE_OR_OPERATOR);
+                            _localctx.op = Match(BITWISE_OR_OPERATOR);
                             State = 5597;
                             bitExpr(2);
                             }
@@ -665,10 +665,10 @@
                             State = 5598;
                             if (!(Precpred(Context, 4))) throw new FailedPredicateException(this, "Precpred(Context, 4)");
                             State = 5599;
-                            ((BitExprContext)_localctx).op = TokenStream.LT(1);
+                            _localctx.op = TokenStream.LT(1);
                             _la = TokenStream.LA(1);
                             if ( !(_la==PLUS_OPERATOR || _la==MINUS_OPERATOR) ) {
-                                ((BitExprContext)_localctx).op = ErrorHandler.RecoverInline(this);
+                                _localctx.op = ErrorHandler.RecoverInline(this);
                             }
                             else {
                                 ErrorHandler.ReportMatch(this);

@@ -33,11 +33,11 @@ public partial class MySqlParser : MySqlBaseRecognizer
 				{
 				State = 6969;
 				ErrorHandler.Sync(this);
-				var AdaptivePredict_4 = Interpreter.AdaptivePredict(TokenStream,885,Context);
+				var _alt = Interpreter.AdaptivePredict(TokenStream,885,Context);
 				// The loop stops on alternative 2 (no further attribute) or on INVALID_ALT_NUMBER.
 				// Zero attributes is therefore a valid column definition.
-				while (AdaptivePredict_4 != 2 && AdaptivePredict_4 != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
-					if (AdaptivePredict_4 == 1) {
+				while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
+					if (_alt == 1) {
 						{
 						{
 						State = 6966;
@@ -47,7 +47,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 					}
 					State = 6971;
 					ErrorHandler.Sync(this);
-					AdaptivePredict_4 = Interpreter.AdaptivePredict(TokenStream,885,Context);
+					_alt = Interpreter.AdaptivePredict(TokenStream,885,Context);
 				}
 				}
 				break;
@@ -118,9 +118,9 @@ public partial class MySqlParser : MySqlBaseRecognizer
 					if (!(serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion < 80000");
 					State = 6989;
 					ErrorHandler.Sync(this);
-					var AdaptivePredict_7 = Interpreter.AdaptivePredict(TokenStream,889,Context);
-					while (AdaptivePredict_7 != 2 && AdaptivePredict_7 != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
-						if (AdaptivePredict_7 == 1) {
+					var _alt = Interpreter.AdaptivePredict(TokenStream,889,Context);
+					while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
+						if (_alt == 1) {
 							{
 							{
 							State = 6986;
@@ -130,7 +130,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 						}
 						State = 6991;
 						ErrorHandler.Sync(this);
-						AdaptivePredict_7 = Interpreter.AdaptivePredict(TokenStream,889,Context);
+						_alt = Interpreter.AdaptivePredict(TokenStream,889,Context);
 					}
 					}
 					break;
@@ -140,9 +140,9 @@ public partial class MySqlParser : MySqlBaseRecognizer
 					if (!(serverVersion >= 80000)) throw new FailedPredicateException(this, "serverVersion >= 80000");
 					State = 6996;
 					ErrorHandler.Sync(this);
-					var AdaptivePredict_8 = Interpreter.AdaptivePredict(TokenStream,890,Context);
-					while (AdaptivePredict_8 != 2 && AdaptivePredict_8 != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
-						if (AdaptivePredict_8 == 1) {
+					var _alt = Interpreter.AdaptivePredict(TokenStream,890,Context);
+					while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
+						if (_alt == 1) {
 							{
 							{
 							State = 6993;
@@ -152,7 +152,7 @@ public partial class MySqlParser : MySqlBaseRecognizer
 						}
 						State = 6998;
 						ErrorHandler.Sync(this);
-						AdaptivePredict_8 = Interpreter.AdaptivePredict(TokenStream,890,Context);
+						_alt = Interpreter.AdaptivePredict(TokenStream,890,Context);
 					}
 					}
 					break;

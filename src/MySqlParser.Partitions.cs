@@ -682,7 +682,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				{
 				// Every branch stores its leading keyword in option, so consumers can tell the
 				// option kind from that one token.
-				State = 7721; ((PartitionOptionContext)_localctx).option = Match(TABLESPACE_SYMBOL);
+				State = 7721; _localctx.option = Match(TABLESPACE_SYMBOL);
 				State = 7723;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,1027,Context) ) {
@@ -710,7 +710,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 					}
 				}
 
-				State = 7729; ((PartitionOptionContext)_localctx).option = Match(ENGINE_SYMBOL);
+				State = 7729; _localctx.option = Match(ENGINE_SYMBOL);
 				State = 7731;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,1029,Context) ) {
@@ -726,7 +726,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case NODEGROUP_SYMBOL:
 				EnterOuterAlt(_localctx, 3);
 				{
-				State = 7734; ((PartitionOptionContext)_localctx).option = Match(NODEGROUP_SYMBOL);
+				State = 7734; _localctx.option = Match(NODEGROUP_SYMBOL);
 				State = 7736;
 				ErrorHandler.Sync(this);
 				_la = TokenStream.LA(1);
@@ -746,10 +746,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 4);
 				{
 				State = 7739;
-				((PartitionOptionContext)_localctx).option = TokenStream.LT(1);
+				_localctx.option = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==MAX_ROWS_SYMBOL || _la==MIN_ROWS_SYMBOL) ) {
-					((PartitionOptionContext)_localctx).option = ErrorHandler.RecoverInline(this);
+					_localctx.option = ErrorHandler.RecoverInline(this);
 				}
 				else {
 					ErrorHandler.ReportMatch(this);
@@ -772,10 +772,10 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 5);
 				{
 				State = 7744;
-				((PartitionOptionContext)_localctx).option = TokenStream.LT(1);
+				_localctx.option = TokenStream.LT(1);
 				_la = TokenStream.LA(1);
 				if ( !(_la==DATA_SYMBOL || _la==INDEX_SYMBOL) ) {
-					((PartitionOptionContext)_localctx).option = ErrorHandler.RecoverInline(this);
+					_localctx.option = ErrorHandler.RecoverInline(this);
 				}
 				else {
 					ErrorHandler.ReportMatch(this);
@@ -797,7 +797,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			case COMMENT_SYMBOL:
 				EnterOuterAlt(_localctx, 6);
 				{
-				State = 7750; ((PartitionOptionContext)_localctx).option = Match(COMMENT_SYMBOL);
+				State = 7750; _localctx.option = Match(COMMENT_SYMBOL);
 				State = 7752;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,1033,Context) ) {

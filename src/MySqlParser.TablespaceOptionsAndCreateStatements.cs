@@ -529,7 +529,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			_localctx.algorithm = TokenStream.LT(1);
 			_la = TokenStream.LA(1);
 			if ( !(_la==MERGE_SYMBOL || _la==TEMPTABLE_SYMBOL || _la==UNDEFINED_SYMBOL) ) {
-				_localctx.algorithm = (IToken)ErrorHandler.RecoverInline(this);
+				_localctx.algorithm = ErrorHandler.RecoverInline(this);
 			}
 			else {
 				ErrorHandler.ReportMatch(this);
@@ -608,7 +608,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			_localctx.timing = TokenStream.LT(1);
 			_la = TokenStream.LA(1);
 			if ( !(_la==AFTER_SYMBOL || _la==BEFORE_SYMBOL) ) {
-				_localctx.timing = (IToken)ErrorHandler.RecoverInline(this);
+				_localctx.timing = ErrorHandler.RecoverInline(this);
 			}
 			else {
 				ErrorHandler.ReportMatch(this);
@@ -618,7 +618,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			_localctx.@event = TokenStream.LT(1);
 			_la = TokenStream.LA(1);
 			if ( !(_la==DELETE_SYMBOL || _la==INSERT_SYMBOL || _la==UPDATE_SYMBOL) ) {
-				_localctx.@event = (IToken)ErrorHandler.RecoverInline(this);
+				_localctx.@event = ErrorHandler.RecoverInline(this);
 			}
 			else {
 				ErrorHandler.ReportMatch(this);
@@ -674,7 +674,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 			_localctx.ordering = TokenStream.LT(1);
 			_la = TokenStream.LA(1);
 			if ( !(_la==FOLLOWS_SYMBOL || _la==PRECEDES_SYMBOL) ) {
-				_localctx.ordering = (IToken)ErrorHandler.RecoverInline(this);
+				_localctx.ordering = ErrorHandler.RecoverInline(this);
 			}
 			else {
 				ErrorHandler.ReportMatch(this);

@@ -440,7 +440,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 1);
 				{
 				State = 3801;
-				((ResetOptionContext)_localctx).option = Match(MASTER_SYMBOL);
+				_localctx.option = Match(MASTER_SYMBOL);
 				State = 3803;
 				ErrorHandler.Sync(this);
 				switch ( Interpreter.AdaptivePredict(TokenStream,437,Context) ) {
@@ -461,7 +461,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				// in masterResetOptions.
 				if (!(serverVersion < 80000)) throw new FailedPredicateException(this, "serverVersion < 80000");
 				State = 3806;
-				((ResetOptionContext)_localctx).option = Match(QUERY_SYMBOL);
+				_localctx.option = Match(QUERY_SYMBOL);
 				State = 3807;
 				Match(CACHE_SYMBOL);
 				}
@@ -470,7 +470,7 @@ public partial class MySqlParser : MySqlBaseRecognizer {
 				EnterOuterAlt(_localctx, 3);
 				{
 				State = 3808;
-				((ResetOptionContext)_localctx).option = Match(SLAVE_SYMBOL);
+				_localctx.option = Match(SLAVE_SYMBOL);
 				State = 3810;
 				ErrorHandler.Sync(this);
 				// ALL and the channel clause are each optional and independently predicted, so
