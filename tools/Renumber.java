@@ -34,7 +34,7 @@ import org.antlr.v4.tool.LexerGrammar;
 
 /**
  * ANTLR with the parser ATN renumbered before analysis and code generation, so that the
- * first commit's rule methods keep their state and decision numbers (see DESIGN.md, Renumbering).
+ * first commit's rule methods keep their state and decision numbers (see README.md, Regenerating).
  * Usage: java -cp antlr.jar:dir Renumber shifts.tsv predicts.tsv [ANTLR arguments]
  * shifts.tsv: rule, state shift, decision shift (first commit minus plain ANTLR; where the
  * decision shift is empty the rule's decisions take the numbers that predicts.tsv names).
